@@ -1,0 +1,5 @@
+namespace CauHinhSerVer_version2
+{
+    public class ConnectionSettings { }
+    public class DatabaseConnection { }
+}
