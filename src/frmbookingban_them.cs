@@ -12,7 +12,7 @@ using System.Data.SqlClient;
 using System.Text;
 
 using Itworks.Idworks;
-using Itworks.Idworks.IdiWrapper;
+using static Itworks.Idworks.IdiWrapper;
 
 
 namespace PellaLio.Admin
