@@ -530,7 +530,7 @@ namespace PellaLio.Admin
             }
             return ResourceStrings.ReadString(3041);
         }
-        private string BuildItemsSummary()
+        internal string BuildItemsSummary()
         {
             string tenso = "";
             switch (UmberAnchor.GetCount(QuartzLens.GetRows(dgvOrderItems)) > Constants.ReadConstant(79488))

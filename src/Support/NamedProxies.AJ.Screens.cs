@@ -1,0 +1,88 @@
+// Call proxies (see NamedProxies.AJ.cs) whose targets are not built yet: screens and other classes of the program
+// (clsDataBase, frmdanhsachban_new.UpdateBanColor). This file joins the build when they do. The screens that
+// the first commit lacks are returned as Form until they exist (a declaration may not name a missing type); give
+// those members the screen's type when it joins.
+namespace Support
+{
+	using System.Windows.Forms;
+	using CauHinhSerVer_version2;
+	using PellaLio.Admin;
+
+	internal static class AddFormFactory
+	{
+		internal static frmdatban_cashier_them lzw() { return new frmdatban_cashier_them(); }
+	}
+
+	internal static class AlphaPort
+	{
+		internal static Form klv() { return new frmtimnhanvien_baolanh(); }
+	}
+
+	internal static class ButtonRefresher
+	{
+		internal static void lse(frmdanhsachban_new form, string soban, Button button) { form.UpdateBanColor(soban, button); }
+	}
+
+	internal static class DeltaRelay
+	{
+		internal static string ktl(frmdatban_cashier_sua form) { return form.mahodon_new(); }
+		internal static string GetSource(frmdatban_cashier_sua form) { return form.mahodon_new(); }
+	}
+
+	internal static class EmberProbe
+	{
+		internal static string lbb(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
+		internal static string QueryMaxCode(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
+		internal static string LookupValue(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
+	}
+
+	internal static class EmployeeFactory
+	{
+		internal static Form lgy() { return new frmnhanvien(); }
+	}
+
+	internal static class EmployeeSalesViewFactory
+	{
+		internal static Form lme() { return new frmxemvantaynhanvien(); }
+	}
+
+	internal static class GroupUserFactory
+	{
+		internal static frmnhomnguoidung lwk() { return new frmnhomnguoidung(); }
+	}
+
+	internal static class HarborVault
+	{
+		internal static frmdoitien kvp() { return new frmdoitien(); }
+	}
+
+	internal static class PasswordFormFactory
+	{
+		internal static frmnguoidung_doimatkhau ltw() { return new frmnguoidung_doimatkhau(); }
+	}
+
+	internal static class PriceBracketFactory
+	{
+		internal static Form mbo() { return new frmquytien(); }
+	}
+
+	internal static class ProductLimitFactory
+	{
+		internal static Form lou() { return new frmgioihanghino(); }
+	}
+
+	internal static class QuotaFactory
+	{
+		internal static frmquycach lri() { return new frmquycach(); }
+	}
+
+	internal static class ReceiptTypeFactory
+	{
+		internal static Form mec() { return new frmphieuthu_loai(); }
+	}
+
+	internal static class UserFunctionGroupFactory
+	{
+		internal static frmnguoidung_nhomchucnang lyy() { return new frmnguoidung_nhomchucnang(); }
+	}
+}

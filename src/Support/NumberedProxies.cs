@@ -1,0 +1,445 @@
+// Numbered call proxies of the program (StaticHolderNNN, SingletonHolderNNN, InstanceHolderNN, ImageSourceNN, xy, Q7F):
+// each member is a one-line pass-through to the framework, DotNetBar, fingerprint SDK or program member that its
+// callers show (DESIGN.md "Call proxies"). The parameterless image getters, whose targets can't be seen, return a
+// blank placeholder image (missing art). Members whose targets are not built yet are in NumberedProxies.Screens.cs.
+namespace Support
+{
+	using System;
+	using System.Drawing;
+	using System.Globalization;
+	using System.Reflection;
+	using System.Resources;
+	using System.Windows.Forms;
+	using DevComponents.DotNetBar;
+	using DevComponents.DotNetBar.Controls;
+
+	internal static class StaticHolder014
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder015
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder047
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder106
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder107
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder123
+	{
+		internal static double ToDouble(string s) { return Convert.ToDouble(s); }
+	}
+
+	internal static class StaticHolder162
+	{
+		internal static Assembly ofq(Type t) { return t.Assembly; }
+	}
+
+	internal static class StaticHolder171
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder172
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder173
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder217
+	{
+		internal static string ojy() { return Application.StartupPath; }
+	}
+
+	internal static class StaticHolder227
+	{
+		internal static bool olw(object a, object b) { return a == b; }
+	}
+
+	internal static class StaticHolder237
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder292
+	{
+		internal static object osa(ResourceManager rm, string name, CultureInfo culture) { return rm.GetObject(name, culture); }
+	}
+
+	internal static class StaticHolder302
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder319
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder357
+	{
+		internal static ResourceManager oyf() { return ImageResources.ResourceManager; }
+	}
+
+	internal static class StaticHolder365
+	{
+		internal static void oyv(SuperTabControl c, int index) { c.SelectedTabIndex = index; }
+	}
+
+	internal static class StaticHolder367
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder378
+	{
+		internal static void ozv(Form f, bool value) { f.MinimizeBox = value; }
+	}
+
+	internal static class StaticHolder432
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class StaticHolder449
+	{
+		internal static bool ToBool(string s) { return Convert.ToBoolean(s); }
+	}
+
+	internal static class SingletonHolder011
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder013
+	{
+		internal static string mgi(BaseItem item) { return item.Text; }
+	}
+
+	internal static class SingletonHolder044
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder077
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder110
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder116
+	{
+		internal static void moi() { Application.Exit(); }
+	}
+
+	internal static class SingletonHolder143
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder172
+	{
+		internal static bool msq(char c) { return char.IsSymbol(c); }
+	}
+
+	internal static class SingletonHolder176
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder209
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder241
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder242
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder244
+	{
+		internal static Control myg(SuperTabItem tab) { return tab.AttachedControl; }
+	}
+
+	internal static class SingletonHolder258
+	{
+		internal static void SetAutoSize(Control c, bool value) { c.AutoSize = value; }
+	}
+
+	internal static class SingletonHolder274
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder275
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder277
+	{
+		internal static void nau(Form f, bool value) { f.TopLevel = value; }
+	}
+
+	internal static class SingletonHolder307
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder308
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder340
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder341
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder343
+	{
+		internal static SuperTabItem nfx(SuperTabControl c, string text) { return c.CreateTab(text); }
+	}
+
+	internal static class SingletonHolder357
+	{
+		internal static Type ngz(RuntimeTypeHandle handle) { return Type.GetTypeFromHandle(handle); }
+	}
+
+	internal static class SingletonHolder373
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder374
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder406
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder407
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder439
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class SingletonHolder440
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class InstanceHolder01
+	{
+		internal static string GetText(Control c) { return c.Text; }
+		internal static string owr(Control c) { return c.Text; }
+	}
+
+	internal static class InstanceHolder02
+	{
+		internal static void owt(ListControl c, bool value) { c.FormattingEnabled = value; }
+	}
+
+	internal static class InstanceHolder03
+	{
+		internal static DataGridViewCellCollection GetCells(DataGridViewRow row) { return row.Cells; }
+		internal static DataGridViewCellCollection owv(DataGridViewRow row) { return row.Cells; }
+	}
+
+	internal static class InstanceHolder04
+	{
+		internal static void SetSelectionForeColor(DataGridViewCellStyle style, Color color) { style.SelectionForeColor = color; }
+		internal static void owx(DataGridViewCellStyle style, Color color) { style.SelectionForeColor = color; }
+	}
+
+	internal static class InstanceHolder09
+	{
+		internal static void SetPictureTabIndex(Control c, int index) { c.TabIndex = index; }
+	}
+
+	internal static class InstanceHolder13
+	{
+		internal static void SetSize(Control c, Size size) { c.Size = size; }
+		internal static void pcp(Control c, Size size) { c.Size = size; }
+	}
+
+	internal static class InstanceHolder14
+	{
+		internal static void SetCanvasColor(GroupPanel panel, Color color) { panel.CanvasColor = color; }
+		internal static void pcr(GroupPanel panel, Color color) { panel.CanvasColor = color; }
+	}
+
+	internal static class InstanceHolder15
+	{
+		internal static void SuspendLayout(Control c) { c.SuspendLayout(); }
+		internal static void SuspendFormLayout(Control c) { c.SuspendLayout(); }
+		internal static void SuspendPanelLayout(Control c) { c.SuspendLayout(); }
+		internal static void pcu(Control c) { c.SuspendLayout(); }
+		internal static void pcv(Control c) { c.SuspendLayout(); }
+	}
+
+	internal static class InstanceHolder16
+	{
+		internal static bool IsNumeric(object value) { return Microsoft.VisualBasic.Information.IsNumeric(value); }
+		internal static bool pcx(object value) { return Microsoft.VisualBasic.Information.IsNumeric(value); }
+	}
+
+	internal static class InstanceHolder17
+	{
+		internal static void pcz(ComboBox c, DrawMode mode) { c.DrawMode = mode; }
+	}
+
+	internal static class InstanceHolder18
+	{
+		internal static DataGridViewRow GetRowAt(DataGridViewSelectedRowCollection rows, int index) { return rows[index]; }
+		internal static DataGridViewRow pdb(DataGridViewSelectedRowCollection rows, int index) { return rows[index]; }
+	}
+
+	internal static class InstanceHolder20
+	{
+		internal static void pdf(Form f) { f.Show(); }
+	}
+
+	internal static class InstanceHolder23
+	{
+		internal static Image PrintImage() { return new Bitmap(16, 16); }
+		internal static Image pdl() { return new Bitmap(16, 16); }
+	}
+
+	internal static class InstanceHolder24
+	{
+		internal static void SetBackgroundImageLayout(Control c, ImageLayout layout) { c.BackgroundImageLayout = layout; }
+	}
+
+	internal static class InstanceHolder26
+	{
+		internal static Itworks.Idworks.IdiResultTypes pdr(uint handle, string port) { return Itworks.Idworks.IdiWrapper.IdiOpenCom(handle, port); }
+	}
+
+	internal static class ImageSource01
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource02
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource03
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource04
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource05
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource06
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource07
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource08
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource09
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource10
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource11
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource12
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource13
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource14
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class ImageSource15
+	{
+		internal static Image GetImage() { return new Bitmap(16, 16); }
+	}
+
+	internal static class xy
+	{
+		internal static ResourceManager lxs(string baseName, Assembly assembly) { return new ResourceManager(baseName, assembly); }
+	}
+}
+
+namespace PellaLio
+{
+	internal static class Q7F
+	{
+		internal static string Object2Double(object value) { return System.Convert.ToString(value); }
+	}
+}
