@@ -1,7 +1,7 @@
 // Call proxies Kestrel* .. Xenon* (DESIGN.md "Call proxies"): each member is a one-line pass-through to the
-// framework, DotNetBar or fingerprint SDK member that its argument and result types and its call sites show.
-// A class stands for one target member; its short name and its descriptive name are the same pass-through.
-// The proxies whose targets are first-commit screens or the project's connection settings are in
+// framework, DotNetBar, fingerprint SDK or connection-settings member that its argument and result types and its
+// call sites show. A class stands for one target member; its short name and its descriptive name are the same
+// pass-through. The proxies whose targets are first-commit screens or project classes not built yet are in
 // NamedProxies.KX.Screens.cs.
 namespace Support
 {
@@ -13,9 +13,15 @@ namespace Support
     using System.Reflection;
     using System.Reflection.Emit;
     using System.Windows.Forms;
+    using CauHinhSerVer_version2;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using Itworks.Idworks;
+
+    internal static class KestrelBeacon
+    {
+        public static void ksd(ConnectionSettings settings, string user, string action, string kind) => settings.ghilog(user, action, kind);
+    }
 
     internal static class KestrelCache
     {
@@ -207,6 +213,12 @@ namespace Support
     internal static class OnyxLens
     {
         public static void kot(ComboBox box, string member) => box.DisplayMember = member;
+    }
+
+    internal static class OnyxMarker
+    {
+        public static void Execute(ConnectionSettings settings, string sql) => settings.ExecuteNonQuery(sql);
+        public static void kyd(ConnectionSettings settings, string sql) => settings.ExecuteNonQuery(sql);
     }
 
     internal static class OnyxPort
@@ -472,6 +484,12 @@ namespace Support
         public static void kll(ISupportInitialize item) => item.BeginInit();
     }
 
+    internal static class TundraHolder
+    {
+        public static SqlConnection GetConnection(ConnectionSettings settings) => ConnectionSettings.ConnectServer(settings);
+        public static SqlConnection kdx(ConnectionSettings settings) => ConnectionSettings.ConnectServer(settings);
+    }
+
     internal static class TundraLens
     {
         public static DataGridViewCell GetCell(DataGridViewCellCollection cells, string column) => cells[column];
@@ -614,6 +632,12 @@ namespace Support
         public static bool ktb(string first, string second) => first == second;
     }
 
+    internal static class WillowCache
+    {
+        public static DateTime GetServerTime(ConnectionSettings settings) => settings.GetServerTime();
+        public static DateTime kfz(ConnectionSettings settings) => settings.GetServerTime();
+    }
+
     internal static class WillowCell
     {
         public static void SetAllowUserToAddRows(DataGridView grid, bool value) => grid.AllowUserToAddRows = value;
@@ -647,6 +671,12 @@ namespace Support
     {
         public static void AddTick(Timer timer, EventHandler handler) => timer.Tick += handler;
         public static void ktd(Timer timer, EventHandler handler) => timer.Tick += handler;
+    }
+
+    internal static class XenonCache
+    {
+        public static bool ReadFlag(ConnectionSettings settings) => settings.OnlineServerEnabled;
+        public static bool kgb(ConnectionSettings settings) => settings.OnlineServerEnabled;
     }
 
     // Every caller uses the result as a label's fore colour; which colour is not visible: the default text colour.
