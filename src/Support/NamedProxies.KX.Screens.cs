@@ -1,6 +1,8 @@
 // Call proxies Kestrel* .. Xenon* (DESIGN.md "Call proxies") whose targets are first-commit screens or project
 // classes that are not built yet; this file joins the build with them. Each member is a one-line
 // pass-through to the member that its callers show (the same job done by name elsewhere in src).
+// Not written yet: VioletVault.kwr(), which frmdatban_cashier_sua uses to get its cancel-bill dialog (new frmhuybill()),
+// because no class frmhuybill exists yet and a signature may not name a missing type.
 namespace Support
 {
     using CauHinhSerVer_version2;
