@@ -31,7 +31,7 @@ namespace Support
 
     internal static class KestrelCore
     {
-        public static void oqo(ComboBox box, int height) => box.ItemHeight = height;
+        public static void oqo(ComboBoxEx box, int height) => box.ItemHeight = height;
     }
 
     internal static class KestrelLedger

@@ -92,6 +92,7 @@ namespace DevComponents.DotNetBar
         const int TitleHeight = 26;
         bool expanded = true;
         int fullHeight;
+        public ExpandablePanel() { ResizeRedraw = true; }
         public ElementStyle TitleStyle { get; } = new ElementStyle();
         public string TitleText { get => Text; set { Text = value; Invalidate(); } }
         public eCollapseDirection CollapseDirection { get; set; }
@@ -230,6 +231,8 @@ namespace DevComponents.DotNetBar.Controls
     {
         public eDotNetBarStyle Style { get; set; }
         public bool FocusCuesEnabled { get; set; }
+        // Designers set ItemHeight from a hidden constant, which reads 0: that keeps the current height.
+        public new int ItemHeight { get => base.ItemHeight; set { if (value > 0) base.ItemHeight = value; } }
     }
 
     public class DataGridViewX : DataGridView

@@ -14,7 +14,7 @@ namespace DevComponents.DotNetBar
         string text = "";
         bool visible = true, enabled = true;
         Control view;
-        public BaseItem() { SubItems = new SubItemsCollection(Relayout); }
+        public BaseItem() { SubItems = new SubItemsCollection(() => Relayout()); }
         public string Name { get; set; }
         public object Tag { get; set; }
         public bool BeginGroup { get; set; }
@@ -43,9 +43,9 @@ namespace DevComponents.DotNetBar
             view.Text = text;
             view.Visible = visible;
             view.Enabled = enabled;
+            for (Control host = view.Parent; host != null && !(host is Form); host = host.Parent) host.PerformLayout();
         }
-        internal void Relayout() { if (view != null) { view.Size = ItemLayout.Arrange(view, SubItems, Vertical); view.Parent?.PerformLayout(); } }
-        internal virtual bool Vertical => false;
+        internal virtual void Relayout() { }
     }
 
     public class SubItemsCollection : Collection<BaseItem>
@@ -62,7 +62,7 @@ namespace DevComponents.DotNetBar
     }
 
     // Puts the views of items into a host one after another (a row, or a column) at their preferred sizes and
-    // sizes the host to hold them.
+    // returns the size they take.
     static class ItemLayout
     {
         public static Size Arrange(Control host, SubItemsCollection items, bool vertical, int top = 0)
@@ -166,16 +166,16 @@ namespace DevComponents.DotNetBar
     {
         eOrientation orientation;
         public eOrientation LayoutOrientation { get => orientation; set { orientation = value; Relayout(); } }
+        internal override void Relayout() => View?.Parent?.PerformLayout();
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
         public ElementStyle TitleStyle { get; } = new ElementStyle();
-        internal override bool Vertical => orientation == eOrientation.Vertical;
         internal override Control CreateView() => new ItemPanel(this);
 
         class ItemPanel : Panel
         {
             readonly ItemContainer owner;
             public ItemPanel(ItemContainer o) { owner = o; }
-            public override Size GetPreferredSize(Size proposed) => ItemLayout.Arrange(this, owner.SubItems, owner.Vertical);
+            public override Size GetPreferredSize(Size proposed) => ItemLayout.Arrange(this, owner.SubItems, owner.orientation == eOrientation.Vertical);
         }
     }
 
@@ -222,7 +222,11 @@ namespace DevComponents.DotNetBar
     // Base of the bars: a control that shows its Items in a row at their preferred sizes.
     public class ItemControl : Control
     {
-        public ItemControl() { Items = new SubItemsCollection(() => PerformLayout()); }
+        public ItemControl()
+        {
+            Items = new SubItemsCollection(() => PerformLayout());
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+        }
         public SubItemsCollection Items { get; }
         public eDotNetBarStyle Style { get; set; }
         protected virtual int ItemsTop => 0;
@@ -284,7 +288,7 @@ namespace DevComponents.DotNetBar
         public override Size GetPreferredSize(Size proposed)
         {
             int w = Padding.Horizontal, h = 0;
-            foreach (Control c in Controls) if (c.Visible) { var s = c.GetPreferredSize(Size.Empty); w += s.Width + 2; h = Math.Max(h, s.Height); }
+            foreach (Control c in Controls) { var s = c.GetPreferredSize(Size.Empty); w += s.Width + 2; h = Math.Max(h, s.Height); }
             return new Size(w, h + Padding.Vertical);
         }
 
@@ -294,7 +298,6 @@ namespace DevComponents.DotNetBar
             for (int i = Controls.Count - 1; i >= 0; i--)
             {
                 Control c = Controls[i];
-                if (!c.Visible) continue;
                 var s = c.GetPreferredSize(Size.Empty);
                 c.Dock = DockStyle.None;
                 c.Bounds = new Rectangle(x, Padding.Top, s.Width, Math.Max(s.Height, ClientSize.Height - Padding.Vertical));
@@ -342,23 +345,24 @@ namespace DevComponents.DotNetBar
 
         void Relayout()
         {
-            var all = new SubItemsCollection();
-            foreach (var i in QuickToolbarItems) all.Add(i);
-            foreach (var i in Items) { all.Add(i); if (i is RibbonTabItem t) t.Ribbon = this; }
-            strip.Size = ItemLayout.Arrange(strip, all, false);
+            foreach (var i in Items) if (i is RibbonTabItem t) t.Ribbon = this;
             PerformLayout();
         }
 
         protected override void OnLayout(LayoutEventArgs e)
         {
-            strip.Location = Point.Empty;
+            var all = new SubItemsCollection();
+            foreach (var i in QuickToolbarItems) all.Add(i);
+            foreach (var i in Items) all.Add(i);
+            strip.Bounds = new Rectangle(Point.Empty, ItemLayout.Arrange(strip, all, false));
             var tab = Selected;
             int h = strip.Height;
             foreach (Control c in Controls)
             {
                 if (!(c is RibbonPanel p)) continue;
-                p.Visible = tab != null && tab.Panel == p;
-                if (!p.Visible) continue;
+                bool show = tab != null && tab.Panel == p;
+                p.Visible = show;
+                if (!show) continue;
                 p.Dock = DockStyle.None;
                 int ph = p.GetPreferredSize(Size.Empty).Height;
                 p.Bounds = new Rectangle(0, strip.Height, Math.Max(ClientSize.Width, 1), ph);

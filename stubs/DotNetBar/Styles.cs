@@ -13,7 +13,7 @@ namespace DevComponents.DotNetBar
         public static implicit operator ColorEx(Color c) => new ColorEx { Color = c };
     }
 
-    public class ElementStyle : Component
+    public class ElementStyle
     {
         public string Name { get; set; }
         public string Description { get; set; }
