@@ -601,6 +601,11 @@ namespace Support
 		internal static void Run() { Application.Exit(); }
 	}
 
+	internal static class ControlSorter
+	{
+		internal static void PerformLayout(Control control) { control.PerformLayout(); }
+	}
+
 }
 
 namespace PellaLio.Admin

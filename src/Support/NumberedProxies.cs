@@ -434,6 +434,21 @@ namespace Support
 	{
 		internal static ResourceManager lxs(string baseName, Assembly assembly) { return new ResourceManager(baseName, assembly); }
 	}
+
+	internal static class wk
+	{
+		internal static Control lus(Control.ControlCollection controls, string key) { return controls[key]; }
+	}
+
+	internal static class abn
+	{
+		internal static bool mey(KeyEventArgs e) { return e.Control; }
+	}
+
+	internal static class tz
+	{
+		internal static void lpw(Timer timer, int interval) { timer.Interval = interval; }
+	}
 }
 
 namespace PellaLio
