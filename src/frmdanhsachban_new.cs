@@ -8,7 +8,7 @@ namespace PellaLio.Admin
 {
 	public partial class frmdanhsachban_new : OfficeForm
 	{
-		private GroupPanel MainPanel;
+		private PanelEx MainPanel;
 
 		private ButtonX SearchButton;
 

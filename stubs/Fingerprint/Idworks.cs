@@ -304,6 +304,37 @@ namespace Itworks.Idworks
         public static IslResultTypes GetMoreDevices(ref DeviceInfo[] devices, int count) => List(out devices);
     }
 
+    /// <summary>The SDK's one-class front over the same reader: each call is the wrapper call of the same job.</summary>
+    public static class Idworks
+    {
+        public static event IdiWrapper.IdentReceiveDataEventHandler IdentReceiveData
+        {
+            add { IdiWrapper.IdiAddIdentEventCallback(value); }
+            remove { IdiWrapper.IdentReceiveData -= value; }
+        }
+
+        public static event IdiWrapper.ImageCaptureEventHandler ImageCapture
+        {
+            add { IdiWrapper.IdiAddImageCaptureEventCallback(value); }
+            remove { IdiWrapper.ImageCapture -= value; }
+        }
+
+        public static IslResultTypes ISLOpen() => IslWrapper.IslOpenDevice();
+        public static IslResultTypes ISLInitialize() => IslWrapper.IslInit();
+        public static IslResultTypes GetDeviceCount(ref int count) => IslWrapper.IslGetDeviceCount(ref count);
+        public static IslResultTypes GetDevices(ref IslWrapper.DeviceInfo[] devices, int count) => IslWrapper.IdiGetDeviceInfo(ref devices, count);
+        public static IslResultTypes ISLFinalize() => IslWrapper.IslDone();
+        public static IslResultTypes ISLClose() => IslWrapper.IslCloseDevice();
+        public static FpeResultTypes FPECloseDevice() => FpeWrapper.CloseEngine();
+        public static IdiResultTypes GetSensorByIndex(ref uint handle) => IdiWrapper.IdiCreate(ref handle);
+        public static IdiResultTypes AddTemplate(uint handle, FingerprintInfo info) => IdiWrapper.AddData(handle, info);
+        public static IdiResultTypes SensorType(uint handle) => IdiWrapper.IdiReady(handle);
+        public static IdiResultTypes SelectSensor(uint handle, string sensor) => IdiWrapper.IdiSetScanOrder(handle, sensor);
+        public static IdiResultTypes SetSensorByType(uint handle, SensorTypes type, string sensor) => IdiWrapper.IdiSetSensorType(handle, type, sensor);
+        public static IdiResultTypes VerifySensorByType(uint handle, SensorTypes type, string sensor, string serial, string password) => IdiWrapper.IdiSetSensorInfo(handle, type, sensor, serial, password);
+        public static IdiResultTypes ActivateSensor(uint handle, string sensor) => IdiWrapper.DV_StartIdentify(handle, sensor);
+    }
+
     /// <summary>The matching engine: nothing to start or stop in the stand-in.</summary>
     public static class FpeWrapper
     {
