@@ -1,12 +1,17 @@
 // Call proxies Kestrel* .. Xenon* (DESIGN.md "Call proxies") whose targets are first-commit screens or project
 // classes that are not built yet; this file joins the build with them. Each member is a one-line
 // pass-through to the member that its callers show (the same job done by name elsewhere in src).
-// Not written yet: VioletVault.kwr(), which frmdatban_cashier_sua uses to get its cancel-bill dialog (new frmhuybill()),
-// because no class frmhuybill exists yet and a signature may not name a missing type.
 namespace Support
 {
     using CauHinhSerVer_version2;
     using PellaLio.Admin;
+
+    // frmdatban_cashier_sua's cancel-bill dialog. The class frmhuybill is not in the first commit, so this returns Form
+    // until it exists (a declaration may not name a missing type); then it returns frmhuybill.
+    internal static class VioletVault
+    {
+        public static System.Windows.Forms.Form kwr() => new frmhuybill();
+    }
 
     internal static class NovaBeacon
     {
