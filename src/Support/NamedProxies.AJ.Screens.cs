@@ -57,11 +57,6 @@ namespace Support
 		internal static frmnhomnguoidung lwk() { return new frmnhomnguoidung(); }
 	}
 
-	internal static class HarborVault
-	{
-		internal static frmdoitien kvp() { return new frmdoitien(); }
-	}
-
 	internal static class PasswordFormFactory
 	{
 		internal static frmnguoidung_doimatkhau ltw() { return new frmnguoidung_doimatkhau(); }
@@ -87,8 +82,4 @@ namespace Support
 		internal static Form mec() { return new frmphieuthu_loai(); }
 	}
 
-	internal static class UserFunctionGroupFactory
-	{
-		internal static frmnguoidung_nhomchucnang lyy() { return new frmnguoidung_nhomchucnang(); }
-	}
 }

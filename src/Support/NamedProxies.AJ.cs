@@ -12,6 +12,7 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using DevComponents.DotNetBar;
 	using DevComponents.DotNetBar.Controls;
+	using PellaLio.Admin;
 
 	internal static class AlphaAnchor
 	{
@@ -589,6 +590,16 @@ namespace Support
 	internal static class ProcessStarter
 	{
 		internal static System.Diagnostics.Process ljo(string fileName) { return System.Diagnostics.Process.Start(fileName); }
+	}
+
+	internal static class HarborVault
+	{
+		internal static frmdoitien kvp() { return new frmdoitien(); }
+	}
+
+	internal static class UserFunctionGroupFactory
+	{
+		internal static frmnguoidung_nhomchucnang lyy() { return new frmnguoidung_nhomchucnang(); }
 	}
 
 	internal static class SessionClearer

@@ -1,5 +1,5 @@
 // Numbered call proxies (see NumberedProxies.cs) whose targets are not built yet: screens, the log class of the
-// program and PineCell (NamedProxies.KX.cs). This file joins the build when they do. Screens that the first commit
+// program. This file joins the build when they do. Screens that the first commit
 // lacks are returned as Form until they exist (a declaration may not name a missing type); give those members the
 // screen's type when it joins.
 namespace Support
@@ -83,16 +83,6 @@ namespace Support
 		internal static Form mgq() { return new frmkhachno_dieuchinh(); }
 	}
 
-	internal static class SingletonHolder050
-	{
-		internal static frmthuno_dieuchinh mje() { return new frmthuno_dieuchinh(); }
-	}
-
-	internal static class SingletonHolder083
-	{
-		internal static frmbaocaoquay_dieuchinh mlu() { return new frmbaocaoquay_dieuchinh(); }
-	}
-
 	internal static class SingletonHolder150
 	{
 		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
@@ -111,11 +101,6 @@ namespace Support
 	internal static class SingletonHolder247
 	{
 		internal static frmxem_toandatban mym() { return new frmxem_toandatban(); }
-	}
-
-	internal static class SingletonHolder272
-	{
-		internal static void DisposeForm(Form form, bool disposing) { PineCell.BaseDispose(form, disposing); }
 	}
 
 	internal static class SingletonHolder280
@@ -162,8 +147,4 @@ namespace Support
 		internal static void pdh(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
 	}
 
-	internal static class xj
-	{
-		internal static JalteZo.Admin.frmmasokhuyenmai_them lwq() { return new JalteZo.Admin.frmmasokhuyenmai_them(); }
-	}
 }

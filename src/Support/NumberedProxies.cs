@@ -12,6 +12,7 @@ namespace Support
 	using System.Windows.Forms;
 	using DevComponents.DotNetBar;
 	using DevComponents.DotNetBar.Controls;
+	using PellaLio.Admin;
 
 	internal static class StaticHolder014
 	{
@@ -433,6 +434,26 @@ namespace Support
 	internal static class xy
 	{
 		internal static ResourceManager lxs(string baseName, Assembly assembly) { return new ResourceManager(baseName, assembly); }
+	}
+
+	internal static class SingletonHolder272
+	{
+		internal static void DisposeForm(Form form, bool disposing) { PineCell.BaseDispose(form, disposing); }
+	}
+
+	internal static class SingletonHolder050
+	{
+		internal static frmthuno_dieuchinh mje() { return new frmthuno_dieuchinh(); }
+	}
+
+	internal static class SingletonHolder083
+	{
+		internal static frmbaocaoquay_dieuchinh mlu() { return new frmbaocaoquay_dieuchinh(); }
+	}
+
+	internal static class xj
+	{
+		internal static JalteZo.Admin.frmmasokhuyenmai_them lwq() { return new JalteZo.Admin.frmmasokhuyenmai_them(); }
 	}
 
 	internal static class wk
