@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.IO;
 using Microsoft.Reporting.WinForms;
 using DevComponents.DotNetBar;
-using Connect;
 namespace PellaLio.Admin
 {
     public partial class frmhoadon_dieuchinh_thanhtoan : DevComponents.DotNetBar.OfficeForm

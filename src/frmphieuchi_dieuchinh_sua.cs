@@ -1,6 +1,5 @@
 using PellaLio.Class_Dll;
 using PellaLio.Data;
-using PellaLio.Utils;
 using System.Windows.Forms;
 using System.Data;
 using System;

@@ -1,7 +1,6 @@
 namespace PellaLio.Admin
 {
     using CauHinhSerVer_version2;
-    using Connect;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using Microsoft.VisualBasic;

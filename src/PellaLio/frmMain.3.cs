@@ -6,7 +6,6 @@ using System.Net;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Connect;
 using Support;
 
 namespace PellaLio
