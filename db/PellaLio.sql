@@ -40,3 +40,142 @@ CREATE TABLE dbo.nhom (
     Motanhom nvarchar(255) NULL
 )
 GO
+
+-- part: shared
+-- Tables that the shared pickers read (frmtimnhanvien_baolanh, frmtimngoaite, frmdatban_thevip,
+-- frmtimkhachhang_suadatban) and that screens of several parts name. Their columns are the union of the names
+-- the program's plain SQL uses; screens differ on the names, so several columns may hold the same kind of value.
+
+-- Employees. frmphieuchi_dieuchinh_sua reads "select *" by position: 6 code, 7 name, 11 birth date, 14 phone,
+-- 15 department; keep those places.
+CREATE TABLE dbo.NHANVIEN (
+    id_nhanvien int IDENTITY(1,1) NOT NULL,
+    id_hosonhanvien int NULL,
+    tendangnhap nvarchar(50) NULL,
+    username nvarchar(50) NULL,
+    email nvarchar(100) NULL,
+    MA_NV nvarchar(50) NULL,
+    MANV nvarchar(50) NULL,
+    TENNV nvarchar(100) NULL,
+    MANHANVIEN nvarchar(50) NULL,
+    HOTENNHANVIEN nvarchar(100) NULL,
+    TENNHANVIEN nvarchar(100) NULL,
+    NGAYSINH datetime NULL,
+    GIOITINH int NULL,
+    HOTEN nvarchar(100) NULL,
+    SDT_NV nvarchar(50) NULL,
+    Bophan nvarchar(100) NULL,
+    [SĐT] nvarchar(50) NULL,
+    DIENTHOAI nvarchar(50) NULL,
+    DIACHI nvarchar(255) NULL,
+    CMND nvarchar(50) NULL,
+    NOICAP nvarchar(100) NULL,
+    NGHIVIEC int NULL,
+    THETAMTRU int NULL,
+    PHONG nvarchar(50) NULL,
+    TRANGTHAI int NULL,
+    MACAPTREN nvarchar(50) NULL,
+    PRIMARY KEY (id_nhanvien)
+)
+GO
+
+-- Departments: frmnhanvien_them lists ID_PHONG / TEN_PHONG and writes ID_PHONG into NHANVIEN.PHONG.
+CREATE TABLE dbo.PHONGBAN (
+    PHONGBANID int IDENTITY(1,1) NOT NULL,
+    ID_PHONG nvarchar(50) NULL,
+    TEN_PHONG nvarchar(100) NULL,
+    PHONGBAN nvarchar(100) NULL,
+    DICHVUID nvarchar(50) NULL,
+    PRIMARY KEY (PHONGBANID)
+)
+GO
+
+-- Customers. MA_NVKD is the code of the employee who looks after the customer.
+CREATE TABLE dbo.KHACHHANG (
+    ID int IDENTITY(1,1) NOT NULL,
+    MAKH nvarchar(50) NULL,
+    TENKH nvarchar(200) NULL,
+    SDT nvarchar(50) NULL,
+    SODIENTHOAI nvarchar(50) NULL,
+    MaKhachHang nvarchar(50) NULL,
+    MA_KH nvarchar(50) NULL,
+    TEN_KH nvarchar(200) NULL,
+    DIACHI nvarchar(255) NULL,
+    MA_TINH nvarchar(50) NULL,
+    SDT_KH nvarchar(50) NULL,
+    FAX_KH nvarchar(50) NULL,
+    GIOITINH nvarchar(10) NULL,
+    NGAYSINH datetime NULL,
+    EMAIL_KH nvarchar(100) NULL,
+    WEBSITE_KH nvarchar(200) NULL,
+    SO_CMND nvarchar(50) NULL,
+    NGAYCAP datetime NULL,
+    NOICAP nvarchar(200) NULL,
+    NHANXET nvarchar(500) NULL,
+    MASOTHUE nvarchar(50) NULL,
+    MAUSO nvarchar(50) NULL,
+    KYHIEU nvarchar(50) NULL,
+    DIENGIAI nvarchar(500) NULL,
+    NGANHANGTRAGOP nvarchar(200) NULL,
+    SOTKNGANHANG nvarchar(50) NULL,
+    NGANHANG nvarchar(200) NULL,
+    SOHOPDONG nvarchar(50) NULL,
+    NGAYHOPDONG datetime NULL,
+    SOTIENVAY decimal(18,2) NULL,
+    DUNO decimal(18,2) NULL,
+    ThoiDiemNoXau datetime NULL,
+    KyHanTraNo nvarchar(50) NULL,
+    NgayPhaiTraNo datetime NULL,
+    NgayTraNo datetime NULL,
+    PhuongThucTraNo nvarchar(100) NULL,
+    MA_NVKD nvarchar(50) NULL,
+    PRIMARY KEY (ID)
+)
+GO
+
+-- Table bookings of a customer (frmbookingban_sua updates them; frmtimkhachhang_suadatban lists them).
+CREATE TABLE dbo.BOOKINGBAN (
+    MABK nvarchar(50) NOT NULL,
+    MAKH nvarchar(50) NULL,
+    SONGUOI int NULL,
+    NHANVIEN nvarchar(100) NULL,
+    SDT nvarchar(50) NULL,
+    PRIMARY KEY (MABK)
+)
+GO
+
+-- Foreign currencies (frmngoaite_them adds them; Chon is '1' for a usable currency).
+CREATE TABLE dbo.tblRateMoney (
+    MaTienTe nvarchar(20) NOT NULL,
+    TenTienTe nvarchar(100) NULL,
+    TiLeSoNguyenTe numeric(18,0) NULL,
+    Ngay datetime NULL,
+    Chon int NULL,
+    PRIMARY KEY (MaTienTe)
+)
+GO
+
+-- VIP cards of customers. frmkhachhang_thevip_them inserts with no column list: exactly these six columns,
+-- in this order.
+CREATE TABLE dbo.TheVIP (
+    MaThe nvarchar(50) NOT NULL,
+    MaKhachHang nvarchar(50) NULL,
+    LoaiThe nvarchar(50) NULL,
+    MaSoThe nvarchar(50) NULL,
+    NgayKichHoat datetime NULL,
+    ThoiHan nvarchar(50) NULL,
+    PRIMARY KEY (MaThe)
+)
+GO
+
+-- VIP card types (frmloaithevip_sua updates them); TheVIP.LoaiThe holds the type's name, loaithe.
+-- phantram_giamgia is the discount (whole percent) a card of the type gives on a bill (frmdatban_thevip).
+CREATE TABLE dbo.Ma_Card_VIP (
+    Ma_Card nvarchar(50) NOT NULL,
+    loaithe nvarchar(100) NULL,
+    dieukien nvarchar(100) NULL,
+    ghichu nvarchar(255) NULL,
+    phantram_giamgia int NULL,
+    PRIMARY KEY (Ma_Card)
+)
+GO

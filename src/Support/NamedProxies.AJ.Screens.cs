@@ -19,11 +19,6 @@ namespace Support
 		internal static frmdatban_cashier_them lzw() { return new frmdatban_cashier_them(); }
 	}
 
-	internal static class AlphaPort
-	{
-		internal static Form klv() { return new frmtimnhanvien_baolanh(); }
-	}
-
 	internal static class ButtonRefresher
 	{
 		internal static void lse(frmdanhsachban_new form, string soban, Button button) { form.UpdateBanColor(soban, button); }

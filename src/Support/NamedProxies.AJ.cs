@@ -617,6 +617,11 @@ namespace Support
 		internal static void PerformLayout(Control control) { control.PerformLayout(); }
 	}
 
+	internal static class AlphaPort
+	{
+		internal static frmtimnhanvien_baolanh klv() { return new frmtimnhanvien_baolanh(); }
+	}
+
 }
 
 namespace PellaLio.Admin
