@@ -40,3 +40,32 @@ CREATE TABLE dbo.nhom (
     Motanhom nvarchar(255) NULL
 )
 GO
+
+-- part: shared (invoices and tables)
+-- Sales invoices: the cashier payment (frmdatban_thanhtoan_cashier) writes them, frmhoadon_dieuchinh_huybill
+-- cancels them (Statusban 'Cancel', lyduchinh the reason).
+CREATE TABLE dbo.HoaDonBan (
+    Mahoadon nvarchar(50) NULL,
+    sohoadon nvarchar(50) NULL,
+    hoadon_num int NULL,
+    Soban nvarchar(50) NULL,
+    Ngayban nvarchar(50) NULL,
+    ngaynhap datetime NULL,
+    makh nvarchar(50) NULL,
+    manv nvarchar(50) NULL,
+    loaihoadon nvarchar(50) NULL,
+    loaitien nvarchar(10) NULL,
+    tygia float NULL,
+    makhuyenmai nvarchar(50) NULL,
+    Statusban nvarchar(20) NULL,
+    lyduchinh nvarchar(500) NULL,
+)
+GO
+-- The tables of the floor: code, number shown on the table plan, state (frmdatban_gopban_nhap,
+-- frmhoadon_dieuchinh_huybill, PellaLio.Admin.functions).
+CREATE TABLE dbo.Ban (
+    maban nvarchar(50) NOT NULL PRIMARY KEY,
+    Soban nvarchar(50) NULL,
+    Status nvarchar(20) NULL,
+)
+GO
