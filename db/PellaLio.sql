@@ -177,6 +177,9 @@ CREATE TABLE dbo.Ma_Card_VIP (
     ghichu nvarchar(255) NULL,
     phantram_giamgia int NULL,
     PRIMARY KEY (Ma_Card)
+)
+GO
+
 -- part: shared (invoices and tables)
 -- Sales invoices: the cashier payment (frmdatban_thanhtoan_cashier) writes them, frmhoadon_dieuchinh_huybill
 -- cancels them (Statusban 'Cancel', lyduchinh the reason).
@@ -194,7 +197,7 @@ CREATE TABLE dbo.HoaDonBan (
     tygia float NULL,
     makhuyenmai nvarchar(50) NULL,
     Statusban nvarchar(20) NULL,
-    lyduchinh nvarchar(500) NULL,
+    lyduchinh nvarchar(500) NULL
 )
 GO
 -- The tables of the floor: code, number shown on the table plan, state (frmdatban_gopban_nhap,
@@ -202,6 +205,6 @@ GO
 CREATE TABLE dbo.Ban (
     maban nvarchar(50) NOT NULL PRIMARY KEY,
     Soban nvarchar(50) NULL,
-    Status nvarchar(20) NULL,
+    Status nvarchar(20) NULL
 )
 GO
