@@ -8,7 +8,6 @@ using IDWORK4NET;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using CauHinhSerVer_version2;
-using CMControl;
 using PellaLio.Admin;
 
 namespace PellaLio.Admin
@@ -295,6 +294,31 @@ namespace PellaLio.Admin
         void checkBoxX_nam_CheckedChanged(object sender, EventArgs e)
         {
             dataGridViewX_tongdanhsach_tocamkethopdong.DataSource = null;
+        }
+
+        /// <summary>
+        /// Runs the loader of the checked period (day, month, year or range); with "Theo nhân viên"
+        /// ticked, that period's per-employee loader.
+        /// </summary>
+        void buttonX_xem_Click(object sender, EventArgs e)
+        {
+            bool theonhanvien = checkBoxX_theonhanvien.Checked;
+            if (checkBoxX_ngay.Checked)
+            {
+                if (theonhanvien) hienthi_tocamkethopdong_ngay_theonhanvien(); else hienthi_tocamkethopdong_ngay();
+            }
+            if (checkBoxX_thang.Checked)
+            {
+                if (theonhanvien) hienthi_tocamkethopdong_thang_theonhanvien(); else hienthi_tocamkethopdong_thang();
+            }
+            if (checkBoxX_nam.Checked)
+            {
+                if (theonhanvien) hienthi_tocamkethopdong_nam_theonhanvien(); else hienthi_tocamkethopdong_nam();
+            }
+            if (checkBoxX_theothoigian.Checked)
+            {
+                if (theonhanvien) hienthi_tocamkethopdong_theothoigian_theonhanvien(); else hienthi_tocamkethopdong_theothoigian();
+            }
         }
 
         /// <summary>

@@ -57,13 +57,13 @@ namespace PellaLio.Admin
                 dt1 = clsKetNoi.LayDataTable(sSql1);
                 if (dt1.Rows.Count > 0)
                 {
-                    lbltongso.Text = dt1.Rows[0][0].ToString();
+                    lbltongso.Text = dt1.Rows.Count.ToString();
                 }
                 string sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value + "' and ngaybaocao<='" + dtpngayden0.Value + "'";
                 dt2 = clsKetNoi.LayDataTable(sSql2);
                 if (dt2.Rows.Count > 0)
                 {
-                    lbltongso0.Text = dt2.Rows[0][0].ToString();
+                    lbltongso0.Text = dt2.Rows.Count.ToString();
                 }
             }
             catch (Exception ex)
@@ -106,13 +106,13 @@ namespace PellaLio.Admin
                 dt1 = clsKetNoi.LayDataTable(sSql1);
                 if (dt1.Rows.Count > 0)
                 {
-                    lbltongso.Text = dt1.Rows[0][0].ToString();
+                    lbltongso.Text = dt1.Rows.Count.ToString();
                 }
                 string sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value + "' and ngaybaocao<='" + dtpngayden0.Value + "' and nguoidangky='" + txtmanv.Text.Replace("'", "''") + "'";
                 dt2 = clsKetNoi.LayDataTable(sSql2);
                 if (dt2.Rows.Count > 0)
                 {
-                    lbltongso0.Text = dt2.Rows[0][0].ToString();
+                    lbltongso0.Text = dt2.Rows.Count.ToString();
                 }
             }
             catch (Exception ex)

@@ -105,7 +105,7 @@ namespace PellaLio
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(152727)))
             {
                 SuperTabItem tab = SingletonHolder343.nfx(this.fxk, ResourceStrings.ReadString(152727));
-                Admin.frmkhachquaylai_baocao form = SingletonHolder280.nba();
+                Admin.frmthongkekhachquaylai form = SingletonHolder280.nba();
                 SingletonHolder277.nau(form, Constants.ReadConstant(133996) != 0);
                 HarborCore.oqi(form, (DockStyle)Constants.ReadConstant(134000));
                 AlphaPin.odw(PinePin.okc(SingletonHolder244.myg(tab)), form);

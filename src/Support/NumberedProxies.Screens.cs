@@ -103,11 +103,6 @@ namespace Support
 		internal static frmxem_toandatban mym() { return new frmxem_toandatban(); }
 	}
 
-	internal static class SingletonHolder280
-	{
-		internal static Form nba() { return new frmkhachquaylai_baocao(); }
-	}
-
 	internal static class SingletonHolder313
 	{
 		internal static frmxem_lichsu_tien ndo() { return new frmxem_lichsu_tien(); }

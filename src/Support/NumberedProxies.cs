@@ -470,6 +470,11 @@ namespace Support
 	{
 		internal static void lpw(Timer timer, int interval) { timer.Interval = interval; }
 	}
+
+	internal static class SingletonHolder280
+	{
+		internal static frmthongkekhachquaylai nba() { return new frmthongkekhachquaylai(); }
+	}
 }
 
 namespace PellaLio
