@@ -208,3 +208,154 @@ CREATE TABLE dbo.Ban (
     Status nvarchar(20) NULL
 )
 GO
+
+-- part: reports
+-- Invoices as the report screens read them (frmhoadon_baocao, frmhoadon_doanhthutam, frmhoadon_ngoaite,
+-- frmbaocaotiepkhach, spr_BaoCaoDoanhThu). frmhoadon_baocao reads "select *" and takes the first column as the
+-- invoice code. tinhtrangxoa 0 = valid, else cancelled; ngayban is the day of the sale, ngaylap the day the bill
+-- was drawn and paid; conlai is what is still owed; nvtiepkhach / tiepkhach the reception staff and amount;
+-- phongthu room takings, giuxe parking, tienchi money paid out on the bill.
+CREATE TABLE dbo.hoadon (
+    mahd nvarchar(50) NOT NULL,
+    ngaylap datetime NULL,
+    ngayban datetime NULL,
+    manv nvarchar(50) NULL,
+    tongtien float NULL,
+    giamgia float NULL,
+    thanhtoan float NULL,
+    conlai float NULL,
+    sokhach int NULL,
+    voucher float NULL,
+    nvtiepkhach nvarchar(50) NULL,
+    tiepkhach float NULL,
+    phongthu float NULL,
+    giuxe float NULL,
+    tienchi float NULL,
+    tinhtrangxoa int NOT NULL DEFAULT 0,
+    PRIMARY KEY (mahd)
+)
+GO
+
+-- Staff revenue (frmdoanhthunhanvien_baocao, frmdoanhthunhanvien_in): called with the day, month and year of the
+-- sale ('d','m','y') or with a from / to range of the payment date. One row of 15 figures, read by position:
+-- cash, discount, cancelled, guests, vouchers, reception, room takings, parking, takings, cancelled parking,
+-- paid out, net revenue, cancelled rooms, room vouchers, room takings.
+CREATE PROCEDURE dbo.spr_BaoCaoDoanhThu
+    @p1 nvarchar(50),
+    @p2 nvarchar(50),
+    @p3 nvarchar(50) = NULL
+AS
+BEGIN
+    DECLARE @tu datetime, @den datetime, @theongay int
+    IF @p3 IS NULL
+    BEGIN
+        SET @theongay = 0
+        SET @tu = CONVERT(datetime, @p1)
+        SET @den = CONVERT(datetime, @p2)
+    END
+    ELSE
+    BEGIN
+        SET @theongay = 1
+        SET @tu = DATEADD(day, CONVERT(int, @p1) - 1, DATEADD(month, CONVERT(int, @p2) - 1, DATEADD(year, CONVERT(int, @p3) - 1900, 0)))
+        SET @den = DATEADD(day, 1, @tu)
+    END
+    SELECT ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN thanhtoan ELSE 0 END), 0) AS TongTienMat,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN giamgia ELSE 0 END), 0) AS GiamGia,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa <> 0 THEN tongtien ELSE 0 END), 0) AS TongHuyGD,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN sokhach ELSE 0 END), 0) AS TongSoKhach,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN voucher ELSE 0 END), 0) AS VorChur,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN tiepkhach ELSE 0 END), 0) AS TiepKhach,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN phongthu ELSE 0 END), 0) AS PhongThu,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN giuxe ELSE 0 END), 0) AS TienGiuXe,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN ISNULL(thanhtoan, 0) + ISNULL(phongthu, 0) + ISNULL(giuxe, 0) ELSE 0 END), 0) AS TienThu,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa <> 0 THEN giuxe ELSE 0 END), 0) AS TienGiuXeHuy,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN tienchi ELSE 0 END), 0) AS TienChi,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN ISNULL(thanhtoan, 0) + ISNULL(phongthu, 0) + ISNULL(giuxe, 0) - ISNULL(tienchi, 0) ELSE 0 END), 0) AS DoanhThuThuc,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa <> 0 THEN phongthu ELSE 0 END), 0) AS TongHuyPhong,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 AND phongthu > 0 THEN voucher ELSE 0 END), 0) AS TongVorChurPhong,
+        ISNULL(SUM(CASE WHEN tinhtrangxoa = 0 THEN phongthu ELSE 0 END), 0) AS TongPhongThu
+    FROM hoadon
+    WHERE (@theongay = 1 AND ngayban >= @tu AND ngayban < @den)
+        OR (@theongay = 0 AND ngaylap >= @tu AND ngaylap <= @den)
+END
+GO
+
+-- Invoice audit (frmkiemtrahoadon_ketoan): the accounting program's sales lines with the invoice numbers issued,
+-- their warehouse and the warehouse's unit.
+CREATE TABLE dbo.danhmucdonvicosoc (
+    madvcs nvarchar(50) NOT NULL,
+    tendvcs nvarchar(200) NULL,
+    PRIMARY KEY (madvcs)
+)
+GO
+CREATE TABLE dbo.danhmuckho (
+    makho nvarchar(50) NOT NULL,
+    tenkho nvarchar(200) NULL,
+    madvcs nvarchar(50) NULL,
+    PRIMARY KEY (makho)
+)
+GO
+CREATE TABLE dbo.dongtienbanhang (
+    id int IDENTITY(1,1) NOT NULL,
+    makho nvarchar(50) NULL,
+    machungtu_banhang nvarchar(50) NULL,
+    sohoadon_muaban nvarchar(50) NULL,
+    mahoadon_muaban nvarchar(50) NULL,
+    ngaythangphatsinh datetime NULL,
+    PRIMARY KEY (id)
+)
+GO
+
+-- New staff (frmbaocao_nhanvien_kymoi, frmbaocao_nhanvien_kymoi_theonhanvien): the staff file, joined to
+-- NHANVIEN.id_hosonhanvien, and the trial decisions of each employee.
+CREATE TABLE dbo.hosonhanvien (
+    ma_hosonhanvien int NOT NULL,
+    hovaten nvarchar(100) NULL,
+    ngaynhanviec datetime NULL,
+    PRIMARY KEY (ma_hosonhanvien)
+)
+GO
+CREATE TABLE dbo.quyetdinhthuviec (
+    id_quyetdinhthuviec int IDENTITY(1,1) NOT NULL,
+    id_nhanvien int NOT NULL,
+    ngaybatdauthuviec datetime NULL,
+    PRIMARY KEY (id_quyetdinhthuviec)
+)
+GO
+
+-- Counter-report adjustment (frmbaocaoquay_dieuchinh): the vouchers issued at the counter (XOA 1 = adjusted away)
+-- and the customer ledger lines written for them (CHUNGTU = the voucher's SOCHUNGTU).
+CREATE TABLE dbo.XUATBANVE (
+    ID int IDENTITY(1,1) NOT NULL,
+    SOCHUNGTU nvarchar(50) NULL,
+    MAKH nvarchar(50) NULL,
+    TENKH nvarchar(200) NULL,
+    DIENGIAI nvarchar(500) NULL,
+    NT float NULL,
+    TG float NULL,
+    SD float NULL,
+    NGAY datetime NULL,
+    GIO datetime NULL,
+    XOA int NULL,
+    PRIMARY KEY (ID)
+)
+GO
+CREATE TABLE dbo.LICHSUKH (
+    ID int IDENTITY(1,1) NOT NULL,
+    CHUNGTU nvarchar(50) NULL,
+    PRIMARY KEY (ID)
+)
+GO
+
+-- Returning customers (frmthongkekhachquaylai): one row a guarantee report, by its day, the unit (cqds), the
+-- counter employee who registered it (nguoidangky) and the user it came from.
+CREATE TABLE dbo.tbl_baolanh (
+    ID int IDENTITY(1,1) NOT NULL,
+    ngaybaocao datetime NULL,
+    cqds nvarchar(200) NULL,
+    nguoidangky nvarchar(50) NULL,
+    From_User nvarchar(50) NULL,
+    PRIMARY KEY (ID)
+)
+GO
+-- end of part: reports

@@ -158,6 +158,8 @@ sealed class Engine : IDisposable
 			case "PRINT": Eval(t, 1, t.Count, sc); break;
 			case "RAISERROR" or "THROW": Raise(t, sc); break;
 			case "USE" or "GRANT" or "DENY" or "REVOKE" or "WAITFOR": break;
+			// A batch may call a procedure without EXEC ("spr_X 'a','b'").
+			case var _ when t[0].Name && M.Proc(t[0].V) != null: ExecStmt(t.Prepend(new Tok { K = K.Word, V = "EXEC" }).ToList(), sc); break;
 			default: throw new SqlError(102, $"Incorrect syntax near '{t[0].V}'.");
 		}
 		return Flow.Next;
