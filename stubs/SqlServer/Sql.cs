@@ -280,7 +280,7 @@ sealed class Tr
 					W(Ident(k.V) == k.V ? k.V : Ident(k.V)); i++; continue;
 				}
 				case K.QId: i = NameChain(i); continue;
-				case K.Str: W(Lit(DateContext(i, a, b) && TryDate(k.V, out var d) ? d : k.V)); i++; continue;
+				case K.Str: W(DateContext(i, a, b) && TryDate(k.V, out var d) ? Lit(d) : NumberContext(i, a, b) && double.TryParse(k.V.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out _) ? k.V.Trim() : Lit(k.V)); i++; continue;
 				case K.Num: W(k.V); i++; continue;
 				case K.Bin: W("X'" + (k.V.Length % 2 == 1 ? "0" : "") + k.V + "'"); i++; continue;
 				case K.Var:
@@ -450,6 +450,13 @@ sealed class Tr
 		return IsConcat(types);
 	}
 	static bool IsConcat(List<TType> types) => types.Any(x => x?.IsText == true) && !types.Any(x => x != null && x.Rank >= 0 && !x.IsDate);
+	// A string compared with a number is that number, as SQL Server converts it: day(d) = '6'.
+	bool NumberContext(int i, int a, int b)
+	{
+		static bool Num(TType x) => x != null && x.Rank is >= 0 and <= 8;
+		if (i - 1 > a && t[i - 1].K == K.Op && Cmp.Contains(t[i - 1].V)) return Num(Infer(AtomStart(i - 1, a), i - 1));
+		return i + 2 < b && t[i + 1].K == K.Op && Cmp.Contains(t[i + 1].V) && Num(Infer(i + 2, AtomEnd(i + 2, b)));
+	}
 	bool DateContext(int i, int a, int b)
 	{
 		if (i - 1 > a && t[i - 1].K == K.Op && Cmp.Contains(t[i - 1].V)) return Infer(AtomStart(i - 1, a), i - 1)?.IsDate == true;

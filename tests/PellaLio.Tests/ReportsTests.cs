@@ -1,0 +1,348 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using CrystalDecisions.CrystalReports.Engine;
+using CrystalDecisions.Windows.Forms;
+using DevComponents.Editors.DateTimeAdv;
+using Microsoft.Reporting.WinForms;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// The report screens, opened as frmMain's handlers open them (a tab: TopLevel off, docked in the tab's
+    /// panel, shown; or new and shown as a dialog), fed with rows put into the stand-in, read from their grids and
+    /// report data sources. Each test uses its own days, so the rows of the others stay out of its range.
+    /// </summary>
+    [Collection("Database")]
+    public class ReportsTests : IDisposable
+    {
+        readonly Form host = new Form();
+
+        public ReportsTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+            host.Show();
+        }
+
+        public void Dispose() => host.Dispose();
+
+        /// <summary>What frmMain's tab handlers do with the new screen.</summary>
+        T InTab<T>(T form) where T : Form
+        {
+            form.TopLevel = false;
+            form.Dock = DockStyle.Fill;
+            host.Controls.Add(form);
+            form.Show();
+            return form;
+        }
+
+        static void Run(string sql, params object[] values) =>
+            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
+
+        static void Invoice(string code, DateTime day, double total, double paid, int deleted = 0, double owed = 0,
+            string receptionist = null, double reception = 0, int guests = 0) =>
+            Run("INSERT INTO hoadon (mahd, ngaylap, ngayban, tongtien, thanhtoan, conlai, tinhtrangxoa, nvtiepkhach, tiepkhach, sokhach)"
+                + " VALUES (@p0, @p1, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)", code, day, total, paid, owed, deleted, receptionist, reception, guests);
+
+        static T Field<T>(object form, string name) =>
+            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
+
+        static void Check(Form form, string name) => Ui.Find<CheckBox>(form, name).Checked = true;
+
+        static void Day(Form form, string name, DateTime value) => Ui.Find<DateTimeInput>(form, name).Value = value;
+
+        static DataTable Rows(DataGridView grid) => (DataTable)grid.DataSource;
+
+        /// <summary>Clicks the button while every dialog it opens is answered with <paramref name="answer"/>.</summary>
+        static List<string> ClickAnswering(Form form, string name, DialogResult answer)
+        {
+            List<string> captions = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        if (open != form && open.Modal)
+                        {
+                            captions.Add(open.Text);
+                            open.DialogResult = answer;
+                        }
+                };
+                timer.Start();
+                Ui.Find<Button>(form, name).PerformClick();
+            }
+            return captions;
+        }
+
+        [Fact]
+        public void InvoiceReportListsTheDaysInvoicesWithTheirTotals()
+        {
+            DateTime day = new DateTime(2031, 3, 14);
+            Invoice("HD-R1", day.AddHours(9), 1500, 1400);
+            Invoice("HD-R2", day.AddHours(20), 2500, 2500);
+            Invoice("HD-R3", day.AddHours(21), 900, 900, deleted: 1);
+            Invoice("HD-R4", day.AddDays(1), 700, 700);
+            frmhoadon_baocao form = InTab(new frmhoadon_baocao());
+            Check(form, "chkhoadonhuy");
+            Day(form, "dtpden", day);
+            Assert.Empty(Ui.Click(form, "btntimkiem"));
+            DataGridView grid = Ui.Find<DataGridView>(form, "dataGridViewX1");
+            Assert.Equal(new[] { "HD-R1", "HD-R2" }, Rows(grid).Rows.Cast<DataRow>().Select(r => (string)r["mahd"]).OrderBy(c => c));
+            Assert.Equal(4000.0.ToString("#,##0"), Ui.Find<Control>(form, "txtsum_tongtien").Text);
+            Assert.Equal(3900.0.ToString("#,##0"), Ui.Find<Control>(form, "txtsum_tt").Text);
+
+            // With a code typed, only the invoices whose code holds it.
+            Ui.Type(form, "txttieuchi", "R2");
+            Ui.Click(form, "btntimkiem");
+            Assert.Equal("HD-R2", Rows(grid).Rows.Cast<DataRow>().Single()["mahd"]);
+        }
+
+        [Fact]
+        public void ForeignCurrencyViewConvertsTheInvoice()
+        {
+            Invoice("HD-NT1", new DateTime(2031, 4, 2), 250000, 200000);
+            Run("INSERT INTO tblRateMoney (MaTienTe, TenTienTe, TiLeSoNguyenTe, Chon) VALUES (@p0, @p1, @p2, 1)", "USD-R", "Đô la", 25000);
+            // frmhoadon_baocao's double-click: new, the code into txtmahd, shown.
+            using (frmhoadon_ngoaite form = new frmhoadon_ngoaite())
+            {
+                form.txtmahd.Text = "HD-NT1";
+                form.Show();
+                DataRow usd = Rows(Ui.Find<DataGridView>(form, "dgvngoaite")).Rows.Cast<DataRow>().Single(r => (string)r["MaTienTe"] == "USD-R");
+                Assert.Equal(10.0, Convert.ToDouble(usd["tongtien_ngoaite"]));
+                Assert.Equal(8.0, Convert.ToDouble(usd["thanhtoan_ngoaite"]));
+            }
+        }
+
+        [Fact]
+        public void CashierInvoiceReportOpensButItsQueryIsHidden()
+        {
+            frmhoadon_baocao_cashier form = InTab(new frmhoadon_baocao_cashier());
+            Check(form, "cb_Year");
+            // The whole SELECT is a hidden string: what runs is only the day's numbers, which the server refuses.
+            Assert.Equal(new[] { "Loi Tim Kiem" }, Ui.Click(form, "btnGetdata"));
+            Assert.Null(Ui.Find<DataGridView>(form, "dgvThongTinHoaDon").DataSource);
+        }
+
+        [Fact]
+        public void TemporaryRevenueSumsWhatIsOwedPerSaleDay()
+        {
+            DateTime day = new DateTime(2032, 5, 6);
+            Invoice("HD-T1", day, 1000, 400, owed: 600);
+            Invoice("HD-T2", day, 3000, 2000, owed: 1000);
+            Invoice("HD-T3", day.AddDays(1), 500, 0, owed: 500);
+            frmhoadon_doanhthutam form = InTab(new frmhoadon_doanhthutam());
+            Check(form, "chkNgay");
+            Day(form, "dateTimePickerNgay", day);
+            Assert.Empty(Ui.Click(form, "btnXem"));
+            DataRow row = Rows(Ui.Find<DataGridView>(form, "dgvbaocaoloinhuan")).Rows.Cast<DataRow>().Single();
+            Assert.Equal(1600.0, Convert.ToDouble(row["conlai"]));
+            Assert.Equal(1600.0.ToString("N0"), Ui.Find<Control>(form, "txtTongDoanhthu").Text);
+
+            // The range of both days: one row a day, the total of both.
+            Check(form, "chkKhoangNgay");
+            Day(form, "dateTimePickerTu", day);
+            Day(form, "dateTimePickerDen", day.AddDays(1));
+            Ui.Click(form, "btnXem");
+            Assert.Equal(2, Rows(Ui.Find<DataGridView>(form, "dgvbaocaoloinhuan")).Rows.Count);
+            // A day's sum under 1 000 reads the same formatted, so the box's formatting flag is left set and the total
+            // stays unformatted: read as a number.
+            Assert.Equal(2100.0, double.Parse(Ui.Find<Control>(form, "txtTongDoanhthu").Text, NumberStyles.Number));
+        }
+
+        [Fact]
+        public void InvoiceAuditHandsTheIssuedNumbersToItsReport()
+        {
+            DateTime day = new DateTime(2033, 7, 8);
+            Run("INSERT INTO danhmucdonvicosoc (madvcs, tendvcs) VALUES (@p0, @p1)", "DV-A", "Cơ sở A");
+            Run("INSERT INTO danhmuckho (makho, madvcs) VALUES (@p0, @p1)", "KHO-A", "DV-A");
+            string line = "INSERT INTO dongtienbanhang (makho, machungtu_banhang, sohoadon_muaban, mahoadon_muaban, ngaythangphatsinh) VALUES (@p0, @p1, @p2, @p3, @p4)";
+            Run(line, "KHO-A", "CT1", "0001234", "AA/33E", day.AddHours(10));
+            Run(line, "KHO-A", "CT2", "1001235", "AA/33E", day.AddHours(11));
+            Run(line, "KHO-A", "CT3", "0001236", "", day.AddHours(12));
+            frmkiemtrahoadon_ketoan form = InTab(new frmkiemtrahoadon_ketoan());
+            Day(form, "txtngay", day);
+            Assert.Empty(Ui.Click(form, "btnOk"));
+            LocalReport report = Ui.Find<ReportViewer>(form, "reportViewer1").LocalReport;
+            // Only numbers starting with 0 and with an invoice code.
+            DataRow row = ((DataTable)report.DataSources.Single().Value).Rows.Cast<DataRow>().Single();
+            Assert.Equal("CT1", row["machungtu_banhang"]);
+            Assert.Equal("DV-A", row["madvcs"]);
+            Assert.Equal("kiemtra_hoadon_ketoan_kemtheo", report.DataSources[0].Name);
+            Assert.NotNull(typeof(frmkiemtrahoadon_ketoan).Assembly.GetManifestResourceStream(report.ReportEmbeddedResource));
+
+            // A number typed: that number, whatever its first digit.
+            Ui.Type(form, "txt_hoadon_kemtheo", "1235");
+            Ui.Click(form, "btnOk");
+            Assert.Equal("CT2", ((DataTable)report.DataSources.Single().Value).Rows.Cast<DataRow>().Single()["machungtu_banhang"]);
+        }
+
+        [Fact]
+        public void TableSalesReportCannotBeBuiltWithItsHiddenCalendarDates()
+        {
+            // OpenTableSalesAccountingReport's new: its designer builds each picker's calendar month from hidden
+            // constants, read as 0, and new DateTime(0, 0, 0, ...) throws. Its SQL is hidden as well.
+            Assert.Throws<ArgumentOutOfRangeException>(() => new frmbaocao_hangban_ketoan());
+        }
+
+        [Fact]
+        public void NewStaffReportListsTheDaysHiresAndEachEmployeesDecisions()
+        {
+            DateTime day = new DateTime(2034, 2, 3);
+            foreach (int file in new[] { 8101, 8102 })
+            {
+                Run("INSERT INTO hosonhanvien (ma_hosonhanvien, hovaten, ngaynhanviec) VALUES (@p0, @p1, @p2)", file, "Nhân viên " + file, day);
+                Run("INSERT INTO NHANVIEN (id_hosonhanvien, MANV) VALUES (@p0, @p1)", file, "NV" + file);
+                Run("INSERT INTO quyetdinhthuviec (id_nhanvien, ngaybatdauthuviec) SELECT id_nhanvien, @p1 FROM NHANVIEN WHERE id_hosonhanvien = @p0",
+                    file, day.AddDays(file - 8100));
+            }
+            frmbaocao_nhanvien_kymoi form = InTab(new frmbaocao_nhanvien_kymoi());
+            Check(form, "checkBoxX_ngay");
+            Day(form, "dateTimeInput_ngay", day);
+            Assert.Empty(Ui.Click(form, "buttonX_xem"));
+            DataGridView grid = Ui.Find<DataGridView>(form, "dataGridViewX_tongdanhsach_tocamkethopdong");
+            // Newest trial start first.
+            Assert.Equal(new[] { 8102, 8101 }, Rows(grid).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ma_hosonhanvien"])));
+
+            // Per employee: the first row's employee, in the one detail form.
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Assert.Single(Ui.Click(form, "buttonX4"));
+            frmbaocao_nhanvien_kymoi_theonhanvien detail = frmbaocao_nhanvien_kymoi_theonhanvien.Instance;
+            Assert.Equal("8102", detail.txtmanhanvien.Text);
+            Assert.Equal("Nhân viên 8102", detail.txttennhanvien.Text);
+            DataRow decision = Rows(Ui.Find<DataGridView>(detail, "dataGridViewX_quyetdinh")).Rows.Cast<DataRow>().Single();
+            Assert.Equal(day.AddDays(2), Convert.ToDateTime(decision["ngaybatdauthuviec"]));
+        }
+
+        [Fact]
+        public void CounterReportAdjustmentMarksTheVoucherAndDropsItsLedgerLines()
+        {
+            // The screen writes its pickers in the machine's date format and reads them back day first (style 105):
+            // a day whose day and month are the same reads alike in both.
+            DateTime day = new DateTime(2035, 9, 9);
+            Run("INSERT INTO XUATBANVE (SOCHUNGTU, MAKH, TENKH, NT, TG, SD, NGAY, GIO, XOA) VALUES (@p0, @p1, @p2, 10, 25000, 250000, @p3, @p3, 0)",
+                "XB-R1", "KH1", "Khách một", day);
+            Run("INSERT INTO LICHSUKH (CHUNGTU) VALUES (@p0)", "XB-R1");
+            // OnCounterReportAdjustmentClick: new, the account, in a tab.
+            frmbaocaoquay_dieuchinh form = new frmbaocaoquay_dieuchinh();
+            form.TAIKHOAN = "admin";
+            InTab(form);
+            Day(form, "T0", day);
+            Day(form, "T1", day);
+            Assert.Empty(Ui.Click(form, "CLOSE"));
+            Assert.Equal("XB-R1", Rows(Ui.Find<DataGridView>(form, "dataGridViewX1")).Rows.Cast<DataRow>().Single()["CHUNGTU"]);
+
+            // Declining the confirmation changes nothing.
+            Assert.Single(ClickAnswering(form, "HUY", DialogResult.Cancel));
+            Assert.Equal(1, new ConnectionSettings().GetDataTable("SELECT * FROM LICHSUKH WHERE CHUNGTU = 'XB-R1'").Rows.Count);
+
+            Assert.Single(ClickAnswering(form, "HUY", DialogResult.OK));
+            Assert.Equal(1, Convert.ToInt32(new ConnectionSettings().GetDataTable("SELECT XOA FROM XUATBANVE WHERE SOCHUNGTU = 'XB-R1'").Rows[0][0]));
+            Assert.Equal(0, new ConnectionSettings().GetDataTable("SELECT * FROM LICHSUKH WHERE CHUNGTU = 'XB-R1'").Rows.Count);
+            Assert.Equal(0, Ui.Find<DataGridView>(form, "dataGridViewX1").Rows.Count);
+        }
+
+        [Fact]
+        public void StaffRevenueReportShowsTheSaleDaysFigures()
+        {
+            DateTime day = new DateTime(2036, 1, 20);
+            Invoice("HD-S1", day.AddHours(12), 120000, 100000, guests: 4);
+            Invoice("HD-S2", day.AddHours(19), 60000, 50000, guests: 2);
+            Invoice("HD-S3", day.AddHours(20), 80000, 80000, deleted: 1);
+            PellaLio.frmdoanhthunhanvien_baocao form = InTab(new PellaLio.frmdoanhthunhanvien_baocao());
+            Check(form, "checkBoxX2");
+            Day(form, "cbo_daycurren", day);
+            Assert.Empty(Ui.Click(form, "btnsearch"));
+            Assert.Equal(150000.0.ToString("###,###,###"), Ui.Find<Control>(form, "txtTongTienMat_ChiLuy").Text);
+            Assert.Equal(80000.0.ToString("###,###,###"), Ui.Find<Control>(form, "txtTongHuyGD_ChiLuy").Text);
+            Assert.Equal("6", Ui.Find<Control>(form, "txtTongSoKhach_ChiLuy").Text);
+        }
+
+        [Fact]
+        public void StaffRevenuePrintHandsTheRangesFiguresToItsReport()
+        {
+            DateTime day = new DateTime(2036, 6, 15);
+            Invoice("HD-P1", day.AddHours(9), 300000, 250000);
+            Invoice("HD-P2", day.AddDays(1).AddHours(9), 40000, 40000);
+            Invoice("HD-P3", day.AddDays(3), 70000, 70000);
+            frmdoanhthunhanvien_in form = InTab(new frmdoanhthunhanvien_in());
+            Day(form, "dtpTuNgay", day);
+            Day(form, "dtpDenNgay", day.AddDays(1));
+            Assert.Empty(Ui.Click(form, "btnIn"));
+            ReportDocument report = (ReportDocument)Ui.Find<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
+            Assert.IsType<CrystalReport_doanhthu_nhanvien>(report);
+            Assert.Equal(290000.0, Convert.ToDouble(((DataTable)report.DataSource).Rows[0]["TongTienMat"]));
+        }
+
+        [Fact]
+        public void ReceptionReportTotalsEachReceptionistsInvoices()
+        {
+            DateTime day = new DateTime(2037, 8, 1);
+            Invoice("HD-K1", day, 500000, 500000, receptionist: "NV-TK1", reception: 20000);
+            Invoice("HD-K2", day.AddDays(1), 300000, 300000, receptionist: "NV-TK1", reception: 10000);
+            Invoice("HD-K3", day, 200000, 200000, receptionist: "NV-TK2", reception: 5000);
+            Invoice("HD-K4", day, 200000, 200000, deleted: 1, receptionist: "NV-TK2", reception: 7000);
+            // OpenReceptionReport: new and shown.
+            using (frmbaocaotiepkhach form = new frmbaocaotiepkhach())
+            {
+                form.Show();
+                Day(form, "dtpTuNgay", day);
+                Day(form, "dtpDenNgay", day.AddDays(1));
+                Assert.Empty(Ui.Click(form, "btnXem"));
+                DataRow[] rows = Rows(Ui.Find<DataGridView>(form, "dgvTiepKhach")).Rows.Cast<DataRow>().ToArray();
+                Assert.Equal(new[] { "NV-TK1", "NV-TK2" }, rows.Select(r => (string)r["nvtiepkhach"]));
+                Assert.Equal(2, Convert.ToInt32(rows[0]["sohoadon"]));
+                Assert.Equal(30000.0, Convert.ToDouble(rows[0]["tiepkhach"]));
+                Assert.Equal(5000.0, Convert.ToDouble(rows[1]["tiepkhach"]));
+                Assert.EndsWith(35000.0.ToString("#,##0"), Ui.Find<Control>(form, "lblTongTien").Text);
+            }
+        }
+
+        [Fact]
+        public void ReturningCustomerStatisticsCountBothPeriodsAndPriceThem()
+        {
+            DateTime first = new DateTime(2038, 3, 1), second = new DateTime(2038, 4, 1);
+            string row = "INSERT INTO tbl_baolanh (ngaybaocao, cqds, nguoidangky, From_User) VALUES (@p0, @p1, @p2, @p3)";
+            Run(row, first.AddHours(10), "Đơn vị A", "NV-Q1", "u1");
+            Run(row, first.AddHours(11), null, "NV-Q1", "u1");
+            Run(row, second.AddHours(10), "Đơn vị B", "NV-Q1", "u2");
+            Run(row, second.AddHours(12), "Đơn vị C", "NV-Q2", "u2");
+            Run(row, second.AddHours(13), "Đơn vị D", "NV-Q2", "u2");
+            // OnReturningCustomerReportClick: frmthongkekhachquaylai in a tab.
+            frmthongkekhachquaylai form = InTab(new frmthongkekhachquaylai());
+            Field<CheckBox>(form, "chktatca").Checked = true;
+            Field<DateTimeInput>(form, "dtpngaytu").Value = first;
+            Field<DateTimeInput>(form, "dtpngayden").Value = first.AddDays(1);
+            Field<DateTimeInput>(form, "dtpngaytu0").Value = second;
+            Field<DateTimeInput>(form, "dtpngayden0").Value = second.AddDays(1);
+            using (new DialogGuard(form))
+                Field<Button>(form, "btnThongKe").PerformClick();
+            Assert.Equal(5, form.ReportData.Rows.Count);
+            Assert.Contains("Quày giao khách", form.ReportData.Rows.Cast<DataRow>().Select(r => (string)r["TenDonVi"]));
+            Assert.Same(form.ReportData, ((ReportDocument)Field<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource).DataSource);
+            // 2 in the first period, 3 in the second: 100 000 + 3 x 100 000 / 2.
+            Assert.Equal("Tiền cần thanh toán: 250000 VNĐ", Field<Control>(form, "lbltien").Text);
+        }
+
+        [Fact]
+        public void ReturningCustomerStatisticsOfOneStaffNeedTheStaff()
+        {
+            frmthongkekhachquaylai form = InTab(new frmthongkekhachquaylai());
+            List<string> captions;
+            using (DialogGuard guard = new DialogGuard(form))
+            {
+                Field<Button>(form, "btnThongKe").PerformClick();
+                captions = guard.Captions;
+            }
+            Assert.Single(captions);
+            Assert.Null(form.ReportData);
+        }
+    }
+}
