@@ -140,6 +140,9 @@ CREATE TABLE dbo.BOOKINGBAN (
     SONGUOI int NULL,
     NHANVIEN nvarchar(100) NULL,
     SDT nvarchar(50) NULL,
+    MANV nvarchar(50) NULL,
+    THOIGIANDATBAN datetime NULL,
+    THOIGIANDENBAN datetime NULL,
     PRIMARY KEY (MABK)
 )
 GO
@@ -208,3 +211,330 @@ CREATE TABLE dbo.Ban (
     Status nvarchar(20) NULL
 )
 GO
+
+-- part: reserv
+-- Reservations: the booking list and its dialogs (frmBookingban, frmbookingban_*), the booking reports, the table
+-- confirmations (frmdatban_quanlyxacnhan, frmdatban_xacnhanban_error, frmdatban_letan_sua) and the overview.
+
+-- The booking edit (frmbookingban_sua) reads one booking of BOOKINGBAN through these three.
+CREATE PROCEDURE dbo.SP_getInfoStaff @MABK nvarchar(50)
+AS
+    SELECT nv.MANV, nv.TENNV AS HOTENNV, nv.NGAYSINH, nv.SDT_NV AS SDT, pb.TEN_PHONG AS TENBOPHAN
+    FROM BOOKINGBAN bk INNER JOIN NHANVIEN nv ON nv.MANV = bk.MANV LEFT JOIN PHONGBAN pb ON pb.ID_PHONG = nv.PHONG
+    WHERE bk.MABK = @MABK
+GO
+CREATE PROCEDURE dbo.SP_GetThongTinBooking @MABK nvarchar(50)
+AS
+    SELECT kh.MAKH, kh.TENKH, kh.SDT FROM BOOKINGBAN bk INNER JOIN KHACHHANG kh ON kh.MAKH = bk.MAKH WHERE bk.MABK = @MABK
+GO
+CREATE PROCEDURE dbo.SP_LayBangBookingBan @MABK nvarchar(50)
+AS
+    SELECT THOIGIANDATBAN, THOIGIANDENBAN, SONGUOI, NHANVIEN, SDT FROM BOOKINGBAN WHERE MABK = @MABK
+GO
+
+-- A booking's detail (frmbookingban_chitiet) and the reception's answer to it (frmbookingban_letan_xacnhan).
+CREATE TABLE dbo.tbl_booking (
+    booking_id nvarchar(50) NOT NULL PRIMARY KEY,
+    booking_nv_tao nvarchar(100) NULL,
+    booking_mon nvarchar(500) NULL,
+    booking_ct nvarchar(200) NULL,
+    booking_ghichu nvarchar(500) NULL,
+    booking_tienmat bit NULL,
+    booking_trangthai nvarchar(20) NULL,
+    booking_soban nvarchar(50) NULL,
+    booking_phucvu nvarchar(200) NULL,
+    booking_lydohuy nvarchar(500) NULL,
+    booking_ngay_xacnhan datetime NULL
+)
+GO
+
+-- The add dialog (frmbookingban_them): the code sample (the last booking code handed out), the reader's port, the
+-- bookings waiting for a table, the new bookings, the employees' working departments and enrolled fingers.
+CREATE TABLE dbo.SYS_DevCode (
+    SourceTable nvarchar(50) NOT NULL PRIMARY KEY,
+    Sample_Str nvarchar(50) NULL
+)
+GO
+INSERT INTO dbo.SYS_DevCode (SourceTable, Sample_Str) VALUES (N'BOOKING_DONHANG', N'DON-DH-000000')
+GO
+CREATE TABLE dbo.SYS_Setting (
+    COM_PORT nvarchar(20) NULL,
+    Baudrate nvarchar(20) NULL
+)
+GO
+CREATE TABLE dbo.BOOKING_DONHANG (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SDT_DATKHACHHANG nvarchar(50) NULL,
+    TGIAN_DAT datetime NULL,
+    TGIAN_DEN datetime NULL,
+    BIT_MATBAN bit NULL,
+    TRANG_THAI nvarchar(50) NULL,
+    IS_BOOKING bit NULL
+)
+GO
+CREATE TABLE dbo.BOOKING_DATDUM (
+    MA_BK nvarchar(50) NOT NULL PRIMARY KEY,
+    MA_KH nvarchar(50) NULL,
+    MANV nvarchar(50) NULL,
+    SONGUOI int NULL,
+    TGIAN_DAT datetime NULL,
+    TGIAN_DEN datetime NULL,
+    TGIAN_HENDEN datetime NULL,
+    MANV_DATDUM nvarchar(50) NULL,
+    HOTEN_NV_DATDUM nvarchar(100) NULL,
+    LOAI_BOOKING nvarchar(100) NULL,
+    GHICHU nvarchar(500) NULL,
+    SDT nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.BOPHAN_LAMVIEC (
+    MANV nvarchar(50) NOT NULL,
+    MA_BP nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.FingerData_NV (
+    User_ID nvarchar(50) NOT NULL,
+    FPTemplate nvarchar(max) NULL,
+    FPType int NULL,
+    DuLieu_Vantay int NULL
+)
+GO
+-- The booking list's own employee lookup (frmBookingban; the columns it reads are hidden).
+CREATE TABLE dbo.EMPLOYEE (
+    ID_NHANVIEN nvarchar(50) NOT NULL PRIMARY KEY
+)
+GO
+-- Customers as the booking's customer picker (frmtimkhachang_booking) lists them: it hands back Column3 (code),
+-- Column2 (name) and Column13 (phone).
+CREATE TABLE dbo.tbluserkhachhang (
+    Column2 nvarchar(200) NULL,
+    Column3 nvarchar(50) NULL,
+    Column13 nvarchar(50) NULL,
+    NgayVaoLam nvarchar(50) NULL,
+    ngaylap datetime NULL,
+    Sophonecaidat nvarchar(50) NULL,
+    TenKhachHang nvarchar(200) NULL,
+    MaNhanVien nvarchar(50) NULL
+)
+GO
+
+-- The manager's confirmation (frmbookingban_quanly_xacnhan): users with their enrolled finger (clsSQL.QC_DANHSACH_IDDUNG
+-- attaches AttSSN as the finger's tag), departments, readers, the day's bookings of the plans and the statuses.
+CREATE TABLE dbo.AllUsers (
+    ID int NOT NULL PRIMARY KEY,
+    AttSSN nvarchar(20) NOT NULL,
+    FullName nvarchar(100) NULL,
+    dept_id int NULL,
+    ChucVu nvarchar(100) NULL,
+    SoThe nvarchar(50) NULL,
+    EmpFpData nvarchar(max) NULL,
+    FingerIndex int NULL,
+    IndexingValue int NULL
+)
+GO
+CREATE TABLE dbo.bophan (
+    ID int NOT NULL PRIMARY KEY,
+    Ten nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.SensorList (
+    ID int NOT NULL PRIMARY KEY,
+    Serial nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.booking_Plan (
+    ID int NOT NULL PRIMARY KEY,
+    status int NULL
+)
+GO
+CREATE TABLE dbo.booking_date (
+    ID int NOT NULL PRIMARY KEY,
+    AttSSN nvarchar(20) NULL,
+    id_plan int NULL,
+    run_date datetime NULL
+)
+GO
+CREATE TABLE dbo.booking_status (
+    ID int NOT NULL PRIMARY KEY,
+    Ten nvarchar(100) NULL
+)
+GO
+
+-- The booking reports: frmbookingban_baocao (vehicle groups, booking lines) and frmbookingban_baocao_chitiet
+-- (branches, registrations, their booking states).
+CREATE TABLE dbo.thongtinxe (
+    NhomXe nvarchar(50) NOT NULL PRIMARY KEY,
+    TenNhom nvarchar(100) NULL,
+    status int NULL
+)
+GO
+CREATE TABLE dbo.chitietbookingban (
+    iBookingID int NOT NULL PRIMARY KEY,
+    dNgayDat datetime NULL,
+    sMaGhe nvarchar(50) NULL,
+    sSoVe nvarchar(50) NULL,
+    fThanhTien float NULL,
+    sstatus_ve nvarchar(50) NULL,
+    sLenhDieuVan nvarchar(50) NULL,
+    sDienGiai nvarchar(500) NULL,
+    sphuthu nvarchar(50) NULL,
+    tennv nvarchar(100) NULL,
+    sManv nvarchar(50) NULL,
+    chucvu_nhansu nvarchar(100) NULL,
+    iTrangThai int NULL
+)
+GO
+CREATE TABLE dbo.DM_CHINHANH (
+    ID_CHINHANH nvarchar(50) NOT NULL PRIMARY KEY,
+    TENCHINHANH nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.TTDATPHONGCHUAPHONG (
+    MA nvarchar(50) NOT NULL PRIMARY KEY,
+    TENTRANGTHAIDATTIEC nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.DKPHONG (
+    SOPHIEU nvarchar(50) NOT NULL PRIMARY KEY,
+    SOPHIEUDATPHONG nvarchar(50) NULL,
+    NGAYDANGKY datetime NULL,
+    GIODANGKY nvarchar(20) NULL,
+    DATHU float NULL,
+    MAKH nvarchar(50) NULL,
+    MAKHACH nvarchar(50) NULL,
+    NGAYGIOSUDUNG datetime NULL,
+    NGAYGIORACHECKIN datetime NULL,
+    TENNGUOILIENHE nvarchar(100) NULL,
+    MA_TRANGTHAIDAT nvarchar(50) NULL,
+    thanhtientour float NULL,
+    MA_NV nvarchar(50) NULL,
+    MA_CHINHANH nvarchar(50) NULL
+)
+GO
+
+-- The manager's table confirmations (frmdatban_quanlyxacnhan): the day's bookings with the confirming employee.
+CREATE TABLE dbo.d7_datban (
+    madatban nvarchar(50) NOT NULL PRIMARY KEY,
+    nhanviencs nvarchar(100) NULL,
+    manv_xacnhan nvarchar(50) NULL,
+    bophan nvarchar(100) NULL,
+    soban nvarchar(50) NULL,
+    tenkh nvarchar(200) NULL,
+    sodienthoaikh nvarchar(50) NULL,
+    ngay datetime NULL,
+    gio nvarchar(20) NULL,
+    reservationcode nvarchar(50) NULL,
+    typereservation int NULL,
+    inputdate datetime NULL,
+    reservationissue nvarchar(50) NULL
+)
+GO
+
+-- The dishes of a booking (frmxemchitietmenu; frmdatban_cashier_them writes them).
+CREATE TABLE dbo.DB_DATBAN_CHITIET (
+    MADATBAN nvarchar(50) NOT NULL,
+    MAMON nvarchar(50) NOT NULL,
+    TENMON nvarchar(200) NULL,
+    DVT nvarchar(50) NULL,
+    SOLUONG float NULL,
+    DONGIA float NULL,
+    VAT float NULL,
+    TINHVAT bit NULL,
+    PHANTRAM float NULL,
+    TINH bit NULL,
+    THANHTIEN float NULL,
+    TTVAT float NULL,
+    TT float NULL
+)
+GO
+
+-- The error-table confirmations (frmdatban_xacnhanban_error): the tables' sales lines (BITEMP 1 = a line without an
+-- amount yet), the list of the lines not confirmed yet, and the audit of deletions.
+CREATE TABLE dbo.DATBAN_ALL (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    NGAYAN datetime NOT NULL,
+    MABAN nvarchar(50) NULL,
+    TENBAN nvarchar(100) NULL,
+    SOTIEN float NULL,
+    BITEMP bit NULL,
+    MANV_XACNHAN nvarchar(50) NULL,
+    NGAY_XACNHAN datetime NULL
+)
+GO
+CREATE VIEW dbo.VIEW_DATBAN_ALL
+AS
+    SELECT NGAYAN, MABAN, TENBAN, SOTIEN, BITEMP FROM DATBAN_ALL WHERE MANV_XACNHAN IS NULL
+GO
+-- Recomputes the lines' temp flag before the list is read: a line without an amount is temporary.
+CREATE PROCEDURE dbo.TINH2_SEPCI_LIST
+AS
+    UPDATE DATBAN_ALL SET BITEMP = CASE WHEN ISNULL(SOTIEN, 0) = 0 THEN 1 ELSE 0 END
+GO
+-- With one argument (the time of a sitting) the sitting's lines are deleted; with three (employee, confirmation
+-- day yyyyMMdd, time of the sitting) they are confirmed as error tables by that employee.
+CREATE PROCEDURE dbo.UPDATE_XACNHANBAN_ERROR @ma nvarchar(50), @ngayxacnhan nvarchar(20) = NULL, @ngay nvarchar(50) = NULL
+AS
+BEGIN
+    IF @ngayxacnhan IS NULL
+        DELETE FROM DATBAN_ALL WHERE NGAYAN = CONVERT(datetime, @ma)
+    ELSE
+        UPDATE DATBAN_ALL SET MANV_XACNHAN = @ma, NGAY_XACNHAN = CONVERT(datetime, @ngayxacnhan) WHERE NGAYAN = CONVERT(datetime, @ngay)
+END
+GO
+CREATE TABLE dbo.HBASE_LUUERROR (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    NGUOIDUNG nvarchar(50) NULL,
+    CHUCNANG nvarchar(200) NULL,
+    THAOTAC nvarchar(200) NULL,
+    THOIGIAN datetime NULL
+)
+GO
+
+-- The reception booking edit (frmdatban_letan_sua): rooms (the first column is the room's time, which the screen
+-- reads as a date), the reception's answers, the bookings (Ngayden: the minutes allowed), their room view, the
+-- room lock and the booking log.
+CREATE TABLE dbo.tb_b10_khachsan_phong (
+    b10_ksp_ngaynhan datetime NULL,
+    b10_ksp_ma nvarchar(50) NOT NULL PRIMARY KEY,
+    b10_ksp_khoa int NULL,
+    b10_ksp_madatban nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.tb_b10_khachsan_phanhoi_booking (
+    b10b_ma nvarchar(50) NOT NULL PRIMARY KEY,
+    b10b_ma_khachhang nvarchar(50) NULL,
+    b10b_nv_id nvarchar(50) NULL,
+    b10b_sophut float NULL,
+    b10b_NgayKhoiTao datetime NULL,
+    b10b_NgaySua datetime NULL
+)
+GO
+CREATE TABLE dbo.tb_b10_booking (
+    b10_MABOOKCODE nvarchar(50) NOT NULL PRIMARY KEY,
+    b10_id_master nvarchar(50) NULL,
+    b10_ngay_den datetime NULL,
+    Ngayden int NULL,
+    active int NULL
+)
+GO
+CREATE VIEW dbo.V_TB_B10_BOOKING_CTPROOM
+AS
+    SELECT b10_ngay_den, b10_MABOOKCODE, b10_id_master, active AS ACTIVE FROM tb_b10_booking
+GO
+CREATE TABLE dbo.tb_b10_nhatkybooking (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    b10_MABOOKCODE nvarchar(50) NULL,
+    b10_ngay_den datetime NULL,
+    ThoiGian datetime NULL
+)
+GO
+CREATE PROCEDURE dbo.sp_lock_booking_phong @mabooking nvarchar(50), @madatban nvarchar(50)
+AS
+    UPDATE tb_b10_khachsan_phong SET b10_ksp_khoa = 1, b10_ksp_madatban = @madatban WHERE b10_ksp_ma = @mabooking
+GO
+CREATE PROCEDURE dbo.gen_ck_nhatkybooking @mabooking nvarchar(50)
+AS
+    INSERT INTO tb_b10_nhatkybooking (b10_MABOOKCODE, b10_ngay_den, ThoiGian)
+    SELECT b10_MABOOKCODE, b10_ngay_den, GETDATE() FROM tb_b10_booking WHERE b10_MABOOKCODE = @mabooking
+GO
+-- end of part: reserv

@@ -1,7 +1,5 @@
 using CauHinhSerVer_version2;
 using PellaLio;
-using PellaLio.Baocao;
-using PellaLio.CMSystem.Baocao;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors;

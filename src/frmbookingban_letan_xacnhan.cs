@@ -198,6 +198,49 @@ namespace PellaLio.Admin
 			}
 		}
 
+		/// <summary>
+		/// What the answer lacks, one line each: confirm or cancel must be chosen, a confirmation needs the table
+		/// and a cancellation its reason. Nothing lacking gives ResourceStrings.ReadString(3041), the mark that
+		/// btnConfirm_Click tests for.
+		/// </summary>
+		private string ValidateInput()
+		{
+			string text = "";
+			if (!this.chkConfirm.Checked && !this.chkCancel.Checked)
+				text += "\n- Chọn xác nhận hoặc hủy booking.";
+			if (this.chkConfirm.Checked && this.txtsoban.Text.Trim() == "")
+				text += "\n- Nhập số bàn.";
+			if (this.chkCancel.Checked && this.txtlydohuy.Text.Trim() == "")
+				text += "\n- Nhập lý do hủy.";
+			return text.Length > 0 ? text : ResourceStrings.ReadString(3041);
+		}
+
+		/// <summary>
+		/// Writes the reception's answer to the booking that txtmabooking names (tbl_booking): cancelled with its
+		/// reason, or confirmed with table, service and note, and when; then the dialog closes.
+		/// </summary>
+		private void SaveConfirmation()
+		{
+			try
+			{
+				int rows = ConnectionSettings.Run("UPDATE tbl_booking SET booking_trangthai = @trangthai, booking_soban = @soban, booking_phucvu = @phucvu,"
+					+ " booking_ghichu = @ghichu, booking_lydohuy = @lydohuy, booking_ngay_xacnhan = @ngay WHERE booking_id = @id",
+					new SqlParameter("@trangthai", this.chkCancel.Checked ? "Hủy" : "Xác nhận"),
+					new SqlParameter("@soban", this.txtsoban.Text.Trim()),
+					new SqlParameter("@phucvu", this.txtphucvu.Text.Trim()),
+					new SqlParameter("@ghichu", this.txtghichu.Text.Trim()),
+					new SqlParameter("@lydohuy", this.txtlydohuy.Text.Trim()),
+					new SqlParameter("@ngay", this.dt_server),
+					new SqlParameter("@id", this.txtmabooking.Text));
+				this.DialogResult = DialogResult.OK;
+				this.Close();
+			}
+			catch (Exception ex)
+			{
+				DialogResult dialogResult = MessageBox.Show(ConnectionSettings.DBShowError(ex), "Thông báo");
+			}
+		}
+
 		protected override void Dispose(bool disposing)
 		{
 			// Components are disposed only when disposing is true and components is not null.

@@ -259,15 +259,15 @@ namespace PellaLio.Admin
             strArray1[0] = "SET NOCOUNT ON SELECT * FROM BOOKING_DONHANG WHERE REPLACE(SDT_DATKHACHHANG, ' ','') = @SDT";
             strArray1[1] = " AND DATEADD(day, DATEDIFF(day,0,TGIAN_DEN),0) = '";
             strArray1[2] = dt_server.Year.ToString();
-            strArray1[3] = "'";
+            strArray1[3] = "-";
             string query = string.Concat(strArray1);
             string[] strArray2 = new string[6];
             strArray2[0] = query;
-            strArray2[1] = "' AND DATEADD(day, DATEDIFF(day,0,TGIAN_DAT),0) = '";
+            strArray2[1] = "";
             strArray2[2] = dt_server.Month.ToString();
-            strArray2[3] = "' AND BIT_MATBAN = 0 AND TRANG_THAI = N'CHỜ NHẬP BẢN' AND IS_BOOKING = 'true'  ";
+            strArray2[3] = "-";
             strArray2[4] = dt_server.Day.ToString();
-            strArray2[5] = "'";
+            strArray2[5] = "' AND BIT_MATBAN = 0 AND TRANG_THAI = N'CHỜ NHẬP BẢN' AND IS_BOOKING = 'true'";
             query = string.Concat(strArray2);
             // The phone number is trimmed here, and the stored value has its spaces removed in
             // SQL, so spacing differences do not hide an existing booking.
@@ -343,7 +343,7 @@ namespace PellaLio.Admin
                     DataTable dtkt = LayBang(sqlkt, new SqlParameter("@MaNV", Convert.ToString(txtmanv_datdum.Text.Trim())));
                     if (dtkt.Rows.Count > 0)
                     {
-                        string sql = "SET NOCOUNT ON INSERT INTO BOOKING_DATDUM(MA_BK, MA_KH, MANV, SONGUOI, TGIAN_DAT, TGIAN_DEN, TGIAN_HENDEN, MANV_DATDUM, HOTEN_NV_DATDUM, NGAYDAT, NGUOIDAT) VALUES (";
+                        string sql = "SET NOCOUNT ON INSERT INTO BOOKING_DATDUM(MA_BK, MA_KH, MANV, SONGUOI, TGIAN_DAT, TGIAN_DEN, TGIAN_HENDEN, MANV_DATDUM, HOTEN_NV_DATDUM, LOAI_BOOKING, GHICHU, SDT) VALUES (";
                         sql += "@MaBK, @MaKH, @MaNV, @SoNguoi, @TGianDat, @TGianDen, @TGianHenDen, @MaNVDatDum, @HoTenDatDum, @LoaiBooking, @GhiChu, @SDT) ";
                         CMD = new SqlCommand(sql, cnn, rt);
                         CMD.Parameters.AddWithValue("@MaBK", txtmabk.Text);
@@ -379,7 +379,7 @@ namespace PellaLio.Admin
                 {
                     if (ckbchondat.Checked == false)
                     {
-                        string sql = "SET NOCOUNT ON INSERT INTO BOOKING_DATDUM(MA_BK, MA_KH, MANV, SONGUOI, TGIAN_DAT, TGIAN_DEN, TGIAN_HENDEN, NGAYDAT, NGUOIDAT) VALUES (";
+                        string sql = "SET NOCOUNT ON INSERT INTO BOOKING_DATDUM(MA_BK, MA_KH, MANV, SONGUOI, TGIAN_DAT, TGIAN_DEN, TGIAN_HENDEN, LOAI_BOOKING, GHICHU, SDT) VALUES (";
                         sql += "@MaBK, @MaKH, @MaNV, @SoNguoi, @TGianDat, @TGianDen, @TGianHenDen, @LoaiBooking, @GhiChu, @SDT) ";
                         CMD = new SqlCommand(sql, cnn, rt);
                         CMD.Parameters.AddWithValue("@MaBK", txtmabk.Text);

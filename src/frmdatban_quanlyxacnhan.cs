@@ -333,7 +333,7 @@ namespace PellaLio.Admin
                         try
                         {
                             string strSQL = "select * from d7_datban where reservationcode=@reservationcode and typereservation = 3";
-                            strSQL = ChuyenDoi.ReplaceGiaTri(strSQL, this.txtMaNV.Text, "@reservationcode");
+                            strSQL = ChuyenDoi.ReplaceGiaTri(strSQL, "N'" + this.txtMaNV.Text.Replace("'", "''") + "'", "@reservationcode");
                             string[] strWhere = new string[] { strSQL, " and inputdate='", ChuyenDoi.ConvertDateTimetoString(this.dt_server, "yyyy/MM/dd HH:mm:ss"), "' and reservationissue='", (reservationcode ?? "").Replace("'", "''"), "'" };
                             strSQL = string.Concat(strWhere);
                             clsHamDungChung.XoaBanGhi(strSQL);

@@ -199,7 +199,7 @@ namespace PellaLio.Admin
             for (int i = 0; i < dataGridViewX.Rows.Count; i++ )
             {
                 DataGridViewRow row = dataGridViewX.Rows[i];
-                string ngay = AccessData.ConvertData(row.Cells["NGAY"].Value);
+                string ngay = AccessData.ConvertData(row.Cells["NGAYAN"].Value);
                 // Rows the user never ticked hold null, so they are skipped rather than cast.
                 if (row.Cells["check"].Value != null)
                 {

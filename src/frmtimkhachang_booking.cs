@@ -562,6 +562,14 @@ namespace PellaLio.Admin
 				}
 			}
 		}
+		private void txt_tukhoatennhanvien_TextChanged(object sender, System.EventArgs e)
+		{
+			// Like the phone box: an empty box runs no search.
+			if (this.txt_tukhoatennhanvien.Text != "")
+			{
+				this.Load_theotukhoaten();
+			}
+		}
 		private void frmtimnhanvien_Load(object sender, System.EventArgs e)
 		{
 			// On load the left grid is still empty, so this pass queries nothing; the left grid is

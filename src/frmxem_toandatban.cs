@@ -1,4 +1,3 @@
-using CauHinh;
 using CauHinhDAO;
 using Support;
 using System;
@@ -290,7 +289,7 @@ namespace PellaLio.Admin
         /// </summary>
         private void btndongy_Click(object sender, EventArgs e)
         {
-            this.OnLoad();
+            this.OnLoad(EventArgs.Empty);
         }
 
         private void dgv_DoubleClick(object sender, EventArgs e)
@@ -352,7 +351,7 @@ namespace PellaLio.Admin
             sửaPhiếuThuêMáy.ShowDialog();
             // Runs after the modal edit dialog closes, so the list reflects any change saved
             // there.
-            this.OnLoad();
+            this.OnLoad(EventArgs.Empty);
         }
 
         #endregion EVENTS

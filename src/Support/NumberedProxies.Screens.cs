@@ -88,20 +88,7 @@ namespace Support
 		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
 	}
 
-	internal static class SingletonHolder181
-	{
-		internal static frmbookingban_baocao mti() { return new frmbookingban_baocao(); }
-	}
 
-	internal static class SingletonHolder214
-	{
-		internal static frmbookingban_baocao_chitiet mvw() { return new frmbookingban_baocao_chitiet(); }
-	}
-
-	internal static class SingletonHolder247
-	{
-		internal static frmxem_toandatban mym() { return new frmxem_toandatban(); }
-	}
 
 	internal static class SingletonHolder280
 	{

@@ -470,6 +470,21 @@ namespace Support
 	{
 		internal static void lpw(Timer timer, int interval) { timer.Interval = interval; }
 	}
+
+	internal static class SingletonHolder181
+	{
+		internal static frmbookingban_baocao mti() { return new frmbookingban_baocao(); }
+	}
+
+	internal static class SingletonHolder214
+	{
+		internal static frmbookingban_baocao_chitiet mvw() { return new frmbookingban_baocao_chitiet(); }
+	}
+
+	internal static class SingletonHolder247
+	{
+		internal static frmxem_toandatban mym() { return new frmxem_toandatban(); }
+	}
 }
 
 namespace PellaLio

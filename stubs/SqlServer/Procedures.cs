@@ -110,6 +110,8 @@ sealed class Engine : IDisposable
 	void Run(string sql, Scope sc)
 	{
 		var toks = Lexer.Lex(sql);
+		// A batch may open with a procedure's name and its arguments: SQL Server runs that first statement as EXEC.
+		if (toks.Count > 0 && toks[0].K == K.Word && M.Proc(toks[0].V) != null) toks.Insert(0, new Tok { K = K.Word, V = "EXEC", Pos = toks[0].Pos });
 		foreach (var s in Parser.Parse(toks)) if (Exec(s, sc, sql) == Flow.Return) break;
 	}
 

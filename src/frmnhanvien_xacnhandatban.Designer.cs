@@ -1,0 +1,101 @@
+namespace PellaLio.Admin
+{
+    partial class frmnhanvien_xacnhandatban
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.groupPanel1 = new DevComponents.DotNetBar.Controls.GroupPanel();
+            this.dgvnhanvien = new DevComponents.DotNetBar.Controls.DataGridViewX();
+            this.txttimkiem = new DevComponents.DotNetBar.Controls.TextBoxX();
+            this.groupPanel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvnhanvien)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // groupPanel1
+            // 
+            this.groupPanel1.CanvasColor = System.Drawing.SystemColors.Control;
+            this.groupPanel1.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
+            this.groupPanel1.Controls.Add(this.dgvnhanvien);
+            this.groupPanel1.Controls.Add(this.txttimkiem);
+            this.groupPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupPanel1.Location = new System.Drawing.Point(0, 0);
+            this.groupPanel1.Name = "groupPanel1";
+            this.groupPanel1.Size = new System.Drawing.Size(584, 361);
+            this.groupPanel1.Style.CornerDiameter = 4;
+            this.groupPanel1.Style.CornerType = DevComponents.DotNetBar.eCornerType.Rounded;
+            this.groupPanel1.TabIndex = 0;
+            // 
+            // dgvnhanvien
+            // 
+            this.dgvnhanvien.AllowUserToAddRows = false;
+            this.dgvnhanvien.AllowUserToDeleteRows = false;
+            this.dgvnhanvien.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvnhanvien.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvnhanvien.DefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvnhanvien.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvnhanvien.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
+            this.dgvnhanvien.Location = new System.Drawing.Point(0, 22);
+            this.dgvnhanvien.Name = "dgvnhanvien";
+            this.dgvnhanvien.ReadOnly = true;
+            this.dgvnhanvien.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvnhanvien.Size = new System.Drawing.Size(578, 333);
+            this.dgvnhanvien.TabIndex = 1;
+            this.dgvnhanvien.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvnhanvien_CellDoubleClick);
+            // 
+            // txttimkiem
+            // 
+            this.txttimkiem.Border.Class = "TextBoxBorder";
+            this.txttimkiem.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.txttimkiem.Dock = System.Windows.Forms.DockStyle.Top;
+            this.txttimkiem.Location = new System.Drawing.Point(0, 0);
+            this.txttimkiem.Name = "txttimkiem";
+            this.txttimkiem.Size = new System.Drawing.Size(578, 22);
+            this.txttimkiem.TabIndex = 0;
+            this.txttimkiem.WatermarkText = "Nhập mã hoặc tên nhân viên cần tìm";
+            this.txttimkiem.TextChanged += new System.EventHandler(this.txttimkiem_TextChanged);
+            // 
+            // frmnhanvien_xacnhandatban
+            // 
+            this.ClientSize = new System.Drawing.Size(584, 361);
+            this.Controls.Add(this.groupPanel1);
+            this.DoubleBuffered = true;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "frmnhanvien_xacnhandatban";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Nhân viên xác nhận đặt bàn";
+            this.Load += new System.EventHandler(this.frmnhanvien_xacnhandatban_Load);
+            this.groupPanel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvnhanvien)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
+        private DevComponents.DotNetBar.Controls.DataGridViewX dgvnhanvien;
+        private DevComponents.DotNetBar.Controls.TextBoxX txttimkiem;
+    }
+}
