@@ -167,7 +167,7 @@ sealed class Parser
 				{
 					string u = k.U; bool part = false;
 					if (u == "SELECT") part = (kind == "INSERT" && !seenBody) || prev.Is("UNION", "ALL", "EXCEPT", "INTERSECT") || (kind == "WITH" && !main);
-					else if (u is "INSERT" or "UPDATE" or "DELETE" or "MERGE") part = prev.Is("ON") || (kind == "WITH" && !main);
+					else if (u is "INSERT" or "UPDATE" or "DELETE" or "MERGE") part = (prev.Is("ON") && kind != "SET") || (kind == "WITH" && !main);
 					else if (u == "SET") { part = (kind == "UPDATE" && !seenSet) || prev.Is("DELETE", "UPDATE"); seenSet |= part; }
 					else if (u is "EXEC" or "EXECUTE") part = kind == "INSERT" && !seenBody;
 					else if (u == "WITH") part = !(Peek(1)?.Name == true && (Peek(2)?.Is("AS") == true || Peek(2)?.Op("(") == true));
@@ -280,7 +280,7 @@ sealed class Tr
 					W(Ident(k.V) == k.V ? k.V : Ident(k.V)); i++; continue;
 				}
 				case K.QId: i = NameChain(i); continue;
-				case K.Str: W(Lit(DateContext(i, a, b) && TryDate(k.V, out var d) ? d : k.V)); i++; continue;
+				case K.Str: W(NumberText(i, a, b, k.V) ?? Lit(DateContext(i, a, b) && TryDate(k.V, out var d) ? d : k.V)); i++; continue;
 				case K.Num: W(k.V); i++; continue;
 				case K.Bin: W("X'" + (k.V.Length % 2 == 1 ? "0" : "") + k.V + "'"); i++; continue;
 				case K.Var:
@@ -457,6 +457,15 @@ sealed class Tr
 		if (i - 1 > a && t[i - 1].Is("BETWEEN")) return Infer(AtomStart(i - 1, a), i - 1)?.IsDate == true;
 		if (i - 3 > a && t[i - 1].Is("AND") && t[i - 2].K == K.Str && t[i - 3].Is("BETWEEN")) return Infer(AtomStart(i - 3, a), i - 3)?.IsDate == true;
 		return false;
+	}
+	/// <summary>A string compared with a number is read as that number, as SQL Server converts it (DAY(d) = '5', a bit = 'true').</summary>
+	string NumberText(int i, int a, int b, string v)
+	{
+		TType o = i - 1 > a && t[i - 1].K == K.Op && Cmp.Contains(t[i - 1].V) ? Infer(AtomStart(i - 1, a), i - 1)
+			: i + 2 < b && t[i + 1].K == K.Op && Cmp.Contains(t[i + 1].V) ? Infer(i + 2, AtomEnd(i + 2, b)) : null;
+		if (o == null || o.Rank < 0 || o.IsDate || o.IsText) return null;
+		if (o.Name == "bit" && bool.TryParse(v.Trim(), out bool f)) return f ? "1" : "0";
+		return decimal.TryParse(v.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out decimal n) ? n.ToString(CultureInfo.InvariantCulture) : null;
 	}
 	public static bool TryDate(string s, out string norm)
 	{

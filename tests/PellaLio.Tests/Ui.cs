@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace PellaLio.Tests
@@ -25,6 +26,30 @@ namespace PellaLio.Tests
             {
                 Find<Button>(form, name).PerformClick();
                 return guard.Captions;
+            }
+        }
+
+        /// <summary>Raises a control's event as the user's action does, through its protected On... method ("OnClick", "OnCellDoubleClick").</summary>
+        public static void Raise(Control control, string method, EventArgs e) =>
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+
+        /// <summary>Runs the action; each modal dialog it opens is first handed to <paramref name="answer"/> (to pick a row, say), then closed if still open.</summary>
+        public static void Answer(Form owner, Action action, Action<Form> answer)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        if (open != owner && open.Modal)
+                        {
+                            answer(open);
+                            if (!open.IsDisposed)
+                                open.Close();
+                        }
+                };
+                timer.Start();
+                action();
             }
         }
     }

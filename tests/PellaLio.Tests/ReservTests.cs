@@ -1,0 +1,377 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using DevComponents.DotNetBar.Controls;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// Reservations: each screen is created as its opener creates it (frmBookingban's handlers for its dialogs, the
+    /// frmMain handlers for the tab screens), filled, clicked, and read back from the stand-in's database.
+    /// </summary>
+    [Collection("Database")]
+    public class ReservTests
+    {
+        public ReservTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+        }
+
+        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static void Sql(string sql, params object[] values) =>
+            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
+
+        static DataTable Rows(string sql, params object[] values)
+        {
+            DataTable table = new DataTable();
+            using (SqlConnection cn = ConnectionSettings.NewConnection(false))
+            using (SqlDataAdapter da = new SqlDataAdapter(sql, cn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
+                da.Fill(table);
+            }
+            return table;
+        }
+
+        /// <summary>Hosts a screen the way frmMain puts it in a tab: not top-level, docked in the tab's container.</summary>
+        static Form InTab(Form screen)
+        {
+            Form tab = new Form();
+            screen.TopLevel = false;
+            screen.Dock = DockStyle.Fill;
+            tab.Controls.Add(screen);
+            tab.Show();
+            using (new DialogGuard(tab))
+                screen.Show();
+            return tab;
+        }
+
+        /// <summary>Answers the employee picker of the table confirmations with the employee of the code.</summary>
+        static void PickEmployee(Form dialog, string manv)
+        {
+            if (!(dialog is frmnhanvien_xacnhandatban))
+                return;
+            PickRow(Ui.Find<DataGridViewX>(dialog, "dgvnhanvien"), "MANV", manv);
+        }
+
+        static void PickRow(DataGridView grid, string column, string value)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
+            grid.CurrentCell = row.Cells[column];
+            Ui.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(row.Cells[column].ColumnIndex, row.Index));
+        }
+
+        static void Tick(DataGridView grid, string keyColumn, string key, string checkColumn) =>
+            grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[keyColumn].Value) == key).Cells[checkColumn].Value = true;
+
+        static string AddBooking(string k, int people)
+        {
+            Sql("INSERT INTO NHANVIEN (MANV, TENNV, SDT_NV) VALUES (@p0, N'Lê Phục Vụ', '0901')", "NV" + k);
+            Sql("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES (@p0, N'Khách Đặt', '0912')", "KH" + k);
+            Sql("INSERT INTO BOOKINGBAN (MABK, MAKH, SONGUOI, NHANVIEN, SDT, MANV, THOIGIANDATBAN, THOIGIANDENBAN) VALUES (@p0, @p1, @p2, N'Lê Phục Vụ', '0933', @p3, @p4, @p5)",
+                "BK" + k, "KH" + k, people, "NV" + k, DateTime.Today.AddHours(9), DateTime.Today.AddHours(19));
+            return "BK" + k;
+        }
+
+        // Job 1: frmBookingban.bn_editKhuVuc_Click opens frmbookingban_sua with the booking code and the user.
+        [Fact]
+        public void EditingABookingChangesItsPartySize()
+        {
+            string k = Key(), mabk = AddBooking(k, 2);
+            using (frmbookingban_sua form = new frmbookingban_sua())
+            {
+                form.txtmabk.Text = mabk;
+                form.USER_suabooking = "admin";
+                using (new DialogGuard(form))
+                    form.Show();
+                Assert.Equal("Khách Đặt", Ui.Find<Control>(form, "txttenkh").Text);
+                Assert.Equal("Lê Phục Vụ", Ui.Find<Control>(form, "txthotennv").Text);
+                Ui.Type(form, "txtsonguoi", "6");
+                Assert.Empty(Ui.Click(form, "btnthemchitiet"));
+            }
+            Assert.Equal(6, Convert.ToInt32(Rows("SELECT SONGUOI FROM BOOKINGBAN WHERE MABK = @p0", mabk).Rows[0][0]));
+        }
+
+        [Fact]
+        public void ABookingNeedsItsPartySize()
+        {
+            string k = Key(), mabk = AddBooking(k, 3);
+            using (frmbookingban_sua form = new frmbookingban_sua())
+            {
+                form.txtmabk.Text = mabk;
+                using (new DialogGuard(form))
+                    form.Show();
+                Ui.Type(form, "txtsonguoi", "");
+                Assert.Single(Ui.Click(form, "btnthemchitiet"));
+            }
+            Assert.Equal(3, Convert.ToInt32(Rows("SELECT SONGUOI FROM BOOKINGBAN WHERE MABK = @p0", mabk).Rows[0][0]));
+        }
+
+        // Job 1: frmBookingban.tsmchitiet_Click opens frmbookingban_chitiet with the row's booking, staff, table and customer.
+        [Fact]
+        public void TheDetailShowsTheBookingsDishesAndNote()
+        {
+            string k = Key();
+            Sql("INSERT INTO tbl_booking (booking_id, booking_nv_tao, booking_mon, booking_ct, booking_ghichu, booking_tienmat) VALUES (@p0, N'Trần Đặt Hộ', N'Lẩu cá', N'Sinh nhật', N'Bàn gần cửa sổ', 1)", k);
+            using (frmbookingban_chitiet form = new frmbookingban_chitiet())
+            {
+                form.txtmabooking.Text = k;
+                form.txtsoban.Text = "12";
+                form.txttenkh.Text = "Khách Đặt";
+                form.txtnvcs.Text = "Lê Phục Vụ";
+                using (DialogGuard guard = new DialogGuard(form))
+                {
+                    form.Show();
+                    Assert.Empty(guard.Captions);
+                }
+                Assert.Equal("Trần Đặt Hộ", form.txtnvdatdum.Text);
+                Assert.Equal("Lẩu cá", form.txtthucdon.Text);
+                Assert.Equal("Bàn gần cửa sổ", form.txtghichu.Text);
+            }
+        }
+
+        // Job 2: frmBookingban.dgvBookings_DoubleClick opens frmbookingban_letan_xacnhan with the row's booking.
+        // Its booking lookup and the constant that decides btnConfirm are hidden: it opens and shows what it is handed.
+        [Fact]
+        public void TheReceptionConfirmationOpensWithTheBooking()
+        {
+            using (frmbookingban_letan_xacnhan form = new frmbookingban_letan_xacnhan())
+            {
+                form.txtmabooking.Text = "BK-LETAN";
+                form.txttenkhdat.Text = "Khách Đặt";
+                form.txtsdtkh.Text = "0912";
+                using (new DialogGuard(form))
+                    form.Show();
+                Assert.True(form.Visible);
+                Assert.Equal("Khách Đặt", form.txttenkhdat.Text);
+                Assert.NotEqual(default(DateTime), form.dt_server);
+            }
+        }
+
+        static int AddPlan(string attssn, int userId, string finger)
+        {
+            int id = Math.Abs(Guid.NewGuid().GetHashCode() % 1000000) + 1000;
+            Sql("INSERT INTO bophan (ID, Ten) SELECT 1, N'Lễ tân' WHERE NOT EXISTS (SELECT 1 FROM bophan WHERE ID = 1)");
+            Sql("INSERT INTO AllUsers (ID, AttSSN, FullName, dept_id, ChucVu, SoThe, EmpFpData, FingerIndex, IndexingValue) VALUES (@p0, @p1, N'Quản Lý Ca', 1, N'Quản lý', @p1, @p2, 1, 1)", userId, attssn, finger);
+            Sql("INSERT INTO booking_status (ID, Ten) VALUES (@p0, N'Đã chốt')", userId);
+            Sql("INSERT INTO booking_Plan (ID, status) VALUES (@p0, 0)", id);
+            Sql("INSERT INTO booking_date (ID, AttSSN, id_plan, run_date) VALUES (@p0, @p1, @p0, @p2)", id, attssn, ConnectionSettings.ServerNow());
+            return id;
+        }
+
+        // Job 2: frmBookingban.CHOTDATA_Click opens frmbookingban_quanly_xacnhan; the manager's finger on the reader
+        // (the stand-in's PELLALIO_FINGER) names the status written to the ticked bookings.
+        [Fact]
+        public void TheManagersFingerClosesTheTickedBookings()
+        {
+            int user = Math.Abs(Guid.NewGuid().GetHashCode() % 100000) + 500;
+            string attssn = (900000 + user).ToString(), finger = "FINGER-" + Key();
+            int plan = AddPlan(attssn, user, finger);
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", finger);
+            try
+            {
+                using (frmbookingban_quanly_xacnhan form = new frmbookingban_quanly_xacnhan())
+                {
+                    using (new DialogGuard(form))
+                    {
+                        form.Show();
+                        for (int i = 0; i < 50 && Ui.Find<Control>(form, "txtTrangThai").Text == ""; i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(20);
+                        }
+                    }
+                    Assert.Equal(user.ToString(), Ui.Find<Control>(form, "txtTrangThai").Text);
+                    Assert.Equal("Quản Lý Ca", Ui.Find<Control>(form, "txtFullName").Text);
+                    Tick(Ui.Find<DataGridViewX>(form, "dgvDanhSach"), "ID_booking", plan.ToString(), "check");
+                    Assert.Empty(Ui.Click(form, "btnXacnhan"));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+            }
+            Assert.Equal(user, Convert.ToInt32(Rows("SELECT status FROM booking_Plan WHERE ID = @p0", plan).Rows[0][0]));
+        }
+
+        [Fact]
+        public void ClosingBookingsNeedsTheManagersFinger()
+        {
+            int user = Math.Abs(Guid.NewGuid().GetHashCode() % 100000) + 200000;
+            int plan = AddPlan((900000 + user).ToString(), user, "FINGER-" + Key());
+            using (frmbookingban_quanly_xacnhan form = new frmbookingban_quanly_xacnhan())
+            {
+                using (new DialogGuard(form))
+                    form.Show();
+                Tick(Ui.Find<DataGridViewX>(form, "dgvDanhSach"), "ID_booking", plan.ToString(), "check");
+                Assert.Single(Ui.Click(form, "btnXacnhan"));
+            }
+            Assert.Equal(0, Convert.ToInt32(Rows("SELECT status FROM booking_Plan WHERE ID = @p0", plan).Rows[0][0]));
+        }
+
+        // Job 3: frmMain.OnBookingReportClick opens frmbookingban_baocao in a tab.
+        [Fact]
+        public void TheBookingReportListsTheDaysBookings()
+        {
+            int id = Math.Abs(Guid.NewGuid().GetHashCode() % 1000000) + 1;
+            Sql("INSERT INTO chitietbookingban (iBookingID, dNgayDat, sMaGhe, sSoVe, fThanhTien, tennv, sManv, iTrangThai) VALUES (@p0, @p1, 'B12', @p2, 450000, N'Lê Phục Vụ', 'NV1', 1)",
+                id, DateTime.Today.AddHours(11), "VE" + id);
+            using (frmbookingban_baocao form = new frmbookingban_baocao())
+            using (InTab(form))
+            {
+                Ui.Find<CheckBoxX>(form, "ckbdentp").Checked = true;
+                Ui.Find<CheckBoxX>(form, "ckbquangday").Checked = true;
+                Assert.Empty(Ui.Click(form, "btnxem"));
+                DataGridViewX grid = Ui.Find<DataGridViewX>(form, "dgvdanhsach");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["sSoVe"].Value) == "VE" + id);
+            }
+        }
+
+        // Job 3: frmMain.OnBookingDetailReportClick opens frmbookingban_baocao_chitiet in a tab.
+        [Fact]
+        public void TheDetailReportListsTheRegistrationsOfTheRange()
+        {
+            string k = Key();
+            Sql("INSERT INTO DKPHONG (SOPHIEU, SOPHIEUDATPHONG, NGAYDANGKY, GIODANGKY, DATHU, TENNGUOILIENHE, thanhtientour) VALUES (@p0, @p0, @p1, '10:00', 200000, N'Chị Lan', 900000)",
+                k, ConnectionSettings.ServerNow().Date);
+            using (frmbookingban_baocao_chitiet form = new frmbookingban_baocao_chitiet())
+            using (InTab(form))
+            {
+                Ui.Find<CheckBoxX>(form, "ckbBoQuaPhieuThu").Checked = true;
+                Assert.Empty(Ui.Click(form, "btnTim"));
+                DataGridViewX grid = Ui.Find<DataGridViewX>(form, "dtgList");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["SOPHIEU"].Value) == k);
+            }
+        }
+
+        // Job 4: frmMain.OpenTableConfirmation opens frmdatban_quanlyxacnhan in a tab; the employee comes from
+        // frmnhanvien_xacnhandatban and the ticked bookings that employee confirmed at the screen's time are deleted.
+        [Fact]
+        public void TheManagerDeletesTheBookingsAnEmployeeConfirmed()
+        {
+            string k = Key(), manv = "NV" + k, madb = "DB" + k;
+            Sql("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Ngô Xác Nhận')", manv);
+            using (frmdatban_quanlyxacnhan form = new frmdatban_quanlyxacnhan())
+            using (InTab(form))
+            {
+                DateTime at = new DateTime(form.dt_server.Year, form.dt_server.Month, form.dt_server.Day, form.dt_server.Hour, form.dt_server.Minute, form.dt_server.Second);
+                Sql("INSERT INTO d7_datban (madatban, nhanviencs, manv_xacnhan, soban, tenkh, ngay, gio, reservationcode, typereservation, inputdate, reservationissue) VALUES (@p0, N'Lê Phục Vụ', @p1, '7', N'Khách Đặt', @p2, '19:00', @p1, 3, @p3, @p0)",
+                    madb, manv, form.dt_server.Date, at);
+                Ui.Click(form, "btntimnv");
+                Ui.Answer(form, () => Ui.Raise(Ui.Find<Control>(form, "txtMaNV"), "OnClick", EventArgs.Empty), d => PickEmployee(d, manv));
+                Assert.Equal("Ngô Xác Nhận", Ui.Find<Control>(form, "txtTenNV").Text);
+                Tick(Ui.Find<DataGridViewX>(form, "dgvData"), "madatban", madb, "chon");
+                Assert.Empty(Ui.Click(form, "btnXoa"));
+            }
+            Assert.Equal(0, Rows("SELECT * FROM d7_datban WHERE madatban = @p0", madb).Rows.Count);
+        }
+
+        [Fact]
+        public void DeletingConfirmationsNeedsTheEmployee()
+        {
+            string madb = "DB" + Key();
+            Sql("INSERT INTO d7_datban (madatban, ngay, typereservation) VALUES (@p0, @p1, 3)", madb, ConnectionSettings.ServerNow().Date);
+            using (frmdatban_quanlyxacnhan form = new frmdatban_quanlyxacnhan())
+            using (InTab(form))
+            {
+                Tick(Ui.Find<DataGridViewX>(form, "dgvData"), "madatban", madb, "chon");
+                Assert.Single(Ui.Click(form, "btnXoa"));
+            }
+            Assert.Equal(1, Rows("SELECT * FROM d7_datban WHERE madatban = @p0", madb).Rows.Count);
+        }
+
+        // Job 4: frmMain.OpenTableErrorConfirmation opens frmdatban_xacnhanban_error in a tab; the ticked sittings
+        // are confirmed as error tables by the employee picked with frmnhanvien_xacnhandatban.
+        [Fact]
+        public void AnEmployeeConfirmsTheErrorTables()
+        {
+            string k = Key(), manv = "NV" + k;
+            DateTime sitting = ConnectionSettings.ServerNow().Date.AddHours(12).AddSeconds(Math.Abs(k.GetHashCode() % 3600));
+            Sql("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Đỗ Kiểm Tra')", manv);
+            Sql("INSERT INTO DATBAN_ALL (NGAYAN, MABAN, TENBAN, SOTIEN) VALUES (@p0, @p1, N'Bàn 3', 350000)", sitting, "B" + k);
+            using (frmdatban_xacnhanban_error form = new frmdatban_xacnhanban_error())
+            using (InTab(form))
+            {
+                Ui.Answer(form, () => Ui.Raise(Ui.Find<Control>(form, "txt_ghichu"), "OnClick", EventArgs.Empty), d => PickEmployee(d, manv));
+                Tick(Ui.Find<DataGridViewX>(form, "dataGridViewX"), "MABAN", "B" + k, "check");
+                Assert.Empty(Ui.Click(form, "btnTim"));
+                Assert.DoesNotContain(Ui.Find<DataGridViewX>(form, "dataGridViewX").Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["MABAN"].Value) == "B" + k);
+            }
+            Assert.Equal(manv, Rows("SELECT MANV_XACNHAN FROM DATBAN_ALL WHERE MABAN = @p0", "B" + k).Rows[0][0]);
+        }
+
+        [Fact]
+        public void ConfirmingErrorTablesNeedsTheEmployee()
+        {
+            string k = Key();
+            Sql("INSERT INTO DATBAN_ALL (NGAYAN, MABAN, TENBAN, SOTIEN) VALUES (@p0, @p1, N'Bàn 4', 120000)", ConnectionSettings.ServerNow().Date.AddHours(13), "B" + k);
+            using (frmdatban_xacnhanban_error form = new frmdatban_xacnhanban_error())
+            using (InTab(form))
+            {
+                Tick(Ui.Find<DataGridViewX>(form, "dataGridViewX"), "MABAN", "B" + k, "check");
+                Assert.Single(Ui.Click(form, "btnTim"));
+            }
+            Assert.Equal(DBNull.Value, Rows("SELECT MANV_XACNHAN FROM DATBAN_ALL WHERE MABAN = @p0", "B" + k).Rows[0][0]);
+        }
+
+        // Job 4: frmdatban_quanlyxacnhan.btnXuat_Click (and frmxem_toandatban's edit item) open frmdatban_letan_sua
+        // with the booking's old values; the customer comes from frmtimkhachhang_suabooking_letan.
+        [Fact]
+        public void TheReceptionEditReassignsTheBookingAndLocksTheRoom()
+        {
+            string k = Key(), madb = "DB" + k, booking = (880000000 + Math.Abs(k.GetHashCode() % 100000000)).ToString();
+            DateTime room = ConnectionSettings.ServerNow().Date.AddHours(18), arrival = room.AddMinutes(20);
+            Sql("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Phan Chăm Sóc')", "NV" + k);
+            Sql("INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (@p0, N'Khách Lễ Tân', '0977', @p1)", "KH" + k, "NV" + k);
+            Sql("INSERT INTO tb_b10_khachsan_phanhoi_booking (b10b_ma, b10b_ma_khachhang, b10b_NgayKhoiTao, b10b_NgaySua) VALUES (@p0, @p1, @p2, @p2)", booking, "KH" + k, room);
+            Sql("INSERT INTO tb_b10_khachsan_phong (b10_ksp_ngaynhan, b10_ksp_ma, b10_ksp_khoa) VALUES (@p0, @p1, 0)", room, booking);
+            Sql("INSERT INTO tb_b10_booking (b10_MABOOKCODE, b10_id_master, b10_ngay_den, Ngayden, active) VALUES (@p0, @p1, @p2, 30, 0)", booking, madb, arrival);
+            using (frmdatban_letan_sua form = new frmdatban_letan_sua())
+            {
+                form.txtmadatban_old.Text = madb;
+                form.txttenkh_old.Text = "Khách Cũ";
+                using (new DialogGuard(form))
+                    form.Show();
+                Ui.Answer(form, () => Ui.Raise(Ui.Find<Control>(form, "txtmakh"), "OnClick", EventArgs.Empty), d =>
+                {
+                    if (d is frmtimkhachhang_suabooking_letan)
+                        PickRow(Ui.Find<DataGridViewX>(d, "dgvkhachhang"), "MAKH", "KH" + k);
+                });
+                Assert.Equal("Khách Lễ Tân", form.txttenkh.Text);
+                Assert.Equal("NV" + k, form.txtnhanvien_cs.Text);
+                Assert.Empty(Ui.Click(form, "cmd_capnhat"));
+            }
+            DataRow answer = Rows("SELECT b10b_nv_id, b10b_sophut FROM tb_b10_khachsan_phanhoi_booking WHERE b10b_ma = @p0", booking).Rows[0];
+            Assert.Equal("NV" + k, answer["b10b_nv_id"]);
+            Assert.Equal(28.0, Convert.ToDouble(answer["b10b_sophut"]));
+            Assert.Equal(1, Convert.ToInt32(Rows("SELECT b10_ksp_khoa FROM tb_b10_khachsan_phong WHERE b10_ksp_ma = @p0", booking).Rows[0][0]));
+            Assert.Equal(1, Rows("SELECT * FROM tb_b10_nhatkybooking WHERE b10_MABOOKCODE = @p0", booking).Rows.Count);
+        }
+
+        // Job 5: frmMain.OnTableOverviewClick opens frmxem_toandatban in a tab (its filters are hidden, its list stays
+        // empty); a double-click opens frmxemchitietmenu on the booking, which lists its dishes.
+        [Fact]
+        public void TheOverviewOpensAndABookingShowsItsDishes()
+        {
+            string madb = "DB" + Key();
+            using (frmxem_toandatban overview = new frmxem_toandatban())
+            using (InTab(overview))
+                Assert.Equal(0, Ui.Find<DataGridViewX>(overview, "dgv").Rows.Count);
+            Sql("INSERT INTO DB_DATBAN_CHITIET (MADATBAN, MAMON, TENMON, DVT, SOLUONG, DONGIA, THANHTIEN) VALUES (@p0, 'M1', N'Gỏi cuốn', N'Đĩa', 2, 60000, 120000)", madb);
+            using (frmxemchitietmenu form = new frmxemchitietmenu())
+            {
+                form.madb = madb;
+                form.Show();
+                DataGridViewX grid = Ui.Find<DataGridViewX>(form, "dgvchitiet");
+                Assert.Equal("Gỏi cuốn", grid.Rows[0].Cells["TENMON"].Value);
+            }
+        }
+    }
+}
