@@ -475,6 +475,21 @@ namespace Support
 	{
 		internal static frmthongkekhachquaylai nba() { return new frmthongkekhachquaylai(); }
 	}
+
+	internal static class SingletonHolder181
+	{
+		internal static frmbookingban_baocao mti() { return new frmbookingban_baocao(); }
+	}
+
+	internal static class SingletonHolder214
+	{
+		internal static frmbookingban_baocao_chitiet mvw() { return new frmbookingban_baocao_chitiet(); }
+	}
+
+	internal static class SingletonHolder247
+	{
+		internal static frmxem_toandatban mym() { return new frmxem_toandatban(); }
+	}
 }
 
 namespace PellaLio
