@@ -117,6 +117,7 @@ namespace PellaLio.Admin
         private DevComponents.DotNetBar.Controls.TextBoxX auxiliaryBox;
         private DevComponents.DotNetBar.LabelX LabelHint;
         private System.Windows.Forms.PictureBox LogoPicture;
+        private System.Windows.Forms.PictureBox StatusPicture;
         private DevComponents.DotNetBar.Controls.TextBoxX customerBalanceBox;
         private DevComponents.DotNetBar.Controls.TextBoxX endTimeBox;
         public DevComponents.DotNetBar.Controls.TextBoxX txtsophut;
@@ -125,6 +126,10 @@ namespace PellaLio.Admin
         private System.Windows.Forms.ToolStripMenuItem MenuItemDelete;
         private System.Windows.Forms.ToolStripMenuItem MenuItemView;
         private DevComponents.DotNetBar.Controls.TextBoxX SecondOptionalBox;
+        private DevComponents.DotNetBar.Controls.TextBoxX FirstOptionalBox;
+        // The voucher-card box: InitializeComponent creates it as FirstOptionalBox, the saves read it as can and tableCodeBox.
+        private DevComponents.DotNetBar.Controls.TextBoxX can => FirstOptionalBox;
+        private DevComponents.DotNetBar.Controls.TextBoxX tableCodeBox => FirstOptionalBox;
         private DevComponents.DotNetBar.Controls.CheckBoxX chkApplyVoucher;
         private DevComponents.DotNetBar.ButtonX ButtonExport;
         private DevComponents.DotNetBar.LabelX LabelInfo;

@@ -377,7 +377,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 
 	private void OpenCancelBillForm(object sender, EventArgs e)
 	{
-		frmhuybill frmhuybill = VioletVault.kwr();
+		frmhoadon_dieuchinh_huybill frmhuybill = VioletVault.kwr();
 		TundraCache.kft(frmhuybill.txtmanv, InstanceHolder01.owr(txtmanv));
 		TundraCache.kft(frmhuybill.txthotennv, InstanceHolder01.owr(txthotennv));
 		TundraCache.kft(frmhuybill.txtmahoadon, InstanceHolder01.owr(txtBillCode));

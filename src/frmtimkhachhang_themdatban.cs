@@ -65,7 +65,7 @@ namespace PellaLio.Admin
                     dgv_khachhang.DataSource = null;
                 }
             }
-            catch (Exception ex) { DialogResult thongbao = PellaLio.MessageBoxEx.Show(ex.Message, "Thông báo"); }
+            catch (Exception ex) { DialogResult thongbao = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message, "Thông báo"); }
         }
         private void Find_order_khachhang_theonoi()
         {
@@ -99,7 +99,7 @@ namespace PellaLio.Admin
                     dgv_khachhang.DataSource = null;
                 }
             }
-            catch (Exception ex) { DialogResult thongbao = PellaLio.MessageBoxEx.Show(ex.Message, "Thông báo"); }
+            catch (Exception ex) { DialogResult thongbao = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message, "Thông báo"); }
         }
         void Find_listphong_List()
         {
@@ -118,7 +118,7 @@ namespace PellaLio.Admin
                     dgv_phong.DataSource = null;
                 }
             }
-            catch (Exception ex) { DialogResult thongbao = PellaLio.MessageBoxEx.Show(ex.Message, "Thông báo"); }
+            catch (Exception ex) { DialogResult thongbao = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message, "Thông báo"); }
         }
         //================ END TIM KIẾM =================
         //================ SU KIEN
@@ -179,7 +179,7 @@ namespace PellaLio.Admin
                     this.Close();
                 }
             }
-            catch (Exception ex) { DialogResult thongbao = PellaLio.MessageBoxEx.Show(ex.Message, "Lỗi"); }
+            catch (Exception ex) { DialogResult thongbao = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message, "Lỗi"); }
         }
 
         private void dgv_phong_DoubleClick(object sender, EventArgs e)

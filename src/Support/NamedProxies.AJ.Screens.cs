@@ -14,11 +14,6 @@ namespace Support
 		internal static Form Create() { return new frmnhacungcap_them(); }
 	}
 
-	internal static class AddFormFactory
-	{
-		internal static frmdatban_cashier_them lzw() { return new frmdatban_cashier_them(); }
-	}
-
 	internal static class ButtonRefresher
 	{
 		internal static void lse(frmdanhsachban_new form, string soban, Button button) { form.UpdateBanColor(soban, button); }
@@ -28,13 +23,6 @@ namespace Support
 	{
 		internal static string ktl(frmdatban_cashier_sua form) { return form.mahodon_new(); }
 		internal static string GetSource(frmdatban_cashier_sua form) { return form.mahodon_new(); }
-	}
-
-	internal static class EmberProbe
-	{
-		internal static string lbb(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
-		internal static string QueryMaxCode(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
-		internal static string LookupValue(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
 	}
 
 	internal static class EmployeeFactory

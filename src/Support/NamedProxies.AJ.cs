@@ -622,6 +622,18 @@ namespace Support
 		internal static frmtimnhanvien_baolanh klv() { return new frmtimnhanvien_baolanh(); }
 	}
 
+	internal static class AddFormFactory
+	{
+		internal static frmdatban_cashier_them lzw() { return new frmdatban_cashier_them(); }
+	}
+
+	internal static class EmberProbe
+	{
+		internal static string lbb(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
+		internal static string QueryMaxCode(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
+		internal static string LookupValue(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
+	}
+
 }
 
 namespace PellaLio.Admin

@@ -6,23 +6,11 @@ namespace Support
     using CauHinhSerVer_version2;
     using PellaLio.Admin;
 
-    // frmdatban_cashier_sua's cancel-bill dialog. The class frmhuybill is not in the first commit, so this returns Form
-    // until it exists (a declaration may not name a missing type); then it returns frmhuybill.
+    // frmdatban_cashier_sua's cancel-bill dialog, frmhuybill in its code: frmhoadon_dieuchinh_huybill, the cancel-bill
+    // dialog that its clone frmhoadon_dieuchinh_sua opens with the same five fields.
     internal static class VioletVault
     {
-        public static System.Windows.Forms.Form kwr() => new frmhuybill();
-    }
-
-    internal static class NovaBeacon
-    {
-        public static frmdatban_chitiet_them CreateDetailForm() => new frmdatban_chitiet_them();
-    }
-
-    internal static class OnyxLedger
-    {
-        public static string NextCode(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
-        public static string NextInvoiceNumber(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
-        public static string kzz(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
+        public static frmhoadon_dieuchinh_huybill kwr() => new frmhoadon_dieuchinh_huybill();
     }
 
     internal static class RavenRelay

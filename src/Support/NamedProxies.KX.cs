@@ -17,6 +17,7 @@ namespace Support
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
     using Itworks.Idworks;
+    using PellaLio.Admin;
 
     internal static class KestrelBeacon
     {
@@ -726,5 +727,17 @@ namespace Support
         public static void SetName(Control control, string name) => control.Name = name;
         public static void khy(Control control, string name) => control.Name = name;
         public static void khz(Control control, string name) => control.Name = name;
+    }
+
+    internal static class NovaBeacon
+    {
+        public static frmdatban_chitiet_them CreateDetailForm() => new frmdatban_chitiet_them();
+    }
+
+    internal static class OnyxLedger
+    {
+        public static string NextCode(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
+        public static string NextInvoiceNumber(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
+        public static string kzz(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
     }
 }
