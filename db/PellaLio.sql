@@ -208,3 +208,288 @@ CREATE TABLE dbo.Ban (
     Status nvarchar(20) NULL
 )
 GO
+
+-- part: booking
+-- Cashier booking of a free table (frmdatban_cashier_them) and its pickers.
+-- The booking staff: frmdatban_cashier_them reads "select *" by position (0 code, 1 name, 2 birth date, 3 phone)
+-- for the logged-in account; frmtimnhanvien_phucvu lists them with their department.
+CREATE TABLE dbo.DB_NHANVIEN (
+    MANHANVIEN nvarchar(50) NOT NULL PRIMARY KEY,
+    TENNHANVIEN nvarchar(100) NULL,
+    NGAYSINH nvarchar(50) NULL,
+    SDT nvarchar(50) NULL,
+    MATAIKHOAN nvarchar(50) NULL,
+    BOPHAN nvarchar(100) NULL
+)
+GO
+-- The bookings of the tables. Dates are written as dd/MM/yyyy text; NGAYHOP holds the server day of a plain booking,
+-- or the state ('tatca', 'chuaden') of a booking made for a care employee.
+CREATE TABLE dbo.DB_DATBAN (
+    MADATBAN nvarchar(50) NOT NULL,
+    MAKHACH nvarchar(50) NULL,
+    MAKHU nvarchar(50) NULL,
+    MABAN nvarchar(50) NULL,
+    SONGUOI nvarchar(50) NULL,
+    NGAYDAT nvarchar(50) NULL,
+    NGAYHOP nvarchar(50) NULL,
+    ISDELETE nvarchar(10) NULL,
+    MANV_NHAP nvarchar(50) NULL,
+    MANV_PHUCVU nvarchar(50) NULL,
+    SOPHUT nvarchar(50) NULL,
+    MANV_DATDUM nvarchar(50) NULL,
+    TEN_NVDATDUM nvarchar(100) NULL,
+    NGAYNHAP nvarchar(50) NULL,
+    MANHANVIEN_CS nvarchar(50) NULL,
+    MABOOKING nvarchar(50) NULL,
+    MANHANVIEN nvarchar(50) NULL,
+    TEN_NHANVIEN nvarchar(100) NULL,
+    GIOPHUCVU_BATDAU datetime NULL,
+    GIOPHUCVU_KETTHUC datetime NULL
+)
+GO
+-- The booking codes issued so far: frmdatban_cashier_them takes the highest (clsDataBase.Lay_Bien_Cau_Hinh) and
+-- proposes the next one.
+CREATE VIEW dbo.madautang AS SELECT MADATBAN AS madpxuatphong FROM dbo.DB_DATBAN
+GO
+-- The dishes of a booking (frmdatban_cashier_them writes them). Part reserv creates the same table for its reader.
+IF OBJECT_ID('dbo.DB_DATBAN_CHITIET') IS NULL
+CREATE TABLE dbo.DB_DATBAN_CHITIET (
+    MADATBAN nvarchar(50) NOT NULL,
+    MAMON nvarchar(50) NOT NULL,
+    TENMON nvarchar(200) NULL,
+    DVT nvarchar(50) NULL,
+    SOLUONG float NULL,
+    DONGIA float NULL,
+    VAT float NULL,
+    TINHVAT float NULL,
+    PHANTRAM float NULL,
+    TINH float NULL,
+    THANHTIEN float NULL,
+    TTVAT float NULL,
+    TT float NULL
+)
+GO
+-- The tables of the booking screen: TINHTRANGBAN 1 = taken by a guest, 2 = booked.
+CREATE TABLE dbo.DB_BAN (
+    MABAN nvarchar(50) NOT NULL PRIMARY KEY,
+    TINHTRANGBAN int NULL
+)
+GO
+-- The minutes a booking is held (the first row counts).
+CREATE TABLE dbo.DB_Time (
+    TIMEBANDAU nvarchar(50) NULL,
+    TIMEBANCUOI nvarchar(50) NULL
+)
+GO
+-- The care employee of a reservation (MABOOKING); TRANGTHAIPHUCVU 2 once a returning guest is seated.
+CREATE TABLE dbo.DB_NHANVIENDATBAN (
+    MABOOKING nvarchar(50) NOT NULL,
+    MANHANVIEN nvarchar(50) NULL,
+    TENNHANVIEN nvarchar(100) NULL,
+    NGAYSINH nvarchar(50) NULL,
+    SDT nvarchar(50) NULL,
+    TRANGTHAIPHUCVU int NULL
+)
+GO
+-- The menu: frmthucdon_timkiem lists it, frmdatban_cashier_them reads the rates of the chosen dish.
+CREATE TABLE dbo.DB_THUCDON (
+    MAMON nvarchar(50) NOT NULL PRIMARY KEY,
+    TENMON nvarchar(200) NULL,
+    DVT nvarchar(50) NULL,
+    DONGIA float NULL,
+    VAT float NULL,
+    TINHVAT float NULL,
+    PHANTRAM float NULL,
+    TINH float NULL,
+    THANHTIEN float NULL
+)
+GO
+-- The same menu under the names frmdatban_chitiet_them reads.
+CREATE VIEW dbo.SP_MONAN AS
+SELECT MAMON AS MA, TENMON, DVT, DONGIA, VAT, TINHVAT, PHANTRAM AS PHANTRAM_PV, TINH AS TINH_PV, THANHTIEN AS THANHTIEN_PV
+FROM dbo.DB_THUCDON
+GO
+-- The dish lines that frmdatban_chitiet_them adds to a booking (MADATBAN) and edits.
+CREATE TABLE dbo.DM_CTBAN_T (
+    MADATBAN nvarchar(50) NOT NULL,
+    MA nvarchar(50) NOT NULL,
+    SOLUONG float NULL,
+    DONGIA float NULL,
+    CHECKTHUE nvarchar(10) NULL,
+    VAT float NULL,
+    TINHVAT float NULL,
+    PHANTRAM_PV float NULL,
+    TINH_PV float NULL,
+    THANHTIEN_PV float NULL,
+    TONGTIEN float NULL,
+    GIAM float NULL,
+    THANHTIEN float NULL
+)
+GO
+-- The drinks list (frmtimnuocuong).
+CREATE TABLE dbo.DANHMUC_NUOCUONG (
+    MA nvarchar(50) NOT NULL PRIMARY KEY,
+    TEN nvarchar(200) NULL,
+    DVT nvarchar(50) NULL,
+    DONGIA float NULL
+)
+GO
+-- Party customers and rooms (frmtimkhachhang_themdatban); the party times are text as the screen writes them.
+CREATE TABLE dbo.DULIEU_KHACHHANG (
+    MALOAI nvarchar(50) NULL,
+    SODIENTHOAI nvarchar(50) NULL,
+    TENKHACHHANG nvarchar(200) NULL,
+    EMAIL nvarchar(100) NULL,
+    THOIGIAN_CHOTBANTIEC nvarchar(50) NULL,
+    THOIGIAN_BATDAUTIEC nvarchar(50) NULL,
+    THOIGIAN_KETTHUCTIEC nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.Setup_PHONG (
+    MAPHONG nvarchar(50) NOT NULL PRIMARY KEY,
+    TENPHONG nvarchar(100) NULL
+)
+GO
+-- Staff fingerprints and readers (frmnhanvien_huybill): the enrolled fingers with the employee's codes, and the
+-- serial and catalog of each reader.
+CREATE TABLE dbo.CS_NS003 (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MAIDENTIFY nvarchar(50) NULL,
+    FINGERDATA nvarchar(max) NULL,
+    FINGERINDEX int NULL,
+    INDEXINGVALUE int NULL,
+    COMNO nvarchar(50) NULL,
+    DEPTID nvarchar(50) NULL,
+    GROUPID nvarchar(50) NULL,
+    GROUP2ID nvarchar(50) NULL,
+    POSTID nvarchar(50) NULL,
+    PASSWORD nvarchar(50) NULL,
+    SHD nvarchar(50) NULL,
+    NGAYTHOIVIEC datetime NULL
+)
+GO
+CREATE TABLE dbo.CS_NS004 (
+    COMNO nvarchar(50) NOT NULL PRIMARY KEY,
+    serial nvarchar(50) NULL,
+    catalog nvarchar(50) NULL
+)
+GO
+-- Editing a booking at the cashier (frmdatban_cashier_sua). The booking row is read by position ("select *": 4 the
+-- bill code, 8 the voucher, 9 the discount percent), so these columns keep this order; the rest hold what
+-- PRO_TB_THANHTOAN_CAPNHAT saves.
+CREATE TABLE dbo.tbl_datban (
+    Madatban nvarchar(50) NOT NULL PRIMARY KEY,
+    Makhachhang nvarchar(50) NULL,
+    Ngaydatban datetime NULL,
+    Giodatban nvarchar(20) NULL,
+    Mahoadon nvarchar(50) NULL,
+    Tenkhachhang nvarchar(200) NULL,
+    Dienthoai nvarchar(50) NULL,
+    songuoi nvarchar(20) NULL,
+    Voucher float NULL,
+    Phantramgiamgia float NULL,
+    Nhanvien nvarchar(100) NULL,
+    Mabanphucvu nvarchar(50) NULL,
+    Soban nvarchar(50) NULL,
+    Huydatban nvarchar(10) NULL,
+    ngayban nvarchar(50) NULL,
+    Tongtien_chuavat float NULL,
+    Tienvat float NULL,
+    Phiphucvu float NULL,
+    Tongtien_vat_dv float NULL,
+    Tiengiamgia float NULL,
+    Thanhtien_dagiamgia float NULL,
+    Khachtra float NULL,
+    Thanhtoankh float NULL,
+    Ngaylap nvarchar(20) NULL,
+    Gio nvarchar(10) NULL,
+    Manv_thanhtoan nvarchar(50) NULL,
+    Ngay_thanhtoan nvarchar(20) NULL,
+    Lichsu nvarchar(max) NULL
+)
+GO
+-- The printed bills of the bookings (frmdatban_cashier_sua: "already printed", the next bill number).
+CREATE TABLE dbo.tbl_hoadonbanhang (
+    Mahoadon nvarchar(50) NOT NULL PRIMARY KEY,
+    Madatban nvarchar(50) NULL
+)
+GO
+-- The cashiers: the account id, code and name.
+CREATE TABLE dbo.tbl_nhanvien (
+    id nvarchar(50) NOT NULL PRIMARY KEY,
+    Manhanvien nvarchar(50) NULL,
+    Hotennhanvien nvarchar(100) NULL
+)
+GO
+-- The minutes added to a booking time (first row).
+CREATE TABLE dbo.tbl_cauhinhhoadon (
+    Sophutquydinh int NULL
+)
+GO
+-- The visit summary that frmdatban_cashier_sua saves for a booking, the tables' use times and day, and the vouchers
+-- used (inserted without a column list: these six columns in this order).
+CREATE TABLE dbo.tb_datban (
+    madatban nvarchar(50) NOT NULL PRIMARY KEY,
+    nd_gui_ketqua nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.tbdmbanan (
+    MaBanAn_GPH nvarchar(50) NOT NULL PRIMARY KEY,
+    thoigianvao datetime NULL,
+    thoigianra datetime NULL,
+    ngay nvarchar(20) NULL,
+    gio nvarchar(10) NULL
+)
+GO
+CREATE TABLE dbo.tb_voucher_sudung (
+    madatban nvarchar(50) NULL,
+    mavoucher nvarchar(50) NULL,
+    giatri float NULL,
+    ngay nvarchar(20) NULL,
+    gio nvarchar(10) NULL,
+    MaBanAn nvarchar(50) NULL
+)
+GO
+-- Deposits of a booking (the customer's balance), the dishes sent back, and the members' points (read by the
+-- customer code). Part debts creates THANH_VIEN with its first two columns.
+CREATE TABLE dbo.trx_tra_coc (
+    madatban nvarchar(50) NOT NULL,
+    sotien float NULL,
+    status_drop int NULL,
+    type_row int NULL
+)
+GO
+CREATE TABLE dbo.trx_trasua (
+    masp nvarchar(50) NOT NULL,
+    madatban nvarchar(50) NULL
+)
+GO
+IF OBJECT_ID('dbo.THANH_VIEN') IS NULL
+CREATE TABLE dbo.THANH_VIEN (
+    Ma_TV nvarchar(50) NOT NULL PRIMARY KEY,
+    Ten_TV nvarchar(100) NULL,
+    Diem_TV int NULL,
+    Ngay_DK datetime NULL,
+    active int NULL
+)
+GO
+-- Saves the figures of a booking's bill (frmdatban_cashier_sua's SaveInvoice). The amounts come as text; the
+-- paid amount comes twice (@s_KHACHTRA is passed for both places).
+CREATE PROCEDURE dbo.PRO_TB_THANHTOAN_CAPNHAT
+    @s_LICHSU nvarchar(max), @s_MADATBAN nvarchar(50), @s_TONGTIEN_CHUAVAT nvarchar(50), @s_TIENVAT nvarchar(50),
+    @s_PHIPHUCVU nvarchar(50), @s_TONGTIEN_VAT_DV nvarchar(50), @s_PHANTRAM_GIAMGIA nvarchar(50), @s_TIENGIAMGIA nvarchar(50),
+    @s_THANHTIEN_DAGIAMGIA nvarchar(50), @s_VOUCHER nvarchar(50), @s_KHACHTRA nvarchar(50), @s_KHACHTRA2 nvarchar(50),
+    @s_NGAYLAP nvarchar(20), @s_GIO nvarchar(10), @s_MANV nvarchar(50), @s_NGAY nvarchar(20), @s_THANHTOANKH nvarchar(50)
+AS
+BEGIN
+    UPDATE dbo.tbl_datban SET Lichsu = @s_LICHSU,
+        Tongtien_chuavat = CAST(@s_TONGTIEN_CHUAVAT AS float), Tienvat = CAST(@s_TIENVAT AS float),
+        Phiphucvu = CAST(@s_PHIPHUCVU AS float), Tongtien_vat_dv = CAST(@s_TONGTIEN_VAT_DV AS float),
+        Phantramgiamgia = CAST(@s_PHANTRAM_GIAMGIA AS float), Tiengiamgia = CAST(@s_TIENGIAMGIA AS float),
+        Thanhtien_dagiamgia = CAST(@s_THANHTIEN_DAGIAMGIA AS float), Voucher = CAST(@s_VOUCHER AS float),
+        Khachtra = CAST(@s_KHACHTRA AS float), Thanhtoankh = CAST(@s_THANHTOANKH AS float),
+        Ngaylap = @s_NGAYLAP, Gio = @s_GIO, Manv_thanhtoan = @s_MANV, Ngay_thanhtoan = @s_NGAY
+    WHERE Madatban = @s_MADATBAN
+END
+GO
+-- end of part: booking

@@ -497,7 +497,7 @@ namespace PellaLio.Admin
                     {
                         string text = "0";
                         string str = "";
-                        string eQuals = "INSERT INTO DB_DATBAN(MADATBAN,MAKHACH,MAKHU,MABAN,SONGUOI,NGAYDAT,NGAYHOP,ISDELETE,MANV_NHAP,MANV_PHUCVU,MANV_DATDUM,TEN_NVDATDUM,NGAYNHAP) ";
+                        string eQuals = "INSERT INTO DB_DATBAN(MADATBAN,MAKHACH,MAKHU,MABAN,SONGUOI,NGAYDAT,NGAYHOP,ISDELETE,MANV_NHAP,MANV_PHUCVU,SOPHUT,MANV_DATDUM,TEN_NVDATDUM,NGAYNHAP) ";
                         eQuals = string.Concat(new string[] { eQuals, "VALUES('", SqlText(this.txtmadatban.Text), "','", SqlText(this.txtmakh.Text), "','", SqlText(this.txtmanv.Text), "','", SqlText(this.cmbban.Text), "'," });
                         eQuals = string.Concat(new string[] { eQuals, "'", SqlText(this.txtsonguoi.Text), "','", this.dt_ngaydat.Value.ToString("dd/MM/yyyy"), "','", this.dt_server.ToString("dd/MM/yyyy"), "','0'," });
                         eQuals = string.Concat(new string[] { eQuals, "'", text, "','", SqlText(this.txtmanv_phucvu.Text), "','", str, "','", SqlText(this.txtmanv_datdum.Text), "','", SqlText(this.txtten_datdum.Text), "','", this.dt_server.ToString("dd/MM/yyyy"), "')" });

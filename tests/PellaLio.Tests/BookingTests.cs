@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// Cashier booking: the table grid (frmdanhsachban_new) opens frmdatban_cashier_them for a free table and
+    /// frmdatban_cashier_sua for a booked one, each with new, USER, the table number and ShowDialog; the pickers
+    /// and dialogs open from those screens' own handlers.
+    /// </summary>
+    [Collection("Database")]
+    public class BookingTests
+    {
+        readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public BookingTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+        }
+
+        static DataTable Rows(string sql) => new ConnectionSettings().GetDataTable(sql);
+
+        static void Exec(string sql) => ConnectionSettings.Run(sql);
+
+        /// <summary>The cashier account, a serving employee, a room, a dish and a free table of this test.</summary>
+        void SeedBooking()
+        {
+            Exec("INSERT INTO DB_NHANVIEN (MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT, MATAIKHOAN, BOPHAN) VALUES "
+                + "('TN" + id + "', N'Thu ngân', '01/01/1990', '0901', 'u" + id + "', N'Quầy'), "
+                + "('PV" + id + "', N'Phục vụ " + id + "', '02/02/1995', '0902', NULL, N'Sảnh')");
+            Exec("INSERT INTO Setup_PHONG (MAPHONG, TENPHONG) VALUES ('P" + id + "', N'Phòng " + id + "')");
+            Exec("INSERT INTO DB_THUCDON (MAMON, TENMON, DVT, DONGIA, VAT, TINHVAT, PHANTRAM, TINH, THANHTIEN) VALUES "
+                + "('M" + id + "', N'Lẩu " + id + "', N'Nồi', 50000, 10, 0, 0, 0, 0)");
+            Exec("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES ('B" + id + "', 0)");
+        }
+
+        frmdatban_cashier_them OpenFreeTable()
+        {
+            frmdatban_cashier_them form = new frmdatban_cashier_them();
+            form.USER = "u" + id;
+            form.cmbban.Text = "B" + id;
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void BookingAFreeTableWritesTheBookingItsDishAndMarksTheTable()
+        {
+            SeedBooking();
+            using (frmdatban_cashier_them form = OpenFreeTable())
+            {
+                Assert.Equal("TN" + id, form.txtmanv.Text);
+                // The customer (here a room) from the customer search, the serving employee and the dish from theirs.
+                Answer<frmtimkhachhang_themdatban>(() => Raise(form.txtmakh, "OnClick", EventArgs.Empty),
+                    picker => PickRow(Field<DataGridView>(picker, "dgv_phong"), "MAPHONG", "P" + id, "OnDoubleClick"));
+                Assert.Equal("P" + id, form.txtmakh.Text);
+                Raise(form.txtmanv_phucvu, "OnClick", EventArgs.Empty);
+                PickRow(Field<DataGridView>(Opened<frmtimnhanvien_phucvu>(), "dgvnhanvien"), "MANHANVIEN", "PV" + id);
+                Raise(form.txtmamonan, "OnClick", EventArgs.Empty);
+                PickRow(Field<DataGridView>(Opened<frmthucdon_timkiem>(), "dgvthucdon"), "MAMON", "M" + id);
+                Assert.Equal("PV" + id, form.txtmanv_phucvu.Text);
+                Assert.Equal("10", form.txtvat.Text);
+                Ui.Type(form, "txtsonguoi", "4");
+                Ui.Type(form, "txtsoluong", "2");
+                // After the save the dish editor opens for the new booking.
+                Assert.Equal(new[] { "Thực đơn - Chi tiết" }, Ui.Click(form, "buttonX3"));
+                string code = form.txtmadatban.Text;
+                Assert.StartsWith("DB", code);
+                DataTable booking = Rows("SELECT MAKHACH, MABAN, SONGUOI, MANV_PHUCVU FROM DB_DATBAN WHERE MADATBAN = '" + code + "'");
+                Assert.Equal(new object[] { "P" + id, "B" + id, "4", "PV" + id }, booking.Rows[0].ItemArray);
+                DataTable dish = Rows("SELECT SOLUONG, DONGIA, THANHTIEN FROM DB_DATBAN_CHITIET WHERE MADATBAN = '" + code + "'");
+                Assert.Equal(new object[] { 2d, 50000d, 110000d }, dish.Rows[0].ItemArray);
+            }
+            Assert.Equal(2, Convert.ToInt32(Rows("SELECT TINHTRANGBAN FROM DB_BAN WHERE MABAN = 'B" + id + "'").Rows[0][0]));
+        }
+
+        [Fact]
+        public void ABookingNeedsItsCustomerGuestsDishAndServingEmployee()
+        {
+            SeedBooking();
+            using (frmdatban_cashier_them form = OpenFreeTable())
+            {
+                Assert.Equal(new[] { "Thông báo" }, Ui.Click(form, "buttonX3"));
+                Assert.Equal(0, Rows("SELECT * FROM DB_DATBAN WHERE MABAN = 'B" + id + "'").Rows.Count);
+            }
+        }
+
+        // ---- driving the screens ----
+
+        static T Field<T>(object owner, string name) where T : class
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new ArgumentException(owner.GetType().Name + " has no field " + name);
+        }
+
+        /// <summary>Raises a control's event as the user's action would (OnClick, OnDoubleClick, OnKeyDown, ...).</summary>
+        static void Raise(Control control, string method, EventArgs args)
+        {
+            MethodInfo on = control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { args.GetType() }, null);
+            try
+            {
+                on.Invoke(control, new object[] { args });
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>Makes the row whose column holds the value current and double-clicks it.</summary>
+        static void PickRow(DataGridView grid, string column, string value, string how = "OnCellDoubleClick")
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
+            grid.CurrentCell = row.Cells[column];
+            if (how == "OnCellDoubleClick")
+                Raise(grid, how, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
+            else
+                Raise(grid, how, EventArgs.Empty);
+        }
+
+        /// <summary>The last open screen of that kind (a picker its opener shows modeless).</summary>
+        static T Opened<T>() where T : Form => Application.OpenForms.OfType<T>().Last();
+
+        /// <summary>
+        /// Runs the action that opens a modal dialog of kind T and acts on that dialog once it is open; any other
+        /// modal dialog (a message) is closed and its caption returned.
+        /// </summary>
+        static List<string> Answer<T>(Action open, Action<T> act) where T : Form
+        {
+            List<string> captions = new List<string>();
+            bool done = false;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!dialog.Modal || dialog.IsDisposed)
+                            continue;
+                        if (!done && dialog is T wanted)
+                        {
+                            done = true;
+                            act(wanted);
+                            if (!wanted.IsDisposed)
+                                wanted.Close();
+                        }
+                        else if (!(dialog is T))
+                        {
+                            captions.Add(dialog.Text);
+                            dialog.Close();
+                        }
+                    }
+                };
+                timer.Start();
+                open();
+            }
+            Assert.True(done, typeof(T).Name + " did not open");
+            return captions;
+        }
+    }
+}
