@@ -92,6 +92,72 @@ namespace PellaLio.Tests
             }
         }
 
+        [Fact]
+        public void AReturningCustomerBringsBackTheirBookingAndItsCareEmployee()
+        {
+            SeedBooking();
+            Exec("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('K" + id + "', N'Khách " + id + "', '0988" + id + "')");
+            Exec("INSERT INTO DB_DATBAN (MADATBAN, MAKHACH, MABAN, MABOOKING, SOPHUT) VALUES ('X" + id + "', 'K" + id + "', 'B" + id + "', 'BK" + id + "', '45')");
+            Exec("INSERT INTO DB_NHANVIENDATBAN (MABOOKING, MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT) VALUES ('BK" + id + "', 'CS" + id + "', N'Chăm sóc', '03/03/1993', '0903')");
+            using (frmdatban_cashier_them form = OpenFreeTable())
+            {
+                Answer<frmtimkhachhang_quaylai>(() => Ui.Find<Button>(form, "buttonX4").PerformClick(),
+                    picker => PickRow(Field<DataGridView>(picker, "dgvkhachhang"), "MAKH", "K" + id));
+                Assert.Equal(new[] { "K" + id, "Khách " + id, "0988" + id, "BK" + id, "45", "1" },
+                    new[] { form.txtmakh.Text, form.txttenkh.Text, form.txtsodienthoaikh.Text, form.txtmabooking.Text, form.txtsophut.Text, Ui.Find<Control>(form, "textBoxX3").Text });
+                Assert.Equal("CS" + id, form.txtmanhanvien_cs.Text);
+            }
+        }
+
+        [Fact]
+        public void TheDishEditorAddsAndDeletesTheDishesOfABooking()
+        {
+            SeedBooking();
+            // As frmdatban_cashier_them opens it after a save: new, the booking code, ShowDialog.
+            using (frmdatban_chitiet_them form = new frmdatban_chitiet_them { madatban = "D" + id })
+            {
+                form.Show();
+                Answer<frmthucdon_timkiem>(() => Raise(form.txtmamonan, "OnClick", EventArgs.Empty),
+                    picker => PickRow(Field<DataGridView>(picker, "dgvthucdon"), "MAMON", "M" + id));
+                Assert.Equal(new[] { "Lẩu " + id, "50000", "10" }, new[] { form.txttenmonan.Text, form.txtdongia.Text, form.txtvat.Text });
+                form.txtsoluong.Text = "3";
+                Assert.Empty(Ui.Click(form, "btmnext"));
+                DataTable line = Rows("SELECT MA, SOLUONG, TONGTIEN, GIAM FROM DM_CTBAN_T WHERE MADATBAN = 'D" + id + "'");
+                Assert.Equal(new object[] { "M" + id, 3d, 150000d, 165000d }, line.Rows[0].ItemArray);
+                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridViewX1");
+                Assert.Equal("Lẩu " + id, grid.Rows[0].Cells["TENMON"].Value);
+                // Delete asks first; answered OK, the dish leaves the booking.
+                grid.CurrentCell = grid.Rows[0].Cells["MA"];
+                Answer<Form>(() => Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)), dialog => Press(dialog, "OK"));
+            }
+            Assert.Equal(0, Rows("SELECT * FROM DM_CTBAN_T WHERE MADATBAN = 'D" + id + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void TheDishEditorRefusesALineWithoutADish()
+        {
+            using (frmdatban_chitiet_them form = new frmdatban_chitiet_them { madatban = "E" + id })
+            {
+                form.Show();
+                form.txtsoluong.Text = "1";
+                Assert.Equal(new[] { "Thông báo" }, Ui.Click(form, "btmnext"));
+            }
+            Assert.Equal(0, Rows("SELECT * FROM DM_CTBAN_T WHERE MADATBAN = 'E" + id + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void TheMoneyChangerMultipliesTheAmountByTheRate()
+        {
+            // As frmdatban_cashier_sua's OpenChangeMoneyForm opens it: new and ShowDialog.
+            using (frmdoitien form = new frmdoitien())
+            {
+                form.Show();
+                Ui.Type(form, "txt_Money_Pay", "1.5");
+                Ui.Type(form, "tbl_Money_Pay", "200000");
+                Assert.Equal(300000d, Convert.ToDouble(Ui.Find<Control>(form, "txt_Money_Charge").Text));
+            }
+        }
+
         // ---- driving the screens ----
 
         static T Field<T>(object owner, string name) where T : class
@@ -128,6 +194,23 @@ namespace PellaLio.Tests
                 Raise(grid, how, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
             else
                 Raise(grid, how, EventArgs.Empty);
+        }
+
+        /// <summary>Clicks the dialog's button that shows this text (a message box's OK, Yes, ...).</summary>
+        static void Press(Form dialog, string text)
+        {
+            IEnumerable<Button> buttons = Descendants(dialog).OfType<Button>();
+            buttons.First(b => b.Text.Replace("&", "") == text).PerformClick();
+        }
+
+        static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in Descendants(child))
+                    yield return grandchild;
+            }
         }
 
         /// <summary>The last open screen of that kind (a picker its opener shows modeless).</summary>
