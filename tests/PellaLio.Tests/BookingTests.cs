@@ -158,6 +158,27 @@ namespace PellaLio.Tests
             }
         }
 
+        [Fact]
+        public void TheVoucherCardDialogCannotBeBuiltWithItsHiddenGridSizing()
+        {
+            // frmdatban_cashier_sua's OpenVoucherForm: new frmdatban_thevoucher(). Its designer sets the grid's column
+            // sizing from a hidden constant, read as 0, which is no DataGridViewAutoSizeColumnsMode. Its queries
+            // (vouchers, fingerprints, readers) are hidden as well.
+            Assert.Throws<System.ComponentModel.InvalidEnumArgumentException>(() => new frmdatban_thevoucher());
+        }
+
+#if BOOKING_EDIT
+        // frmdatban_cashier_sua joins the build with part payment's frmdatban_thanhtoan_cashier, which its payment
+        // step names; this test joins with it (remove the #if then).
+        [Fact]
+        public void TheBookingEditScreenCannotBeBuiltWithItsHiddenCalendarDate()
+        {
+            // The grid's new frmdatban_cashier_sua(): its designer builds the bill date's calendar month from hidden
+            // constants, read as 0, and new DateTime(0, 0, 0, ...) throws.
+            Assert.Throws<ArgumentOutOfRangeException>(() => new frmdatban_cashier_sua());
+        }
+#endif
+
         // ---- driving the screens ----
 
         static T Field<T>(object owner, string name) where T : class
