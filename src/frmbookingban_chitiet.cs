@@ -446,7 +446,7 @@ namespace PellaLio.Admin
                 // Single quotes in the booking id are doubled so an id containing a quote stays
                 // inside the SQL string literal, e.g. O'1 becomes 'O''1'.
                 string sql = "select * from tbl_booking where booking_id = '" + txtmabooking.Text.Replace("'", "''") + "'";
-				dt = clsDatabase.GetDataTable(ketNoi, sql);
+				dt = clsDataBase.GetDataTable(ketNoi, sql);
                 // Only the first matching row is read; any further rows with the same booking_id
                 // are ignored.
                 if(dt.Rows.Count > 0)

@@ -23,11 +23,6 @@ namespace Support
 		internal static Form oaq() { return new frmbophan(); }
 	}
 
-	internal static class StaticHolder115
-	{
-		internal static string oaw(frmbaocao_quay_cashier f) { return f.maDOANHTHU_new(); }
-	}
-
 	internal static class StaticHolder145
 	{
 		internal static string NewAreaCode(frmkhuvuc_them f) { return f.makv_new(); }
@@ -113,20 +108,6 @@ namespace Support
 	internal static class SingletonHolder445
 	{
 		internal static Form nnt() { return new frmkhohang(); }
-	}
-
-	internal static class InstanceHolder05
-	{
-		internal static void LogError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-		internal static void WriteError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-		internal static void owz(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-	}
-
-	internal static class InstanceHolder21
-	{
-		internal static void LogError(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
-		internal static void WriteErrorLog(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
-		internal static void pdh(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
 	}
 
 }

@@ -490,6 +490,25 @@ namespace Support
 	{
 		internal static frmxem_toandatban mym() { return new frmxem_toandatban(); }
 	}
+
+	internal static class InstanceHolder05
+	{
+		internal static void LogError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
+		internal static void WriteError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
+		internal static void owz(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
+	}
+
+	internal static class InstanceHolder21
+	{
+		internal static void LogError(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
+		internal static void WriteErrorLog(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
+		internal static void pdh(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
+	}
+
+	internal static class StaticHolder115
+	{
+		internal static string oaw(frmbaocao_quay_cashier f) { return f.maDOANHTHU_new(); }
+	}
 }
 
 namespace PellaLio
