@@ -8,12 +8,6 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	// frmnhacungcap_them is not in the first commit.
-	internal static class AddFormHolder
-	{
-		internal static Form Create() { return new frmnhacungcap_them(); }
-	}
-
 	internal static class AddFormFactory
 	{
 		internal static frmdatban_cashier_them lzw() { return new frmdatban_cashier_them(); }

@@ -622,6 +622,11 @@ namespace Support
 		internal static frmtimnhanvien_baolanh klv() { return new frmtimnhanvien_baolanh(); }
 	}
 
+
+	internal static class AddFormHolder
+	{
+		internal static frmnhacungcap_them Create() { return new frmnhacungcap_them(); }
+	}
 }
 
 namespace PellaLio.Admin

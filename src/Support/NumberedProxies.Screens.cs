@@ -8,16 +8,6 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	internal static class StaticHolder020
-	{
-		internal static frmnhacungcap nqi() { return new frmnhacungcap(); }
-	}
-
-	internal static class StaticHolder053
-	{
-		internal static Form nsw() { return new frmmuahang(); }
-	}
-
 	internal static class StaticHolder112
 	{
 		internal static Form oaq() { return new frmbophan(); }
@@ -36,11 +26,6 @@ namespace Support
 	internal static class StaticHolder178
 	{
 		internal static frmloaimathang ogw() { return new frmloaimathang(); }
-	}
-
-	internal static class StaticHolder181
-	{
-		internal static frmnhacungcap_sua CreateEditForm() { return new frmnhacungcap_sua(); }
 	}
 
 	internal static class StaticHolder243
@@ -108,11 +93,6 @@ namespace Support
 	internal static class SingletonHolder412
 	{
 		internal static frmhoadon_dieuchinh nlf() { return new frmhoadon_dieuchinh(); }
-	}
-
-	internal static class SingletonHolder445
-	{
-		internal static Form nnt() { return new frmkhohang(); }
 	}
 
 	internal static class InstanceHolder05

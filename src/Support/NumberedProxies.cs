@@ -490,6 +490,26 @@ namespace Support
 	{
 		internal static frmxem_toandatban mym() { return new frmxem_toandatban(); }
 	}
+
+	internal static class StaticHolder020
+	{
+		internal static frmnhacungcap nqi() { return new frmnhacungcap(); }
+	}
+
+	internal static class StaticHolder053
+	{
+		internal static frmmuahang nsw() { return new frmmuahang(); }
+	}
+
+	internal static class StaticHolder181
+	{
+		internal static frmnhacungcap_sua CreateEditForm() { return new frmnhacungcap_sua(); }
+	}
+
+	internal static class SingletonHolder445
+	{
+		internal static frmkhohang nnt() { return new frmkhohang(); }
+	}
 }
 
 namespace PellaLio
