@@ -688,3 +688,99 @@ AS
     SELECT b10_MABOOKCODE, b10_ngay_den, GETDATE() FROM tb_b10_booking WHERE b10_MABOOKCODE = @mabooking
 GO
 -- end of part: reserv
+-- part: stock
+-- Warehouses: frmkhohang_them inserts KhoHang, the list frmkhohang reads and deletes it. frmkhohang_sua updates the
+-- same rows under its own names through the view ttkho (one base table, plain columns: an updatable view), and
+-- frmmuahang_sua lists them through the view kho. Dates are stored as the texts the dialogs write.
+CREATE TABLE dbo.KhoHang (
+    maKHohang nvarchar(50) NOT NULL PRIMARY KEY,
+    tenKHohang nvarchar(200) NULL,
+    khangiao nvarchar(10) NULL,
+    vitri nvarchar(255) NULL,
+    sdtkho nvarchar(50) NULL,
+    ghichu nvarchar(500) NULL,
+    sudung nvarchar(1) NOT NULL DEFAULT 'Y',
+    nguoitao nvarchar(200) NULL,
+    ngaytao nvarchar(20) NULL,
+    nguoidung nvarchar(200) NULL,
+    ngsua nvarchar(20) NULL
+)
+GO
+CREATE VIEW dbo.ttkho
+AS
+    SELECT maKHohang AS idkho, tenKHohang AS tenkho, vitri AS dckho, sdtkho, ghichu, sudung, nguoidung, ngsua FROM KhoHang
+GO
+CREATE VIEW dbo.kho
+AS
+    SELECT maKHohang AS makho, tenKHohang AS tenkho, vitri AS dckho FROM KhoHang
+GO
+-- Suppliers: frmnhacungcap_them inserts, frmnhacungcap_sua updates (sudung is the text "True" / "False"); the
+-- purchase dialogs and the picker frmnhacungcap_timkiem read them as nhacungcap (mancc, tenncc, dcncc).
+CREATE TABLE dbo.Tblnhacungcap (
+    mancc int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    nguoilienhe nvarchar(200) NULL,
+    tennhacungcap nvarchar(200) NULL,
+    diachi nvarchar(255) NULL,
+    sodienthoai nvarchar(50) NULL,
+    sofax nvarchar(50) NULL,
+    email nvarchar(100) NULL,
+    website nvarchar(200) NULL,
+    masothue nvarchar(50) NULL,
+    sotaikhoan nvarchar(50) NULL,
+    mota nvarchar(500) NULL,
+    sudung nvarchar(5) NULL,
+    nguoituy nvarchar(200) NULL,
+    ngaytao datetime NULL
+)
+GO
+CREATE VIEW dbo.nhacungcap
+AS
+    SELECT mancc, tennhacungcap AS tenncc, diachi AS dcncc FROM Tblnhacungcap
+GO
+-- Materials that a purchase line names (frmmuahang_sua searches them by name).
+CREATE TABLE dbo.vattu (
+    mavattu nvarchar(50) NOT NULL PRIMARY KEY,
+    tenvattu nvarchar(200) NULL,
+    xuatxu nvarchar(100) NULL
+)
+GO
+-- Purchases (frmmuahang lists them, frmmuahang_sua updates the header), their lines and their debt.
+CREATE TABLE dbo.muahang (
+    maphieu nvarchar(50) NOT NULL PRIMARY KEY,
+    vat nvarchar(20) NULL,
+    mancc nvarchar(50) NULL,
+    makho nvarchar(50) NULL,
+    manv nvarchar(50) NULL,
+    daumem nvarchar(50) NULL,
+    ngaynhap datetime NULL,
+    ngayhantratien datetime NULL,
+    ghichu nvarchar(500) NULL,
+    nguoisua nvarchar(200) NULL,
+    ngaysua datetime NULL
+)
+GO
+CREATE TABLE dbo.muahang_chitiet (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    maphieu nvarchar(50) NOT NULL,
+    mavattu nvarchar(50) NOT NULL,
+    soluong float NOT NULL DEFAULT 0,
+    dongia float NOT NULL DEFAULT 0,
+    thanhtien float NOT NULL DEFAULT 0,
+    chietkhau float NOT NULL DEFAULT 0,
+    tienchietkhau float NOT NULL DEFAULT 0,
+    thanhtiensauck float NOT NULL DEFAULT 0,
+    thue float NOT NULL DEFAULT 0,
+    tienthue float NOT NULL DEFAULT 0,
+    tongcong float NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE dbo.congno (
+    macongno int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    maphieu nvarchar(50) NOT NULL,
+    tongtien float NULL,
+    khachtra float NULL,
+    nolai float NULL,
+    ngaylap datetime NOT NULL DEFAULT GETDATE()
+)
+GO
+-- end of part: stock

@@ -590,6 +590,14 @@ sealed class Engine : IDisposable
 					Meta.Run(Db, $"CREATE VIEW {Tr.Ident(name)} {cl} AS {tr.Run(t, a + 1, t.Count)}");
 					var (cols, _) = Query($"SELECT * FROM {Tr.Ident(name)} LIMIT 0", tr, sc, false);
 					M.SetTable(Db, name, cols.Select(c => new MCol { Name = c.Name, Type = c.Type }).ToList());
+					// A view of plain columns of one table is updatable in SQL Server: an INSTEAD OF trigger writes through.
+					using var vc = new SqliteCommand($"SELECT * FROM {Tr.Ident(name)} LIMIT 0", Db);
+					using var vr = vc.ExecuteReader();
+					var vs = vr.GetSchemaTable().Rows.Cast<System.Data.DataRow>().Select(r => (V: (string)r["ColumnName"], T: r["BaseTableName"] as string, B: r["BaseColumnName"] as string)).ToList();
+					if (vs.All(x => x.T != null && x.B != null) && vs.Select(x => x.T).Distinct(StringComparer.OrdinalIgnoreCase).Count() == 1)
+						Meta.Run(Db, $"CREATE TRIGGER {Tr.Ident("__update_" + name)} INSTEAD OF UPDATE ON {Tr.Ident(name)} BEGIN UPDATE {Tr.Ident(vs[0].T)} SET "
+							+ string.Join(", ", vs.Select(x => $"{Tr.Ident(x.B)} = NEW.{Tr.Ident(x.V)}")) + " WHERE "
+							+ string.Join(" AND ", vs.Select(x => $"{Tr.Ident(x.B)} IS OLD.{Tr.Ident(x.V)}")) + "; END");
 				}
 				return;
 			case "INDEX":
