@@ -71,11 +71,14 @@ namespace PellaLio.Tests
             grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
 
         /// <summary>Clicks the button of <paramref name="form"/> and answers the dialog it opens with <paramref name="answer"/>; returns the captions of the message boxes shown meanwhile.</summary>
-        static List<string> ClickAnswering(Form form, string button, Action<Form> answer)
+        static List<string> ClickAnswering(Form form, string button, Action<Form> answer) =>
+            Answering(form, () => Ui.Find<Button>(form, button).PerformClick(), answer);
+
+        static List<string> Answering(Form owner, Action action, Action<Form> answer)
         {
             List<string> captions = new List<string>();
             bool answered = false;
-            Ui.Answer(form, () => Ui.Find<Button>(form, button).PerformClick(), dialog =>
+            Ui.Answer(owner, action, dialog =>
             {
                 if (answered)
                 {
@@ -187,6 +190,213 @@ namespace PellaLio.Tests
             Ui.Answer(list, () => Ui.Find<Button>(list, "btnDelete").PerformClick(), box => box.DialogResult = DialogResult.Yes);
             Assert.Empty(Rows("SELECT * FROM KhoHang WHERE maKHohang = @p0", ma).Rows);
             Assert.DoesNotContain(ma, Column(grid, "maKHohang"));
+        }
+
+        // Job 2: frmMain.OnSupplierClick creates frmnhacungcap, but its designer sets the grid's column sizing from a
+        // hidden constant, read as 0, which no DataGridViewAutoSizeColumnsMode is: the list can't be built (its list,
+        // rights and delete SQL are hidden as well). Its dialogs are driven below as its Add and Edit create them.
+        [Fact]
+        public void SupplierListIsBuiltFromHiddenConstants()
+        {
+            Assert.Throws<System.ComponentModel.InvalidEnumArgumentException>(() => new frmnhacungcap());
+        }
+
+        static string AddSupplier(string name)
+        {
+            Run("INSERT INTO Tblnhacungcap (tennhacungcap, diachi, sodienthoai, sudung) VALUES (@p0, N'Chợ Lớn', '0281', 'True')", name);
+            return Convert.ToString(Rows("SELECT mancc FROM Tblnhacungcap WHERE tennhacungcap = @p0", name).Rows[0][0]);
+        }
+
+        /// <summary>Shows the dialog modally over the tab host, as the list's handlers do, and drives it with <paramref name="answer"/>.</summary>
+        List<string> ShowAnswering(Form dialog, Action<Form> answer) => Answering(host, () => dialog.ShowDialog(), answer);
+
+        // Job 2: frmnhacungcap.btnAdd_Click creates frmnhacungcap_them (Support.AddFormHolder), hands it the user and shows it.
+        [Fact]
+        public void AddingASupplierWritesIt()
+        {
+            string name = "NCC " + Key();
+            List<string> messages = ShowAnswering(new frmnhacungcap_them { fullname = "Trần Kho (NV01)" }, dialog =>
+            {
+                Ui.Type(dialog, "txttenncc", name);
+                Ui.Type(dialog, "txtdiachi", "12 Lê Lợi");
+                Ui.Type(dialog, "txtsdt", "0283");
+                Ui.Type(dialog, "txtemail", "ncc@example.com");
+                Ui.Find<Button>(dialog, "cmdThem").PerformClick();
+            });
+            Assert.Empty(messages);
+            DataRow row = Rows("SELECT * FROM Tblnhacungcap WHERE tennhacungcap = @p0", name).Rows[0];
+            Assert.Equal("12 Lê Lợi", row["diachi"]);
+            Assert.Equal("ncc@example.com", row["email"]);
+            Assert.Equal("True", row["sudung"]);
+            Assert.Equal("Trần Kho (NV01)", row["nguoituy"]);
+        }
+
+        [Fact]
+        public void ASupplierNeedsItsPhone()
+        {
+            string name = "NCC " + Key();
+            List<string> messages = ShowAnswering(new frmnhacungcap_them(), dialog =>
+            {
+                Ui.Type(dialog, "txttenncc", name);
+                Ui.Type(dialog, "txtdiachi", "12 Lê Lợi");
+                Ui.Find<Button>(dialog, "cmdThem").PerformClick();
+            });
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Empty(Rows("SELECT * FROM Tblnhacungcap WHERE tennhacungcap = @p0", name).Rows);
+        }
+
+        // Job 2: frmnhacungcap.btnEdit_Click creates frmnhacungcap_sua (Support.StaticHolder181), fills it from the row and shows it.
+        [Fact]
+        public void EditingASupplierChangesIt()
+        {
+            string name = "NCC " + Key(), mancc = AddSupplier(name);
+            frmnhacungcap_sua sua = new frmnhacungcap_sua { fullname = "Trần Kho (NV01)" };
+            sua.txtmancc.Text = mancc;
+            sua.txttenncc.Text = name;
+            sua.txtdiachi.Text = "Chợ Lớn";
+            sua.txtsdt.Text = "0281";
+            sua.chk_sudung.Checked = true;
+            List<string> messages = ShowAnswering(sua, dialog =>
+            {
+                Ui.Type(dialog, "txttenncc", name + " mới");
+                Ui.Type(dialog, "txtmasothue", "0301");
+                Ui.Find<CheckBox>(dialog, "chk_sudung").Checked = false;
+                Ui.Find<Button>(dialog, "cmdThem").PerformClick();
+            });
+            Assert.Empty(messages);
+            DataRow row = Rows("SELECT * FROM Tblnhacungcap WHERE mancc = @p0", int.Parse(mancc)).Rows[0];
+            Assert.Equal(name + " mới", row["tennhacungcap"]);
+            Assert.Equal("0301", row["masothue"]);
+            Assert.Equal("False", row["sudung"]);
+        }
+
+        static string AddPurchase(string k, string makho)
+        {
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Lê Nhập')", "NV" + k);
+            Run("INSERT INTO muahang (maphieu, makho, manv, vat, ngaynhap, ngayhantratien) VALUES (@p0, @p1, @p2, '10', @p3, @p3)", "PM" + k, makho, "NV" + k, DateTime.Today);
+            return "PM" + k;
+        }
+
+        /// <summary>Opens the chosen purchase's frmmuahang_sua from the list and drives it with <paramref name="answer"/>.</summary>
+        static void EditPurchase(frmmuahang list, string maphieu, Action<frmmuahang_sua> answer)
+        {
+            Select(Ui.Find<DataGridView>(list, "dgvmuahang"), "maphieu", maphieu);
+            bool answered = false;
+            Ui.Answer(list, () => Ui.Find<Button>(list, "btnEdit").PerformClick(), dialog =>
+            {
+                if (!answered && dialog is frmmuahang_sua sua)
+                    answer(sua);
+                answered = true;
+            });
+        }
+
+        static void Enter(Control control) => Ui.Raise(control, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+
+        // Job 3: frmmuahang's edit opens frmmuahang_sua with the voucher and the user; the supplier comes from the picker
+        // frmnhacungcap_timkiem (its name and Enter), Enter in the material search saves the header, Enter on a material
+        // adds its line, the line's quantity and price are typed, and saving writes the debt.
+        [Fact]
+        public void APurchaseWritesItsSupplierLinesAndDebt()
+        {
+            string k = Key(), supplier = "NCC mua " + k, mancc = AddSupplier(supplier), makho = AddWarehouse("Kho mua " + k);
+            string maphieu = AddPurchase(k, makho);
+            Run("INSERT INTO vattu (mavattu, tenvattu, xuatxu) VALUES (@p0, @p1, N'Đà Lạt')", "VT" + k, "Bơ " + k);
+            frmmuahang list = InTab(new frmmuahang());
+            List<string> messages = new List<string>();
+            EditPurchase(list, maphieu, sua =>
+            {
+                Assert.Equal("Kho mua " + k, Ui.Find<Control>(sua, "cmbkho").Text);
+                Assert.Equal("NV01", sua.txtmanv.Text);
+                Control tenncc = Ui.Find<Control>(sua, "txttenncc");
+                tenncc.Text = supplier;
+                Ui.Answer(sua, () => Enter(tenncc), picker =>
+                {
+                    DataGridView found = Ui.Find<DataGridView>(picker, "dgvnhacungcap");
+                    Select(found, "mancc", mancc);
+                    Enter(found);
+                });
+                Assert.Equal(mancc, Ui.Find<Control>(sua, "txtmancc").Text);
+                Assert.Equal("Chợ Lớn", Ui.Find<Control>(sua, "txtdiachincc").Text);
+
+                using (DialogGuard guard = new DialogGuard(sua))
+                {
+                    Control tim = Ui.Find<Control>(sua, "txttimkiem");
+                    tim.Focus();
+                    tim.Text = "Bơ " + k;
+                    Enter(tim);
+                    DataGridView vattu = Ui.Find<DataGridView>(sua, "dgv_vattu");
+                    Select(vattu, "mavattu", "VT" + k);
+                    Enter(vattu);
+
+                    DataGridView lines = Ui.Find<DataGridView>(sua, "dgv_danhsachmuahang");
+                    lines.Focus();
+                    lines.CurrentCell = lines.Rows[0].Cells["Column6"];
+                    lines.Rows[0].Cells["Column5"].Value = 2.0;
+                    lines.Rows[0].Cells["Column6"].Value = 100000.0;
+                    Ui.Raise(lines, "OnCellEndEdit", new DataGridViewCellEventArgs(lines.Columns["Column6"].Index, 0));
+                    Assert.Equal(200000.0.ToString("#,##0"), Ui.Find<Control>(sua, "txttongtien").Text);
+
+                    Ui.Type(sua, "txtkhachtra", "50000");
+                    Ui.Find<Button>(sua, "btn_save").PerformClick();
+                    messages.AddRange(guard.Captions);
+                }
+            });
+            Assert.Empty(messages);
+            DataRow phieu = Rows("SELECT * FROM muahang WHERE maphieu = @p0", maphieu).Rows[0];
+            Assert.Equal(mancc, phieu["mancc"]);
+            Assert.Equal(makho, phieu["makho"]);
+            Assert.Equal("Trần Kho (NV01)", phieu["nguoisua"]);
+            DataRow line = Rows("SELECT * FROM muahang_chitiet WHERE maphieu = @p0", maphieu).Rows.Cast<DataRow>().Single();
+            Assert.Equal("VT" + k, line["mavattu"]);
+            Assert.Equal(200000.0, Convert.ToDouble(line["tongcong"]));
+            DataRow debt = Rows("SELECT * FROM congno WHERE maphieu = @p0", maphieu).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 200000.0, 50000.0, 150000.0 }, new[] { "tongtien", "khachtra", "nolai" }.Select(c => Convert.ToDouble(debt[c])));
+            DataGridView grid = Ui.Find<DataGridView>(list, "dgvmuahang");
+            Select(grid, "maphieu", maphieu);
+            Assert.Equal(mancc, Convert.ToString(grid.CurrentRow.Cells["mancc"].Value));
+        }
+
+        [Fact]
+        public void APurchaseNeedsItsSupplierBeforeItsLines()
+        {
+            string k = Key(), maphieu = AddPurchase(k, AddWarehouse("Kho " + k));
+            frmmuahang list = InTab(new frmmuahang());
+            List<string> messages = new List<string>();
+            EditPurchase(list, maphieu, sua =>
+            {
+                using (DialogGuard guard = new DialogGuard(sua))
+                {
+                    Enter(Ui.Find<Control>(sua, "txttimkiem"));
+                    messages.AddRange(guard.Captions);
+                }
+            });
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Equal(DBNull.Value, Rows("SELECT nguoisua FROM muahang WHERE maphieu = @p0", maphieu).Rows[0][0]);
+        }
+
+        // Job 3: frmmuahang's delete asks, and on Yes removes the purchase with its lines and its debt.
+        [Fact]
+        public void DeletingAPurchaseRemovesItsLinesAndDebt()
+        {
+            string k = Key(), maphieu = AddPurchase(k, AddWarehouse("Kho " + k));
+            Run("INSERT INTO muahang_chitiet (maphieu, mavattu) VALUES (@p0, 'VT')", maphieu);
+            Run("INSERT INTO congno (maphieu, tongtien, khachtra, nolai) VALUES (@p0, 1, 0, 1)", maphieu);
+            frmmuahang list = InTab(new frmmuahang());
+            DataGridView grid = Ui.Find<DataGridView>(list, "dgvmuahang");
+            Select(grid, "maphieu", maphieu);
+            Ui.Answer(list, () => Ui.Find<Button>(list, "btnDelete").PerformClick(), box => box.DialogResult = DialogResult.Yes);
+            foreach (string table in new[] { "muahang", "muahang_chitiet", "congno" })
+                Assert.Empty(Rows("SELECT * FROM " + table + " WHERE maphieu = @p0", maphieu).Rows);
+            Assert.DoesNotContain(maphieu, Column(grid, "maphieu"));
+        }
+
+        // Job 3: frmmuahang's add creates frmmuahang_them, whose designer builds its date pickers from hidden constants,
+        // read as 0: new DateTime(0, 0, 0, ...) throws, so the quick purchase entry can't open (its SQL is hidden too).
+        [Fact]
+        public void QuickPurchaseEntryIsBuiltFromHiddenConstants()
+        {
+            frmmuahang list = InTab(new frmmuahang());
+            Assert.Throws<ArgumentOutOfRangeException>(() => Ui.Find<Button>(list, "btnAdd").PerformClick());
         }
     }
 }
