@@ -8,12 +8,6 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	// frmnhacungcap_them is not in the first commit.
-	internal static class AddFormHolder
-	{
-		internal static Form Create() { return new frmnhacungcap_them(); }
-	}
-
 	internal static class ButtonRefresher
 	{
 		internal static void lse(frmdanhsachban_new form, string soban, Button button) { form.UpdateBanColor(soban, button); }

@@ -634,6 +634,10 @@ namespace Support
 		internal static string LookupValue(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
 	}
 
+	internal static class AddFormHolder
+	{
+		internal static frmnhacungcap_them Create() { return new frmnhacungcap_them(); }
+	}
 }
 
 namespace PellaLio.Admin
