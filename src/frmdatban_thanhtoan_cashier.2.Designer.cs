@@ -46,7 +46,7 @@ namespace PellaLio.Admin
             this.labelX8 = new DevComponents.DotNetBar.LabelX();
             this.ChkGuaranteeOption = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.advanceGroupPanel = new DevComponents.DotNetBar.Controls.GroupPanel();
-            this.GroupCard = new System.Windows.Forms.Panel();
+            this.GroupCard = new System.Windows.Forms.GroupBox();
             this.TxtCurrencyName = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.TxtForeignChange = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.TxtCashReceived = new DevComponents.DotNetBar.Controls.TextBoxX();
@@ -65,12 +65,12 @@ namespace PellaLio.Admin
             this.labelX14 = new DevComponents.DotNetBar.LabelX();
             this.labelX15 = new DevComponents.DotNetBar.LabelX();
             this.TxtCurrencyCode = new DevComponents.DotNetBar.Controls.TextBoxX();
-            this.summaryGroupBox = new System.Windows.Forms.Panel();
+            this.summaryGroupBox = new System.Windows.Forms.GroupBox();
             this.printSetupButton = new DevComponents.DotNetBar.ButtonX();
             this.ChkUseGuarantee = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.ChkThirdOption = new DevComponents.DotNetBar.Controls.CheckBoxX();
             this.ChkSecondOption = new DevComponents.DotNetBar.Controls.CheckBoxX();
-            this.GroupTransfer = new System.Windows.Forms.Panel();
+            this.GroupTransfer = new System.Windows.Forms.GroupBox();
             this.txtkhachtra_vietnam = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.txtnolai_tienvietnam = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX4 = new DevComponents.DotNetBar.LabelX();

@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using PellaLio;
 using PellaLio.Admin;
-using PellaLio.Windows;
 using DevComponents.DotNetBar;
 
 namespace PellaLio.Admin
@@ -23,6 +22,7 @@ namespace PellaLio.Admin
 
     private   void SavePayment(object sender,  System.EventArgs e)
     {
+      string sql;
       string username=sessionHandler.getUserName();
       if(mathamkhao.mathamso(username,"'3041'")==1)
       {
@@ -51,14 +51,14 @@ namespace PellaLio.Admin
                    +" kieutt=N'"+cmbloaitiepkhach.Text.Trim().Replace("'","''")+"',"
                    +" ghichu=N'"+advanceNoteBox.Text.Trim().Replace("'","''")+"',"
                    +" ngay_gioghino="+functions.ngay_gio_server(dt_ngayghino,"HTTT Tra truoc")
-                   +" where mathamchieu=N'"+functions.giatri_sqlKhongdauphay(txtmadatban.Text)+"'"
-                   +" and mahoadon=N'"+functions.giatri_sqlKhongdauphay(txtqrcode.Text)+"'";
+                   +" where mathamchieu="+functions.giatri_sqlKhongdauphay(txtmadatban.Text)
+                   +" and mahoadon="+functions.giatri_sqlKhongdauphay(txtmahoadon.Text);
                 int kq4=DataFunc.updateData(sql,auxSqlConnection,sqlTran);
               }else{
                 sql="insert into rdpayment "
                    +"(mahoadon,mathamchieu,kieutt,sotien,ghichu,ngay_gioghino) "
-                   +" values (N'"+functions.giatri_sqlKhongdauphay(txtqrcode.Text)+"',"
-                   +"N'"+functions.giatri_sqlKhongdauphay(txtmadatban.Text)+"',"
+                   +" values ("+functions.giatri_sqlKhongdauphay(txtmahoadon.Text)+","
+                   +functions.giatri_sqlKhongdauphay(txtmadatban.Text)+","
                    +"N'"+cmbloaitiepkhach.Text.Trim().Replace("'","''")+"',"
                    +functions.giatri_sqlso(tiepkhach)+","
                    +"N'"+advanceNoteBox.Text.Trim().Replace("'","''")+"',"
@@ -108,14 +108,14 @@ namespace PellaLio.Admin
                    +" kieutt=N'"+cmbloaitiepkhach.Text.Trim().Replace("'","''")+"',"
                    +" ghichu=N'"+advanceNoteBox.Text.Trim().Replace("'","''")+"',"
                    +" ngay_gioghino="+functions.ngay_gio_server(dt_ngayghino,"HTTT Tra truoc")
-                   +" where mathamchieu=N'"+functions.giatri_sqlKhongdauphay(txtmadatban.Text)+"'"
-                   +" and mahoadon=N'"+functions.giatri_sqlKhongdauphay(txtqrcode.Text)+"'";
+                   +" where mathamchieu="+functions.giatri_sqlKhongdauphay(txtmadatban.Text)
+                   +" and mahoadon="+functions.giatri_sqlKhongdauphay(txtmahoadon.Text);
                 int kq4=DataFunc.updateData(sql,auxSqlConnection,sqlTran);
               }else{
                 sql="insert into rdpayment "
                    +"(mahoadon,mathamchieu,kieutt,sotien,ghichu,ngay_gioghino) "
-                   +" values (N'"+functions.giatri_sqlKhongdauphay(txtqrcode.Text)+"',"
-                   +"N'"+functions.giatri_sqlKhongdauphay(txtmadatban.Text)+"',"
+                   +" values ("+functions.giatri_sqlKhongdauphay(txtmahoadon.Text)+","
+                   +functions.giatri_sqlKhongdauphay(txtmadatban.Text)+","
                    +"N'"+cmbloaitiepkhach.Text.Trim().Replace("'","''")+"',"
                    +functions.giatri_sqlso(tiepkhach)+","
                    +"N'"+advanceNoteBox.Text.Trim().Replace("'","''")+"',"
@@ -172,14 +172,14 @@ namespace PellaLio.Admin
                    +" kieutt=N'"+cmbloaitiepkhach.Text.Trim().Replace("'","''")+"',"
                    +" ghichu=N'"+advanceNoteBox.Text.Trim().Replace("'","''")+"',"
                    +" ngay_gioghino="+functions.ngay_gio_server(dt_ngayghino,"HTTT Tra truoc")
-                   +" where mathamchieu=N'"+functions.giatri_sqlKhongdauphay(txtmadatban.Text)+"'"
-                   +" and mahoadon=N'"+functions.giatri_sqlKhongdauphay(txtqrcode.Text)+"'";
+                   +" where mathamchieu="+functions.giatri_sqlKhongdauphay(txtmadatban.Text)
+                   +" and mahoadon="+functions.giatri_sqlKhongdauphay(txtmahoadon.Text);
                 int kq4=DataFunc.updateData(sql,auxSqlConnection,sqlTran);
               }else{
                 sql="insert into rdpayment "
                    +"(mahoadon,mathamchieu,kieutt,sotien,ghichu,ngay_gioghino) "
-                   +" values (N'"+functions.giatri_sqlKhongdauphay(txtqrcode.Text)+"',"
-                   +"N'"+functions.giatri_sqlKhongdauphay(txtmadatban.Text)+"',"
+                   +" values ("+functions.giatri_sqlKhongdauphay(txtmahoadon.Text)+","
+                   +functions.giatri_sqlKhongdauphay(txtmadatban.Text)+","
                    +"N'"+cmbloaitiepkhach.Text.Trim().Replace("'","''")+"',"
                    +functions.giatri_sqlso(tiepkhach)+","
                    +"N'"+advanceNoteBox.Text.Trim().Replace("'","''")+"',"
@@ -230,14 +230,14 @@ namespace PellaLio.Admin
                    +" kieutt=N'"+cmbloaitiepkhach.Text.Trim().Replace("'","''")+"',"
                    +" ghichu=N'"+advanceNoteBox.Text.Trim().Replace("'","''")+"',"
                    +" ngay_gioghino="+functions.ngay_gio_server(dt_ngayghino,"HTTT Tra truoc")
-                   +" where mathamchieu=N'"+functions.giatri_sqlKhongdauphay(txtmadatban.Text)+"'"
-                   +" and mahoadon=N'"+functions.giatri_sqlKhongdauphay(txtqrcode.Text)+"'";
+                   +" where mathamchieu="+functions.giatri_sqlKhongdauphay(txtmadatban.Text)
+                   +" and mahoadon="+functions.giatri_sqlKhongdauphay(txtmahoadon.Text);
                 int kq4=DataFunc.updateData(sql,auxSqlConnection,sqlTran);
               }else{
                 sql="insert into rdpayment "
                    +"(mahoadon,mathamchieu,kieutt,sotien,ghichu,ngay_gioghino) "
-                   +" values (N'"+functions.giatri_sqlKhongdauphay(txtqrcode.Text)+"',"
-                   +"N'"+functions.giatri_sqlKhongdauphay(txtmadatban.Text)+"',"
+                   +" values ("+functions.giatri_sqlKhongdauphay(txtmahoadon.Text)+","
+                   +functions.giatri_sqlKhongdauphay(txtmadatban.Text)+","
                    +"N'"+cmbloaitiepkhach.Text.Trim().Replace("'","''")+"',"
                    +functions.giatri_sqlso(tiepkhach)+","
                    +"N'"+advanceNoteBox.Text.Trim().Replace("'","''")+"',"

@@ -5,16 +5,6 @@ namespace PellaLio.Admin
 {
     public partial class frmdatban_thanhtoan_cashier : DevComponents.DotNetBar.OfficeForm
     {
-        ConnectionSettings connection = new ConnectionSettings();
-        public bool _conlaisautiepkhach = false;
-        public bool _nolai_tiep_khach = false;
-        public bool _khachtratk = false;
-
-        private System.ComponentModel.IContainer components = null;
-        public DevComponents.DotNetBar.Controls.TextBoxX txthotennv;
-        public DevComponents.DotNetBar.Controls.TextBoxX txtmanv_baolanh;
-        public DevComponents.DotNetBar.Controls.TextBoxX txtmanv_baolanh_kh;
-        public DevComponents.DotNetBar.Controls.TextBoxX txttennhanvien_baolanh_kh;
         private void OpenCareStaffSelect(object e, System.EventArgs s)
         {
             try
@@ -169,12 +159,6 @@ namespace PellaLio.Admin
 
         #region Windows Form Designer generated code
 
-        private DevComponents.DotNetBar.Controls.CheckBoxX ChkGuaranteeOption;
-        private DevComponents.DotNetBar.Controls.TextBoxX advanceAmountBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX employeeNameBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX changeBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX guestPhoneBox;
-        private DevComponents.DotNetBar.Controls.TextBoxX guestCodeBox;
 
         #endregion
     }

@@ -208,7 +208,7 @@ namespace PellaLio.Admin
         {
             InitSensor();
 
-            string sql = "Select * From dbo.tblEmployee" + " " + "at LOCK";
+            string sql = "Select * From dbo.tblEmployee" + " " + "(NOLOCK)";
 
             DataSet  ds  = new DataSet();
             SqlDataAdapter adapter = new SqlDataAdapter();

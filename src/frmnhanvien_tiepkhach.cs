@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using PellaBex;
 using PellaBex.Function;
 using PellaBex.SqlServerConnect;
-using PellaBex.Procedures;
 using DevComponents.DotNetBar;
 using Itworks.Idworks;
 using CauHinhSerVer_version2;
-using PellaLio.Storehr.Core;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 

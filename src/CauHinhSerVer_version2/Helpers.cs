@@ -151,6 +151,9 @@ namespace CauHinhSerVer_version2
         {
             ConnectionSettings.AppendFile(FileName, Convert.ToString(user) + " | " + screen + " | " + action);
         }
+
+        /// <summary>Error log (the cashier payment's reception dialogs): the message and its stack trace.</summary>
+        public static void WriteLog_Error(ConnectionSettings settings, string message, string stackTrace) => ConnectionSettings.WriteError(message, stackTrace);
     }
 
     public static class clsThongBao

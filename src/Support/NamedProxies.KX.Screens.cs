@@ -24,9 +24,4 @@ namespace Support
         public static string NextInvoiceNumber(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
         public static string kzz(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
     }
-
-    internal static class RavenRelay
-    {
-        public static frmdatban_thanhtoan_cashier kun() => new frmdatban_thanhtoan_cashier();
-    }
 }

@@ -727,4 +727,9 @@ namespace Support
         public static void khy(Control control, string name) => control.Name = name;
         public static void khz(Control control, string name) => control.Name = name;
     }
+
+    internal static class RavenRelay
+    {
+        public static PellaLio.Admin.frmdatban_thanhtoan_cashier kun() => new PellaLio.Admin.frmdatban_thanhtoan_cashier();
+    }
 }

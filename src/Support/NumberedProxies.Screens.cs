@@ -133,18 +133,4 @@ namespace Support
 		internal static Form nnt() { return new frmkhohang(); }
 	}
 
-	internal static class InstanceHolder05
-	{
-		internal static void LogError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-		internal static void WriteError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-		internal static void owz(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-	}
-
-	internal static class InstanceHolder21
-	{
-		internal static void LogError(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
-		internal static void WriteErrorLog(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
-		internal static void pdh(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
-	}
-
 }

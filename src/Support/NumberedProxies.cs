@@ -470,6 +470,22 @@ namespace Support
 	{
 		internal static void lpw(Timer timer, int interval) { timer.Interval = interval; }
 	}
+
+	// The error log of the program's log class clsLogFile (ghi, ghi_API), which is not built yet: until it is, these
+	// write where that log writes, the connection core's error log.
+	internal static class InstanceHolder05
+	{
+		internal static void LogError(CauHinhSerVer_version2.ConnectionSettings kn, string message) { CauHinhSerVer_version2.ConnectionSettings.WriteError(message, ""); }
+		internal static void WriteError(CauHinhSerVer_version2.ConnectionSettings kn, string message) { CauHinhSerVer_version2.ConnectionSettings.WriteError(message, ""); }
+		internal static void owz(CauHinhSerVer_version2.ConnectionSettings kn, string message) { CauHinhSerVer_version2.ConnectionSettings.WriteError(message, ""); }
+	}
+
+	internal static class InstanceHolder21
+	{
+		internal static void LogError(CauHinhSerVer_version2.ConnectionSettings kn, string message, string detail) { CauHinhSerVer_version2.ConnectionSettings.WriteError(message, detail); }
+		internal static void WriteErrorLog(CauHinhSerVer_version2.ConnectionSettings kn, string message, string detail) { CauHinhSerVer_version2.ConnectionSettings.WriteError(message, detail); }
+		internal static void pdh(CauHinhSerVer_version2.ConnectionSettings kn, string message, string detail) { CauHinhSerVer_version2.ConnectionSettings.WriteError(message, detail); }
+	}
 }
 
 namespace PellaLio

@@ -335,6 +335,17 @@ namespace Itworks.Idworks
         public static IdiResultTypes ActivateSensor(uint handle, string sensor) => IdiWrapper.DV_StartIdentify(handle, sensor);
     }
 
+    /// <summary>Identify message ids as the Fp20 samples name them: 0 identified, 1 not identified.</summary>
+    public enum MessageList { IDPE_POSITIVE_RATE = 0, IDPE_NON_MATCH = 1 }
+
+    /// <summary>The Fp20 capture API over the same reader: registering captures starts identifying.</summary>
+    public static class Fp20API
+    {
+        public static FpeResultTypes ReleaseDC() => FpeResultTypes.Ok;
+        public static FpeResultTypes Terminate() => FpeWrapper.CloseEngine();
+        public static IdiResultTypes RegMultipleCaptures(uint handle, string sensor) => IdiWrapper.DV_StartIdentify(handle, sensor);
+    }
+
     /// <summary>The matching engine: nothing to start or stop in the stand-in.</summary>
     public static class FpeWrapper
     {
