@@ -208,3 +208,121 @@ CREATE TABLE dbo.Ban (
     Status nvarchar(20) NULL
 )
 GO
+
+-- part: payment
+-- The cashier payment (frmdatban_thanhtoan_cashier) and its fingerprint dialogs (frmnhanvien_ghino,
+-- frmnhanvien_tiepkhach). The invoice itself is HoaDonBan (part shared).
+
+-- Per-user parameters (mathamkhao.mathamso): giatri 1 under mathamso '3041' refuses the payment's Complete button
+-- to the user (the database login of the session).
+CREATE TABLE dbo.mathamkhao (
+    username nvarchar(50) NOT NULL,
+    mathamso nvarchar(20) NOT NULL,
+    giatri int NOT NULL,
+    PRIMARY KEY (username, mathamso)
+)
+GO
+-- Table bookings: Complete writes what was paid (tiennh) and the state (trangthai 'thanhtoan': paid).
+CREATE TABLE dbo.dondatban (
+    madb nvarchar(50) NOT NULL PRIMARY KEY,
+    tiennh decimal(18,2) NULL,
+    trangthai nvarchar(20) NULL
+)
+GO
+-- The table a booking is being served at (maban is written into rdpayment unquoted: a number).
+CREATE TABLE dbo.banbh (
+    maban int NOT NULL PRIMARY KEY,
+    madb nvarchar(50) NULL
+)
+GO
+-- Payments of a bill (mahoadon) for a booking (mathamchieu): kind, amount, note, date.
+CREATE TABLE dbo.rdpayment (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    mahoadon nvarchar(50) NULL,
+    mathamchieu nvarchar(50) NULL,
+    mabanbh int NULL,
+    kieutt nvarchar(100) NULL,
+    sotien decimal(18,2) NULL,
+    ghichu nvarchar(500) NULL,
+    ngay_gioghino datetime NULL
+)
+GO
+-- Lines of a sales invoice (HoaDonBan.sohoadon); the receipt prints them.
+CREATE TABLE dbo.chitiethdban (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    sohoadon nvarchar(50) NULL,
+    makh nvarchar(50) NULL,
+    ngayorder datetime NULL,
+    manhanvien nvarchar(50) NULL,
+    loaitien nvarchar(10) NULL,
+    tygia float NULL,
+    hoadon_num int NULL
+)
+GO
+-- Bills paid in cash at the table, recorded as orders.
+CREATE TABLE dbo.dondathang (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    sohoadon nvarchar(50) NULL
+)
+GO
+-- Staff and how much debt each may guarantee ("select *": the limit is the fifth column).
+CREATE TABLE dbo.TBL_STAFF (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MANV nvarchar(50) NULL,
+    TENNV nvarchar(100) NULL,
+    TEN_CHUC_VU nvarchar(100) NULL,
+    SOTIEN_KYNO decimal(18,0) NULL
+)
+GO
+-- Employees who may sign for a debt, found by the tag of their fingerprint (manhanvienghino). frmnhanvien_ghino reads
+-- "select *" by position: 1 code, 3 birth date, 6 mobile, 8 address, 17 position, 18 department; keep those places.
+CREATE TABLE dbo.dmnhanvien (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    manhanvienghino nvarchar(50) NULL,
+    hoten nvarchar(100) NULL,
+    ngaysinh nvarchar(50) NULL,
+    gioitinh nvarchar(10) NULL,
+    cmnd nvarchar(50) NULL,
+    sodidong nvarchar(50) NULL,
+    email nvarchar(100) NULL,
+    noicutru nvarchar(255) NULL,
+    quequan nvarchar(255) NULL,
+    dantoc nvarchar(50) NULL,
+    tongiao nvarchar(50) NULL,
+    trinhdo nvarchar(100) NULL,
+    ngayvaolam nvarchar(50) NULL,
+    sotaikhoan nvarchar(50) NULL,
+    nganhang nvarchar(100) NULL,
+    masothue nvarchar(50) NULL,
+    chucvu nvarchar(100) NULL,
+    phongban nvarchar(100) NULL
+)
+GO
+-- Enrolled fingerprints of frmnhanvien_ghino: IdCode is the tag a match hands back, FingerData the template.
+CREATE TABLE dbo.tblEmployee (
+    IdCode int NOT NULL PRIMARY KEY,
+    FingerIndex int NULL,
+    IndexingValue int NULL,
+    FingerData nvarchar(max) NULL
+)
+GO
+-- Fingerprint readers: serial number and password of each SensorID.
+CREATE TABLE dbo.tblSensorInfo (
+    SensorID nvarchar(50) NOT NULL PRIMARY KEY,
+    SerialNo nvarchar(100) NULL,
+    Password nvarchar(100) NULL
+)
+GO
+-- Enrolled fingerprints of frmnhanvien_tiepkhach: FingerId is the tag a match hands back and is looked up as PID.
+CREATE TABLE dbo.tblFingersNewAPI (
+    FingerId int NOT NULL PRIMARY KEY,
+    PID nvarchar(50) NULL,
+    Group_ID nvarchar(50) NULL,
+    Reponsitory nvarchar(100) NULL,
+    Position nvarchar(100) NULL,
+    ViTri int NULL,
+    QualityValue int NULL,
+    Minutiae nvarchar(max) NULL
+)
+GO
+-- end of part: payment

@@ -113,7 +113,7 @@ namespace PellaLio.Admin
 			{
 				try
 				{
-					string staffQuery = "select * from TBL_STAFF " + txtmanv_baolanh.Text.Replace("'", "''") + "'";
+					string staffQuery = "select * from TBL_STAFF where MANV = '" + txtmanv_baolanh.Text.Replace("'", "''") + "'";
 					DataTable dataTable = JuniperLedger.kzp(connection, staffQuery);
 					if (dataTable.Rows.Count > 0)
 					{
