@@ -21,9 +21,10 @@ namespace PellaLio.Tests
     /// (new, its boxes filled from the booking, then shown), and the dialogs it opens.
     /// </summary>
     [Collection("Database")]
-    public class PaymentTests
+    public class PaymentTests : IDisposable
     {
         const string Finger = "PELLALIO_FINGER";
+        readonly SynchronizationContext previous = SynchronizationContext.Current;
         readonly string key = "P" + (DateTime.Now.Ticks % 100000000);
 
         public PaymentTests(StandInServer server)
@@ -35,9 +36,11 @@ namespace PellaLio.Tests
                 printer.SetValue(EditLang.FormatVND11, "");
                 printer.SetValue(EditLang.FormatVND12, "1");
             }
-            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            // The reader presents the finger through the caller's message loop, as the program's WinForms thread has it.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         }
+
+        public void Dispose() => SynchronizationContext.SetSynchronizationContext(previous);
 
         static void Run(string sql, params object[] values) =>
             ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
