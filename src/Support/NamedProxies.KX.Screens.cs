@@ -13,8 +13,4 @@ namespace Support
         public static frmhoadon_dieuchinh_huybill kwr() => new frmhoadon_dieuchinh_huybill();
     }
 
-    internal static class RavenRelay
-    {
-        public static frmdatban_thanhtoan_cashier kun() => new frmdatban_thanhtoan_cashier();
-    }
 }

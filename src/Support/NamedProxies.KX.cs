@@ -740,4 +740,9 @@ namespace Support
         public static string NextInvoiceNumber(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
         public static string kzz(ConnectionSettings settings, string seed, string prefix) => clsDataBase.Sinhmadautudong(settings, seed, prefix);
     }
+
+    internal static class RavenRelay
+    {
+        public static PellaLio.Admin.frmdatban_thanhtoan_cashier kun() => new PellaLio.Admin.frmdatban_thanhtoan_cashier();
+    }
 }

@@ -68,8 +68,6 @@ namespace Support
 		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
 	}
 
-
-
 	internal static class SingletonHolder313
 	{
 		internal static frmxem_lichsu_tien ndo() { return new frmxem_lichsu_tien(); }
