@@ -70,10 +70,10 @@ sealed class Engine : IDisposable
 
 	public Engine(string path)
 	{
-		Db = new SqliteConnection($"Data Source={path};Pooling=False;Default Timeout=30");
+		Db = new SqliteConnection($"Data Source={path};Pooling=False;Default Timeout=5");
 		Db.Open();
 		Functions.Register(Db);
-		Meta.Run(Db, "PRAGMA journal_mode=WAL; PRAGMA busy_timeout=10000;");
+		Meta.Run(Db, "PRAGMA journal_mode=WAL; PRAGMA busy_timeout=5000;");
 	}
 	public void Dispose() { try { if (TranCount > 0) Meta.Run(Db, "ROLLBACK"); } catch (SqliteException) { } Db.Dispose(); }
 	public void Reset() { if (TranCount > 0) { Meta.Run(Db, "ROLLBACK"); TranCount = 0; savepoints.Clear(); } NoCount = Browse = FmtOnly = false; }
