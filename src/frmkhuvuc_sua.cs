@@ -56,7 +56,7 @@ namespace PellaLio.Admin
 			}
 			catch (Exception ex)
 			{
-				DialogResult _msg = MessageBoxEx.Show(clsMessege.RequestSQLMes(ex), "Bảng mã lỗi");
+				DialogResult _msg = MessageBoxEx.Show(clsMessage.RequestSQLMes(ex), "Bảng mã lỗi");
 				clsMain.SQLRolTran(sqlTran);
 			}
 			finally
@@ -90,7 +90,7 @@ namespace PellaLio.Admin
 			}
 			catch (Exception ex)
 			{
-				DialogResult _msg = MessageBoxEx.Show(clsMessege.RequestSQLMes(ex), "Bảng mã lỗi");
+				DialogResult _msg = MessageBoxEx.Show(clsMessage.RequestSQLMes(ex), "Bảng mã lỗi");
 				clsMain.SQLRolTran(TranISServer);
 			}
 			finally

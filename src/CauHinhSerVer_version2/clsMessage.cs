@@ -17,6 +17,9 @@ namespace CauHinhSerVer_version2
         /// <summary>The text shown for a failed call.</summary>
         public static string Message(Exception ex) => ConnectionSettings.DBShowError(ex);
 
+        /// <summary>The text shown for a failed SQL request (frmkhuvuc_sua).</summary>
+        public static string RequestSQLMes(Exception ex) => ConnectionSettings.DBShowError(ex);
+
         /// <summary>Writes the text to the error log.</summary>
         public static void LogFile(ConnectionSettings settings, string text) => ConnectionSettings.WriteError(text, "");
     }
