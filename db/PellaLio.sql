@@ -208,3 +208,113 @@ CREATE TABLE dbo.Ban (
     Status nvarchar(20) NULL
 )
 GO
+
+-- part: staff
+-- Areas: frmkhuvuc_sua updates them, AreaForm lists them; frmquan_them lists them through the view dbkhuvuc.
+CREATE TABLE dbo.KHU_VUC (
+    MA nvarchar(50) NOT NULL PRIMARY KEY,
+    TEN nvarchar(100) NULL,
+    GHI_CHU nvarchar(255) NULL
+)
+GO
+CREATE VIEW dbo.dbkhuvuc AS SELECT MA AS ma, TEN AS ten FROM dbo.KHU_VUC
+GO
+-- Districts of an area (frmquan_them through sp_ThemQuan): MAQUAN is the code laymaquan proposes.
+CREATE TABLE dbo.QUAN (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MAQUAN nvarchar(50) NOT NULL,
+    MA nvarchar(50) NULL,
+    KHUVUC nvarchar(50) NULL,
+    TEN nvarchar(100) NULL
+)
+GO
+-- The next district code (column newma_q): Q and the next number.
+CREATE PROCEDURE dbo.laymaquan
+AS
+SELECT N'Q' + CAST(ISNULL(MAX(ID), 0) + 1 AS nvarchar(20)) AS newma_q FROM dbo.QUAN
+GO
+-- Adds the district, or updates it when its code is there already (the dialog adds and edits: "Thêm-sửa").
+CREATE PROCEDURE dbo.sp_ThemQuan
+    @makhuvuc nvarchar(50),
+    @ma nvarchar(50),
+    @khuvuc nvarchar(50),
+    @ten nvarchar(100)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.QUAN WHERE MAQUAN = @makhuvuc)
+        UPDATE dbo.QUAN SET MA = @ma, KHUVUC = @khuvuc, TEN = @ten WHERE MAQUAN = @makhuvuc
+    ELSE
+        INSERT INTO dbo.QUAN (MAQUAN, MA, KHUVUC, TEN) VALUES (@makhuvuc, @ma, @khuvuc, @ten)
+END
+GO
+-- What frmquan lists and deletes: the role groups, the menu functions with their labels, and the rights of a
+-- group on a function (Quyen: the names of the buttons it may use, joined by commas).
+CREATE TABLE dbo.NhomChucVu (
+    MaNhom nvarchar(50) NOT NULL PRIMARY KEY,
+    TenNhom nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.MENU (
+    MaChucNang nvarchar(50) NOT NULL PRIMARY KEY,
+    MaNhan nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.MENU_NHAN (
+    MaNhan nvarchar(50) NOT NULL PRIMARY KEY,
+    TenNhan nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.CHUCNANG_NHOM (
+    MaChucNang nvarchar(50) NOT NULL,
+    MaNhom nvarchar(50) NOT NULL,
+    Quyen nvarchar(200) NULL,
+    Them int NULL,
+    Xoa int NULL,
+    Sua int NULL,
+    Xem int NULL
+)
+GO
+-- Departments that frmbophan_them adds (id: a new GUID) and frmbophan lists.
+CREATE TABLE dbo.g_bophan (
+    id nvarchar(50) NOT NULL PRIMARY KEY,
+    tendv nvarchar(100) NULL,
+    makh nvarchar(50) NULL
+)
+GO
+-- The recruitment rule that frmgioquydinh edits: one row, replaced on each save.
+CREATE TABLE dbo.quy_dinh_tuyen_dungPVien (
+    so_ngay_thu_viec int NULL,
+    so_ngay_phep_thuong_nam int NULL,
+    ngay_cap_nhat datetime NULL
+)
+GO
+-- The next employee code for frmnhanvien_them (column MANV): NV and the next number.
+CREATE PROCEDURE dbo.rq_manhanvien
+    @loai nvarchar(50)
+AS
+SELECT N'NV' + CAST(ISNULL(MAX(id_nhanvien), 0) + 1 AS nvarchar(20)) AS MANV FROM dbo.NHANVIEN
+GO
+-- Work hours that frmgiolamviec lists and hands to frmsuagiolamviec: a department's clock-in and clock-out,
+-- its half-day and day ranges.
+CREATE TABLE dbo.GIOLAMVIEC (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BOPHAN nvarchar(50) NULL,
+    GIOVAO nvarchar(20) NULL,
+    GIORA nvarchar(20) NULL,
+    NUANGAY_TU nvarchar(20) NULL,
+    NUANGAY_DEN nvarchar(20) NULL,
+    CANGAY_TU nvarchar(20) NULL,
+    CANGAY_DEN nvarchar(20) NULL
+)
+GO
+-- The employees' enrolled fingers that frmxemvantaynhanvien lists and puts on the reader (FingerData: the
+-- template; MANV: the employee, the tag the reader reports).
+CREATE TABLE dbo.VANTAYNHANVIEN (
+    MANV nvarchar(50) NOT NULL,
+    FingerIndex int NOT NULL,
+    IndexingValue int NULL,
+    FingerData nvarchar(max) NULL,
+    PRIMARY KEY (MANV, FingerIndex)
+)
+GO
+-- end of part: staff

@@ -77,11 +77,11 @@ namespace PellaLio.Admin
                         string gioitinh = dt.Rows[0]["GIOITINH"].ToString();
                         if (gioitinh == "1")
                         {
-                            chk_dnthe.Checked = true;
+                            MaleCheckBox.Checked = true;
                         }
                         else
                         {
-                            chk_dnthe.Checked = false;
+                            MaleCheckBox.Checked = false;
                         }
                     }
                 }

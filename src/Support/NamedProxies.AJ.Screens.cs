@@ -37,16 +37,6 @@ namespace Support
 		internal static string LookupValue(ConnectionSettings cn, string request, string table) { return clsDataBase.Lay_Bien_Cau_Hinh(cn, request, table); }
 	}
 
-	internal static class EmployeeFactory
-	{
-		internal static Form lgy() { return new frmnhanvien(); }
-	}
-
-	internal static class EmployeeSalesViewFactory
-	{
-		internal static Form lme() { return new frmxemvantaynhanvien(); }
-	}
-
 	internal static class GroupUserFactory
 	{
 		internal static frmnhomnguoidung lwk() { return new frmnhomnguoidung(); }

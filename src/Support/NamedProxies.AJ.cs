@@ -622,6 +622,15 @@ namespace Support
 		internal static frmtimnhanvien_baolanh klv() { return new frmtimnhanvien_baolanh(); }
 	}
 
+	internal static class EmployeeFactory
+	{
+		internal static frmnhanvien lgy() { return new frmnhanvien(); }
+	}
+
+	internal static class EmployeeSalesViewFactory
+	{
+		internal static frmxemvantaynhanvien lme() { return new frmxemvantaynhanvien(); }
+	}
 }
 
 namespace PellaLio.Admin

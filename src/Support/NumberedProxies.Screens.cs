@@ -18,11 +18,6 @@ namespace Support
 		internal static Form nsw() { return new frmmuahang(); }
 	}
 
-	internal static class StaticHolder112
-	{
-		internal static Form oaq() { return new frmbophan(); }
-	}
-
 	internal static class StaticHolder115
 	{
 		internal static string oaw(frmbaocao_quay_cashier f) { return f.maDOANHTHU_new(); }

@@ -470,6 +470,11 @@ namespace Support
 	{
 		internal static void lpw(Timer timer, int interval) { timer.Interval = interval; }
 	}
+
+	internal static class StaticHolder112
+	{
+		internal static frmbophan oaq() { return new frmbophan(); }
+	}
 }
 
 namespace PellaLio
