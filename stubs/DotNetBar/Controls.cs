@@ -233,11 +233,25 @@ namespace DevComponents.DotNetBar.Controls
         public bool FocusCuesEnabled { get; set; }
         // Designers set ItemHeight from a hidden constant, which reads 0: that keeps the current height.
         public new int ItemHeight { get => base.ItemHeight; set { if (value > 0) base.ItemHeight = value; } }
+
+        // As in .NET, where a list bound from inside the control's own SelectedIndexChanged raises no second one;
+        // Mono raises it again, so a handler that rebinds its own list (frmnhanvien_sua) would never return.
+        bool raising;
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            if (raising)
+                return;
+            raising = true;
+            try { base.OnSelectedIndexChanged(e); }
+            finally { raising = false; }
+        }
     }
 
     public class DataGridViewX : DataGridView
     {
         public bool HighlightSelectedColumnHeaders { get; set; }
+        // Designers set AutoSizeColumnsMode from a hidden constant, which reads 0 (no such mode): that keeps the current mode.
+        public new DataGridViewAutoSizeColumnsMode AutoSizeColumnsMode { get => base.AutoSizeColumnsMode; set { if (value != 0) base.AutoSizeColumnsMode = value; } }
     }
 
     // A titled panel: the caption and the border lie outside the client area, as in the designer's layout.

@@ -27,6 +27,74 @@ namespace PellaLio.Tests
                 return guard.Captions;
             }
         }
+
+        /// <summary>Clicks the button; each dialog of type T that it opens goes to <paramref name="answer"/> (see While).</summary>
+        public static List<string> Click<T>(Form form, string name, Action<T> answer) where T : Form
+            => While(() => Find<Button>(form, name).PerformClick(), answer);
+
+        /// <summary>
+        /// Runs <paramref name="open"/>; each modal dialog of type T that opens meanwhile is handed once to
+        /// <paramref name="answer"/> (which may fill it and click its buttons), then closed if still open; any other
+        /// dialog is closed and its caption returned. The innermost dialog goes first, so a message shown while a
+        /// dialog loads is closed before the dialog is answered. A failure inside <paramref name="answer"/> is thrown
+        /// afterwards.
+        /// </summary>
+        public static List<string> While<T>(Action open, Action<T> answer) where T : Form
+        {
+            List<string> captions = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            Exception failure = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    if (seen.Add(dialog))
+                    {
+                        try
+                        {
+                            if (dialog is T t)
+                                answer(t);
+                            else
+                                captions.Add(dialog.Text);
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                        }
+                    }
+                    if (!dialog.IsDisposed)
+                        dialog.Close();
+                    timer.Start();
+                };
+                timer.Start();
+                open();
+            }
+            if (failure != null)
+                throw new InvalidOperationException("Answering a dialog failed: " + failure.Message, failure);
+            return captions;
+        }
+
+        /// <summary>Presses the dialog's button named or labelled <paramref name="button"/> (a message box's "OK", "Yes").</summary>
+        public static void Press(Form dialog, string button)
+        {
+            Button found = Buttons(dialog).First(b => b.Name == button || b.Text.Replace("&", "") == button);
+            found.PerformClick();
+        }
+
+        static IEnumerable<Button> Buttons(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is Button b)
+                    yield return b;
+                foreach (Button inner in Buttons(child))
+                    yield return inner;
+            }
+        }
     }
 
     /// <summary>

@@ -1,0 +1,478 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using PellaLio.Admin;
+using TimekeeperSoft.Admin;
+using TimekeeperSoft.UserControl_admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// Part staff: each screen is created as its frmMain handler does (new, the fields it sets, shown in a tab or
+    /// with ShowDialog), its dialogs answered from the test, and the rows read back from the stand-in.
+    /// </summary>
+    [Collection("Database")]
+    public class StaffTests
+    {
+        public StaffTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+        }
+
+        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static DataTable Db(string sql, params SqlParameter[] values)
+        {
+            DataTable table = new DataTable();
+            using (SqlConnection connection = ConnectionSettings.NewConnection(false))
+            using (SqlCommand command = new SqlCommand(sql, connection))
+            using (SqlDataAdapter adapter = new SqlDataAdapter(command))
+            {
+                command.Parameters.AddRange(values);
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        static void Run(string sql, params object[] values) =>
+            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
+
+        /// <summary>Shows the screen as frmMain shows it in a tab: not top-level, docked in a shown container.</summary>
+        static T InTab<T>(T screen) where T : Form
+        {
+            Form host = new Form();
+            screen.TopLevel = false;
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            screen.Disposed += (s, e) => host.Dispose();
+            host.Show();
+            screen.Show();
+            return screen;
+        }
+
+        static List<DataGridViewRow> Rows(Form screen, string grid) =>
+            Ui.Find<DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>().ToList();
+
+        static bool Shows(Form screen, string grid, string column, string value) =>
+            Rows(screen, grid).Any(r => Convert.ToString(r.Cells[column].Value) == value);
+
+        static void Choose(Form screen, string grid, string column, string value)
+        {
+            DataGridViewRow row = Rows(screen, grid).First(r => Convert.ToString(r.Cells[column].Value) == value);
+            Ui.Find<DataGridView>(screen, grid).CurrentCell = row.Cells[column];
+        }
+
+        // frmMain.OnEmployeeClick: EmployeeFactory.lgy(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
+        static frmnhanvien Employees() => InTab(new frmnhanvien { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" });
+
+        [Fact]
+        public void AnEmployeeAddedFromTheListIsSavedAndListed()
+        {
+            string name = "Nhân viên " + Key();
+            using (frmnhanvien screen = Employees())
+            {
+                Assert.Empty(Ui.Click<frmnhanvien_them>(screen, "btnthem", d =>
+                {
+                    Ui.Type(d, "txthoten", name);
+                    Ui.Type(d, "txtdiachi", "12 Lê Lợi");
+                    Ui.Type(d, "phoneTextBox", "0912345678");
+                    Ui.Type(d, "idCardTextBox", "123456789");
+                    Assert.Empty(Ui.Click(d, "btnãn"));
+                }));
+                Assert.True(Shows(screen, "dgvnhanvien", "TENNV", name));
+            }
+            DataRow row = Db("SELECT * FROM NHANVIEN WHERE TENNV = @p", new SqlParameter("@p", name)).Rows[0];
+            Assert.StartsWith("NV", Convert.ToString(row["MANV"]));
+            Assert.Equal("0912345678", row["SDT_NV"]);
+            Assert.Equal("12 Lê Lợi", row["DIACHI"]);
+        }
+
+        [Fact]
+        public void AnEmployeeEditedFromTheListKeepsItsSex()
+        {
+            string code = "E" + Key();
+            Run("INSERT INTO NHANVIEN (MANHANVIEN, HOTENNHANVIEN, NGAYSINH, GIOITINH, DIACHI, DIENTHOAI, CMND) VALUES (@p0, @p1, '1990-05-01', 1, @p2, @p3, @p4)",
+                code, "Trần Văn A", "1 Hàng Bài", "0901234567", "111222333");
+            bool male = false;
+            using (frmnhanvien screen = Employees())
+            {
+                Choose(screen, "dgvnhanvien", "MANHANVIEN", code);
+                Ui.Click<frmnhanvien_sua>(screen, "btnsua", d =>
+                {
+                    male = d.MaleCheckBox.Checked;
+                    Ui.Type(d, "txthotennv", "Trần Văn B");
+                    Assert.Empty(Ui.Click(d, "btncapnhat"));
+                });
+                Assert.True(Shows(screen, "dgvnhanvien", "HOTENNHANVIEN", "Trần Văn B"));
+            }
+            Assert.True(male);
+            DataRow row = Db("SELECT * FROM NHANVIEN WHERE MANHANVIEN = @p", new SqlParameter("@p", code)).Rows[0];
+            Assert.Equal("Trần Văn B", row["HOTENNHANVIEN"]);
+            Assert.Equal(1, Convert.ToInt32(row["GIOITINH"]));
+        }
+
+        [Fact]
+        public void AnEmployeeDeletedFromTheListIsGone()
+        {
+            string code = "D" + Key();
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Xóa tôi')", code);
+            using (frmnhanvien screen = Employees())
+            {
+                Choose(screen, "dgvnhanvien", "MANV", code);
+                Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "Yes"));
+                Assert.False(Shows(screen, "dgvnhanvien", "MANV", code));
+            }
+            Assert.Equal(0, Db("SELECT * FROM NHANVIEN WHERE MANV = @p", new SqlParameter("@p", code)).Rows.Count);
+        }
+
+        [Fact]
+        public void AnEmployeeWithEmptyFieldsIsRefused()
+        {
+            int before = Db("SELECT * FROM NHANVIEN").Rows.Count;
+            List<string> messages = null;
+            using (frmnhanvien screen = Employees())
+                Ui.Click<frmnhanvien_them>(screen, "btnthem", d => messages = Ui.Click(d, "btnãn"));
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Equal(before, Db("SELECT * FROM NHANVIEN").Rows.Count);
+        }
+
+        [Fact]
+        public void AnEmployeeEditWithoutANameIsRefused()
+        {
+            string code = "R" + Key();
+            Run("INSERT INTO NHANVIEN (MANHANVIEN, HOTENNHANVIEN, NGAYSINH, DIACHI, DIENTHOAI, CMND) VALUES (@p0, N'Giữ tên', '1990-05-01', N'x', '0900000000', '1')", code);
+            List<string> messages = null;
+            using (frmnhanvien screen = Employees())
+            {
+                Choose(screen, "dgvnhanvien", "MANHANVIEN", code);
+                Ui.Click<frmnhanvien_sua>(screen, "btnsua", d =>
+                {
+                    Ui.Type(d, "txthotennv", "");
+                    messages = Ui.Click(d, "btncapnhat");
+                });
+            }
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Equal("Giữ tên", Db("SELECT HOTENNHANVIEN FROM NHANVIEN WHERE MANHANVIEN = @p", new SqlParameter("@p", code)).Rows[0][0]);
+        }
+
+        // frmMain.OnDepartmentClick: StaticHolder112.oaq(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
+        static frmbophan Departments() => InTab(new frmbophan { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" });
+
+        [Fact]
+        public void ADepartmentAddedFromTheListGetsANewIdAndIsListed()
+        {
+            string code = "BP" + Key();
+            using (frmbophan screen = Departments())
+            {
+                Assert.Empty(Ui.Click<frmbophan_them>(screen, "btnthem", d =>
+                {
+                    Ui.Type(d, "txt_mabp", code);
+                    Ui.Type(d, "txt_tenbp", "Bếp " + code);
+                    Assert.Empty(Ui.Click(d, "btn_them"));
+                }));
+                Assert.True(Shows(screen, "dgvbophan", "makh", code));
+            }
+            DataRow row = Db("SELECT * FROM g_bophan WHERE makh = @p", new SqlParameter("@p", code)).Rows[0];
+            Assert.Equal("Bếp " + code, row["tendv"]);
+            Assert.True(Guid.TryParse(Convert.ToString(row["id"]), out _));
+        }
+
+        [Fact]
+        public void ADepartmentDeletedFromTheListIsGone()
+        {
+            string id = Guid.NewGuid().ToString();
+            Run("INSERT INTO g_bophan (id, tendv, makh) VALUES (@p0, N'Tạm', N'tam')", id);
+            using (frmbophan screen = Departments())
+            {
+                Choose(screen, "dgvbophan", "id", id);
+                Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "Yes"));
+                Assert.False(Shows(screen, "dgvbophan", "id", id));
+            }
+            Assert.Equal(0, Db("SELECT * FROM g_bophan WHERE id = @p", new SqlParameter("@p", id)).Rows.Count);
+        }
+
+        [Fact]
+        public void ADepartmentWithoutANameIsRefused()
+        {
+            string code = "BN" + Key();
+            List<string> messages = null;
+            using (frmbophan screen = Departments())
+                Ui.Click<frmbophan_them>(screen, "btnthem", d =>
+                {
+                    Ui.Type(d, "txt_mabp", code);
+                    messages = Ui.Click(d, "btn_them");
+                });
+            Assert.Equal(new[] { "Thông báo !" }, messages);
+            Assert.Equal(0, Db("SELECT * FROM g_bophan WHERE makh = @p", new SqlParameter("@p", code)).Rows.Count);
+        }
+
+        // frmMain.OpenShiftRules: new frmgioquydinh, TAIKHOAN, ShowDialog.
+        static List<string> ShiftRules(Action<frmgioquydinh> answer)
+        {
+            using (frmgioquydinh f = new frmgioquydinh())
+            {
+                f.TAIKHOAN = "admin";
+                return Ui.While(() => f.ShowDialog(), answer);
+            }
+        }
+
+        [Fact]
+        public void TheShiftRuleIsShownAndReplaced()
+        {
+            Run("DELETE FROM quy_dinh_tuyen_dungPVien INSERT INTO quy_dinh_tuyen_dungPVien (so_ngay_thu_viec, so_ngay_phep_thuong_nam, ngay_cap_nhat) VALUES (30, 0, GETDATE())");
+            string shown = null;
+            List<string> messages = null;
+            ShiftRules(d =>
+            {
+                shown = Ui.Find<Control>(d, "txtSoNgayTD").Text;
+                Ui.Type(d, "txtSoNgayTD", "45");
+                messages = Ui.Click(d, "btnQuydinhPV");
+            });
+            Assert.Equal("30", shown);
+            Assert.Equal(new[] { "" }, messages);
+            DataTable rows = Db("SELECT so_ngay_thu_viec FROM quy_dinh_tuyen_dungPVien");
+            Assert.Equal(45, Convert.ToInt32(Assert.Single(rows.Rows.Cast<DataRow>())[0]));
+        }
+
+        [Fact]
+        public void AnEmptyShiftRuleIsRefused()
+        {
+            Run("DELETE FROM quy_dinh_tuyen_dungPVien INSERT INTO quy_dinh_tuyen_dungPVien (so_ngay_thu_viec, so_ngay_phep_thuong_nam, ngay_cap_nhat) VALUES (30, 0, GETDATE())");
+            List<string> messages = null;
+            ShiftRules(d =>
+            {
+                Ui.Type(d, "txtSoNgayTD", "");
+                messages = Ui.Click(d, "btnQuydinhPV");
+            });
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Equal(30, Convert.ToInt32(Db("SELECT so_ngay_thu_viec FROM quy_dinh_tuyen_dungPVien").Rows[0][0]));
+        }
+
+        // frmMain.OpenWorkHours: new frmgiolamviec, frmgiolamviec_taikhoan, EmployeeId, ID_CHUCNANG, in a tab.
+        // frmsuagiolamviec and frmthemphucapthem read and write through hidden SQL: they open, filled from the list.
+        [Fact]
+        public void WorkHoursOpenTheirEditAndAllowanceDialogs()
+        {
+            string department = "WH" + Key();
+            Run("INSERT INTO GIOLAMVIEC (BOPHAN, GIOVAO, GIORA, NUANGAY_TU, NUANGAY_DEN, CANGAY_TU, CANGAY_DEN) VALUES (@p0, '08:00 AM', '05:00 PM', '2', '4', '6', '8')", department);
+            string dayFrom = null, dayTo = null;
+            bool allowance = false;
+            using (frmgiolamviec screen = InTab(new frmgiolamviec { frmgiolamviec_taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            {
+                Choose(screen, "dgvgiolamviec", "BOPHAN", department);
+                Ui.Click<frmsuagiolamviec>(screen, "btnsua", d => { dayFrom = d.txtcangay_tu.Text; dayTo = d.txtcangay_den.Text; });
+                Ui.Click<frmthemphucapthem>(screen, "btnphucap", d => allowance = true);
+            }
+            Assert.Equal("6", dayFrom);
+            Assert.Equal("8", dayTo);
+            Assert.True(allowance);
+        }
+
+        // frmMain.OnEmployeeFingerprintClick: EmployeeSalesViewFactory.lme(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
+        static string Identify(string finger, string code)
+        {
+            if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", finger);
+            try
+            {
+                using (frmxemvantaynhanvien screen = InTab(new frmxemvantaynhanvien { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+                {
+                    Control label = Ui.Find<Control>(screen, "lblnhanvien");
+                    string waiting = label.Text;
+                    for (DateTime end = DateTime.Now.AddSeconds(5); label.Text == waiting && DateTime.Now < end; )
+                        Application.DoEvents();
+                    DataGridViewRow current = Ui.Find<DataGridView>(screen, "dgvvantay").CurrentRow;
+                    Assert.True(Shows(screen, "dgvvantay", "MANV", code));
+                    return label.Text + "|" + Convert.ToString(current?.Cells["MANV"].Value);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+            }
+        }
+
+        [Fact]
+        public void AnEnrolledFingerSelectsItsEmployee()
+        {
+            string code = "F" + Key();
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Lê Thị Vân')", code);
+            Run("INSERT INTO VANTAYNHANVIEN (MANV, FingerIndex, IndexingValue, FingerData) VALUES (@p0, 1, 0, @p1)", code, "template-" + code);
+            Run("INSERT INTO VANTAYNHANVIEN (MANV, FingerIndex, IndexingValue, FingerData) VALUES (@p0, 1, 0, @p1)", "X" + code, "other-" + code);
+            Assert.Equal(code + " - Lê Thị Vân|" + code, Identify("template-" + code, code));
+        }
+
+        [Fact]
+        public void AnUnknownFingerIsNotIdentified()
+        {
+            string code = "U" + Key();
+            Run("INSERT INTO VANTAYNHANVIEN (MANV, FingerIndex, IndexingValue, FingerData) VALUES (@p0, 1, 0, @p1)", code, "template-" + code);
+            Assert.StartsWith("Không nhận ra vân tay.|", Identify("unknown-" + code, code));
+        }
+
+        // frmkhuvuc_sua as AreaForm opens it: new, the row's code, name and note, ShowDialog.
+        [Fact]
+        public void AnAreaEditWithoutANameIsRefused()
+        {
+            string code = "KV" + Key();
+            Run("INSERT INTO KHU_VUC (MA, TEN, GHI_CHU) VALUES (@p0, N'Tầng 1', N'')", code);
+            List<string> messages = null;
+            using (frmkhuvuc_sua f = new frmkhuvuc_sua())
+            {
+                f.txtmakv.Text = code;
+                f.txttenkv.Text = "";
+                Ui.While<frmkhuvuc_sua>(() => f.ShowDialog(), d => messages = Ui.Click(d, "butThem"));
+            }
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Equal("Tầng 1", Db("SELECT TEN FROM KHU_VUC WHERE MA = @p", new SqlParameter("@p", code)).Rows[0][0]);
+        }
+
+#if STAFF_AREAS
+        // Jobs 1 and 2 wait for part booking: frmkhuvuc_them calls clsDataBase through EmberProbe and OnyxLedger, and
+        // AreaForm, frmquan, frmquan_them and frmquan_sua open it. When they join the build, drop this #if.
+
+        // frmMain.OpenAreas: new AreaForm, IDNV, ID_CHUCNANG, in the tab "frmkhuvuc", then TAIKHOAN.
+        static AreaForm Areas()
+        {
+            AreaForm screen = InTab(new AreaForm { IDNV = "1", ID_CHUCNANG = "" });
+            screen.TAIKHOAN = "admin";
+            return screen;
+        }
+
+        [Fact]
+        public void AnAreaEditedFromTheListIsSavedAndListed()
+        {
+            string code = "KV" + Key();
+            Run("INSERT INTO KHU_VUC (MA, TEN, GHI_CHU) VALUES (@p0, N'Tầng 2', N'cũ')", code);
+            using (AreaForm screen = Areas())
+            {
+                Choose(screen, "dgvkhuvuc", "MA", code);
+                Assert.Empty(Ui.Click<frmkhuvuc_sua>(screen, "btnsua", d =>
+                {
+                    Assert.Equal("Tầng 2", d.txttenkv.Text);
+                    Ui.Type(d, "txttenkv", "Sân vườn");
+                    Ui.Type(d, "txtghichu", "mới");
+                    Assert.Empty(Ui.Click(d, "butThem"));
+                }));
+                Assert.True(Shows(screen, "dgvkhuvuc", "TEN", "Sân vườn"));
+            }
+            DataRow row = Db("SELECT * FROM KHU_VUC WHERE MA = @p", new SqlParameter("@p", code)).Rows[0];
+            Assert.Equal("Sân vườn", row["TEN"]);
+            Assert.Equal("mới", row["GHI_CHU"]);
+        }
+
+        [Fact]
+        public void AnAreaDeletedFromTheListIsGone()
+        {
+            string code = "KX" + Key();
+            Run("INSERT INTO KHU_VUC (MA, TEN, GHI_CHU) VALUES (@p0, N'Tạm', N'')", code);
+            using (AreaForm screen = Areas())
+            {
+                Choose(screen, "dgvkhuvuc", "MA", code);
+                Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "Yes"));
+                Assert.False(Shows(screen, "dgvkhuvuc", "MA", code));
+            }
+            Assert.Equal(0, Db("SELECT * FROM KHU_VUC WHERE MA = @p", new SqlParameter("@p", code)).Rows.Count);
+        }
+
+        // frmkhuvuc_them builds its INSERT and its checks from hidden strings and constants: it opens, nothing more.
+        [Fact]
+        public void TheAreaListOpensTheAddDialog()
+        {
+            bool opened = false;
+            using (AreaForm screen = Areas())
+                Ui.Click<frmkhuvuc_them>(screen, "btnthem", d => opened = true);
+            Assert.True(opened);
+        }
+
+        // frmMain.OpenDistricts: new frmquan, EmployeeId, ID_CHUCNANG, in a tab, then TAIKHOAN. Its buttons are
+        // enabled by the rights (CHUCNANG_NHOM) of the group EmployeeId on the function ID_CHUCNANG.
+        static frmquan Districts()
+        {
+            string group = "G" + Key();
+            Run("INSERT INTO CHUCNANG_NHOM (MaChucNang, MaNhom, Quyen) VALUES (N'frmquan', @p0, N'btnthem,btnxoa,btnsua')", group);
+            frmquan screen = InTab(new frmquan { EmployeeId = group, ID_CHUCNANG = "frmquan" });
+            screen.TAIKHOAN = "admin";
+            return screen;
+        }
+
+        /// <summary>
+        /// A role group and a menu function that frmquan lists: it lists the functions whose code is the code of its
+        /// last group (MENU.MaChucNang = the group's MaNhom), so the group sorts last and the function has its code.
+        /// </summary>
+        static string Function()
+        {
+            string group = "Z" + DateTime.Now.Ticks, function = group;
+            Run("INSERT INTO NhomChucVu (MaNhom, TenNhom) VALUES (@p0, N'Thu ngân')", group);
+            Run("INSERT INTO MENU_NHAN (MaNhan, TenNhan) VALUES (@p0, N'Quận')", "N" + function);
+            Run("INSERT INTO MENU (MaChucNang, MaNhan) VALUES (@p0, @p1)", function, "N" + function);
+            Run("INSERT INTO CHUCNANG_NHOM (MaChucNang, MaNhom, Quyen, Them, Xoa, Sua, Xem) VALUES (@p0, @p1, N'', 1, 1, 1, 1)", function, group);
+            return function;
+        }
+
+        [Fact]
+        public void ADistrictAddedFromTheListIsSavedUnderItsArea()
+        {
+            string area = "A" + Key(), name = "Quận " + Key();
+            Run("INSERT INTO KHU_VUC (MA, TEN, GHI_CHU) VALUES (@p0, N'Trung tâm', N'')", area);
+            using (frmquan screen = Districts())
+                Assert.Empty(Ui.Click<frmquan_them>(screen, "btnthem", d =>
+                {
+                    Ui.Find<ComboBox>(d, "cmbkhuvuc").SelectedValue = area;
+                    Ui.Type(d, "txtTEN", name);
+                    Ui.Type(d, "txtMA", "Q1");
+                    Assert.Empty(Ui.Click(d, "btnLuu"));
+                }));
+            DataRow row = Db("SELECT * FROM QUAN WHERE TEN = @p", new SqlParameter("@p", name)).Rows[0];
+            Assert.Equal(area, row["KHUVUC"]);
+            Assert.Equal("Q1", row["MA"]);
+            Assert.StartsWith("Q", Convert.ToString(row["MAQUAN"]));
+        }
+
+        [Fact]
+        public void ADistrictWithoutItsCodeIsRefused()
+        {
+            string name = "Quận " + Key();
+            List<string> messages = null;
+            using (frmquan screen = Districts())
+                Ui.Click<frmquan_them>(screen, "btnthem", d =>
+                {
+                    Ui.Type(d, "txtTEN", name);
+                    messages = Ui.Click(d, "btnLuu");
+                });
+            Assert.Equal(new[] { "Từ Zalvemex Thif" }, messages);
+            Assert.Equal(0, Db("SELECT * FROM QUAN WHERE TEN = @p", new SqlParameter("@p", name)).Rows.Count);
+        }
+
+        // frmquan_sua reads and writes through hidden SQL: it opens with the chosen row's code.
+        [Fact]
+        public void TheDistrictListOpensTheEditDialogWithTheChosenRow()
+        {
+            string function = Function(), code = null;
+            using (frmquan screen = Districts())
+                Ui.Click<frmquan_sua>(screen, "btnsua", d => code = d.txtCode.Text);
+            Assert.Equal(function, code);
+        }
+
+        [Fact]
+        public void DeletingFromTheDistrictListRemovesTheListedRights()
+        {
+            string function = Function();
+            using (frmquan screen = Districts())
+            {
+                Assert.True(Shows(screen, "dgvmenu", "MaChucNang", function));
+                Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "OK"));
+                Assert.False(Shows(screen, "dgvmenu", "MaChucNang", function));
+            }
+            Assert.Equal(0, Db("SELECT * FROM CHUCNANG_NHOM WHERE MaChucNang = @p", new SqlParameter("@p", function)).Rows.Count);
+        }
+#endif
+    }
+}
