@@ -19,16 +19,6 @@ namespace Support
 		internal static string GetSource(frmdatban_cashier_sua form) { return form.mahodon_new(); }
 	}
 
-	internal static class EmployeeFactory
-	{
-		internal static Form lgy() { return new frmnhanvien(); }
-	}
-
-	internal static class EmployeeSalesViewFactory
-	{
-		internal static Form lme() { return new frmxemvantaynhanvien(); }
-	}
-
 	internal static class GroupUserFactory
 	{
 		internal static frmnhomnguoidung lwk() { return new frmnhomnguoidung(); }

@@ -638,6 +638,16 @@ namespace Support
 	{
 		internal static frmnhacungcap_them Create() { return new frmnhacungcap_them(); }
 	}
+
+	internal static class EmployeeFactory
+	{
+		internal static frmnhanvien lgy() { return new frmnhanvien(); }
+	}
+
+	internal static class EmployeeSalesViewFactory
+	{
+		internal static frmxemvantaynhanvien lme() { return new frmxemvantaynhanvien(); }
+	}
 }
 
 namespace PellaLio.Admin

@@ -8,16 +8,6 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	internal static class StaticHolder112
-	{
-		internal static Form oaq() { return new frmbophan(); }
-	}
-
-	internal static class StaticHolder145
-	{
-		internal static string NewAreaCode(frmkhuvuc_them f) { return f.makv_new(); }
-	}
-
 	internal static class StaticHolder178
 	{
 		internal static frmloaimathang ogw() { return new frmloaimathang(); }

@@ -529,6 +529,16 @@ namespace Support
 	{
 		internal static frmkhohang nnt() { return new frmkhohang(); }
 	}
+
+	internal static class StaticHolder112
+	{
+		internal static frmbophan oaq() { return new frmbophan(); }
+	}
+
+	internal static class StaticHolder145
+	{
+		internal static string NewAreaCode(frmkhuvuc_them f) { return f.makv_new(); }
+	}
 }
 
 namespace PellaLio
