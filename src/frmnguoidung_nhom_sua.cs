@@ -61,7 +61,7 @@ namespace PellaLio.Admin
                 
                 string cauSQL;
                 cauSQL = "UPDATE DM_ND_NHOM set ten_nhom=N'"+txttenloai.Text.Replace("'", "''")+ "', ghi_chu_nhom=N'" + txtghichu.Text.Replace("'", "''") + "' Where  id_nhom = N'" + txtid.Text.Replace("'", "''") + "'  ";
-                clsSql.Suakhongdungdataset(ketnoi, cauSQL);
+                clsSQL.Suakhongdungdataset(ketnoi, cauSQL);
                 this.Close();
             }
             catch (Exception ex)

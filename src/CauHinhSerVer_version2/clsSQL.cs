@@ -9,6 +9,9 @@ namespace CauHinhSerVer_version2
         /// </summary>
         public const string QC_DANHSACH_IDDUNG = "SELECT AttSSN AS Tag, EmpFpData, FingerIndex, IndexingValue FROM AllUsers";
 
+        /// <summary>Runs an UPDATE/INSERT/DELETE text directly, with no DataSet (frmnguoidung_nhom_sua); the rows it changed.</summary>
+        public static int Suakhongdungdataset(ConnectionSettings settings, string sql) => ConnectionSettings.Run(sql);
+
         public static class Functions
         {
             /// <summary>

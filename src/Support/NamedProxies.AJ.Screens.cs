@@ -29,16 +29,6 @@ namespace Support
 		internal static Form lme() { return new frmxemvantaynhanvien(); }
 	}
 
-	internal static class GroupUserFactory
-	{
-		internal static frmnhomnguoidung lwk() { return new frmnhomnguoidung(); }
-	}
-
-	internal static class PasswordFormFactory
-	{
-		internal static frmnguoidung_doimatkhau ltw() { return new frmnguoidung_doimatkhau(); }
-	}
-
 	internal static class PriceBracketFactory
 	{
 		internal static Form mbo() { return new frmquytien(); }

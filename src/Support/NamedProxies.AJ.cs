@@ -638,6 +638,16 @@ namespace Support
 	{
 		internal static frmnhacungcap_them Create() { return new frmnhacungcap_them(); }
 	}
+
+	internal static class GroupUserFactory
+	{
+		internal static frmnhomnguoidung lwk() { return new frmnhomnguoidung(); }
+	}
+
+	internal static class PasswordFormFactory
+	{
+		internal static frmnguoidung_doimatkhau ltw() { return new frmnguoidung_doimatkhau(); }
+	}
 }
 
 namespace PellaLio.Admin
