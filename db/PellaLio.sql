@@ -6,6 +6,8 @@
 CREATE TABLE dbo.Account (
     taikhoan nvarchar(50) NOT NULL PRIMARY KEY,
     matkhau nvarchar(64) NOT NULL,
+    manv nvarchar(50) NULL,
+    idnhom int NULL,
     trangthai int NOT NULL DEFAULT 1
 )
 GO
@@ -37,6 +39,7 @@ GO
 CREATE TABLE dbo.nhom (
     Manhom int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Tennhom nvarchar(100) NOT NULL,
+    TrangThai int NOT NULL DEFAULT 0,
     Motanhom nvarchar(255) NULL
 )
 GO
@@ -1167,3 +1170,92 @@ CREATE TABLE dbo.tblFingersNewAPI (
 )
 GO
 -- end of part: payment
+-- part: users
+-- Accounts (Account, above) carry the employee (manv, NHANVIEN.MANV) and the user group (idnhom, nhom.Manhom) that
+-- frmnguoidung_quanlytaikhoan gives them. User groups are nhom (above); TrangThai 1 marks a deleted group. The
+-- group screens name it under other names: frmnhomnguoidung lists and deletes DM_NHOM_NGUOIDUNG, frmnguoidung_nhom_sua
+-- renames DM_ND_NHOM, frmnguoidung_quanlytaikhoan_checkquyen reads danhmuc_nhom, frmnguoidung_phanquyen CM_NhomNguoiDung.
+CREATE VIEW dbo.DM_NHOM_NGUOIDUNG
+AS
+    SELECT Manhom AS ID, Tennhom AS TENNHOM, Motanhom AS GHICHU, TrangThai AS TRANGTHAI FROM nhom
+GO
+CREATE VIEW dbo.DM_ND_NHOM
+AS
+    SELECT Manhom AS id_nhom, Tennhom AS ten_nhom, Motanhom AS ghi_chu_nhom FROM nhom
+GO
+CREATE VIEW dbo.danhmuc_nhom
+AS
+    SELECT Manhom AS idnhom, Tennhom AS tennhom FROM nhom
+GO
+CREATE VIEW dbo.CM_NhomNguoiDung
+AS
+    SELECT Manhom AS NhomNguoiDungID, Tennhom AS Ten FROM nhom WHERE TrangThai = 0
+GO
+-- Users of frmnguoidung_nhomchucnang and frmnguoidung_doimatkhau: the accounts, with their employee's name.
+CREATE VIEW dbo.Users
+AS
+    SELECT a.taikhoan AS ID, ISNULL(nv.HOTEN, N'') AS HOTEN FROM Account a LEFT JOIN NHANVIEN nv ON nv.MANV = a.manv
+GO
+-- The buttons (CHUCNANG: names such as "btnthem,btnsua,btnxoa") that an employee may use on the screen whose
+-- menu item carries ID_CHUCNANG (frmnhomnguoidung).
+CREATE TABLE dbo.CHUCNANG_NGUOIDUNG (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_CHUCNANG int NOT NULL,
+    ID_NHANVIEN int NOT NULL,
+    CHUCNANG nvarchar(500) NULL
+)
+GO
+-- The program's menus: parent is the menu a sub-menu belongs to (NULL for a top-level menu). The rights screens
+-- read them as danhmuc_menu and CM_Menu.
+CREATE TABLE dbo.danhmuc_menu (
+    idmenu int NOT NULL PRIMARY KEY,
+    tenmenu nvarchar(200) NOT NULL,
+    parent int NULL,
+    active int NOT NULL DEFAULT 1
+)
+GO
+CREATE VIEW dbo.CM_Menu
+AS
+    SELECT idmenu AS MenuID, tenmenu, parent AS MenuIDCha FROM danhmuc_menu
+GO
+-- The top-level function groups that frmnguoidung_nhomchucnang shows (NAME, PAGE_ID).
+CREATE PROCEDURE dbo.usp_Users_LayThongTinTheoTungNhomNguoiDung
+AS
+BEGIN
+    SELECT tenmenu AS NAME, idmenu AS PAGE_ID FROM danhmuc_menu WHERE parent IS NULL AND active = 1 ORDER BY idmenu
+END
+GO
+-- Menu rights of a group (manv NULL: the menus frmnguoidung_quanlytaikhoan_checkquyen offers for idnhom) and of
+-- each employee (manv; chitiet lists the granted ids as "12;15;", phanquyen 1 = granted).
+CREATE TABLE dbo.phanquyen_nhom (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    manv nvarchar(50) NULL,
+    idmenu int NOT NULL,
+    tenmenu nvarchar(200) NULL,
+    chitiet nvarchar(500) NULL,
+    idnhom int NULL,
+    phanquyen int NOT NULL DEFAULT 0
+)
+GO
+-- Menu rights that frmnguoidung_phanquyen gives an employee (NguoiDungID) under a user group: MenuCon lists the
+-- granted sub-menu ids as "12;15;".
+CREATE TABLE dbo.CM_NhomNguoiDung_Menu (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    NguoiDungID nvarchar(50) NOT NULL,
+    MenuID int NOT NULL,
+    MenuCon nvarchar(500) NULL,
+    NhomNguoiDungID int NULL,
+    Them int NULL,
+    Xoa int NULL,
+    Sua int NULL,
+    Xem int NULL,
+    Nhap int NULL,
+    Xuat int NULL
+)
+GO
+-- Promotion codes (frmmasokhuyenmai_them refuses a code already here).
+CREATE TABLE dbo.CauHinhVoucher_Mathe (
+    Mathe nvarchar(50) NOT NULL PRIMARY KEY
+)
+GO
+-- end of part: users
