@@ -1,0 +1,408 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// Users, user groups, rights, password change and promotion codes: each screen created as its frmMain handler
+    /// creates it (the account, employee and menu-item ids into TAIKHOAN / IDNV / EmployeeId / ID_CHUCNANG, then a
+    /// tab: TopLevel off, docked, shown; or a dialog), driven as the user does, the rows read back from the stand-in.
+    /// </summary>
+    [Collection("Database")]
+    public class UsersTests : IDisposable
+    {
+        readonly Form host = new Form();
+        static readonly Random random = new Random();
+
+        public UsersTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+            host.Show();
+        }
+
+        public void Dispose() => host.Dispose();
+
+        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static int Id() { lock (random) return random.Next(100000, int.MaxValue); }
+
+        static void Run(string sql, params object[] values) =>
+            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
+
+        static DataTable Rows(string sql, params object[] values)
+        {
+            DataTable table = new DataTable();
+            using (SqlConnection cn = ConnectionSettings.NewConnection(false))
+            using (SqlDataAdapter da = new SqlDataAdapter(sql, cn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
+                da.Fill(table);
+            }
+            return table;
+        }
+
+        static int AddGroup(string name)
+        {
+            Run("INSERT INTO nhom (Tennhom, Motanhom) VALUES (@p0, N'')", name);
+            return Convert.ToInt32(Rows("SELECT Manhom FROM nhom WHERE Tennhom = @p0", name).Rows[0][0]);
+        }
+
+        /// <summary>What frmMain's tab handlers do with the new list screen.</summary>
+        T InTab<T>(T form) where T : Form
+        {
+            form.TopLevel = false;
+            form.Dock = DockStyle.Fill;
+            host.Controls.Add(form);
+            form.Show();
+            return form;
+        }
+
+        /// <summary>frmMain.OnUserGroupClick, for an employee who holds the given buttons on its menu item.</summary>
+        frmnhomnguoidung GroupList(string buttons)
+        {
+            int idnv = Id(), idchucnang = Id();
+            if (buttons != null)
+                Run("INSERT INTO CHUCNANG_NGUOIDUNG (ID_CHUCNANG, ID_NHANVIEN, CHUCNANG) VALUES (@p0, @p1, @p2)", idchucnang, idnv, buttons);
+            frmnhomnguoidung form = new frmnhomnguoidung();
+            form.TAIKHOAN = "admin";
+            form.IDNV = idnv.ToString();
+            form.ID_CHUCNANG = idchucnang.ToString();
+            return InTab(form);
+        }
+
+        static void Select(DataGridView grid, string column, string value) =>
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Cells[column];
+
+        static List<string> Column(DataGridView grid, string column) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
+
+        /// <summary>Clicks the button and hands the dialog it opens to <paramref name="answer"/>; returns the captions of the message boxes shown meanwhile.</summary>
+        static List<string> ClickAnswering(Form form, string button, Action<Form> answer)
+        {
+            List<string> captions = new List<string>();
+            bool answered = false;
+            Ui.Answer(form, () => Ui.Find<Button>(form, button).PerformClick(), dialog =>
+            {
+                if (answered)
+                {
+                    captions.Add(dialog.Text);
+                    return;
+                }
+                answered = true;
+                using (DialogGuard guard = new DialogGuard(dialog))
+                {
+                    answer(dialog);
+                    captions.AddRange(guard.Captions);
+                }
+            });
+            return captions;
+        }
+
+        /// <summary>The text of a message box (Mono's MessageBoxForm keeps it in msgbox_text).</summary>
+        static string MessageText(Form box) =>
+            Convert.ToString(box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box));
+
+        // ---- 1. User groups: frmnhomnguoidung with frmnguoidung_nhom_them / _sua ----
+
+        [Fact]
+        public void AddingAGroupFromTheListWritesItAndListsIt()
+        {
+            string name = "Nhóm " + Key();
+            frmnhomnguoidung list = GroupList("btnthem,btnsua,btnxoa");
+            List<string> messages = ClickAnswering(list, "btnthem", dialog =>
+            {
+                Ui.Type(dialog, "txttennhom_them", name);
+                Ui.Type(dialog, "txtmotanhom_them", "Quầy bar");
+                Ui.Find<Button>(dialog, "butghi").PerformClick();
+            });
+            Assert.Empty(messages);
+            Assert.Equal("Quầy bar", Rows("SELECT Motanhom FROM nhom WHERE Tennhom = @p0", name).Rows[0][0]);
+            Assert.Contains(name, Column(Ui.Find<DataGridView>(list, "grvdanhsach"), "TENNHOM"));
+        }
+
+        [Fact]
+        public void EditingAGroupRenamesIt()
+        {
+            string name = "Nhóm " + Key(), renamed = "Đổi " + Key();
+            int id = AddGroup(name);
+            frmnhomnguoidung list = GroupList("btnthem,btnsua,btnxoa");
+            DataGridView grid = Ui.Find<DataGridView>(list, "grvdanhsach");
+            Select(grid, "TENNHOM", name);
+            List<string> messages = ClickAnswering(list, "btnsua", dialog =>
+            {
+                Assert.Equal(id.ToString(), Ui.Find<Control>(dialog, "txtid").Text);
+                Ui.Type(dialog, "txttenloai", renamed);
+                Ui.Type(dialog, "txtghichu", "Ca tối");
+                Ui.Find<Button>(dialog, "btncapnhat").PerformClick();
+            });
+            Assert.Empty(messages);
+            DataRow row = Rows("SELECT Tennhom, Motanhom FROM nhom WHERE Manhom = @p0", id).Rows[0];
+            Assert.Equal(renamed, row["Tennhom"]);
+            Assert.Equal("Ca tối", row["Motanhom"]);
+            Assert.Contains(renamed, Column(grid, "TENNHOM"));
+        }
+
+        [Fact]
+        public void AGroupKeepsItsNameWhenTheEditLeavesItEmpty()
+        {
+            string name = "Nhóm " + Key();
+            int id = AddGroup(name);
+            using (frmnguoidung_nhom_sua dialog = new frmnguoidung_nhom_sua())
+            {
+                dialog.txtid.Text = id.ToString();
+                dialog.Show();
+                Assert.Equal(new[] { "Thông báo" }, Ui.Click(dialog, "btncapnhat"));
+            }
+            Assert.Equal(name, Rows("SELECT Tennhom FROM nhom WHERE Manhom = @p0", id).Rows[0][0]);
+        }
+
+        [Fact]
+        public void DeletingAGroupMarksItAndDropsItFromTheList()
+        {
+            string name = "Nhóm " + Key();
+            int id = AddGroup(name);
+            frmnhomnguoidung list = GroupList("btnthem,btnsua,btnxoa");
+            DataGridView grid = Ui.Find<DataGridView>(list, "grvdanhsach");
+            Select(grid, "TENNHOM", name);
+            grid.Rows[grid.CurrentCell.RowIndex].Selected = true;
+            Ui.Answer(list, () => Ui.Find<Button>(list, "btnxoa").PerformClick(), box => box.DialogResult = DialogResult.Yes);
+            Assert.Equal(1, Convert.ToInt32(Rows("SELECT TrangThai FROM nhom WHERE Manhom = @p0", id).Rows[0][0]));
+            Assert.DoesNotContain(name, Column(grid, "TENNHOM"));
+        }
+
+        [Fact]
+        public void WithoutRightsOnItsMenuItemTheGroupButtonsStayOff()
+        {
+            frmnhomnguoidung list = GroupList("btnsua");
+            Assert.False(Ui.Find<Control>(list, "btnthem").Enabled);
+            Assert.True(Ui.Find<Control>(list, "btnsua").Enabled);
+            Assert.False(Ui.Find<Control>(list, "btnxoa").Enabled);
+        }
+
+        // ---- 2. Group functions: frmnguoidung_nhomchucnang ----
+
+        [Fact]
+        public void TheFunctionScreenListsTheAccountsAndTheFunctionGroups()
+        {
+            int menu = Id();
+            Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, @p1, NULL, 1)", menu, "Menu " + Key());
+            string first = Convert.ToString(Rows("SELECT tenmenu FROM danhmuc_menu WHERE parent IS NULL AND active = 1 ORDER BY idmenu").Rows[0][0]);
+            frmnguoidung_nhomchucnang form = new frmnguoidung_nhomchucnang();
+            form.TAIKHOAN = "admin";
+            List<string> messages;
+            using (DialogGuard guard = new DialogGuard(host))
+            {
+                InTab(form);
+                messages = guard.Captions;
+            }
+            Assert.Contains("admin;", Column(Ui.Find<DataGridView>(form, "dgvGrid"), "HOTEN"));
+            // The function groups come from the plain procedure; the queries of their functions and of the user's
+            // rights are stripped to empty text, so each fails with its message.
+            Assert.Equal(first, Ui.Find<TreeView>(form, "tvtreeview").Nodes[0].Text);
+            Assert.Equal(new[] { "Thông báo", "Thông báo" }, messages);
+        }
+
+        // ---- 3. Accounts and their rights: frmnguoidung_quanlytaikhoan ----
+
+        frmnguoidung_quanlytaikhoan AccountList()
+        {
+            frmnguoidung_quanlytaikhoan form = new frmnguoidung_quanlytaikhoan();
+            form.TAIKHOAN = "admin";
+            form.EmployeeId = "1";
+            form.ID_CHUCNANG = "8";
+            return InTab(form);
+        }
+
+        static int LogIn(string account, string password) => new ConnectionSettings().ReturnDataTable(
+            "SELECT * FROM Account WHERE Account.taikhoan='" + account + "' AND Account.matkhau='"
+            + PellaLio.CreateKey.MaHoaKey(PellaLio.Encrypt_Decrypt.MaHoaAddNumber(password)) + "' AND Account.trangthai='1' ").Rows.Count;
+
+        [Fact]
+        public void AddingAnAccountLetsItLogIn()
+        {
+            string account = "tk" + Key(), manv = "NV" + Key(), group = "Nhóm " + Key();
+            Run("INSERT INTO NHANVIEN (MANV, HOTEN) VALUES (@p0, N'Lê Thu Ngân')", manv);
+            int idnhom = AddGroup(group);
+            frmnguoidung_quanlytaikhoan list = AccountList();
+            Ui.Type(list, "txttaikhoan", account);
+            Ui.Type(list, "txtmatkhau", "mk123");
+            Ui.Type(list, "txtmanv", manv);
+            Ui.Find<ComboBox>(list, "cmbnhom").SelectedValue = idnhom;
+            Assert.Empty(Ui.Click(list, "btnthem"));
+            Assert.Equal(1, LogIn(account, "mk123"));
+            Assert.Equal(0, LogIn(account, "mk124"));
+            DataGridView grid = Ui.Find<DataGridView>(list, "dgvtaikhoan");
+            Select(grid, "taikhoan", account);
+            Assert.Equal("Lê Thu Ngân", grid.CurrentRow.Cells["hoten"].Value);
+            Assert.Equal(group, grid.CurrentRow.Cells["tennhom"].Value);
+        }
+
+        [Fact]
+        public void AnAccountNeedsAPassword()
+        {
+            string account = "tk" + Key();
+            frmnguoidung_quanlytaikhoan list = AccountList();
+            Ui.Type(list, "txttaikhoan", account);
+            Assert.Equal(new[] { "Thông báo" }, Ui.Click(list, "btnthem"));
+            Assert.Empty(Rows("SELECT * FROM Account WHERE taikhoan = @p0", account).Rows);
+        }
+
+        [Fact]
+        public void AnAccountNameIsTakenOnce()
+        {
+            frmnguoidung_quanlytaikhoan list = AccountList();
+            Ui.Type(list, "txttaikhoan", "admin");
+            Ui.Type(list, "txtmatkhau", "khac");
+            Assert.Equal(new[] { "Thông báo" }, Ui.Click(list, "btnthem"));
+            Assert.Equal(1, LogIn("admin", "admin"));
+        }
+
+        /// <summary>An account of a new employee in a new group; returns (account, manv, group id).</summary>
+        static (string, string, int) AddAccount()
+        {
+            string account = "tk" + Key(), manv = "NV" + Key();
+            int idnhom = AddGroup("Nhóm " + Key());
+            Run("INSERT INTO NHANVIEN (MANV, HOTEN) VALUES (@p0, N'Phạm Phục Vụ')", manv);
+            Run("INSERT INTO Account (taikhoan, matkhau, manv, idnhom, trangthai) VALUES (@p0, N'x', @p1, @p2, 1)", account, manv, idnhom);
+            return (account, manv, idnhom);
+        }
+
+        static void Tick(DevComponents.AdvTree.Node node)
+        {
+            node.Checked = true;
+            foreach (DevComponents.AdvTree.Cell cell in node.Cells)
+                cell.Checked = true;
+        }
+
+        [Fact]
+        public void GrantingAGroupMenuToAnAccountWritesItsRight()
+        {
+            var (account, manv, idnhom) = AddAccount();
+            int menu = Id();
+            Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Báo cáo', NULL, 1)", menu);
+            Run("INSERT INTO phanquyen_nhom (idmenu, tenmenu, idnhom, phanquyen) VALUES (@p0, N'Báo cáo', @p1, 1)", menu, idnhom);
+            frmnguoidung_quanlytaikhoan list = AccountList();
+            Select(Ui.Find<DataGridView>(list, "dgvtaikhoan"), "taikhoan", account);
+            List<string> messages = ClickAnswering(list, "btncapquyen", dialog =>
+            {
+                Assert.Equal("Phạm Phục Vụ", Ui.Find<Control>(dialog, "txttennhanvien").Text);
+                Tick((DevComponents.AdvTree.Node)Ui.Find<TreeView>(dialog, "tvwMenu_access").Nodes[0]);
+                Ui.Find<Button>(dialog, "btnthoat").PerformClick();
+            });
+            Assert.Empty(messages);
+            DataRow row = Rows("SELECT chitiet, idnhom, phanquyen FROM phanquyen_nhom WHERE manv = @p0 AND idmenu = @p1", manv, menu).Rows[0];
+            Assert.Equal(menu + ";", row["chitiet"]);
+            Assert.Equal(idnhom, Convert.ToInt32(row["idnhom"]));
+            Assert.Equal(1, Convert.ToInt32(row["phanquyen"]));
+        }
+
+        [Fact]
+        public void GivingAnAccountMenusUnderAGroupWritesItsRights()
+        {
+            var (account, manv, idnhom) = AddAccount();
+            int menu = Id(), sub = Id();
+            Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Kho', NULL, 1)", menu);
+            Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Nhập kho', @p1, 1)", sub, menu);
+            frmnguoidung_quanlytaikhoan list = AccountList();
+            Select(Ui.Find<DataGridView>(list, "dgvtaikhoan"), "taikhoan", account);
+            List<string> messages = ClickAnswering(list, "btnphanquyen", dialog =>
+            {
+                Assert.Equal(manv, Ui.Find<Control>(dialog, "txtmanv").Text);
+                Ui.Find<ComboBox>(dialog, "cmbnhomnguoidung").SelectedValue = idnhom;
+                TreeView tree = Ui.Find<TreeView>(dialog, "advTree1");
+                Tick(tree.Nodes.Cast<DevComponents.AdvTree.Node>().First(n => Convert.ToString(n.DataKey) == menu.ToString()));
+                Ui.Find<Button>(dialog, "btnphanquyen").PerformClick();
+                Assert.True(dialog.IsDisposed || !dialog.Visible);
+            });
+            Assert.Empty(messages);
+            DataRow row = Rows("SELECT MenuCon, NhomNguoiDungID FROM CM_NhomNguoiDung_Menu WHERE NguoiDungID = @p0 AND MenuID = @p1", manv, menu).Rows[0];
+            Assert.Equal(sub + ";", row["MenuCon"]);
+            Assert.Equal(idnhom, Convert.ToInt32(row["NhomNguoiDungID"]));
+        }
+
+        // ---- 4. Change password: frmnguoidung_doimatkhau ----
+
+        /// <summary>frmMain.OnChangePasswordClick: the dialog with the signed-in account.</summary>
+        static frmnguoidung_doimatkhau PasswordDialog(string account)
+        {
+            frmnguoidung_doimatkhau dialog = new frmnguoidung_doimatkhau();
+            dialog.txttaikhoan.Text = account;
+            dialog.Show();
+            return dialog;
+        }
+
+        static void TypeAt(Form form, int index, string text) =>
+            form.Controls.OfType<TextBox>().Where(t => t.PasswordChar == '*').ElementAt(index).Text = text;
+
+        [Fact]
+        public void ThePasswordChangeNeedsTheOldPassword()
+        {
+            using (frmnguoidung_doimatkhau dialog = PasswordDialog("admin"))
+            {
+                // The boxes' names are hidden: the three password boxes in the order the designer adds them are
+                // the new password typed again, the new password and the current one.
+                TypeAt(dialog, 0, "moi");
+                TypeAt(dialog, 1, "moi");
+                using (DialogGuard guard = new DialogGuard(dialog))
+                {
+                    dialog.Controls.OfType<Button>().Last().PerformClick();
+                    Assert.Single(guard.Captions);
+                }
+            }
+            Assert.Equal(1, LogIn("admin", "admin"));
+        }
+
+        [Fact]
+        public void ThePasswordCheckCannotReachItsDataWithItsGarbledColumnNames()
+        {
+            using (frmnguoidung_doimatkhau dialog = PasswordDialog("admin"))
+            {
+                TypeAt(dialog, 0, "moi");
+                TypeAt(dialog, 1, "moi");
+                TypeAt(dialog, 2, "admin");
+                // The check's and the update's column names are garbled text in the first commit (not decoded).
+                Assert.Throws<SqlException>(() => dialog.Controls.OfType<Button>().Last().PerformClick());
+            }
+            Assert.Equal(1, LogIn("admin", "admin"));
+        }
+
+        // ---- 5. Promotion codes: frmmasokhuyenmai with frmmasokhuyenmai_them ----
+
+        [Fact]
+        public void ThePromotionCodeListCannotBeBuiltWithItsHiddenGridSizing()
+        {
+            // frmMain.OpenPromotionCodes: new frmmasokhuyenmai(). Its designer sets the grid's column sizing from a
+            // hidden constant, read as 0, which is no DataGridViewAutoSizeColumnsMode; its lists, rights check and
+            // delete are hidden SQL as well.
+            Assert.Throws<System.ComponentModel.InvalidEnumArgumentException>(() => new JalteZo.Admin.frmmasokhuyenmai());
+        }
+
+        [Fact]
+        public void APromotionCodeAlreadyStoredIsRefused()
+        {
+            string code = "KM" + Key();
+            Run("INSERT INTO CauHinhVoucher_Mathe (Mathe) VALUES (@p0)", code);
+            // frmmasokhuyenmai's add (btn_them_Click) opens it with new and ShowDialog.
+            using (JalteZo.Admin.frmmasokhuyenmai_them dialog = new JalteZo.Admin.frmmasokhuyenmai_them())
+            {
+                dialog.Show();
+                Ui.Type(dialog, "tb_noidung", code);
+                Ui.Type(dialog, "txtSoluong", "50000");
+                // "In RA" is the button wired to the save (btn_tao_Click).
+                List<string> texts = new List<string>();
+                Ui.Answer(dialog, () => Ui.Find<Button>(dialog, "btnInRaa").PerformClick(), box => texts.Add(MessageText(box)));
+                Assert.Single(texts);
+                Assert.Contains("Mã thẻ " + code + " đã tồn tại", texts[0]);
+                Assert.True(dialog.Visible);
+            }
+        }
+    }
+}
