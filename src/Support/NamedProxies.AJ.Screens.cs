@@ -19,16 +19,6 @@ namespace Support
 		internal static string GetSource(frmdatban_cashier_sua form) { return form.mahodon_new(); }
 	}
 
-	internal static class GroupUserFactory
-	{
-		internal static frmnhomnguoidung lwk() { return new frmnhomnguoidung(); }
-	}
-
-	internal static class PasswordFormFactory
-	{
-		internal static frmnguoidung_doimatkhau ltw() { return new frmnguoidung_doimatkhau(); }
-	}
-
 	internal static class PriceBracketFactory
 	{
 		internal static Form mbo() { return new frmquytien(); }

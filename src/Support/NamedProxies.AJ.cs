@@ -648,6 +648,16 @@ namespace Support
 	{
 		internal static frmxemvantaynhanvien lme() { return new frmxemvantaynhanvien(); }
 	}
+
+	internal static class GroupUserFactory
+	{
+		internal static frmnhomnguoidung lwk() { return new frmnhomnguoidung(); }
+	}
+
+	internal static class PasswordFormFactory
+	{
+		internal static frmnguoidung_doimatkhau ltw() { return new frmnguoidung_doimatkhau(); }
+	}
 }
 
 namespace PellaLio.Admin
