@@ -118,11 +118,6 @@ namespace Support
 		internal static frmxem_lichsu_solan ngd() { return new frmxem_lichsu_solan(); }
 	}
 
-	internal static class SingletonHolder379
-	{
-		internal static frminkhachhang_chonhanvien nir() { return new frminkhachhang_chonhanvien(); }
-	}
-
 	internal static class SingletonHolder412
 	{
 		internal static frmhoadon_dieuchinh nlf() { return new frmhoadon_dieuchinh(); }

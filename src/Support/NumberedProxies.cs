@@ -470,6 +470,11 @@ namespace Support
 	{
 		internal static void lpw(Timer timer, int interval) { timer.Interval = interval; }
 	}
+
+	internal static class SingletonHolder379
+	{
+		internal static frminkhachhang_chonhanvien nir() { return new frminkhachhang_chonhanvien(); }
+	}
 }
 
 namespace PellaLio
