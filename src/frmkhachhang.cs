@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using CauHinhSerVer_version2;
-using CauHinhSerVer_version1.HamDungChung.lib;
 using PellaLio;
 
 namespace PellaLio.Admin

@@ -35,7 +35,7 @@ namespace PellaLio.Admin
 		private void tongdiem() {
 			try {
 				string sql = "select SUM (NAMTAICHINH) as NAMTAICHINH FROM LOG_KHACHHANG WHERE	MAKH = '0001'";
-				DataTable dt = cls_hamdungchung.rs(clsKetNoi, sql);
+				DataTable dt = clsHamDungChung.rs(clsKetNoi, sql);
 				
 				if(dt.Rows.Count > 0)
 				{
@@ -72,7 +72,7 @@ namespace PellaLio.Admin
 		void txtmakh_DoubleClick(object sender, EventArgs e)
 		{
 			try {
-				PellaLio.frmtimkhachang_booking tmkh = PellaLio.frmtimkhachang_booking.ins();
+				frmtimkhachang_booking tmkh = new frmtimkhachang_booking();
 				tmkh.GetData = new frmtimkhachang_booking.GetString(GetValue);
 				tmkh.ShowDialog();
 			} catch (Exception ex) {

@@ -1,6 +1,6 @@
 namespace PellaLio.Admin
 {
-    partial class frmkhachhang_the
+    partial class frmloaithevip
     {
         private System.ComponentModel.IContainer components = null;
 

@@ -50,9 +50,9 @@ namespace PellaLio.Admin {
         }
         
         public string maqt_new() {
-            string sql = PellaLio.AObject.KeyTableCT_QT;
-            string glPlusCode = PellaLio.aObject.GetIDfromCodeQT(ketNoi, sql, PellaLio.AObject.KeyTableCT_QT1);
-            string newIDVoucher = PellaLio.AObject.getIDVoucher_function(ketNoi, glPlusCode, PellaLio.AObject.KeyTableCT_QT2);
+            string sql = PellaLio.aObject.KeyTableCT_QT;
+            string glPlusCode = PellaLio.aObject.GetIDfromCodeQT(ketNoi, sql, PellaLio.aObject.KeyTableCT_QT1);
+            string newIDVoucher = PellaLio.aObject.getIDVoucher_function(ketNoi, glPlusCode, PellaLio.aObject.KeyTableCT_QT2);
             return newIDVoucher;
         }
         

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Text.RegularExpressions;
 
@@ -7,6 +8,9 @@ namespace CauHinhSerVer_version2
     /// <summary>Shared record helpers (frmdatban_quanlyxacnhan, frmkhachhang_quattang_them).</summary>
     public static class clsHamDungChung
     {
+        /// <summary>The rows of the query.</summary>
+        public static DataTable rs(ConnectionSettings settings, string sql) => settings.GetDataTable(sql);
+
         /// <summary>
         /// Deletes the rows that the query selects: the caller hands the SELECT ... FROM table WHERE ...
         /// that finds the record, and the same FROM ... WHERE ... is run as a DELETE.
