@@ -129,6 +129,10 @@ CREATE TABLE dbo.KHACHHANG (
     NgayTraNo datetime NULL,
     PhuongThucTraNo nvarchar(100) NULL,
     MA_NVKD nvarchar(50) NULL,
+    ThayDoi int NULL,
+    DangXuly int NULL,
+    BinhthuongThanhly int NULL,
+    NhohanSolai int NULL,
     PRIMARY KEY (ID)
 )
 GO
@@ -176,6 +180,7 @@ CREATE TABLE dbo.Ma_Card_VIP (
     dieukien nvarchar(100) NULL,
     ghichu nvarchar(255) NULL,
     phantram_giamgia int NULL,
+    nguoitao nvarchar(100) NULL,
     PRIMARY KEY (Ma_Card)
 )
 GO
@@ -208,3 +213,238 @@ CREATE TABLE dbo.Ban (
     Status nvarchar(20) NULL
 )
 GO
+
+-- part: customers
+-- Customers of the customer list (frmkhachhang): the list shows the rows whose IDKH is the chosen employee's
+-- code and DMTT '0' (DMTT '1' marks a deleted customer); STT is numbered by the screen. The list's base query
+-- (Class.ueda) serves its rights check too, so rights rows live here as well: ID_CHUCNANG (the ribbon item),
+-- IDNV (the employee), MACN '0', QUYEN the rights joined by '|' ("them|sua|xoa").
+CREATE TABLE dbo.TTKH (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IDKH nvarchar(50) NULL,
+    MAKH nvarchar(50) NULL,
+    TENDHV nvarchar(200) NULL,
+    GIOITINH nvarchar(10) NULL,
+    DIACHI nvarchar(255) NULL,
+    DT nvarchar(50) NULL,
+    NGHENGHIEP nvarchar(100) NULL,
+    LUONG float NULL,
+    HANGKH int NULL,
+    DMTT nvarchar(1) NULL,
+    EMAIL nvarchar(100) NULL,
+    NGAYLAP datetime NULL,
+    TINHCONTENT nvarchar(1) NULL,
+    NGUOILIENLAC nvarchar(100) NULL,
+    TANG float NULL,
+    NGAYNHAP datetime NULL,
+    KHUVUC nvarchar(100) NULL,
+    QUAN nvarchar(100) NULL,
+    ID_CHUCNANG nvarchar(50) NULL,
+    IDNV nvarchar(50) NULL,
+    MACN nvarchar(10) NULL,
+    QUYEN nvarchar(100) NULL
+)
+GO
+-- The next customer code for frmkhachhang_them (column tenkh_new): KH and a four-digit number.
+CREATE PROCEDURE dbo.fs_drNCC_New
+    @loai nvarchar(50)
+AS
+SELECT N'KH' + RIGHT(N'0000' + CAST(COUNT(*) + 1 AS nvarchar(10)), 4) AS tenkh_new FROM dbo.TTKH WHERE MAKH IS NOT NULL
+GO
+-- Saves the customer that frmkhachhang_them adds, under the employee who looks after it (IDKH), so that it
+-- shows in that employee's list; the region and district come as their names.
+CREATE PROCEDURE dbo.fs_drNCC
+    @makh nvarchar(50),
+    @tenkh nvarchar(200),
+    @ngay datetime,
+    @tinhcontent nvarchar(1),
+    @email nvarchar(100),
+    @sodienthoai nvarchar(50),
+    @nguoilienlac nvarchar(100),
+    @tang float,
+    @manhanvien nvarchar(50),
+    @ngaynhap datetime,
+    @hangkh int,
+    @khuvuc nvarchar(100),
+    @quan nvarchar(100)
+AS
+INSERT INTO dbo.TTKH (IDKH, MAKH, TENDHV, DT, HANGKH, DMTT, EMAIL, NGAYLAP, TINHCONTENT, NGUOILIENLAC, TANG, NGAYNHAP, KHUVUC, QUAN)
+VALUES (@manhanvien, @makh, @tenkh, @sodienthoai, @hangkh, N'0', @email, @ngay, @tinhcontent, @nguoilienlac, @tang, @ngaynhap, @khuvuc, @quan)
+GO
+-- Regions and their districts offered by frmkhachhang_them (a district names its region by TenKhu).
+CREATE TABLE dbo.dm_khuvuc (
+    MaKhu nvarchar(50) NOT NULL PRIMARY KEY,
+    TenKhu nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.dm_quan (
+    MaQuan nvarchar(50) NOT NULL PRIMARY KEY,
+    TenQuan nvarchar(100) NULL,
+    TenKhu nvarchar(100) NULL
+)
+GO
+-- Areas offered by the customer edit dialog (PellaLio.Admin.frmkhachhang_sua); trangthai 'True' for one in use.
+CREATE TABLE dbo.KhuVuc (
+    MaKhuVuc nvarchar(50) NOT NULL PRIMARY KEY,
+    TenKhuVuc nvarchar(100) NULL,
+    trangthai nvarchar(10) NULL
+)
+GO
+-- Customers moved to the "Ánh Sáng Tối" list (frmkhachhang_anhsang_toi).
+CREATE TABLE dbo.Khachhang_anhsang_toi (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ID_MKH nvarchar(50) NULL,
+    Ngay_chuyen datetime NULL
+)
+GO
+-- Settings row: how many days ahead birthdays are reminded (frmnhacsinhnhat writes it, frmkhachhang_ds_sinhnhat
+-- reads it). One row, written by UPDATE; NULL until set.
+CREATE TABLE dbo.CONSTANT (
+    SONGAY_SINHNHAT int NULL
+)
+GO
+INSERT INTO dbo.CONSTANT (SONGAY_SINHNHAT) VALUES (NULL)
+GO
+-- The customers that frminkhachhang_chonhanvien prints for an employee: Bophan is the code of the employee who
+-- looks after the customer, with the customer's state flags.
+CREATE VIEW dbo.vInKhachhang AS
+SELECT kh.MAKH, kh.TENKH, kh.SDT, kh.DIACHI, kh.NGAYSINH, kh.MA_NVKD AS Bophan,
+    kh.ThayDoi, kh.DangXuly, kh.BinhthuongThanhly, kh.NhohanSolai
+FROM dbo.KHACHHANG kh
+GO
+-- VIP cards (frmkhachhang_thevip_sua). The card types offered: code and name of each Ma_Card_VIP row.
+CREATE PROCEDURE dbo.SP_THEVIP_LOAD_COMBOBOX_TIM
+AS
+SELECT Ma_Card AS THEVIP_MA, loaithe AS THEVIP_TEN FROM dbo.Ma_Card_VIP ORDER BY Ma_Card
+GO
+-- The type of the card @mathe as it was activated.
+CREATE PROCEDURE dbo.SP_THEVIP_LS_KICHHOAT
+    @mathe nvarchar(50)
+AS
+SELECT m.Ma_Card AS THEVIP_MA, m.loaithe AS THEVIP_TEN, v.NgayKichHoat
+FROM dbo.TheVIP v INNER JOIN dbo.Ma_Card_VIP m ON m.loaithe = v.LoaiThe WHERE v.MaThe = @mathe
+GO
+-- The card that @mathe replaces, if it is there.
+CREATE PROCEDURE dbo.SP_CHECK_THAY_THE_THEVIP
+    @mathe nvarchar(50)
+AS
+SELECT MaThe, MaKhachHang, LoaiThe, MaSoThe, NgayKichHoat, ThoiHan FROM dbo.TheVIP WHERE MaThe = @mathe
+GO
+-- The customer @makh, if it is there.
+CREATE PROCEDURE dbo.SP_CHECK_KH
+    @makh nvarchar(50)
+AS
+SELECT MAKH, TENKH FROM dbo.KHACHHANG WHERE MAKH = @makh
+GO
+-- A row when the server that runs it is the SQL database (asked of the online server).
+CREATE PROCEDURE dbo.SP_CHECK_ISSQL
+AS
+SELECT 1 AS ISSQL
+GO
+-- Saves the edited card @makh_the: its customer, type (the code of a Ma_Card_VIP row; TheVIP keeps the
+-- type's name), card number, activation date and validity.
+CREATE PROCEDURE dbo.SP_KH_SUA_THEVIP
+    @makh nvarchar(50),
+    @loaithe nvarchar(50),
+    @masothe nvarchar(50),
+    @ngaykichhoat nvarchar(50),
+    @thoihan nvarchar(50),
+    @makh_the nvarchar(50)
+AS
+UPDATE dbo.TheVIP SET MaKhachHang = @makh,
+    LoaiThe = ISNULL((SELECT loaithe FROM dbo.Ma_Card_VIP WHERE Ma_Card = @loaithe), @loaithe),
+    MaSoThe = @masothe, NgayKichHoat = @ngaykichhoat, ThoiHan = @thoihan
+WHERE MaThe = @makh_the
+GO
+-- Adds a VIP card type (frmloaithevip_them).
+CREATE PROCEDURE dbo.ISP_insertLOAIVIP
+    @MaVIP nvarchar(50),
+    @LoaiThe nvarchar(100),
+    @GhiChu nvarchar(255),
+    @NguoiTao nvarchar(100)
+AS
+INSERT INTO dbo.Ma_Card_VIP (Ma_Card, loaithe, ghichu, nguoitao) VALUES (@MaVIP, @LoaiThe, @GhiChu, @NguoiTao)
+GO
+-- Gifts. The gift catalogue (frmquatang_sua) with its units, and the service groups that frmquatang_them adds.
+CREATE TABLE dbo.cmdvt (
+    mdvt nvarchar(50) NOT NULL PRIMARY KEY,
+    tdvt nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.cmqt (
+    maqt nvarchar(50) NOT NULL PRIMARY KEY,
+    tenqt nvarchar(200) NULL,
+    mdvt nvarchar(50) NULL,
+    gia float NULL,
+    ghichu nvarchar(255) NULL
+)
+GO
+CREATE TABLE dbo.nhomkydinhtt (
+    kydinh nvarchar(50) NOT NULL PRIMARY KEY,
+    kyqui nvarchar(200) NULL,
+    tenkydinh nvarchar(200) NULL,
+    ghichu nvarchar(255) NULL,
+    mkyd nvarchar(50) NULL,
+    phi_trigiado float NULL
+)
+GO
+-- Gifts given to customers (frmkhachhang_quatang_sua): the customers, the gift records (the date first: the
+-- dialog shows column 0), the gifts offered with their value (code in makh), and the save.
+CREATE TABLE dbo.tbl_khachhang (
+    makh nvarchar(50) NOT NULL PRIMARY KEY,
+    tenkh nvarchar(200) NULL,
+    sodienthoai nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.tbl_khachhang_quatang (
+    ngaytang datetime NULL,
+    id nvarchar(50) NOT NULL PRIMARY KEY,
+    makh nvarchar(50) NULL,
+    maquatang nvarchar(50) NULL,
+    trigia float NULL,
+    soluong float NULL,
+    thanhtien float NULL,
+    manhanvien nvarchar(50) NULL
+)
+GO
+CREATE VIEW dbo.View_Khachhang AS
+SELECT maqt AS makh, tenqt, gia AS thanhtien, gia AS laikhachhang FROM dbo.cmqt
+GO
+-- Adds the gift record @id, or updates it when it is there (the edit dialog saves through it).
+CREATE PROCEDURE dbo.proc_khachhang_quatang_Add
+    @makh nvarchar(50),
+    @maquatang nvarchar(50),
+    @trigia float,
+    @soluong float,
+    @thanhtien float,
+    @manhanvien nvarchar(50),
+    @ngay datetime,
+    @id nvarchar(50)
+AS
+BEGIN
+    IF EXISTS (SELECT 1 FROM dbo.tbl_khachhang_quatang WHERE id = @id)
+        UPDATE dbo.tbl_khachhang_quatang SET makh = @makh, maquatang = @maquatang, trigia = @trigia, soluong = @soluong,
+            thanhtien = @thanhtien, manhanvien = @manhanvien, ngaytang = @ngay WHERE id = @id
+    ELSE
+        INSERT INTO dbo.tbl_khachhang_quatang (ngaytang, id, makh, maquatang, trigia, soluong, thanhtien, manhanvien)
+        VALUES (@ngay, @id, @makh, @maquatang, @trigia, @soluong, @thanhtien, @manhanvien)
+END
+GO
+-- Vouchers given to customers (frmkhachhang_quattang_them): amount, points, surcharge, dates as the dialog
+-- writes them (dd/MM/yyyy hh:mm:ss); and the customers' yearly totals it sums.
+CREATE TABLE dbo.CHITIEU_KHACHHANG_QUATANG (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MAKH nvarchar(50) NULL,
+    SOTIEN float NULL,
+    SODIEM nvarchar(50) NULL,
+    PHUTHUHAPHAI float NULL,
+    NGAYTANG nvarchar(30) NULL,
+    NGAYNHAP nvarchar(30) NULL
+)
+GO
+CREATE TABLE dbo.LOG_KHACHHANG (
+    MAKH nvarchar(50) NULL,
+    NAMTAICHINH float NULL
+)
+GO
+-- end of part: customers
