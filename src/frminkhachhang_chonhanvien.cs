@@ -52,7 +52,7 @@ namespace PellaLio.Admin
                 try
                 {
 
-                    string strSQL_bophan = "select Bophan from Nhanvien where Manhanvien=''";
+                    string strSQL_bophan = "select Bophan from Nhanvien where Manhanvien='" + txtmanv.Text.Replace("'", "''") + "'";
                     DataTable dtBophan = clsKetNoi.GetDataTable(strSQL_bophan);
                     string Bophan = dtBophan.Rows[0][0].ToString();
 

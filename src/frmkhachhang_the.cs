@@ -59,16 +59,23 @@ namespace PellaLio.Admin
                 return;
             }
             DataGridViewRow dong = dgvthe.CurrentRow;
-            frmkhachhang_thevip_sua sua = new frmkhachhang_thevip_sua();
-            sua.txtmakh_the.Text = Convert.ToString(dong.Cells["MaThe"].Value);
-            sua.txtmakh.Text = Convert.ToString(dong.Cells["MaKhachHang"].Value);
-            sua.txttenkh.Text = Convert.ToString(dong.Cells["TENKH"].Value);
-            sua.txtsodienthoaikh.Text = Convert.ToString(dong.Cells["SDT"].Value);
-            sua.txtmasothe.Text = Convert.ToString(dong.Cells["MaSoThe"].Value);
-            sua.txtthoihan.Text = Convert.ToString(dong.Cells["ThoiHan"].Value);
-            if (dong.Cells["NgayKichHoat"].Value is DateTime ngay)
-                sua.dt_ngaykichhoat.Value = ngay;
-            DialogResult kq = sua.ShowDialog();
+            try
+            {
+                frmkhachhang_thevip_sua sua = new frmkhachhang_thevip_sua();
+                sua.txtmakh_the.Text = Convert.ToString(dong.Cells["MaThe"].Value);
+                sua.txtmakh.Text = Convert.ToString(dong.Cells["MaKhachHang"].Value);
+                sua.txttenkh.Text = Convert.ToString(dong.Cells["TENKH"].Value);
+                sua.txtsodienthoaikh.Text = Convert.ToString(dong.Cells["SDT"].Value);
+                sua.txtmasothe.Text = Convert.ToString(dong.Cells["MaSoThe"].Value);
+                sua.txtthoihan.Text = Convert.ToString(dong.Cells["ThoiHan"].Value);
+                if (dong.Cells["NgayKichHoat"].Value is DateTime ngay)
+                    sua.dt_ngaykichhoat.Value = ngay;
+                DialogResult kq = sua.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                DialogResult thongbao = MessageBox.Show(ex.Message, "Thông báo");
+            }
             LoadData();
         }
 

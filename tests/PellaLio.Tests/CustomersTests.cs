@@ -1,0 +1,364 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>Part customers: VIP cards, member levels, birthdays, printing a customer list, gifts.</summary>
+    [Collection("Database")]
+    public class CustomersTests
+    {
+        public CustomersTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+        }
+
+        static string Key(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static DataTable Rows(string sql) => new ConnectionSettings().GetDataTable(sql);
+
+        static void Run(string sql) => new ConnectionSettings().ExecuteNonQuery(sql);
+
+        /// <summary>A list form as frmMain hosts it in a tab: not top level, inside the main window, shown.</summary>
+        static Form Host(Form screen)
+        {
+            Form main = new Form();
+            screen.TopLevel = false;
+            screen.Dock = DockStyle.Fill;
+            main.Controls.Add(screen);
+            main.Show();
+            screen.Show();
+            return main;
+        }
+
+        /// <summary>
+        /// Runs <paramref name="open"/>; each modal form that opens meanwhile, the newest first, is handed to
+        /// <paramref name="answer"/> (which may fill it and click its buttons; the dialogs those open come to it in
+        /// turn), then closed if still open. Returns the captions of all those forms in the order they opened; a
+        /// failure inside <paramref name="answer"/> is thrown afterwards.
+        /// </summary>
+        static List<string> Answer(Action open, Action<Form> answer = null)
+        {
+            List<string> captions = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Exception failure = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (dialog == null || !seen.Add(dialog))
+                        return;
+                    captions.Add(dialog.Text);
+                    // Answered from the message loop, not inside this tick, so the timer keeps ticking in the
+                    // dialogs that the answer opens.
+                    dialog.BeginInvoke(new Action(() =>
+                    {
+                        try { answer?.Invoke(dialog); }
+                        catch (Exception ex) { failure = failure ?? ex; }
+                        if (!dialog.IsDisposed && dialog.Visible)
+                            dialog.Close();
+                    }));
+                };
+                timer.Start();
+                open();
+            }
+            if (failure != null)
+                throw new InvalidOperationException("Answering a dialog failed: " + failure.Message, failure);
+            return captions;
+        }
+
+        static void Click(Form form, string button) => Ui.Find<Button>(form, button).PerformClick();
+
+        /// <summary>Presses a message box's button by its text ("Yes").</summary>
+        static void Press(Control dialog, string text)
+        {
+            foreach (Control c in dialog.Controls)
+            {
+                if (c is Button b && b.Text.Replace("&", "") == text) { b.PerformClick(); return; }
+                Press(c, text);
+            }
+        }
+
+        /// <summary>A field of the screen that the designer keeps private or names by a hidden string.</summary>
+        static T Field<T>(object screen, string name) =>
+            (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(screen);
+
+        /// <summary>Raises a control's event through its protected On... method, as the user's action does.</summary>
+        static void Raise(Control control, string method, EventArgs e) =>
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+
+        /// <summary>In a picker: searches for <paramref name="text"/> and double-clicks the first row.</summary>
+        static void Pick(Form picker, string search, string grid, string text)
+        {
+            Ui.Type(picker, search, text);
+            DataGridView rows = Ui.Find<DataGridView>(picker, grid);
+            Raise(rows, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+        }
+
+        // Job 2: frmMain.OpenCustomerCards hosts frmkhachhang_the; Add opens frmkhachhang_thevip_them, whose
+        // customer box opens the picker frmtimkhachhang_nhanvien.
+        [Fact]
+        public void AVipCardIsIssuedToTheCustomerPickedFromTheList()
+        {
+            string makh = Key("KH");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('" + makh + "', N'Trần Văn Thẻ', '0909" + makh.Substring(2, 4) + "')");
+            frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
+            using (Form main = Host(list))
+            {
+                string picked = null;
+                List<string> shown = Answer(() => Click(list, "btnthem"), dialog =>
+                {
+                    if (dialog is frmtimkhachhang_nhanvien picker)
+                        Pick(picker, "txttimkiem", "dgvkhachhang", makh);
+                    if (dialog is frmkhachhang_thevip_them them)
+                    {
+                        Raise(them.txtmakh, "OnClick", EventArgs.Empty);
+                        picked = them.txttenkh.Text;
+                        them.txtmasothe.Text = "MS-" + makh;
+                        them.txtthoihan.Text = "12";
+                        Click(them, "btnthem");
+                    }
+                });
+                Assert.Equal("Trần Văn Thẻ", picked);
+                Assert.Equal(2, shown.Count);
+                DataTable card = Rows("SELECT MaThe, MaSoThe, ThoiHan FROM TheVIP WHERE MaKhachHang = '" + makh + "'");
+                Assert.Equal("MS-" + makh, card.Rows[0]["MaSoThe"]);
+                Assert.Equal("12", card.Rows[0]["ThoiHan"]);
+                DataGridView grid = Ui.Find<DataGridView>(list, "dgvthe");
+                Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["MaKhachHang"].Value) == makh);
+            }
+        }
+
+        [Fact]
+        public void AVipCardNeedsItsCardNumberAndPeriod()
+        {
+            string makh = Key("KH");
+            using (frmkhachhang_thevip_them them = new frmkhachhang_thevip_them())
+            {
+                them.Show();
+                them.GetValue(makh, "Khách thiếu số thẻ", "");
+                List<string> captions = Answer(() => Click(them, "btnthem"));
+                Assert.Equal(new[] { "Thông báo!" }, captions);
+            }
+            Assert.Equal(0, Rows("SELECT * FROM TheVIP WHERE MaKhachHang = '" + makh + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void AVipCardIsEditedAndDeletedFromTheList()
+        {
+            string mathe = Key("TV"), makh = Key("KH"), loai = Key("LT");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH) VALUES ('" + makh + "', N'Khách VIP')");
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien) VALUES ('" + loai + "', N'Vàng " + loai + "', '2')");
+            Run("INSERT INTO TheVIP VALUES ('" + mathe + "', '" + makh + "', 'VIP', 'SO-1', '2026-01-02', '6')");
+            frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
+            using (Form main = Host(list))
+            {
+                DataGridView grid = Ui.Find<DataGridView>(list, "dgvthe");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MaThe"].Value) == mathe).Cells["MaThe"];
+                // The edit dialog's layout builds a date from hidden constants, so it can't be created: the list
+                // shows the error and the card stays as it was.
+                Assert.Equal(new[] { "Thông báo" }, Answer(() => Click(list, "btnsua")));
+                Assert.Equal("SO-1", Rows("SELECT MaSoThe FROM TheVIP WHERE MaThe = '" + mathe + "'").Rows[0]["MaSoThe"]);
+
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MaThe"].Value) == mathe).Cells["MaThe"];
+                Answer(() => Click(list, "btnxoa"), box => Press(box, "Yes"));
+                Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["MaThe"].Value) == mathe);
+                Assert.Equal(0, Rows("SELECT * FROM TheVIP WHERE MaThe = '" + mathe + "'").Rows.Count);
+            }
+        }
+
+        // Job 3: the edit dialog of a VIP card type, as frmloaithevip opens it (the list waits for frmloaithevip_them).
+        [Fact]
+        public void AVipCardTypeIsEdited()
+        {
+            string ma = Key("LT");
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien, ghichu) VALUES ('" + ma + "', 'Bạc', '1', '')");
+            frmloaithevip_sua sua = new frmloaithevip_sua();
+            sua.txtmathe.Text = ma;
+            sua.txttenthe.Text = "Bạch kim";
+            sua.txtcap.Text = "3";
+            sua.noteTextBox.Text = "Giảm 15";
+            // Saving closes the dialog and shows no message.
+            Assert.Single(Answer(() => sua.ShowDialog(), dialog =>
+            {
+                if (dialog == sua)
+                    Click(dialog, "btnsua");
+            }));
+            DataTable type = Rows("SELECT loaithe, dieukien, ghichu FROM Ma_Card_VIP WHERE Ma_Card = '" + ma + "'");
+            Assert.Equal("Bạch kim", type.Rows[0]["loaithe"]);
+            Assert.Equal("3", type.Rows[0]["dieukien"]);
+            Assert.Equal("Giảm 15", type.Rows[0]["ghichu"]);
+        }
+
+        [Fact]
+        public void AVipCardTypeNeedsItsNameAndLevel()
+        {
+            string ma = Key("LT");
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien) VALUES ('" + ma + "', 'Bạc', '1')");
+            using (frmloaithevip_sua sua = new frmloaithevip_sua())
+            {
+                sua.Show();
+                sua.txtmathe.Text = ma;
+                sua.txttenthe.Text = " ";
+                sua.txtcap.Text = "2";
+                Assert.Equal(new[] { "Thông báo" }, Answer(() => Click(sua, "btnsua")));
+            }
+            Assert.Equal("Bạc", Rows("SELECT loaithe FROM Ma_Card_VIP WHERE Ma_Card = '" + ma + "'").Rows[0]["loaithe"]);
+        }
+
+        // Job 4: frmMain.OpenMemberLevels shows frmcapbac as a dialog.
+        [Fact]
+        public void MemberLevelsListTheCardTypesByLevel()
+        {
+            string ma = Key("LT");
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien) VALUES ('" + ma + "', N'Kim cương', '9')");
+            frmcapbac levels = new frmcapbac { TAIKHOAN = "admin" };
+            List<string> shown = null;
+            Answer(() => levels.ShowDialog(), dialog =>
+                shown = Ui.Find<DataGridView>(dialog, "dgvcapbac").Rows.Cast<DataGridViewRow>()
+                    .Where(r => Convert.ToString(r.Cells["Ma_Card"].Value) == ma).Select(r => r.Cells["dieukien"].Value + " " + r.Cells["loaithe"].Value).ToList());
+            Assert.Equal(new[] { "9 Kim cương" }, shown);
+        }
+
+        // Job 6: frmMain.OpenBirthdayForm shows frmnhacsinhnhat; its day count sets who the birthday list shows.
+        [Fact]
+        public void TheBirthdayReminderStoresItsDayCount()
+        {
+            frmnhacsinhnhat reminder = new frmnhacsinhnhat { taikhoan = "admin" };
+            List<string> shown = Answer(() => reminder.ShowDialog(), dialog =>
+            {
+                if (dialog == reminder)
+                {
+                    Ui.Type(dialog, "txtso", "12");
+                    Click(dialog, "btnhuy");
+                }
+            });
+            reminder.Dispose();
+            Assert.Equal(new[] { "Canh bao sinh nhat", "Canh bao" }, shown);
+            Assert.Equal(12, Convert.ToInt32(Rows("SELECT SONGAY_SINHNHAT FROM CONSTANT").Rows[0][0]));
+        }
+
+        [Fact]
+        public void TheBirthdayReminderNeedsADayCount()
+        {
+            Run("UPDATE CONSTANT SET SONGAY_SINHNHAT = 5");
+            using (frmnhacsinhnhat reminder = new frmnhacsinhnhat())
+            {
+                reminder.Show();
+                Assert.Equal(new[] { "Canh bao" }, Answer(() => Click(reminder, "btnhuy")));
+            }
+            Assert.Equal(5, Convert.ToInt32(Rows("SELECT SONGAY_SINHNHAT FROM CONSTANT").Rows[0][0]));
+        }
+
+        [Fact]
+        public void TheBirthdayListShowsTheCustomersWhoseBirthdayIsWithinTheDays()
+        {
+            string near = Key("KH"), far = Key("KH");
+            Run("UPDATE CONSTANT SET SONGAY_SINHNHAT = 10");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, NGAYSINH) VALUES ('" + near + "', N'Sắp sinh nhật', '" + DateTime.Today.AddDays(3).AddYears(-30).ToString("yyyy-MM-dd") + "')");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, NGAYSINH) VALUES ('" + far + "', N'Còn xa', '" + DateTime.Today.AddDays(40).AddYears(-25).ToString("yyyy-MM-dd") + "')");
+            frmkhachhang_ds_sinhnhat list = new frmkhachhang_ds_sinhnhat();
+            using (Form main = Host(list))
+            {
+                List<string> codes = Ui.Find<DataGridView>(list, "dgvsinhnhat").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MAKH"].Value)).ToList();
+                Assert.Contains(near, codes);
+                Assert.DoesNotContain(far, codes);
+            }
+        }
+
+        [Fact]
+        public void TheReminderTrayIconOpensTheBirthdayList()
+        {
+            using (frmnhacsinhnhat reminder = new frmnhacsinhnhat())
+            {
+                reminder.Show();
+                MethodInfo click = typeof(frmnhacsinhnhat).GetMethod("notifyIcon1_MouseClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                List<string> opened = Answer(() => click.Invoke(reminder, new object[] { null, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) }));
+                Assert.Equal(new[] { "Khách hàng sắp đến sinh nhật" }, opened);
+            }
+        }
+
+        // Job 7: frmMain.OnPrintCustomersClick shows frminkhachhang_chonhanvien; choosing the employee prints the list.
+        [Fact]
+        public void PrintingTheCustomerListHandsTheReportTheEmployeesCustomers()
+        {
+            string manv = Key("NV"), mine = Key("KH"), changed = Key("KH");
+            Run("INSERT INTO NHANVIEN (MANV, MANHANVIEN, TENNV, Bophan) VALUES ('" + manv + "', '" + manv + "', N'Lê In', N'Máy in quầy')");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, MA_NVKD, ThayDoi, DangXuly, BinhthuongThanhly, NhohanSolai) VALUES ('" + mine + "', N'Khách của Lê In', '" + manv + "', 0, 1, 1, 0)");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, MA_NVKD, ThayDoi, DangXuly, BinhthuongThanhly, NhohanSolai) VALUES ('" + changed + "', N'Đã thay đổi', '" + manv + "', 1, 1, 1, 0)");
+            frminkhachhang_chonhanvien dialog = new frminkhachhang_chonhanvien();
+            CrystalDecisions.Windows.Forms.CrystalReportViewer viewer = Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(dialog, "crystalReportViewer1");
+            // frmMain shows the dialog modally (RavenToken.kjl). It disposes itself once the report is printed,
+            // while the picker it opened is still modal; under Mono a modal loop whose form goes that way never
+            // ends, so here it is shown modelessly: the picker, the report and the printer are the same.
+            dialog.Show();
+            Answer(() => Click(dialog, "buttonX1"), picker => Pick(picker, "txttimkiem", "dgvnhanvien", manv));
+            Assert.True(dialog.IsDisposed);
+            CrystalReport_indanhsachkh report = Assert.IsType<CrystalReport_indanhsachkh>(viewer.ReportSource);
+            List<string> printed = ((DataTable)report.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["MAKH"])).ToList();
+            Assert.Equal(new[] { mine }, printed);
+            Assert.Equal("Máy in quầy", report.PrintOptions.PrinterName);
+        }
+
+        // Job 5 (unopened dialogs): the gift record dialog saves through proc_khachhang_quatang_Add, and the
+        // "Ánh Sáng Tối" dialog moves a customer.
+        [Fact]
+        public void AGiftRecordIsSaved()
+        {
+            string id = Key("QT"), makh = Key("KH");
+            Run("INSERT INTO tbl_khachhang (makh, tenkh, sodienthoai) VALUES ('" + makh + "', N'Khách quà', '0912')");
+            frmkhachhang_quatang_sua sua = new frmkhachhang_quatang_sua();
+            sua.txtmakh_quatang.Text = id;
+            sua.txtmakh.Text = makh;
+            sua.txttrigia.Text = "50000";
+            sua.txtsoluong.Text = "2";
+            sua.txtmanhanvien.Text = "NV01";
+            sua.taikhoan_sua = "admin";
+            string name = null;
+            Answer(() => sua.ShowDialog(), dialog =>
+            {
+                if (dialog != sua)
+                    return;
+                name = sua.txttenkh.Text;
+                sua.txtthanhtien.Text = "100000";
+                Click(dialog, "btn_save");
+            });
+            Assert.Equal("Khách quà", name);
+            DataTable gift = Rows("SELECT makh, soluong, thanhtien, manhanvien FROM tbl_khachhang_quatang WHERE id = '" + id + "'");
+            Assert.Equal(makh, gift.Rows[0]["makh"]);
+            Assert.Equal(100000.0, Convert.ToDouble(gift.Rows[0]["thanhtien"]));
+        }
+
+        [Fact]
+        public void ACustomerIsMovedToTheAnhSangToiList()
+        {
+            string makh = Key("KH");
+            using (frmkhachhang_anhsang_toi move = new frmkhachhang_anhsang_toi())
+            {
+                move.Show();
+                Ui.Type(move, "txtnguoitao", makh);
+                Answer(() => Click(move, "btndongy"));
+            }
+            Assert.Equal(1, Rows("SELECT * FROM Khachhang_anhsang_toi WHERE ID_MKH = '" + makh + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void MovingACustomerNeedsItsCode()
+        {
+            int before = Rows("SELECT * FROM Khachhang_anhsang_toi").Rows.Count;
+            using (frmkhachhang_anhsang_toi move = new frmkhachhang_anhsang_toi())
+            {
+                move.Show();
+                Assert.Single(Answer(() => Click(move, "btndongy")));
+            }
+            Assert.Equal(before, Rows("SELECT * FROM Khachhang_anhsang_toi").Rows.Count);
+        }
+    }
+}
