@@ -271,6 +271,12 @@ AS
 INSERT INTO dbo.TTKH (IDKH, MAKH, TENDHV, DT, HANGKH, DMTT, EMAIL, NGAYLAP, TINHCONTENT, NGUOILIENLAC, TANG, NGAYNHAP, KHUVUC, QUAN)
 VALUES (@manhanvien, @makh, @tenkh, @sodienthoai, @hangkh, N'0', @email, @ngay, @tinhcontent, @nguoilienlac, @tang, @ngaynhap, @khuvuc, @quan)
 GO
+-- Staff by name and birth date, where frmkhachhang_them looks up the name of the employee it is given.
+CREATE TABLE dbo.nhansu (
+    ht nvarchar(100) NULL,
+    ngaysinh datetime NULL
+)
+GO
 -- Regions and their districts offered by frmkhachhang_them (a district names its region by TenKhu).
 CREATE TABLE dbo.dm_khuvuc (
     MaKhu nvarchar(50) NOT NULL PRIMARY KEY,
@@ -364,6 +370,10 @@ CREATE PROCEDURE dbo.ISP_insertLOAIVIP
     @NguoiTao nvarchar(100)
 AS
 INSERT INTO dbo.Ma_Card_VIP (Ma_Card, loaithe, ghichu, nguoitao) VALUES (@MaVIP, @LoaiThe, @GhiChu, @NguoiTao)
+GO
+-- The codes of the VIP card types where frmloaithevip_them's code proposal looks for the highest one
+-- (clsDataBase.Lay_Bien_Cau_Hinh through EmberProbe: column SPVIP of LoaiThe).
+CREATE VIEW dbo.LoaiThe AS SELECT Ma_Card AS SPVIP FROM dbo.Ma_Card_VIP
 GO
 -- Gifts. The gift catalogue (frmquatang_sua) with its units, and the service groups that frmquatang_them adds.
 CREATE TABLE dbo.cmdvt (

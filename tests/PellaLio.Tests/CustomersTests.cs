@@ -360,5 +360,173 @@ namespace PellaLio.Tests
             }
             Assert.Equal(before, Rows("SELECT * FROM Khachhang_anhsang_toi").Rows.Count);
         }
+
+#if CUSTOMERS_STAFF
+        // Job 1 (waits for part staff's frmkhuvuc_them and frmquan_them, which frmkhachhang_them and
+        // PellaLio.Admin.frmkhachhang_sua open): frmMain.OpenCustomers hosts frmkhachhang for the employee IDNV.
+        static frmkhachhang CustomerList(string idnv)
+        {
+            return new frmkhachhang { IDNV = idnv, ID_CHUCNANG = "29" };
+        }
+
+        static void ChooseEmployee(frmkhachhang list, string manv)
+        {
+            // The name box's custom button (txttennhanvien.ButtonCustomClick) opens the employee picker modelessly.
+            typeof(frmkhachhang).GetMethod("txttennhanvien_ButtonCustomClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { null, EventArgs.Empty });
+            Pick(Application.OpenForms.OfType<frmtimnhanvien_baolanh>().Last(), "txttimkiem", "dgvnhanvien", manv);
+        }
+
+        [Fact]
+        public void CustomersOfAnEmployeeAreSearchedAddedAndDeleted()
+        {
+            string manv = Key("NV"), idnv = Key("ID");
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES ('" + manv + "', N'Phạm Quản Lý')");
+            Run("INSERT INTO TTKH (ID_CHUCNANG, IDNV, MACN, QUYEN) VALUES ('29', '" + idnv + "', '0', 'them|sua|xoa')");
+            Run("INSERT INTO TTKH (IDKH, MAKH, TENDHV, DIACHI, HANGKH, DMTT) VALUES ('" + manv + "', 'KHA', N'Nguyễn A', N'1 Lê Lợi', 3, '0')");
+            Run("INSERT INTO dm_khuvuc (MaKhu, TenKhu) VALUES ('" + manv + "', N'Khu " + manv + "')");
+            Run("INSERT INTO dm_quan (MaQuan, TenQuan, TenKhu) VALUES ('" + manv + "', N'Quận 1', N'Khu " + manv + "')");
+            frmkhachhang list = CustomerList(idnv);
+            using (Form main = Host(list))
+            {
+                DataGridView grid = Ui.Find<DataGridView>(list, "dgvthongtinkhachhang");
+                ChooseEmployee(list, manv);
+                Assert.Equal(new[] { "Nguyễn A" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["TENDHV"].Value)));
+                Ui.Type(list, "txtdiachikhachhang", "2 Lê Lợi");
+                Assert.Equal(0, grid.Rows.Count);
+
+                Answer(() => Click(list, "btn_them"), dialog =>
+                {
+                    if (dialog is frmtimnhanvien_baolanh picker)
+                        Pick(picker, "txttimkiem", "dgvnhanvien", manv);
+                    if (dialog is frmkhachhang_them them)
+                    {
+                        Ui.Type(them, "txtTenKhachHang", "Khách mới");
+                        Ui.Type(them, "txtsodienthoai", "0903");
+                        Raise(them.txtmanhanvien, "OnDoubleClick", EventArgs.Empty);
+                        Pick(Application.OpenForms.OfType<frmtimnhanvien_baolanh>().Last(), "txttimkiem", "dgvnhanvien", manv);
+                        Click(them, "btndongy");
+                    }
+                });
+                DataTable added = Rows("SELECT MAKH, DT, KHUVUC, DMTT FROM TTKH WHERE IDKH = '" + manv + "' AND TENDHV = N'Khách mới'");
+                Assert.StartsWith("KH", Convert.ToString(added.Rows[0]["MAKH"]));
+                Assert.Equal("0903", added.Rows[0]["DT"]);
+                Assert.Equal("Khu " + manv, added.Rows[0]["KHUVUC"]);
+                Assert.Equal(2, grid.Rows.Count);
+
+                // Delete walks the listed rows and marks DMTT '1' by IDKH, the employee's code here; it commits its one
+                // transaction inside that walk, so it is run on a single listed row.
+                Ui.Type(list, "txttenkhachhang", "Khách mới");
+                Assert.Equal(1, grid.Rows.Count);
+                List<string> shown = Answer(() => Click(list, "btn_xoa"), box =>
+                {
+                    if (box.Text == Language.Language.xoa)
+                        Press(box, "Yes");
+                });
+                Assert.Equal(new[] { Language.Language.xoa, "" }, shown);
+                Assert.Equal("1", Rows("SELECT DMTT FROM TTKH WHERE IDKH = '" + manv + "' AND TENDHV = N'Khách mới'").Rows[0][0]);
+                Assert.Equal(0, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ACustomerNeedsAName()
+        {
+            string manv = Key("NV");
+            Run("INSERT INTO dm_khuvuc (MaKhu, TenKhu) VALUES ('" + manv + "', N'Khu " + manv + "')");
+            Run("INSERT INTO dm_quan (MaQuan, TenQuan, TenKhu) VALUES ('" + manv + "', N'Quận 1', N'Khu " + manv + "')");
+            using (frmkhachhang_them them = new frmkhachhang_them())
+            {
+                them.Show();
+                Ui.Type(them, "txtsodienthoai", manv);
+                Assert.Equal(new[] { "Thông báo" }, Answer(() => Click(them, "btndongy")));
+            }
+            Assert.Equal(0, Rows("SELECT * FROM TTKH WHERE DT = '" + manv + "'").Rows.Count);
+        }
+
+        [Fact]
+        public void WithoutRightsTheCustomerButtonsStayOff()
+        {
+            frmkhachhang list = CustomerList(Key("ID"));
+            using (Form main = Host(list))
+                Assert.All(new[] { "btn_them", "btn_sua", "btn_xoa" }, b => Assert.False(Ui.Find<Button>(list, b).Enabled));
+        }
+#endif
+
+#if CUSTOMERS_BOOKING
+        // Job 3 (waits for part booking's clsDataBase, which frmloaithevip_them reaches through EmberProbe and
+        // OnyxLedger): frmMain.OpenVipCardTypes hosts frmloaithevip.
+        [Fact]
+        public void VipCardTypesAreAddedEditedAndDeleted()
+        {
+            string ten = Key("Loại ");
+            frmloaithevip list = new frmloaithevip { IDNV = "NV01", ID_CHUCNANG = "32" };
+            using (Form main = Host(list))
+            {
+                Answer(() => Click(list, "btnthem"), dialog =>
+                {
+                    Ui.Type(dialog, "txttennh", ten);
+                    Ui.Type(dialog, "txtghichu", "10");
+                    Ui.Type(dialog, "txtnguoitao", "admin");
+                    Click(dialog, "buttonX4");
+                });
+                string ma = Convert.ToString(Rows("SELECT Ma_Card FROM Ma_Card_VIP WHERE loaithe = N'" + ten + "'").Rows[0][0]);
+                Assert.StartsWith("MaVIP", ma);
+
+                DataGridView grid = Ui.Find<DataGridView>(list, "dgvloaithe");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Ma_Card"].Value) == ma).Cells["Ma_Card"];
+                Answer(() => Click(list, "btnsua"), dialog =>
+                {
+                    Assert.Equal(ten, Ui.Find<Control>(dialog, "txttenthe").Text);
+                    Ui.Type(dialog, "txtcap", "4");
+                    Click(dialog, "btnsua");
+                });
+                Assert.Equal("4", Rows("SELECT dieukien FROM Ma_Card_VIP WHERE Ma_Card = '" + ma + "'").Rows[0][0]);
+
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["Ma_Card"].Value) == ma).Cells["Ma_Card"];
+                Answer(() => Click(list, "btnxoa"), box => Press(box, "Yes"));
+                Assert.Equal(0, Rows("SELECT * FROM Ma_Card_VIP WHERE Ma_Card = '" + ma + "'").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void AVipCardTypeNeedsANameAndNote()
+        {
+            int before = Rows("SELECT * FROM Ma_Card_VIP").Rows.Count;
+            using (frmloaithevip_them them = new frmloaithevip_them())
+            {
+                them.Show();
+                Ui.Type(them, "txtnguoitao", "admin");
+                Assert.Equal(new[] { "Thông Báo" }, Answer(() => Click(them, "dathang")));
+            }
+            Assert.Equal(before, Rows("SELECT * FROM Ma_Card_VIP").Rows.Count);
+        }
+#endif
+
+#if CUSTOMERS_RESERV
+        // Job 5 (waits for part reserv's frmtimkhachang_booking, the customer picker of frmkhachhang_quattang_them):
+        // the gift list frmkhachhang_quatang, which nothing opens; its list query is hidden, so it shows the load
+        // error, and its add dialog saves a voucher.
+        [Fact]
+        public void AVoucherIsGivenFromTheGiftList()
+        {
+            string makh = Key("KH");
+            using (frmkhachhang_quatang list = new frmkhachhang_quatang { TAIKHOAN = "admin" })
+            {
+                Answer(() => list.Show());
+                Answer(() => Click(list, "cmd_them"), dialog =>
+                {
+                    if (!(dialog is frmkhachhang_quattang_them them))
+                        return;
+                    them.GetValue(makh, "Khách voucher", "0904");
+                    them.txtsotienvoucher.Text = "20000";
+                    them.txtsoluong.Text = "3";
+                    Click(them, "btndong");
+                });
+            }
+            DataTable voucher = Rows("SELECT SOTIEN, SODIEM, PHUTHUHAPHAI FROM CHITIEU_KHACHHANG_QUATANG WHERE MAKH = '" + makh + "'");
+            Assert.Equal(20000.0, Convert.ToDouble(voucher.Rows[0]["SOTIEN"]));
+            Assert.Equal(60000.0, Convert.ToDouble(voucher.Rows[0]["PHUTHUHAPHAI"]));
+        }
+#endif
     }
 }
