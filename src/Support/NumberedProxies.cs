@@ -539,6 +539,11 @@ namespace Support
 	{
 		internal static string NewAreaCode(frmkhuvuc_them f) { return f.makv_new(); }
 	}
+
+	internal static class SingletonHolder379
+	{
+		internal static frminkhachhang_chonhanvien nir() { return new frminkhachhang_chonhanvien(); }
+	}
 }
 
 namespace PellaLio
