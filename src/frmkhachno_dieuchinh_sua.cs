@@ -1,7 +1,6 @@
 using PellaLio;
 using PellaLio.DAL;
 using PellaLio.BLL;
-using PellaLio.frm_controll.frm_ncc_kh;
 namespace PellaLio.Admin
 {
     /// <summary>

@@ -885,6 +885,19 @@ namespace PellaLio.Admin
             #endregion
         }
 
+        /// <summary>
+        /// What still keeps the payment from being saved, "" when nothing does: the amount paid
+        /// must be given and above zero.
+        /// </summary>
+        private string _sqlString_In()
+        {
+            if (txtTra.Text == "")
+                return "chưa nhập số tiền trả)";
+            if (double.Parse(txtTra.Text.Replace(",", "")) <= 0)
+                return "số tiền trả phải lớn hơn 0)";
+            return "";
+        }
+
         private void btoong_Click(object sender, System.EventArgs e)
         {
             string chuoi = _sqlString_In();

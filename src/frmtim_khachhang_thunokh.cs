@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using SERVER;
 using DevComponents.DotNetBar;
 using CauHinhSerVer_version2;
 namespace PellaLio.Admin
@@ -412,13 +411,26 @@ namespace PellaLio.Admin
             string 	makh = dataGridViewX1.CurrentRow.Cells[4].Value.ToString();
             if (LAYDL != null)
             {
-                // Arguments go in the order name, address, phone, tax code, customer code. The
-                // receiver matches them by position only.
-                LAYDL(tenkh,diachi,dienthoai,msthue,makh);
+                // Arguments go in the receiver's order (frmthuno_khachhang.GetValue_tien): id (0
+                // khachhangid), customer code, name, phone, debt (12 dtnokh).
+                LAYDL(dataGridViewX1.CurrentRow.Cells[0].Value.ToString(), makh, tenkh, dienthoai, dataGridViewX1.CurrentRow.Cells[12].Value.ToString());
             }
             // The form is hidden, not closed, so this instance and its last results stay available
             // to the caller.
             this.Hide();
+        }
+
+        /// <summary>Narrows the day or month search to the customers whose name holds the typed text.</summary>
+        private void txttimtenkh_TextChanged(object sender, EventArgs e)
+        {
+            if (checkBoxX1.Checked == true)
+            {
+                lst3();
+            }
+            else if (checkBoxX2.Checked == true)
+            {
+                lst4();
+            }
         }
 
         private void chonduc_Click(object sender, EventArgs e)

@@ -229,14 +229,15 @@ namespace PellaLio.Admin
         }
         private void btnlay_Click(object s, EventArgs e)
         {
-            // Given the SELECT order, cells 2 to 6 hold MAKH, tinhphat, TENKH, MANV and TENNV,
-            // whatever these variable names say. Reordering the SELECT list shifts what the caller
-            // receives.
-            String ENDDATEKProted = Convert.ToString(data_khc.CurrentRow.Cells[2].Value);
-            String CTIET = Convert.ToString(data_khc.CurrentRow.Cells[3].Value);
+            // Given the SELECT order, the caller (frmthuno_nhanvien.GetValue_tien: id, customer
+            // code, name, phone, amount) receives id, MAKH, TENKH, MANV (the list has no phone)
+            // and SOTIEN, whatever these variable names say. Reordering the SELECT list shifts
+            // what the caller receives.
+            String ENDDATEKProted = Convert.ToString(data_khc.CurrentRow.Cells[1].Value);
+            String CTIET = Convert.ToString(data_khc.CurrentRow.Cells[2].Value);
             String noidung = Convert.ToString(data_khc.CurrentRow.Cells[4].Value);
             String FROMDATE = Convert.ToString(data_khc.CurrentRow.Cells[5].Value);
-            String NPROTECTBY = Convert.ToString(data_khc.CurrentRow.Cells[6].Value);
+            String NPROTECTBY = Convert.ToString(data_khc.CurrentRow.Cells[7].Value);
             if (LAYDL != null)
             {
                 LAYDL(ENDDATEKProted, CTIET, noidung, FROMDATE, NPROTECTBY);
@@ -244,6 +245,19 @@ namespace PellaLio.Admin
             // The form closes whether or not a caller attached LAYDL.
             this.Close();
         }
+        /// <summary>Narrows the day or month search to the chosen employee's debts.</summary>
+        private void txtmanv_TextChanged(object s, EventArgs e)
+        {
+            if (cb_daxacnhan.Checked == true)
+            {
+                Load_Data_chuadutra_nv();
+            }
+            else if (cb_chuaxacnhan.Checked == true)
+            {
+                Load_Data_daxacnhan_nv();
+            }
+        }
+
         private void btn_xem_Click(object s, EventArgs e)
         {
             // "Theo ngày" (cb_daxacnhan) loads a single day from dtp1, and "Theo tháng"

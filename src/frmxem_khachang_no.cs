@@ -14,7 +14,7 @@ namespace PellaLio.Admin
 {
     /// <summary>
     /// Form for the debt report. Each report method builds one query from the filter controls,
-    /// binds the result to a new CrystalReport_khachhang_no and shows it in CRposstimekeeping. A
+    /// binds the result to a new CrystalReport_lichsukh_no and shows it in CRposstimekeeping. A
     /// later report in the same click replaces the one shown before it.
     /// </summary>
     public class frmxem_khachang_no : OfficeForm
@@ -664,7 +664,7 @@ namespace PellaLio.Admin
             // compare with DAY/MONTH/YEAR.
             sSQL += " AND DAY(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Day + "' AND MONTH(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Month + "' AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             // Zoom(1) sets the viewer's zoom each time a new report is bound.
@@ -694,7 +694,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "'";
             sSQL += " AND MONTH(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput5.Value.Month + "' AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput5.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -722,7 +722,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "'";
             sSQL += " AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput1.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -754,7 +754,7 @@ namespace PellaLio.Admin
             // day.
             sSQL += " AND PHIEU_BAN_HANG.NgayBan BETWEEN  '" + dateTimeInput3.Value + "' AND '" + dateTimeInput2.Value + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -783,7 +783,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "'";
             sSQL += " ORDER BY KHACHHANG.MA_KH";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -812,7 +812,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "' AND PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbDonggoi.SelectedValue) + "'";
             sSQL += " AND DAY(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Day + "' AND MONTH(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Month + "' AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -840,7 +840,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "' AND PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbDonggoi.SelectedValue) + "'";
             sSQL += " AND MONTH(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput5.Value.Month + "' AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput5.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -868,7 +868,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "' AND PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbDonggoi.SelectedValue) + "'";
             sSQL += " AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput1.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -897,7 +897,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "' AND PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbDonggoi.SelectedValue) + "'";
             sSQL += " AND PHIEU_BAN_HANG.NgayBan BETWEEN  '" + dateTimeInput3.Value + "' AND '" + dateTimeInput2.Value + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -925,7 +925,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "' AND PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbDonggoi.SelectedValue) + "'";
             sSQL += " ORDER BY KHACHHANG.MA_KH";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -964,7 +964,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE KHACHHANG.MA_KH =  '" + SqlText(cmbnhanvien.Text) + "'";
             sSQL += " AND DAY(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Day + "' AND MONTH(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Month + "' AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -992,7 +992,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE KHACHHANG.MA_KH =  '" + SqlText(cmbnhanvien.Text) + "'";
             sSQL += " AND MONTH(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput5.Value.Month + "' AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput5.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -1020,7 +1020,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE KHACHHANG.MA_KH =  '" + SqlText(cmbnhanvien.Text) + "'";
             sSQL += " AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput1.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -1049,7 +1049,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE KHACHHANG.MA_KH =  '" + SqlText(cmbnhanvien.Text) + "'";
             sSQL += " AND PHIEU_BAN_HANG.NgayBan BETWEEN  '" + dateTimeInput3.Value + "' AND '" + dateTimeInput2.Value + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -1077,7 +1077,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE KHACHHANG.MA_KH =  '" + SqlText(cmbnhanvien.Text) + "'";
             sSQL += " ORDER BY KHACHHANG.MA_KH";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -1107,7 +1107,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbdiachibk.SelectedValue) + "'";
             sSQL += " AND DAY(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Day + "' AND MONTH(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Month + "' AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput4.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -1135,7 +1135,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbdiachibk.SelectedValue) + "'";
             sSQL += " AND MONTH(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput5.Value.Month + "' AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput5.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -1163,7 +1163,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbdiachibk.SelectedValue) + "'";
             sSQL += " AND YEAR(PHIEU_BAN_HANG.NgayBan) = '" + dateTimeInput1.Value.Year + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -1191,7 +1191,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbdiachibk.SelectedValue) + "'";
             sSQL += " AND PHIEU_BAN_HANG.NgayBan BETWEEN  '" + dateTimeInput3.Value + "' AND '" + dateTimeInput2.Value + "'";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);
@@ -1219,7 +1219,7 @@ namespace PellaLio.Admin
             sSQL += " WHERE PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbdiachibk.SelectedValue) + "'";
             sSQL += " ORDER BY KHACHHANG.MA_KH";
             DataTable res = ketNoi.getData(sSQL);
-            CrystalReport_khachhang_no view_khachhang_no = new CrystalReport_khachhang_no();
+            CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
             CRposstimekeeping.ReportSource = view_khachhang_no;
             CRposstimekeeping.Zoom(1);

@@ -429,7 +429,7 @@ namespace PellaLio
             {
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmxem_lichsu_khachno");
 
-                Admin.frmxem_lichsu_khachno uc = new Admin.frmxem_lichsu_khachno();
+                Admin.frmxem_khachang_no uc = new Admin.frmxem_khachang_no();
 
                 uc.TopLevel = false;
 

@@ -78,11 +78,6 @@ namespace Support
 		internal static Form pfr() { return new frmphieuthu_dieuchinh(); }
 	}
 
-	internal static class SingletonHolder017
-	{
-		internal static Form mgq() { return new frmkhachno_dieuchinh(); }
-	}
-
 	internal static class SingletonHolder150
 	{
 		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }

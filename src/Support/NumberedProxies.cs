@@ -470,6 +470,11 @@ namespace Support
 	{
 		internal static void lpw(Timer timer, int interval) { timer.Interval = interval; }
 	}
+
+	internal static class SingletonHolder017
+	{
+		internal static frmkhachno_dieuchinh mgq() { return new frmkhachno_dieuchinh(); }
+	}
 }
 
 namespace PellaLio
