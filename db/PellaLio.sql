@@ -208,3 +208,193 @@ CREATE TABLE dbo.Ban (
     Status nvarchar(20) NULL
 )
 GO
+
+-- part: debts
+-- Debt collection and customer history: the tables that the plain SQL of frmthuno_khachhang, frmthuno_nhanvien,
+-- frmthuno_dieuchinh, frmkhachno_dieuchinh(_sua), the debt pickers and the history reports names.
+
+-- frmthuno_khachhang: the customer's account, the cashier's account and the customer's vehicles.
+CREATE TABLE dbo.Khachhang_Nhacungcap (
+    TenDangnhap nvarchar(50) NOT NULL PRIMARY KEY
+)
+GO
+CREATE TABLE dbo.tb_man_hinhchinh (
+    taikhoan nvarchar(50) NOT NULL PRIMARY KEY
+)
+GO
+CREATE TABLE dbo.tb_Childkhachhang (
+    id nvarchar(50) NOT NULL PRIMARY KEY
+)
+GO
+
+-- frmtim_khachhang_thunokh: customers with a debt to collect, from their events (sukienid 8).
+CREATE TABLE dbo.bangkhachhang (
+    khachhangid nvarchar(50) NOT NULL PRIMARY KEY,
+    tenkh nvarchar(200) NULL,
+    dienthoai nvarchar(50) NULL,
+    diachi nvarchar(255) NULL,
+    quanhuyen nvarchar(100) NULL,
+    tinhthanh nvarchar(100) NULL,
+    dtbanhang decimal(18,2) NULL,
+    dtsudung decimal(18,2) NULL,
+    dtnokh decimal(18,2) NULL,
+    ghichu nvarchar(500) NULL,
+    msthue nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.bangloaisukien (
+    sukienid int NOT NULL PRIMARY KEY,
+    sukienthanhtoan nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.bangsukienxayra (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    sukienid int NOT NULL,
+    makh nvarchar(50) NULL,
+    make nvarchar(50) NULL,
+    sodon nvarchar(50) NULL,
+    ngaysukienxayra datetime NULL
+)
+GO
+
+-- frmtim_khachhang_thunonhanvien: the open pawn debts (tennh N'Cầm đồ', TinhTrang 0), and who signed for each loan.
+CREATE TABLE dbo.khtracongno_nv_error (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    makh nvarchar(50) NULL,
+    tenkh nvarchar(200) NULL,
+    manv nvarchar(50) NULL,
+    tennv nvarchar(100) NULL,
+    sotien decimal(18,2) NULL,
+    ngay_di_tra datetime NULL,
+    phuongxa nvarchar(100) NULL,
+    frist_paid_date datetime NULL,
+    paid_due_date datetime NULL,
+    heso float NULL,
+    extended_Payment_Date datetime NULL,
+    demphat int NULL,
+    check_penalty nvarchar(50) NULL,
+    interestedAmount decimal(18,2) NULL,
+    paidAmount decimal(18,2) NULL,
+    paidPenalty int NULL,
+    unpaidAmount decimal(18,2) NULL,
+    type_loan_paid nvarchar(50) NULL,
+    penaltyStatus nvarchar(50) NULL,
+    malh nvarchar(50) NULL,
+    TinhTrang int NOT NULL DEFAULT 0,
+    tennh nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.BaoHiem (
+    MaLD nvarchar(50) NOT NULL,
+    NhanVien nvarchar(100) NULL
+)
+GO
+
+-- frmthuno_nhanvien: the customer's carried-forward debt, the invoice's amount due, the collection ledger
+-- (tientking_nt, with its temporary copy) and the cashier. DM_NHANVIEN is also the staff list of frmxem_lichsu_solan.
+CREATE TABLE dbo.dm_khachhang (
+    matext nvarchar(50) NOT NULL PRIMARY KEY,
+    txtten nvarchar(200) NULL,
+    txtsodienthoai nvarchar(50) NULL,
+    dt_ketchuyen decimal(18,2) NULL,
+    txtnguoicapnhat nvarchar(100) NULL,
+    dtngaycapnhat datetime NULL
+)
+GO
+CREATE TABLE dbo.hd_tong (
+    id int NOT NULL PRIMARY KEY,
+    dtphaithu decimal(18,2) NULL
+)
+GO
+CREATE TABLE dbo.tientking_nt_tamthu (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    txtmadoituong nvarchar(50) NULL,
+    dtdathu decimal(18,2) NULL,
+    dtngay datetime NULL,
+    txtnguoigiaodich nvarchar(100) NULL,
+    dtngaycapnhat datetime NULL,
+    txtlydo nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.tientking_nt (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    txtmadoituong nvarchar(50) NULL,
+    dtdathu decimal(18,2) NULL,
+    dtngay datetime NULL,
+    txtnguoigiaodich nvarchar(100) NULL,
+    dtngaycapnhat datetime NULL,
+    txtlydo nvarchar(50) NULL,
+    txtphieuketoan nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.DM_NHANVIEN (
+    matext nvarchar(50) NULL,
+    txtten nvarchar(100) NULL,
+    MANV nvarchar(50) NULL,
+    TENNV nvarchar(100) NULL,
+    DIENTHOAI nvarchar(50) NULL
+)
+GO
+
+-- frmthuno_dieuchinh: debt collections whose adjusted amount differs from the recorded one, and their adjustments.
+CREATE TABLE dbo.dari_aptd_approot_rq (
+    ID_ThuNo nvarchar(50) NOT NULL PRIMARY KEY,
+    NgayThucThu datetime NULL,
+    SoTien_YctToancua decimal(18,2) NULL,
+    SoTien_YctToancuaDcs decimal(18,2) NULL
+)
+GO
+CREATE TABLE dbo.tblThuno_Dieuchinh_SoLieu (
+    ID_ThuNo_Dieuchinh nvarchar(50) NOT NULL,
+    ID_ThuNo nvarchar(50) NOT NULL,
+    NgayThucThu datetime NULL,
+    Diengiai nvarchar(500) NULL,
+    SoTien_YctToancuaDcs decimal(18,2) NULL
+)
+GO
+
+-- frmkhachno_dieuchinh_sua: the cashier's staff record, by login (PellaLio.DAL.itemclasses.myDataManager).
+CREATE TABLE dbo.PhanQuyen (
+    name nvarchar(50) NOT NULL PRIMARY KEY,
+    TH_THUNGAN nvarchar(50) NULL,
+    HOTEN nvarchar(100) NULL,
+    NGAYSINH datetime NULL,
+    DT nvarchar(50) NULL,
+    BOPHAN nvarchar(100) NULL
+)
+GO
+
+-- frmxem_khachang_no: the staff who look after customers, the sales and the export requests of a customer.
+CREATE TABLE dbo.THANH_VIEN (
+    Ma_TV nvarchar(50) NOT NULL PRIMARY KEY,
+    Ten_TV nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.PHIEU_BAN_HANG (
+    MaBK nvarchar(50) NOT NULL PRIMARY KEY,
+    Ma_KH nvarchar(50) NULL,
+    NgayBan datetime NULL
+)
+GO
+CREATE TABLE dbo.PHIEU_YEU_CAU_XUAT (
+    MaBK nvarchar(50) NOT NULL PRIMARY KEY,
+    Ma_KH nvarchar(50) NULL
+)
+GO
+
+-- frmxem_lichsu_tien: the services and the money history (TRANGTHAI 1 = done).
+CREATE TABLE dbo.DICHVU (
+    DICHVUID nvarchar(50) NOT NULL PRIMARY KEY,
+    DICHVU nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.LICHSUNAPTIEN (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TAIKHOAN nvarchar(50) NULL,
+    PHONGBANID int NULL,
+    NGAYNAP datetime NULL,
+    SOTIEN decimal(18,2) NULL,
+    TRANGTHAI int NOT NULL DEFAULT 1
+)
+GO
+-- end of part: debts
