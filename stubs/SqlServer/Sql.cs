@@ -280,6 +280,7 @@ sealed class Tr
 					W(Ident(k.V) == k.V ? k.V : Ident(k.V)); i++; continue;
 				}
 				case K.QId: i = NameChain(i); continue;
+				case K.Str when NumberContext(i, a, b) && decimal.TryParse(k.V, NumberStyles.Number, CultureInfo.InvariantCulture, out var n): W(n.ToString(CultureInfo.InvariantCulture)); i++; continue;
 				case K.Str: W(Lit(DateContext(i, a, b) && TryDate(k.V, out var d) ? d : k.V)); i++; continue;
 				case K.Num: W(k.V); i++; continue;
 				case K.Bin: W("X'" + (k.V.Length % 2 == 1 ? "0" : "") + k.V + "'"); i++; continue;
@@ -327,6 +328,8 @@ sealed class Tr
 		}
 		int cut = -1;
 		for (int p = 0; p < parts.Count - 1; p++) if (parts[p] == null || (parts[p].K != K.Op && parts[p].V.Equals("dbo", StringComparison.OrdinalIgnoreCase))) cut = p;
+		// After FROM, JOIN, INTO or UPDATE the chain names a table: its schema (qlmp1.bangkhachhang) is dropped too.
+		if (i > 0 && t[i - 1].K == K.Word && t[i - 1].U is "FROM" or "JOIN" or "INTO" or "UPDATE") cut = Math.Max(cut, parts.Count - 2);
 		var keep = parts.Skip(cut + 1).Where(p => p != null).Select(p => p.Op("*") ? "*" : Ident(p.V));
 		W(string.Join(".", keep));
 		return j;
@@ -457,6 +460,14 @@ sealed class Tr
 		if (i - 1 > a && t[i - 1].Is("BETWEEN")) return Infer(AtomStart(i - 1, a), i - 1)?.IsDate == true;
 		if (i - 3 > a && t[i - 1].Is("AND") && t[i - 2].K == K.Str && t[i - 3].Is("BETWEEN")) return Infer(AtomStart(i - 3, a), i - 3)?.IsDate == true;
 		return false;
+	}
+	/// <summary>A quoted number compared with a number (DAY(x) = '5') converts to a number, as in T-SQL.</summary>
+	bool NumberContext(int i, int a, int b)
+	{
+		TType x = null;
+		if (i - 1 > a && t[i - 1].K == K.Op && Cmp.Contains(t[i - 1].V)) x = Infer(AtomStart(i - 1, a), i - 1);
+		else if (i + 2 < b && t[i + 1].K == K.Op && Cmp.Contains(t[i + 1].V)) x = Infer(i + 2, AtomEnd(i + 2, b));
+		return x != null && x.Rank >= 0 && !x.IsDate;
 	}
 	public static bool TryDate(string s, out string norm)
 	{
