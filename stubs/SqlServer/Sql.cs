@@ -280,7 +280,7 @@ sealed class Tr
 					W(Ident(k.V) == k.V ? k.V : Ident(k.V)); i++; continue;
 				}
 				case K.QId: i = NameChain(i); continue;
-				case K.Str when NumberContext(i, a, b) && decimal.TryParse(k.V, NumberStyles.Number, CultureInfo.InvariantCulture, out var n): W(n.ToString(CultureInfo.InvariantCulture)); i++; continue;
+				case K.Str when NumberContext(i, a, b) && decimal.TryParse(k.V, NumberStyles.Number & ~NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var n): W(n.ToString(CultureInfo.InvariantCulture)); i++; continue;
 				case K.Str: W(Lit(DateContext(i, a, b) && TryDate(k.V, out var d) ? d : k.V)); i++; continue;
 				case K.Num: W(k.V); i++; continue;
 				case K.Bin: W("X'" + (k.V.Length % 2 == 1 ? "0" : "") + k.V + "'"); i++; continue;
