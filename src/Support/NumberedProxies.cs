@@ -544,6 +544,11 @@ namespace Support
 	{
 		internal static frminkhachhang_chonhanvien nir() { return new frminkhachhang_chonhanvien(); }
 	}
+
+	internal static class SingletonHolder017
+	{
+		internal static frmkhachno_dieuchinh mgq() { return new frmkhachno_dieuchinh(); }
+	}
 }
 
 namespace PellaLio

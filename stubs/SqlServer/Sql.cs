@@ -327,6 +327,8 @@ sealed class Tr
 		}
 		int cut = -1;
 		for (int p = 0; p < parts.Count - 1; p++) if (parts[p] == null || (parts[p].K != K.Op && parts[p].V.Equals("dbo", StringComparison.OrdinalIgnoreCase))) cut = p;
+		// After FROM, JOIN, INTO or UPDATE the chain names a table: its schema (qlmp1.bangkhachhang) is dropped too.
+		if (i > 0 && t[i - 1].K == K.Word && t[i - 1].U is "FROM" or "JOIN" or "INTO" or "UPDATE") cut = Math.Max(cut, parts.Count - 2);
 		var keep = parts.Skip(cut + 1).Where(p => p != null).Select(p => p.Op("*") ? "*" : Ident(p.V));
 		W(string.Join(".", keep));
 		return j;
