@@ -53,16 +53,6 @@ namespace Support
 		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
 	}
 
-	internal static class SingletonHolder313
-	{
-		internal static frmxem_lichsu_tien ndo() { return new frmxem_lichsu_tien(); }
-	}
-
-	internal static class SingletonHolder346
-	{
-		internal static frmxem_lichsu_solan ngd() { return new frmxem_lichsu_solan(); }
-	}
-
 	internal static class SingletonHolder412
 	{
 		internal static frmhoadon_dieuchinh nlf() { return new frmhoadon_dieuchinh(); }

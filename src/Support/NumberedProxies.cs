@@ -549,6 +549,16 @@ namespace Support
 	{
 		internal static frmkhachno_dieuchinh mgq() { return new frmkhachno_dieuchinh(); }
 	}
+
+	internal static class SingletonHolder313
+	{
+		internal static frmxem_lichsu_tien ndo() { return new frmxem_lichsu_tien(); }
+	}
+
+	internal static class SingletonHolder346
+	{
+		internal static frmxem_lichsu_solan ngd() { return new frmxem_lichsu_solan(); }
+	}
 }
 
 namespace PellaLio
