@@ -208,3 +208,148 @@ CREATE TABLE dbo.Ban (
     Status nvarchar(20) NULL
 )
 GO
+
+-- part: adjust
+-- Invoice adjustment: frmhoadon_dieuchinh_sua (and its plain lookups), frmhoadon_dieuchinh_huybill,
+-- frmhoadon_dieuchinh_thanhtoan, frmnhanvien_xacnhankymoi.
+
+-- The lines of a sales invoice (HoaDonBan); frmhoadon_dieuchinh_huybill cancels them with it.
+CREATE TABLE dbo.ChitietHoadon (
+    Mahoadon nvarchar(50) NULL,
+    Status nvarchar(20) NULL,
+    lyduchinh nvarchar(500) NULL
+)
+GO
+-- Bookings: paying an adjusted invoice with a voucher marks the bookings of that voucher (trangthai '5a').
+CREATE TABLE dbo.datbans (
+    madatban nvarchar(50) NULL,
+    Stt nvarchar(10) NULL,
+    trangthai nvarchar(10) NULL,
+    mathevoucher nvarchar(50) NULL,
+    ngayxacnhantrave nvarchar(20) NULL,
+    ngaycapnhat nvarchar(20) NULL
+)
+GO
+-- Vouchers used on a booking: who confirmed it, its value, when.
+CREATE TABLE dbo.thevoucher_sudung (
+    madatban nvarchar(50) NULL,
+    nhanvienxacnhan nvarchar(50) NULL,
+    tienthevoucher float NULL,
+    ngay nvarchar(20) NULL,
+    ngaygio nvarchar(20) NULL,
+    mathevoucher nvarchar(50) NULL
+)
+GO
+-- Staff who look after a customer (the care staff code of an invoice); Stt '1' = active.
+CREATE TABLE dbo.Categorys_labors (
+    Manhanvien nvarchar(50) NULL,
+    Hoten nvarchar(100) NULL,
+    Stt nvarchar(10) NULL
+)
+GO
+-- Messages sent for a booking (guid = booking code); the GuestRoom message of status '9' names its guest.
+CREATE TABLE dbo.messages_sendings (
+    guid nvarchar(50) NULL,
+    channels nvarchar(50) NULL,
+    status nvarchar(10) NULL,
+    message_to nvarchar(200) NULL,
+    Stt nvarchar(10) NULL
+)
+GO
+-- Payment kinds of the adjustment payment (manhom 'DIEUCHINH').
+CREATE TABLE dbo.hopdong (
+    mahang nvarchar(50) NULL,
+    manhom nvarchar(50) NULL
+)
+GO
+-- Employees who may guarantee a debt: mota is the amount each may sign for; a password means "ask the customer".
+CREATE TABLE dbo.tblDanhMucNhanVien (
+    manv nvarchar(50) NULL,
+    matkhau nvarchar(50) NULL,
+    mota nvarchar(200) NULL,
+    donvi nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.tblDanhMucKhachHang (
+    makh nvarchar(50) NULL,
+    tenkh nvarchar(100) NULL
+)
+GO
+-- Invoices of the adjustment payment's receipt (sophieu = invoice code, madatban = its booking), with their
+-- lines and services.
+CREATE TABLE dbo.tblHoaDonBanHang (
+    sophieu nvarchar(50) NULL,
+    madatban nvarchar(50) NULL,
+    makh nvarchar(50) NULL,
+    manv nvarchar(50) NULL,
+    tongtien float NULL,
+    tientra float NULL
+)
+GO
+CREATE TABLE dbo.tblHoaDonBanHangChiTiet (
+    sophieu nvarchar(50) NULL,
+    tenhang nvarchar(100) NULL,
+    soluong float NULL,
+    dongia float NULL
+)
+GO
+CREATE TABLE dbo.tblHoaDonBanHangDichVu (
+    sophieu nvarchar(50) NULL,
+    tendichvu nvarchar(100) NULL,
+    sotien float NULL
+)
+GO
+-- The money of one invoice, for the debt slips.
+CREATE VIEW dbo.hienthitiencua_1hoadon AS
+SELECT sophieu AS mahoadon, madatban, makh, manv, tongtien, tientra, tongtien - tientra AS conlai
+FROM dbo.tblHoaDonBanHang
+GO
+-- What has been paid against a booking slip.
+CREATE PROCEDURE dbo.sp_select_tien_tra_theo_phieu @madatban nvarchar(50)
+AS
+SELECT sophieu, tientra FROM dbo.tblHoaDonBanHang WHERE madatban = @madatban AND tientra > 0
+GO
+-- frmnhanvien_xacnhankymoi: the registrations of a booking (madangky) that a staff member confirms by
+-- fingerprint; the grid shows them and the confirmation writes username, ghichu, email and the [Chọn] value.
+CREATE TABLE dbo.quantri_dangky (
+    madangky nvarchar(50) NULL,
+    diachi nvarchar(200) NULL,
+    email nvarchar(100) NULL,
+    [Chọn] nvarchar(50) NULL,
+    username nvarchar(50) NULL,
+    ghichu nvarchar(500) NULL,
+    chondulieu nvarchar(50) NULL
+)
+GO
+-- Staff accounts that confirm: read by position (1 phone, 2 email, 3 address, 4 username, 5 company,
+-- 6 note); type is the fingerprint Tag.
+CREATE TABLE dbo.quantri (
+    quantri_ma nvarchar(50) NOT NULL PRIMARY KEY,
+    dienthoai nvarchar(50) NULL,
+    email nvarchar(100) NULL,
+    diachi nvarchar(200) NULL,
+    username nvarchar(50) NULL,
+    congty nvarchar(100) NULL,
+    ghichu nvarchar(500) NULL,
+    type nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.quantri_vantay (
+    quantri_ma nvarchar(50) NULL
+)
+GO
+-- Enrolled fingerprints pushed into the reader (Tag identifies the finger, FingerData its template).
+CREATE TABLE dbo.chamcong_vantay (
+    Tag int NULL,
+    FingerData nvarchar(max) NULL,
+    FingerIndex int NULL,
+    IndexingValue int NULL
+)
+GO
+-- Readers: serial (read first) and model.
+CREATE TABLE dbo.chamcong_sensor (
+    sensorserial nvarchar(50) NULL,
+    sensormodel nvarchar(50) NULL
+)
+GO
+-- end of part: adjust

@@ -26,7 +26,7 @@ namespace PellaLio.Admin
             }
             else
             {
-                ProcessPaymentAdjustment();
+                SavePaymentAdjustment();
             }
         }
         #region Printer

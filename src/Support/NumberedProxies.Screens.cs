@@ -53,11 +53,6 @@ namespace Support
 		internal static string oog(frmhoadon_dieuchinh_sua f) { return f.BuildItemsSummary(); }
 	}
 
-	internal static class StaticHolder258
-	{
-		internal static frmhoadon_dieuchinh_thanhtoan ooi() { return new frmhoadon_dieuchinh_thanhtoan(); }
-	}
-
 	internal static class StaticHolder308
 	{
 		internal static frmphieuchi_dieuchinh otg() { return new frmphieuchi_dieuchinh(); }
@@ -131,20 +126,6 @@ namespace Support
 	internal static class SingletonHolder445
 	{
 		internal static Form nnt() { return new frmkhohang(); }
-	}
-
-	internal static class InstanceHolder05
-	{
-		internal static void LogError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-		internal static void WriteError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-		internal static void owz(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
-	}
-
-	internal static class InstanceHolder21
-	{
-		internal static void LogError(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
-		internal static void WriteErrorLog(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
-		internal static void pdh(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
 	}
 
 }

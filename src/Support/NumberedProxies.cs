@@ -13,6 +13,7 @@ namespace Support
 	using DevComponents.DotNetBar;
 	using DevComponents.DotNetBar.Controls;
 	using PellaLio.Admin;
+	using CauHinhSerVer_version2;
 
 	internal static class StaticHolder014
 	{
@@ -469,6 +470,25 @@ namespace Support
 	internal static class tz
 	{
 		internal static void lpw(Timer timer, int interval) { timer.Interval = interval; }
+	}
+
+	internal static class StaticHolder258
+	{
+		internal static frmhoadon_dieuchinh_thanhtoan ooi() { return new frmhoadon_dieuchinh_thanhtoan(); }
+	}
+
+	internal static class InstanceHolder05
+	{
+		internal static void LogError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
+		internal static void WriteError(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
+		internal static void owz(ConnectionSettings kn, string message) { clsLogFile.ghi(kn, message); }
+	}
+
+	internal static class InstanceHolder21
+	{
+		internal static void LogError(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
+		internal static void WriteErrorLog(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
+		internal static void pdh(ConnectionSettings kn, string message, string detail) { clsLogFile.ghi_API(kn, message, detail); }
 	}
 }
 

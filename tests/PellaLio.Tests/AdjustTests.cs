@@ -1,0 +1,296 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// Invoice adjustment. frmhoadon_dieuchinh_sua opens the cancel dialog, the payment dialog and the
+    /// fingerprint confirmation, each with new, the fields it fills and ShowDialog; the tests do the same.
+    /// The list (frmhoadon_dieuchinh) and the edit dialog wait for the booking part's screens
+    /// (frmdatban_thevoucher, frmdatban_chitiet_them): their tests are under BOOKING_SCREENS.
+    /// </summary>
+    [Collection("Database")]
+    public class AdjustTests
+    {
+        public AdjustTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+        }
+
+        [Fact]
+        public void CancellingAnInvoiceMarksItItsLinesAndItsTableCancelled()
+        {
+            string key = Key(), bill = "HD" + key, table = "T" + key, manager = "QL" + key;
+            Sql($"INSERT INTO HoaDonBan (Mahoadon, Soban, Ngayban) VALUES (N'{bill}', N'{table}', N'2024-05-01')");
+            Sql($"INSERT INTO ChitietHoadon (Mahoadon, Status) VALUES (N'{bill}', N'Done')");
+            Sql($"INSERT INTO Ban (maban, Soban, Status) VALUES (N'{table}', N'{table}', N'Busy')");
+            Sql($"INSERT INTO NHANVIEN (MANV, TENNV) VALUES (N'{manager}', N'Quản lý {key}')");
+            using (frmhoadon_dieuchinh_huybill hb = CancelDialog(bill, table, key))
+                Modal(hb, () =>
+                {
+                    Raise(hb.txtmaql, "OnDoubleClick", EventArgs.Empty);
+                    Pick<frmtimnhanvien_baolanh>("txttimkiem", manager, "dgvnhanvien");
+                    Assert.Equal("Quản lý " + key, hb.txthotenql.Text);
+                    Ui.Type(hb, "txtpx", "Khách đổi ý");
+                    Assert.Empty(Ui.Click(hb, "btoke"));
+                });
+            DataRow invoice = Sql($"SELECT Statusban, lyduchinh FROM HoaDonBan WHERE Mahoadon = N'{bill}'").Rows[0];
+            Assert.Equal("Cancel", invoice["Statusban"]);
+            Assert.StartsWith("NV01/Khách đổi ý/", (string)invoice["lyduchinh"]);
+            Assert.EndsWith("/" + manager, (string)invoice["lyduchinh"]);
+            Assert.Equal("Cancel", Sql($"SELECT Status FROM ChitietHoadon WHERE Mahoadon = N'{bill}'").Rows[0][0]);
+            Assert.Equal("Cancel", Sql($"SELECT Status FROM Ban WHERE maban = N'{table}'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void CancellingAnInvoiceNeedsTheManagerCode()
+        {
+            string key = Key(), bill = "HD" + key;
+            Sql($"INSERT INTO HoaDonBan (Mahoadon, Soban) VALUES (N'{bill}', N'T{key}')");
+            using (frmhoadon_dieuchinh_huybill hb = CancelDialog(bill, "T" + key, key))
+                Modal(hb, () =>
+                {
+                    Ui.Type(hb, "txtpx", "Khách đổi ý");
+                    Assert.Equal(new[] { "Xư lý nhập" }, Ui.Click(hb, "btoke"));
+                });
+            Assert.Equal(DBNull.Value, Sql($"SELECT Statusban FROM HoaDonBan WHERE Mahoadon = N'{bill}'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void AFingerprintConfirmsTheTickedRegistrations()
+        {
+            string key = Key(), booking = "DB" + key, finger = "finger-" + key;
+            int tag = new Random().Next(100000, 999999);
+            Sql($"INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (N'{booking}', N'Q1-{key}', N'kh{key}', N'Phòng 2')");
+            Sql($"INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES (N'QT{key}', N'0901', N'nv{key}', N'Q1', N'u{key}', N'PL', N'', N'{tag}')");
+            Sql($"INSERT INTO quantri_vantay (quantri_ma) VALUES (N'QT{key}')");
+            Sql($"INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES ({tag}, N'{finger}', 1, 0)");
+            Sql($"INSERT INTO NHANVIEN (username, DIACHI) VALUES (N'u{key}', N'Q1-{key}')");
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", finger);
+            try
+            {
+                using (frmnhanvien_xacnhankymoi frm = StaffConfirmation(booking))
+                    Modal(frm, () =>
+                    {
+                        WaitFor(() => Ui.Find<Control>(frm, "textbox_tenquantri").Text == "u" + key);
+                        Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
+                        Ui.Type(frm, "textbox_noidung", "Đã ký");
+                        Assert.Empty(Ui.Click(frm, "buttonX6"));
+                    });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+            }
+            DataRow row = Sql($"SELECT username, ghichu, email, chondulieu FROM quantri_dangky WHERE madangky = N'{booking}'").Rows[0];
+            Assert.Equal(new object[] { "u" + key, "Đã ký", "nv" + key, "Phòng 2" }, row.ItemArray);
+        }
+
+        [Fact]
+        public void ConfirmingNeedsAFingerprint()
+        {
+            string key = Key(), booking = "DB" + key;
+            Sql($"INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (N'{booking}', N'Q1', N'kh{key}', N'Phòng 2')");
+            using (frmnhanvien_xacnhankymoi frm = StaffConfirmation(booking))
+                Modal(frm, () =>
+                {
+                    Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
+                    Assert.Equal(new[] { "Thông báo" }, Ui.Click(frm, "buttonX6"));
+                });
+            Assert.Equal(DBNull.Value, Sql($"SELECT username FROM quantri_dangky WHERE madangky = N'{booking}'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void ThePaymentShowsTheDebtLeftAndWhatTheGuarantorMaySign()
+        {
+            string key = Key(), guarantor = "BL" + key;
+            Sql($"INSERT INTO NHANVIEN (MANV, TENNV) VALUES (N'{guarantor}', N'Bảo lãnh {key}')");
+            Sql($"INSERT INTO tblDanhMucNhanVien (manv, matkhau, mota) VALUES (N'{guarantor}', N'', N'5000000')");
+            using (frmhoadon_dieuchinh_thanhtoan tt = PaymentDialog(key, "1500000"))
+                Modal(tt, () =>
+                {
+                    tt.txtkhachtra_vietnam.Text = "1000000";
+                    Assert.Equal(500000.ToString("#,##0"), tt.txtnolai_tienvietnam.Text);
+                    Raise(tt.txtmanv_baolanh, "OnClick", EventArgs.Empty);
+                    Pick<frmtimnhanvien_baolanh>("txttimkiem", guarantor, "dgvnhanvien");
+                    Assert.Equal(guarantor, tt.txtmanv_baolanh.Text);
+                    Assert.Equal("Bảo lãnh " + key, tt.txthotennv.Text);
+                    Assert.Equal("5000000", Ui.Find<Control>(tt, "txtsotienchophepkyno").Text);
+                });
+        }
+
+        [Fact]
+        public void ThePaidAmountRefusesLetters()
+        {
+            using (frmhoadon_dieuchinh_thanhtoan tt = PaymentDialog(Key(), "1500000"))
+                Modal(tt, () =>
+                {
+                    KeyPressEventArgs letter = new KeyPressEventArgs('a');
+                    using (DialogGuard guard = new DialogGuard(tt))
+                    {
+                        Raise(tt.txtkhachtra_vietnam, "OnKeyPress", letter);
+                        Assert.Equal(new[] { "Thông báo" }, guard.Captions);
+                    }
+                    Assert.True(letter.Handled);
+                });
+        }
+
+#if BOOKING_SCREENS
+        [Fact]
+        public void TheInvoiceListOpensAsATabAndItsHiddenQueryFindsNothing()
+        {
+            using (Form host = new Form())
+            using (frmhoadon_dieuchinh form = new frmhoadon_dieuchinh())
+            {
+                // As frmMain.OnInvoiceAdjustmentClick hosts it in a tab.
+                form.TAIKHOAN = "admin";
+                form.TopLevel = false;
+                form.Dock = DockStyle.Fill;
+                host.Controls.Add(form);
+                host.Show();
+                form.Show();
+                Field<CheckBox>(form, "chk_ngay").Checked = true;
+                using (DialogGuard guard = new DialogGuard(host))
+                {
+                    Field<Button>(form, "btnxem").PerformClick();
+                    Field<Button>(form, "btn_sua").PerformClick();
+                    Assert.Single(guard.Captions);
+                }
+                Assert.Equal(0, Field<DataGridView>(form, "dataGridView1").RowCount);
+            }
+        }
+
+        [Fact]
+        public void EditingAnInvoiceTakesTheChosenCustomerAndHisCareStaff()
+        {
+            string key = Key(), customer = "KH" + key;
+            Sql($"INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (N'{customer}', N'Khách {key}', N'0909', N'CS{key}')");
+            Sql($"INSERT INTO Categorys_labors (Manhanvien, Hoten, Stt) VALUES (N'CS{key}', N'Chăm sóc {key}', N'1')");
+            using (frmhoadon_dieuchinh_sua sua = new frmhoadon_dieuchinh_sua())
+            {
+                // As frmhoadon_dieuchinh.btn_sua_Click fills it.
+                sua.USER = "admin";
+                sua.txtmadatban.Text = "DB" + key;
+                sua.cmbban.Text = "T" + key;
+                Modal(sua, () =>
+                {
+                    Raise(sua.txtmakh, "OnDoubleClick", EventArgs.Empty);
+                    Pick<frmtimkhachhang_suadatban>("txttimkiem", customer, "dgvkhachhang");
+                    Assert.Equal("Khách " + key, sua.txttenkh.Text);
+                    Assert.Equal("CS" + key, sua.txtnhanvien_cs.Text);
+                    Assert.Equal("Chăm sóc " + key, sua.txthotennvcs.Text.Normalize());
+                });
+            }
+        }
+#endif
+
+        #region helpers
+        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 10);
+
+        static DataTable Sql(string sql) => new ConnectionSettings().GetDataTable(sql);
+
+        /// <summary>As frmhoadon_dieuchinh_sua.OpenCancelBillForm fills it from the invoice on screen.</summary>
+        static frmhoadon_dieuchinh_huybill CancelDialog(string bill, string table, string key)
+        {
+            frmhoadon_dieuchinh_huybill hb = new frmhoadon_dieuchinh_huybill();
+            Library.SetValueToControls(hb.txtmanv, "NV01");
+            Library.SetValueToControls(hb.txthotennv, "Thu ngân");
+            Library.SetValueToControls(hb.txtmahoadon, bill);
+            Library.SetValueToControls(hb.txtsoban, table);
+            Library.SetValueToControls(hb.txtdatban, "DB" + key);
+            return hb;
+        }
+
+        /// <summary>As frmhoadon_dieuchinh_sua.OpenStaffConfirmDialog fills it.</summary>
+        static frmnhanvien_xacnhankymoi StaffConfirmation(string booking)
+        {
+            frmnhanvien_xacnhankymoi frm = new frmnhanvien_xacnhankymoi();
+            Library.SetValueToControls(frm.txtmadatban, booking);
+            return frm;
+        }
+
+        /// <summary>As frmhoadon_dieuchinh_sua.SaveAdjustedInvoice fills it: the amount due in all three amount boxes.</summary>
+        static frmhoadon_dieuchinh_thanhtoan PaymentDialog(string key, string due)
+        {
+            frmhoadon_dieuchinh_thanhtoan tt = new frmhoadon_dieuchinh_thanhtoan();
+            Library.SetValueToControls(tt.txtmakh, "KH" + key);
+            Library.SetValueToControls(tt.txttenkh, "Khách " + key);
+            Library.SetValueToControls(tt.txtsodienthoaikh, "0909");
+            Library.SetValueToControls(tt.txtmadatban, "DB" + key);
+            Library.SetValueToControls(tt.txtsoban, "T" + key);
+            Library.SetValueToControls(tt.txtmahoadon, "HD" + key);
+            Library.SetValueToControls(tt.txttongtienkhachtra, due);
+            Library.SetValueToControls(tt.txtkhachtra_vietnam, due);
+            Library.SetValueToControls(tt.txttientiepkhach, due);
+            Library.SetValueToControls(tt.txtthungan, "NV01");
+            tt.manhanvien_chamsoc = "CS" + key;
+            return tt;
+        }
+
+        /// <summary>
+        /// Shows the dialog with ShowDialog, as its opener does, and runs the test's steps inside it once it
+        /// is up (the messages its Load shows are answered first); closes it afterwards if it is still open.
+        /// </summary>
+        static void Modal(Form form, Action steps)
+        {
+            Exception failure = null;
+            DialogGuard loading = new DialogGuard(form);
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    if (!form.Visible || Application.OpenForms.Cast<Form>().Any(f => f != form && f.Modal))
+                        return;
+                    timer.Stop();
+                    loading.Dispose();
+                    try { steps(); }
+                    catch (Exception ex) { failure = ex; }
+                    if (!form.IsDisposed && form.Visible)
+                        form.Close();
+                };
+                timer.Start();
+                form.ShowDialog();
+            }
+            loading.Dispose();
+            if (failure != null)
+                ExceptionDispatchInfo.Capture(failure).Throw();
+        }
+
+        /// <summary>Chooses the row found for <paramref name="search"/> in the picker that is open, by double-click.</summary>
+        static void Pick<T>(string searchBox, string search, string gridName) where T : Form
+        {
+            T picker = Application.OpenForms.OfType<T>().Last();
+            Ui.Type(picker, searchBox, search);
+            DataGridView grid = Ui.Find<DataGridView>(picker, gridName);
+            Assert.Equal(search, grid.Rows[0].Cells[0].Value);
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+        }
+
+        /// <summary>Raises a control's event as the user's action would (its protected On... method).</summary>
+        static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+
+        /// <summary>Lets the screen's queued work (the reader's events) run until the condition holds.</summary>
+        static void WaitFor(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < end)
+                Application.DoEvents();
+            Assert.True(condition());
+        }
+        #endregion
+    }
+}
