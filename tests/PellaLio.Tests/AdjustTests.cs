@@ -79,7 +79,7 @@ namespace PellaLio.Tests
                 using (frmnhanvien_xacnhankymoi frm = StaffConfirmation(booking))
                     Modal(frm, () =>
                     {
-                        WaitFor(() => Ui.Find<Control>(frm, "textbox_tenquantri").Text == "u" + key);
+                        WaitFor(frm, () => Ui.Find<Control>(frm, "textbox_tenquantri").Text == "u" + key);
                         Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
                         Ui.Type(frm, "textbox_noidung", "Đã ký");
                         Assert.Empty(Ui.Click(frm, "buttonX6"));
@@ -117,7 +117,7 @@ namespace PellaLio.Tests
                 Modal(tt, () =>
                 {
                     tt.txtkhachtra_vietnam.Text = "1000000";
-                    Assert.Equal(500000.ToString("#,##0"), tt.txtnolai_tienvietnam.Text);
+                    Assert.Equal(500000, Convert.ToDouble(tt.txtnolai_tienvietnam.Text));
                     Raise(tt.txtmanv_baolanh, "OnClick", EventArgs.Empty);
                     Pick<frmtimnhanvien_baolanh>("txttimkiem", guarantor, "dgvnhanvien");
                     Assert.Equal(guarantor, tt.txtmanv_baolanh.Text);
@@ -237,28 +237,43 @@ namespace PellaLio.Tests
         /// <summary>
         /// Shows the dialog with ShowDialog, as its opener does, and runs the test's steps inside it once it
         /// is up (the messages its Load shows are answered first); closes it afterwards if it is still open.
+        /// Mono's DataGridView can't paint a column header whose style has no font (.NET takes the grid's):
+        /// that paint error is let pass, any other error raised while the dialog runs fails the test.
         /// </summary>
         static void Modal(Form form, Action steps)
         {
             Exception failure = null;
-            DialogGuard loading = new DialogGuard(form);
-            using (Timer timer = new Timer { Interval = 50 })
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) =>
             {
-                timer.Tick += (s, e) =>
+                if (!(e.Exception is ArgumentNullException && e.Exception.StackTrace.Contains("DataGridViewColumnHeaderCell.Paint")))
+                    failure = failure ?? e.Exception;
+            };
+            Application.ThreadException += onError;
+            DialogGuard loading = new DialogGuard(form);
+            try
+            {
+                using (Timer timer = new Timer { Interval = 50 })
                 {
-                    if (!form.Visible || Application.OpenForms.Cast<Form>().Any(f => f != form && f.Modal))
-                        return;
-                    timer.Stop();
-                    loading.Dispose();
-                    try { steps(); }
-                    catch (Exception ex) { failure = ex; }
-                    if (!form.IsDisposed && form.Visible)
-                        form.Close();
-                };
-                timer.Start();
-                form.ShowDialog();
+                    timer.Tick += (s, e) =>
+                    {
+                        if (!form.Visible || Application.OpenForms.Cast<Form>().Any(f => f != form && f.Modal))
+                            return;
+                        timer.Stop();
+                        loading.Dispose();
+                        try { steps(); }
+                        catch (Exception ex) { failure = failure ?? ex; }
+                        if (!form.IsDisposed && form.Visible)
+                            form.Close();
+                    };
+                    timer.Start();
+                    form.ShowDialog();
+                }
             }
-            loading.Dispose();
+            finally
+            {
+                loading.Dispose();
+                Application.ThreadException -= onError;
+            }
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
         }
@@ -284,11 +299,15 @@ namespace PellaLio.Tests
             (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
         /// <summary>Lets the screen's queued work (the reader's events) run until the condition holds.</summary>
-        static void WaitFor(Func<bool> condition)
+        static void WaitFor(Form form, Func<bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(10);
-            while (!condition() && DateTime.Now < end)
-                Application.DoEvents();
+            using (DialogGuard guard = new DialogGuard(form))
+            {
+                while (!condition() && DateTime.Now < end)
+                    Application.DoEvents();
+                Assert.Empty(guard.Captions);
+            }
             Assert.True(condition());
         }
         #endregion
