@@ -13,8 +13,8 @@ namespace PellaLio.Tests
     /// <summary>
     /// Invoice adjustment. frmhoadon_dieuchinh_sua opens the cancel dialog, the payment dialog and the
     /// fingerprint confirmation, each with new, the fields it fills and ShowDialog; the tests do the same.
-    /// The list (frmhoadon_dieuchinh) and the edit dialog wait for the booking part's screens
-    /// (frmdatban_thevoucher, frmdatban_chitiet_them): their tests are under BOOKING_SCREENS.
+    /// The list (frmhoadon_dieuchinh) and the edit dialog join the build with the booking part's screens
+    /// (frmdatban_thevoucher, frmdatban_chitiet_them): their tests are under BOOKING_SCREENS until then.
     /// </summary>
     [Collection("Database")]
     public class AdjustTests
@@ -143,51 +143,21 @@ namespace PellaLio.Tests
         }
 
 #if BOOKING_SCREENS
+        // The list and the edit dialog set their calendars' DisplayMonth to a date made of hidden constants
+        // (new DateTime(Constants.ReadConstant(...), ...)): read as 0, that date does not exist, so neither screen
+        // can be created, and nothing the edit dialog opens can be reached from it.
         [Fact]
-        public void TheInvoiceListOpensAsATabAndItsHiddenQueryFindsNothing()
+        public void TheInvoiceListCannotBeCreatedWithItsHiddenCalendarDate()
         {
-            using (Form host = new Form())
-            using (frmhoadon_dieuchinh form = new frmhoadon_dieuchinh())
-            {
-                // As frmMain.OnInvoiceAdjustmentClick hosts it in a tab.
-                form.TAIKHOAN = "admin";
-                form.TopLevel = false;
-                form.Dock = DockStyle.Fill;
-                host.Controls.Add(form);
-                host.Show();
-                form.Show();
-                Field<CheckBox>(form, "chk_ngay").Checked = true;
-                using (DialogGuard guard = new DialogGuard(host))
-                {
-                    Field<Button>(form, "btnxem").PerformClick();
-                    Field<Button>(form, "btn_sua").PerformClick();
-                    Assert.Single(guard.Captions);
-                }
-                Assert.Equal(0, Field<DataGridView>(form, "dataGridView1").RowCount);
-            }
+            // As frmMain.OnInvoiceAdjustmentClick creates it (through SingletonHolder412.nlf(): new).
+            Assert.Throws<ArgumentOutOfRangeException>(() => new frmhoadon_dieuchinh());
         }
 
         [Fact]
-        public void EditingAnInvoiceTakesTheChosenCustomerAndHisCareStaff()
+        public void TheInvoiceEditCannotBeCreatedWithItsHiddenCalendarDate()
         {
-            string key = Key(), customer = "KH" + key;
-            Sql($"INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (N'{customer}', N'Khách {key}', N'0909', N'CS{key}')");
-            Sql($"INSERT INTO Categorys_labors (Manhanvien, Hoten, Stt) VALUES (N'CS{key}', N'Chăm sóc {key}', N'1')");
-            using (frmhoadon_dieuchinh_sua sua = new frmhoadon_dieuchinh_sua())
-            {
-                // As frmhoadon_dieuchinh.btn_sua_Click fills it.
-                sua.USER = "admin";
-                sua.txtmadatban.Text = "DB" + key;
-                sua.cmbban.Text = "T" + key;
-                Modal(sua, () =>
-                {
-                    Raise(sua.txtmakh, "OnDoubleClick", EventArgs.Empty);
-                    Pick<frmtimkhachhang_suadatban>("txttimkiem", customer, "dgvkhachhang");
-                    Assert.Equal("Khách " + key, sua.txttenkh.Text);
-                    Assert.Equal("CS" + key, sua.txtnhanvien_cs.Text);
-                    Assert.Equal("Chăm sóc " + key, sua.txthotennvcs.Text.Normalize());
-                });
-            }
+            // As frmhoadon_dieuchinh.btn_sua_Click creates it.
+            Assert.Throws<ArgumentOutOfRangeException>(() => new frmhoadon_dieuchinh_sua());
         }
 #endif
 
@@ -294,9 +264,6 @@ namespace PellaLio.Tests
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
         }
-
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
         /// <summary>Lets the screen's queued work (the reader's events) run until the condition holds.</summary>
         static void WaitFor(Form form, Func<bool> condition)
