@@ -13,7 +13,6 @@ namespace Support
 	using DevComponents.DotNetBar;
 	using DevComponents.DotNetBar.Controls;
 	using PellaLio.Admin;
-	using CauHinhSerVer_version2;
 
 	internal static class StaticHolder014
 	{
