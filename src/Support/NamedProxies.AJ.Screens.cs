@@ -13,12 +13,6 @@ namespace Support
 		internal static void lse(frmdanhsachban_new form, string soban, Button button) { form.UpdateBanColor(soban, button); }
 	}
 
-	internal static class DeltaRelay
-	{
-		internal static string ktl(frmdatban_cashier_sua form) { return form.mahodon_new(); }
-		internal static string GetSource(frmdatban_cashier_sua form) { return form.mahodon_new(); }
-	}
-
 	internal static class PriceBracketFactory
 	{
 		internal static Form mbo() { return new frmquytien(); }

@@ -658,6 +658,12 @@ namespace Support
 	{
 		internal static frmnguoidung_doimatkhau ltw() { return new frmnguoidung_doimatkhau(); }
 	}
+
+	internal static class DeltaRelay
+	{
+		internal static string ktl(frmdatban_cashier_sua form) { return form.mahodon_new(); }
+		internal static string GetSource(frmdatban_cashier_sua form) { return form.mahodon_new(); }
+	}
 }
 
 namespace PellaLio.Admin

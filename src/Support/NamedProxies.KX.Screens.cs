@@ -8,9 +8,4 @@ namespace Support
 
     // frmdatban_cashier_sua's cancel-bill dialog, frmhuybill in its code: frmhoadon_dieuchinh_huybill, the cancel-bill
     // dialog that its clone frmhoadon_dieuchinh_sua opens with the same five fields.
-    internal static class VioletVault
-    {
-        public static frmhoadon_dieuchinh_huybill kwr() => new frmhoadon_dieuchinh_huybill();
-    }
-
 }

@@ -745,4 +745,9 @@ namespace Support
     {
         public static PellaLio.Admin.frmdatban_thanhtoan_cashier kun() => new PellaLio.Admin.frmdatban_thanhtoan_cashier();
     }
+
+    internal static class VioletVault
+    {
+        public static frmhoadon_dieuchinh_huybill kwr() => new frmhoadon_dieuchinh_huybill();
+    }
 }

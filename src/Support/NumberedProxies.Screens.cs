@@ -18,16 +18,6 @@ namespace Support
 		internal static frmhanghoa onc() { return new frmhanghoa(); }
 	}
 
-	internal static class StaticHolder257
-	{
-		internal static string oog(frmhoadon_dieuchinh_sua f) { return f.BuildItemsSummary(); }
-	}
-
-	internal static class StaticHolder258
-	{
-		internal static frmhoadon_dieuchinh_thanhtoan ooi() { return new frmhoadon_dieuchinh_thanhtoan(); }
-	}
-
 	internal static class StaticHolder308
 	{
 		internal static frmphieuchi_dieuchinh otg() { return new frmphieuchi_dieuchinh(); }
@@ -38,11 +28,6 @@ namespace Support
 		internal static Form ozl() { return new frmquay(); }
 	}
 
-	internal static class StaticHolder416
-	{
-		internal static frmdatban_cashier_sua pdz() { return new frmdatban_cashier_sua(); }
-	}
-
 	internal static class StaticHolder438
 	{
 		internal static Form pfr() { return new frmphieuthu_dieuchinh(); }
@@ -51,11 +36,6 @@ namespace Support
 	internal static class SingletonHolder150
 	{
 		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
-	}
-
-	internal static class SingletonHolder412
-	{
-		internal static frmhoadon_dieuchinh nlf() { return new frmhoadon_dieuchinh(); }
 	}
 
 }

@@ -559,6 +559,26 @@ namespace Support
 	{
 		internal static frmxem_lichsu_solan ngd() { return new frmxem_lichsu_solan(); }
 	}
+
+	internal static class StaticHolder258
+	{
+		internal static frmhoadon_dieuchinh_thanhtoan ooi() { return new frmhoadon_dieuchinh_thanhtoan(); }
+	}
+
+	internal static class StaticHolder257
+	{
+		internal static string oog(frmhoadon_dieuchinh_sua f) { return f.BuildItemsSummary(); }
+	}
+
+	internal static class SingletonHolder412
+	{
+		internal static frmhoadon_dieuchinh nlf() { return new frmhoadon_dieuchinh(); }
+	}
+
+	internal static class StaticHolder416
+	{
+		internal static frmdatban_cashier_sua pdz() { return new frmdatban_cashier_sua(); }
+	}
 }
 
 namespace PellaLio

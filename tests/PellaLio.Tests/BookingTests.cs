@@ -158,7 +158,6 @@ namespace PellaLio.Tests
             }
         }
 
-#if BOOKING_EDIT
         // frmdatban_cashier_sua joins the build with part payment's frmdatban_thanhtoan_cashier, which its payment
         // step names; this test joins with it (remove the #if then).
         [Fact]
@@ -168,7 +167,6 @@ namespace PellaLio.Tests
             // constants, read as 0, and new DateTime(0, 0, 0, ...) throws.
             Assert.Throws<ArgumentOutOfRangeException>(() => new frmdatban_cashier_sua());
         }
-#endif
 
         // ---- driving the screens ----
 
