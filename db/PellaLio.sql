@@ -954,3 +954,79 @@ BEGIN
 END
 GO
 -- end of part: booking
+-- part: grid
+-- The table grid (frmdanhsachban_new): the tables it draws, one row a table button (so_ban, the number on the
+-- button, must be numeric: the list is sorted by CONVERT(int, so_ban)), with the company settings they belong to.
+CREATE TABLE dbo.company (
+    id int NOT NULL PRIMARY KEY,
+    MinDetailPrice nvarchar(50) NULL,
+    ShipPrice nvarchar(50) NULL,
+    DealtAmount nvarchar(50) NULL,
+    costs nvarchar(50) NULL,
+    mevs nvarchar(50) NULL,
+    xoa_sai nvarchar(50) NULL,
+    huy_mon nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.tblBan (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    so_ban nvarchar(50) NOT NULL,
+    ten nvarchar(100) NULL,
+    translate_id int NULL,
+    id_company int NULL,
+    kichhoat int NULL
+)
+GO
+-- The states the grid colours a table by, read from the booking tables (DB_BAN.TINHTRANGBAN 2 = booked,
+-- 1 = taken by a guest, whose MABAN is the number on the table's button): booked tables ...
+CREATE VIEW dbo.tblHoaDon AS
+SELECT t.id AS socho FROM dbo.DB_BAN d JOIN dbo.tblBan t ON t.so_ban = d.MABAN WHERE d.TINHTRANGBAN = 2
+GO
+-- ... tables being served ...
+CREATE VIEW dbo.tblChiTietBan AS
+SELECT d.MABAN AS magiaodich, t.id AS soban FROM dbo.DB_BAN d JOIN dbo.tblBan t ON t.so_ban = d.MABAN WHERE d.TINHTRANGBAN = 1
+GO
+-- ... and tables served together with another one (nothing in the program writes them yet).
+CREATE TABLE dbo.tblChiTietBanNgang (
+    magiaodich nvarchar(50) NULL,
+    soban int NULL
+)
+GO
+-- The bookings of each table (by table code, maban of Ban) as the grid's buttons check them: huybanan 0 = open.
+CREATE VIEW dbo.banan AS
+SELECT d.MADATBAN AS mabanan, d.MABAN AS tenban, d.MAKHU AS tang, d.ISDELETE AS huybanan, b.TINHTRANGBAN AS trangthai
+FROM dbo.DB_DATBAN d LEFT JOIN dbo.DB_BAN b ON b.MABAN = d.MABAN
+GO
+-- The tables with an open sale that a move (frmdatban_chuyenban) may take from or to; STATUS P, N and 0 are closed.
+CREATE TABLE dbo.HD_SALES_TABLE (
+    TABLE_ID nvarchar(50) NOT NULL,
+    STATUS nvarchar(10) NULL
+)
+GO
+-- The staff and their fingerprints, and the readers by port, of the reprint confirmation (frmnhanvien_inlaihoadon).
+CREATE TABLE dbo.Staffs (
+    Staff_Id nvarchar(50) NOT NULL PRIMARY KEY,
+    Staff_Name nvarchar(100) NULL,
+    Department_id nvarchar(50) NULL,
+    Position nvarchar(100) NULL,
+    Group1 nvarchar(100) NULL,
+    Fingerprint1 nvarchar(max) NULL
+)
+GO
+CREATE TABLE dbo.Sensors (
+    ComPort nvarchar(50) NOT NULL PRIMARY KEY,
+    serial nvarchar(50) NULL,
+    catalog nvarchar(50) NULL
+)
+GO
+-- The work table (frmbanlamviec): the projects, and their lines by month.
+CREATE TABLE dbo.CONGTRUNH (
+    CONGTRUNH nvarchar(200) NOT NULL PRIMARY KEY
+)
+GO
+CREATE TABLE dbo.CTCONGTRUNH (
+    CONGTRUNH nvarchar(200) NOT NULL,
+    ThangNam datetime NOT NULL
+)
+GO
+-- end of part: grid

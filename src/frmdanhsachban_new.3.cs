@@ -108,7 +108,7 @@ namespace PellaLio.Admin
 
         private void OpenInvoiceForm(object e, EventArgs s)
         {
-            frmhoadon_inlai tt = new frmhoadon_inlai();
+            frminlaihoadon tt = new frminlaihoadon();
             Connection.laythoigiandulich(taikhoan_danhsachban, "[dbo].[sp_qoqt_20thang12]", "[dbo].[tblHoaDonThanhToan]");
             DialogResult d = tt.ShowDialog();
 
@@ -117,7 +117,7 @@ namespace PellaLio.Admin
         /// Sets the button's colour from the table's current state, looked up by table number with
         /// three separate queries.
         /// </summary>
-        public void laytrangthai_ban(string maban, Button bt)
+        public void UpdateBanColor(string maban, Button bt)
         {
             // Colours are applied in order and each later match overwrites the earlier one, so the
             // priority is: shared serving beats serving, which beats visited. A table with no
@@ -372,7 +372,7 @@ namespace PellaLio.Admin
             {
                 try
                 {
-                    frmhoadon_inlai tt = new frmhoadon_inlai();
+                    frminlaihoadon tt = new frminlaihoadon();
                     Connection.laythoigiandulich(taikhoan_danhsachban, "[dbo].[sp_qoqt_20thang12]", "[dbo].[tblHoaDonThanhToan]");
                     DialogResult d = tt.ShowDialog();
 

@@ -862,5 +862,14 @@ namespace PellaLio.Admin
                 changeButton(this, maban, TableButton15);
             }
         }
+
+        /// <summary>
+        /// Recolours the table's button on the grid from the table's state once its booking dialog
+        /// has closed.
+        /// </summary>
+        private static void changeButton(frmdanhsachban_new form, string maban, Button button)
+        {
+            form.UpdateBanColor(maban, button);
+        }
     }
 }

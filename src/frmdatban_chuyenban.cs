@@ -8,7 +8,6 @@ using DevComponents.DotNetBar.Controls;
 using System.Drawing;
 using CauHinhSerVer_version2;
 using Microsoft.Reporting.WinForms;
-using IDWorker.NET.Example;
 using System.Management;
 using System.Linq;
 using Support;
