@@ -78,8 +78,7 @@ namespace PellaLio.Admin
 
         /// <summary>
         /// When the worker fails, the exception text is appended to PhoneTextBox. The three buttons
-        /// are re-enabled only in the cancelled branch. After an error or a normal finish they keep
-        /// whatever state they had before.
+        /// are re-enabled once the redraw has ended, however it ended.
         /// </summary>
         private void HandleLoadCompleted(object e, RunWorkerCompletedEventArgs s)
         {
@@ -100,10 +99,10 @@ namespace PellaLio.Admin
             {
                 TextBoxX box = PhoneTextBox;
                 PhoneTextBox.Text = box.Text + Environment.NewLine + " worker was cancel ";
-                PrintButton.Enabled = true;
-                ExportButton.Enabled = true;
-                RefreshButton.Enabled = true;
             }
+            PrintButton.Enabled = true;
+            ExportButton.Enabled = true;
+            RefreshButton.Enabled = true;
         }
 
         private void OpenInvoiceForm(object e, EventArgs s)

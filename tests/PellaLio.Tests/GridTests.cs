@@ -1,0 +1,135 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// The table grid and what it opens: the table move and merge dialogs and the invoice reprint (new and
+    /// ShowDialog, as the grid's handlers open them), the work table (a tab, as frmMain.OpenWorkForm opens it) and
+    /// the reprint's employee confirmation.
+    /// </summary>
+    [Collection("Database")]
+    public class GridTests
+    {
+        readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public GridTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+        }
+
+        static DataTable Rows(string sql) => new ConnectionSettings().GetDataTable(sql);
+
+        static void Exec(string sql) => ConnectionSettings.Run(sql);
+
+        [Fact]
+        public void MovingABookingChecksBothTablesButItsStatementsAreHidden()
+        {
+            Exec("INSERT INTO HD_SALES_TABLE (TABLE_ID, STATUS) VALUES ('S" + id + "', 'O'), ('T" + id + "', 'O')");
+            using (frmdatban_chuyenban form = new frmdatban_chuyenban())
+            {
+                form.Show();
+                form.SourceCombo.Text = "S" + id;
+                form.cmbden.Text = "T" + id;
+                // Both tables have an open sale, so the move runs; its statements are hidden strings, read as "",
+                // so the server gets the bare table code, refuses it, and the move is rolled back.
+                Assert.Equal(new[] { "Thông báo lỗi" }, Press(form, "btnChuyenBan"));
+                Assert.True(form.Visible);
+            }
+        }
+
+        [Fact]
+        public void MovingRefusesATargetTableWithoutAnOpenSale()
+        {
+            Exec("INSERT INTO HD_SALES_TABLE (TABLE_ID, STATUS) VALUES ('S" + id + "', 'O'), ('T" + id + "', 'P')");
+            using (frmdatban_chuyenban form = new frmdatban_chuyenban())
+            {
+                form.Show();
+                form.SourceCombo.Text = "S" + id;
+                form.cmbden.Text = "T" + id;
+                Assert.Equal(new[] { "Lỗi dữ liệu" }, Press(form, "btnChuyenBan"));
+                Assert.True(form.Visible);
+            }
+        }
+
+        /// <summary>Two tables of the floor; the second one booked.</summary>
+        void SeedMerge()
+        {
+            Exec("INSERT INTO Ban (maban, Soban) VALUES ('G1" + id + "', '1'), ('G2" + id + "', '2')");
+            Exec("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES ('G1" + id + "', 0), ('G2" + id + "', 2)");
+            Exec("INSERT INTO DB_DATBAN (MADATBAN, MABAN, ISDELETE) VALUES ('D" + id + "', 'G2" + id + "', '0')");
+        }
+
+        [Fact]
+        public void MergingTablesMovesTheSecondTablesBookingsToTheFirst()
+        {
+            SeedMerge();
+            frmdatban_gopban_nhap form = new frmdatban_gopban_nhap();
+            form.Show();
+            Ui.Type(form, "txtban1", "G1" + id);
+            Ui.Type(form, "txtban2", "G2" + id);
+            List<string> captions = Press(form, "buttonX1", dialog => dialog is frmdatban_gopban_confims
+                && dialog.BeginInvoke(new Action(() => Ui.Find<Button>(dialog, "btndongy").PerformClick())) != null);
+            Assert.Equal(new[] { "Gộp bàn", "Thông báo" }, captions);
+            Assert.True(form.IsDisposed);
+            Assert.Equal("G1" + id, Rows("SELECT MABAN FROM DB_DATBAN WHERE MADATBAN = 'D" + id + "'").Rows[0][0]);
+            Assert.Equal(0, Convert.ToInt32(Rows("SELECT TINHTRANGBAN FROM DB_BAN WHERE MABAN = 'G2" + id + "'").Rows[0][0]));
+        }
+
+        [Fact]
+        public void MergingRefusesATableThatIsNotOnTheFloor()
+        {
+            SeedMerge();
+            using (frmdatban_gopban_nhap form = new frmdatban_gopban_nhap())
+            {
+                form.Show();
+                Ui.Type(form, "txtban1", "G1" + id);
+                Ui.Type(form, "txtban2", "X" + id);
+                // Only the warning: the confirmation does not open.
+                Assert.Equal(new[] { "Thông báo" }, Press(form, "buttonX1"));
+                Assert.True(form.Visible);
+            }
+            Assert.Equal("G2" + id, Rows("SELECT MABAN FROM DB_DATBAN WHERE MADATBAN = 'D" + id + "'").Rows[0][0]);
+        }
+
+        // ---- driving the screens ----
+
+        static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+
+        /// <summary>
+        /// Clicks the screen's button (found by its field: some screens hide their control names) while each modal dialog
+        /// that opens is noted and closed, unless <paramref name="answer"/> takes it (returns true) and closes it itself
+        /// (through a BeginInvoke when that opens another dialog: the timer does not tick inside its own tick); returns
+        /// the captions.
+        /// </summary>
+        static List<string> Press(Form form, string button, Func<Form, bool> answer = null)
+        {
+            List<string> captions = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        if (open != form && open.Modal && !open.IsDisposed && seen.Add(open))
+                        {
+                            captions.Add(open.Text);
+                            if (answer == null || !answer(open))
+                                open.Close();
+                        }
+                };
+                timer.Start();
+                Field<Button>(form, button).PerformClick();
+            }
+            return captions;
+        }
+    }
+}
