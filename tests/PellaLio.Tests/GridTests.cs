@@ -99,6 +99,91 @@ namespace PellaLio.Tests
             Assert.Equal("G2" + id, Rows("SELECT MABAN FROM DB_DATBAN WHERE MADATBAN = 'D" + id + "'").Rows[0][0]);
         }
 
+        [Fact]
+        public void TheReprintScreenIsBuiltButCannotBeShownWithItsHiddenReaderLoop()
+        {
+            // The grid's OpenInvoiceForm and D key: new frminlaihoadon() (the first commit's frmhoadon_inlai), then
+            // ShowDialog. Its Load lists the attached fingerprint readers in a loop whose step is a hidden constant,
+            // read as 0, so with the stand-in's reader the Load never ends; the invoice and fingerprint queries and the
+            // report's name are hidden as well. It is built, not shown here.
+            using (frminlaihoadon form = new frminlaihoadon())
+                Assert.Equal("", form.txtmadatban.Text);
+        }
+
+        [Fact]
+        public void TheReprintEmployeeIsConfirmedByTheirFinger()
+        {
+            string staff = new Random().Next(100000, 999999).ToString();
+            Exec("INSERT INTO Staffs (Staff_Id, Staff_Name, Department_id, Position, Group1, Fingerprint1) VALUES "
+                + "('" + staff + "', N'Thu ngân " + id + "', 'PB1', N'Thu ngân', N'Ca 1', 'finger-" + id + "')");
+            string[] confirmed = null;
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + id);
+            try
+            {
+                using (frmnhanvien_inlaihoadon form = new frmnhanvien_inlaihoadon())
+                {
+                    form.GetData = (manv, tennv) => confirmed = new[] { manv, tennv };
+                    form.Show();
+                    // The reader presents the finger once the form has loaded its templates.
+                    for (int i = 0; i < 50 && Field<Control>(form, "txt_Staff_Id").Text == ""; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(20);
+                    }
+                    Assert.Empty(Press(form, "btn_cf"));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+            }
+            Assert.Equal(new[] { staff, "Thu ngân " + id }, confirmed);
+        }
+
+        [Fact]
+        public void TheReprintEmployeeIsRefusedWithoutAFinger()
+        {
+            string[] confirmed = null;
+            using (frmnhanvien_inlaihoadon form = new frmnhanvien_inlaihoadon())
+            {
+                form.GetData = (manv, tennv) => confirmed = new[] { manv, tennv };
+                form.Show();
+                Assert.Equal(new[] { "Lỗi" }, Press(form, "btn_cf"));
+                Assert.True(form.Visible);
+            }
+            Assert.Null(confirmed);
+        }
+
+        [Fact]
+        public void TheWorkTableShowsTheMonthsLinesOfTheChosenProject()
+        {
+            DateTime now = ConnectionSettings.ServerNow();
+            Exec("INSERT INTO CONGTRUNH (CONGTRUNH) VALUES (N'A" + id + "'), (N'B" + id + "')");
+            ConnectionSettings.Run("INSERT INTO CTCONGTRUNH (CONGTRUNH, ThangNam) VALUES (@a, @now), (@b, @now), (@a, @before)",
+                new System.Data.SqlClient.SqlParameter("@a", "A" + id), new System.Data.SqlClient.SqlParameter("@b", "B" + id),
+                new System.Data.SqlClient.SqlParameter("@now", now), new System.Data.SqlClient.SqlParameter("@before", now.AddMonths(-1)));
+            using (Form host = new Form())
+            {
+                // As frmMain.OpenWorkForm opens it: TopLevel off (a hidden constant, read as 0), in the tab's panel, shown.
+                frmbanlamviec form = new frmbanlamviec();
+                form.TopLevel = false;
+                host.Controls.Add(form);
+                host.Show();
+                form.Show();
+                // The month of the server's day; the project picked, then another, then all of them.
+                Ui.Find<ComboBox>(form, "cbTimKiem").SelectedValue = "B" + id;
+                Assert.Equal(new[] { "B" + id }, Projects(form));
+                Ui.Find<ComboBox>(form, "cbTimKiem").SelectedValue = "A" + id;
+                Assert.Equal(new[] { "A" + id }, Projects(form));
+                Ui.Find<CheckBox>(form, "chkAll").Checked = true;
+                Assert.Equal(new[] { "A" + id, "B" + id }, Projects(form));
+            }
+        }
+
+        /// <summary>The projects of this test on the work table's grid, one a line.</summary>
+        string[] Projects(Form form) => ((DataTable)Ui.Find<DataGridView>(form, "dataGridView1").DataSource).Rows.Cast<DataRow>()
+            .Select(r => Convert.ToString(r["CONGTRUNH"])).Where(p => p.EndsWith(id)).OrderBy(p => p).ToArray();
+
         // ---- driving the screens ----
 
         static T Field<T>(object owner, string name) =>
