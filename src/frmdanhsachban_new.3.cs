@@ -78,8 +78,7 @@ namespace PellaLio.Admin
 
         /// <summary>
         /// When the worker fails, the exception text is appended to PhoneTextBox. The three buttons
-        /// are re-enabled only in the cancelled branch. After an error or a normal finish they keep
-        /// whatever state they had before.
+        /// are re-enabled once the redraw has ended, however it ended.
         /// </summary>
         private void HandleLoadCompleted(object e, RunWorkerCompletedEventArgs s)
         {
@@ -100,15 +99,15 @@ namespace PellaLio.Admin
             {
                 TextBoxX box = PhoneTextBox;
                 PhoneTextBox.Text = box.Text + Environment.NewLine + " worker was cancel ";
-                PrintButton.Enabled = true;
-                ExportButton.Enabled = true;
-                RefreshButton.Enabled = true;
             }
+            PrintButton.Enabled = true;
+            ExportButton.Enabled = true;
+            RefreshButton.Enabled = true;
         }
 
         private void OpenInvoiceForm(object e, EventArgs s)
         {
-            frmhoadon_inlai tt = new frmhoadon_inlai();
+            frminlaihoadon tt = new frminlaihoadon();
             Connection.laythoigiandulich(taikhoan_danhsachban, "[dbo].[sp_qoqt_20thang12]", "[dbo].[tblHoaDonThanhToan]");
             DialogResult d = tt.ShowDialog();
 
@@ -117,7 +116,7 @@ namespace PellaLio.Admin
         /// Sets the button's colour from the table's current state, looked up by table number with
         /// three separate queries.
         /// </summary>
-        public void laytrangthai_ban(string maban, Button bt)
+        public void UpdateBanColor(string maban, Button bt)
         {
             // Colours are applied in order and each later match overwrites the earlier one, so the
             // priority is: shared serving beats serving, which beats visited. A table with no
@@ -372,7 +371,7 @@ namespace PellaLio.Admin
             {
                 try
                 {
-                    frmhoadon_inlai tt = new frmhoadon_inlai();
+                    frminlaihoadon tt = new frminlaihoadon();
                     Connection.laythoigiandulich(taikhoan_danhsachban, "[dbo].[sp_qoqt_20thang12]", "[dbo].[tblHoaDonThanhToan]");
                     DialogResult d = tt.ShowDialog();
 
