@@ -8,11 +8,6 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	internal static class ButtonRefresher
-	{
-		internal static void lse(frmdanhsachban_new form, string soban, Button button) { form.UpdateBanColor(soban, button); }
-	}
-
 	internal static class PriceBracketFactory
 	{
 		internal static Form mbo() { return new frmquytien(); }

@@ -664,6 +664,11 @@ namespace Support
 		internal static string ktl(frmdatban_cashier_sua form) { return form.mahodon_new(); }
 		internal static string GetSource(frmdatban_cashier_sua form) { return form.mahodon_new(); }
 	}
+
+	internal static class ButtonRefresher
+	{
+		internal static void lse(frmdanhsachban_new form, string soban, Button button) { form.UpdateBanColor(soban, button); }
+	}
 }
 
 namespace PellaLio.Admin

@@ -184,7 +184,6 @@ namespace PellaLio.Tests
         string[] Projects(Form form) => ((DataTable)Ui.Find<DataGridView>(form, "dataGridView1").DataSource).Rows.Cast<DataRow>()
             .Select(r => Convert.ToString(r["CONGTRUNH"])).Where(p => p.EndsWith(id)).OrderBy(p => p).ToArray();
 
-#if TABLE_GRID
         // frmdanhsachban_new joins the build with frmdatban_cashier_sua (parts payment and adjust), which its table
         // buttons open for a booked table; this test joins with it (remove the #if then).
         [Fact]
@@ -195,7 +194,6 @@ namespace PellaLio.Tests
             // one opens and colours) and the queries of half its buttons are hidden as well.
             Assert.Throws<ArgumentOutOfRangeException>(() => new frmdanhsachban_new());
         }
-#endif
 
         // ---- driving the screens ----
 
