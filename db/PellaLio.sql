@@ -1050,3 +1050,178 @@ CREATE TABLE dbo.congno (
 )
 GO
 -- end of part: stock
+-- part: catalogue
+-- Units. frmhanghoa reads them as DONVI (ID, MA, TEN); frmthucdon_them as donvi (donvi, me1), the same table
+-- under SQL Server's case-insensitive names, so donvi and me1 are MA and TEN again. Donvitinh_them gives a new
+-- unit the next code DVn, Donvitinh_sua renames the unit of a code.
+CREATE TABLE dbo.DONVI (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MA nvarchar(50) NOT NULL,
+    TEN nvarchar(200) NULL,
+    donvi AS MA,
+    me1 AS TEN
+)
+GO
+CREATE PROCEDURE dbo.Donvitinh_them @tenloai nvarchar(200)
+AS
+BEGIN
+    DECLARE @so int
+    SELECT @so = ISNULL(MAX(ID), 0) + 1 FROM DONVI
+    INSERT INTO DONVI (MA, TEN) VALUES (N'DV' + CAST(@so AS nvarchar(10)), @tenloai)
+END
+GO
+CREATE PROCEDURE dbo.Donvitinh_sua @tenloai nvarchar(200), @matl nvarchar(50)
+AS
+    UPDATE DONVI SET TEN = @tenloai WHERE MA = @matl
+GO
+-- Goods (frmhanghoa): each goods item belongs to a group, each group to a unit. frmhanghoa_sua edits the name,
+-- the type (Q7_LOAIHANG), the specification (QUYCACH), the warehouse (KhoHang, by name) and the stock flag
+-- through the sp_loaddm_* lists and sp_update_hanghoa. frmhanghoa_them lists MAVT, TENVT, MALOAIVT of the rows
+-- not DELETED; its insert gives eight values without a column list, which this table (the list's columns) can't take.
+CREATE TABLE dbo.NHOMHANGHOA (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MA nvarchar(50) NOT NULL,
+    IDDONVI int NOT NULL
+)
+GO
+CREATE TABLE dbo.HANGHOA (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MA nvarchar(50) NULL,
+    BARCODE nvarchar(50) NULL,
+    MAGIAOHANG nvarchar(50) NULL,
+    TENHANGHOA nvarchar(200) NULL,
+    SUDUNG bit NULL,
+    THETICH float NULL,
+    KHOILUONG float NULL,
+    KICHTHUOCDONGGOI nvarchar(100) NULL,
+    CANHBAO float NULL,
+    KHONGTHUCHIEN bit NULL,
+    TONKHO bit NOT NULL DEFAULT 0,
+    IDNHOMHANGHOA int NULL,
+    IDLOAI int NULL,
+    IDQUYCACH int NULL,
+    KHOHANG nvarchar(200) NULL,
+    NGAYSUA datetime NULL,
+    NGUOISUA nvarchar(200) NULL,
+    MAVT nvarchar(50) NULL,
+    TENVT nvarchar(200) NULL,
+    MALOAIVT nvarchar(50) NULL,
+    DELETED nvarchar(1) NOT NULL DEFAULT '0'
+)
+GO
+-- One row a goods item each time frmhanghoa's delete is confirmed (NGAYSUA is the yyyy-MM-dd text it writes).
+CREATE TABLE dbo.das_HANGHOA_LICHSU (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    TAIKHOANDANGNHAP nvarchar(50) NULL,
+    NGAYSUA nvarchar(20) NULL,
+    Lydo nvarchar(50) NULL,
+    HANGHOAID nvarchar(50) NULL
+)
+GO
+-- frmhanghoa's rights: QUYEN holds the words THEM, XOA, SUA of the user (XACNHANID) on the menu item.
+CREATE TABLE dbo.XACNHAN_TAIKHOAN_USER_MENU (
+    ID_CHUCNANG nvarchar(50) NOT NULL,
+    XACNHANID nvarchar(50) NOT NULL,
+    QUYEN nvarchar(100) NULL
+)
+GO
+-- Product types: frmloaimathang lists them (CP_LOAD_LOAIMATHANG: id, code, date, name, note) and deletes by id,
+-- frmloaimathang_sua renames by code; its rights are in Q7_CHUCNANG_QUYEN (1 add, 2 delete, 3 edit).
+CREATE TABLE dbo.Q7_LOAIHANG (
+    ID_LOAI int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MALOAI nvarchar(50) NOT NULL,
+    NGAYTAO datetime NOT NULL DEFAULT GETDATE(),
+    TENLOAI nvarchar(200) NULL,
+    GHICHU nvarchar(500) NULL
+)
+GO
+CREATE TABLE dbo.Q7_CHUCNANG_QUYEN (
+    ID_QUYEN nvarchar(50) NOT NULL,
+    IDNV nvarchar(50) NOT NULL,
+    VIEWS nvarchar(10) NULL,
+    EDITS nvarchar(10) NULL,
+    PRINTS nvarchar(10) NULL,
+    EMAILS nvarchar(10) NULL
+)
+GO
+CREATE PROCEDURE dbo.CP_LOAD_LOAIMATHANG
+AS
+    SELECT ID_LOAI, MALOAI, NGAYTAO, TENLOAI, GHICHU FROM Q7_LOAIHANG ORDER BY MALOAI
+GO
+-- Specifications: frmquycach_them adds through thucthi_quycach (operation 1 = add), frmquycach_sua updates.
+CREATE TABLE dbo.QUYCACH (
+    ID_QUYCACH int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    DESCRIPTION_QUYCACH nvarchar(200) NULL,
+    NOTE_QUYCACH nvarchar(500) NULL
+)
+GO
+CREATE PROCEDURE dbo.thucthi_quycach @thaotac nvarchar(10), @ten nvarchar(200), @ghichu nvarchar(500)
+AS
+BEGIN
+    IF @thaotac = '1'
+        INSERT INTO QUYCACH (DESCRIPTION_QUYCACH, NOTE_QUYCACH) VALUES (@ten, @ghichu)
+END
+GO
+-- The lists of frmhanghoa_sua (id, Name1; warehouses by name as Text) and, for one goods item, its own entry.
+CREATE PROCEDURE dbo.sp_loaddm_loaimathang
+AS
+    SELECT ID_LOAI AS id, TENLOAI AS Name1 FROM Q7_LOAIHANG ORDER BY TENLOAI
+GO
+CREATE PROCEDURE dbo.sp_loaddm_loaimathang_theoid @id nvarchar(50)
+AS
+    SELECT L.ID_LOAI AS id, L.TENLOAI AS Name1 FROM Q7_LOAIHANG L INNER JOIN HANGHOA H ON H.IDLOAI = L.ID_LOAI WHERE H.ID = @id
+GO
+CREATE PROCEDURE dbo.sp_loaddm_donvihh
+AS
+    SELECT ID_QUYCACH AS id, DESCRIPTION_QUYCACH AS Name1 FROM QUYCACH ORDER BY DESCRIPTION_QUYCACH
+GO
+CREATE PROCEDURE dbo.sp_loaddm_donvihh_theoid @id nvarchar(50)
+AS
+    SELECT Q.ID_QUYCACH AS id, Q.DESCRIPTION_QUYCACH AS Name1 FROM QUYCACH Q INNER JOIN HANGHOA H ON H.IDQUYCACH = Q.ID_QUYCACH WHERE H.ID = @id
+GO
+CREATE PROCEDURE dbo.sp_loaddm_khohang
+AS
+    SELECT tenKHohang AS Text FROM KhoHang ORDER BY tenKHohang
+GO
+CREATE PROCEDURE dbo.sp_loaddm_khohang_theoid @id nvarchar(50)
+AS
+    SELECT K.tenKHohang AS Text FROM KhoHang K INNER JOIN HANGHOA H ON H.KHOHANG = K.tenKHohang WHERE H.ID = @id
+GO
+CREATE PROCEDURE dbo.sp_update_hanghoa @tenhanghoa nvarchar(200), @loaihang int, @quycach int, @khohang nvarchar(200),
+    @tonkho nvarchar(1), @ngaysua datetime, @nguoisua nvarchar(200), @id nvarchar(50)
+AS
+    UPDATE HANGHOA SET TENHANGHOA = @tenhanghoa, IDLOAI = @loaihang, IDQUYCACH = @quycach, KHOHANG = @khohang,
+        TONKHO = @tonkho, NGAYSUA = @ngaysua, NGUOISUA = @nguoisua WHERE ID = @id
+GO
+-- Menu types: frmloaithucdon_them adds through the names loaithucdon, frmloaithucdon_sua inserts into the table
+-- itself (status = the type's code), so one code may stand on several rows.
+CREATE TABLE dbo.tblLoaiMonAn (
+    Lma_ID nvarchar(50) NOT NULL,
+    Lma_Ten nvarchar(200) NULL,
+    Lma_GhiChu nvarchar(500) NULL,
+    Lma_TrangThai nvarchar(50) NULL
+)
+GO
+CREATE VIEW dbo.loaithucdon
+AS
+    SELECT Lma_ID AS maloaithucdon, Lma_Ten AS tenloaithucdon, Lma_GhiChu AS ghichu FROM tblLoaiMonAn
+GO
+-- The menu (dishes): frmthucdon_sua updates a dish by code; the prices follow the dialog's fields.
+CREATE TABLE dbo.thucdon (
+    mathucdon nvarchar(50) NOT NULL PRIMARY KEY,
+    tenthucdon nvarchar(200) NULL,
+    maloaithucdon nvarchar(50) NULL,
+    donvi nvarchar(50) NULL,
+    dongia float NULL,
+    phantramthue float NULL,
+    tienthue float NULL,
+    thanhtienvat float NULL,
+    phantrampv float NULL,
+    tienpv float NULL,
+    giaban float NULL,
+    trangthai nvarchar(10) NULL,
+    ngaynhap datetime NULL,
+    nguoitao nvarchar(200) NULL
+)
+GO
+-- end of part: catalogue

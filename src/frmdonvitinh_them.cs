@@ -1,4 +1,3 @@
-using PellaLio.NgonNgu;
 using CauHinhSerVer_version2;
 using System;
 using System.Data;

@@ -35,6 +35,16 @@ namespace PellaLio.Admin
         {
             InitializeComponent();
         }
+
+        private static frmloaimathang_them instance;
+
+        /// <summary>The one add dialog of frmloaimathang, made anew once disposed.</summary>
+        public static frmloaimathang_them GetInstance()
+        {
+            if (instance == null || instance.IsDisposed)
+                instance = new frmloaimathang_them();
+            return instance;
+        }
         protected override void Dispose(bool disposing)
         {
             // Components are released only on an explicit dispose; the base dispose runs either

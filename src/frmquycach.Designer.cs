@@ -251,7 +251,7 @@ namespace PellaLio.Admin
                 {
                     _frm.txtid.Text = Convert.ToString(dataGridViewX1.Rows[i].Cells[0].Value);
                     _frm.txttenquycach.Text = Convert.ToString(dataGridViewX1.Rows[i].Cells[1].Value);
-                    _frm.txtghichu.Text = Convert.ToString(dataGridViewX1.Rows[i].Cells[2].Value);
+                    _frm.NoteBox.Text = Convert.ToString(dataGridViewX1.Rows[i].Cells[2].Value);
                 }
                 DialogResult myResult = default(DialogResult);
                 myResult = _frm.ShowDialog();

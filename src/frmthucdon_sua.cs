@@ -38,7 +38,7 @@ namespace PellaLio.Admin
         {
             try
             {
-                string query = Stringclass.loai_ma + " where tplm." + StringClass.BienVunachmaLichSu + " = '" + txtmama.Text.Replace("'", "''") + "'";
+                string query = Stringclass.loai_ma + " where tplm." + Stringclass.BienVunachmaLichSu + " = '" + txtmama.Text.Replace("'", "''") + "'";
                 DataTable dt = cls.laybang(cauhinhketnoi,query);
 
                 cmbloaima.DataSource = dt;
@@ -70,7 +70,7 @@ namespace PellaLio.Admin
         {
             try
             {
-                String query =  Stringclass.dovt+" where "+StringClass.BienVunachmaLichSu+"='" + txtmama.Text.Replace("'", "''") + "'";
+                String query =  Stringclass.dovt+" where "+Stringclass.BienVunachmaLichSu+"='" + txtmama.Text.Replace("'", "''") + "'";
                 DataTable dt = cls.laybang(cauhinhketnoi,query);
 
                 cmbdvt.DataSource = dt;

@@ -49,10 +49,6 @@ namespace Support
 		internal static Form lou() { return new frmgioihanghino(); }
 	}
 
-	internal static class QuotaFactory
-	{
-		internal static frmquycach lri() { return new frmquycach(); }
-	}
 
 	internal static class ReceiptTypeFactory
 	{

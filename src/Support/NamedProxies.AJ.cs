@@ -638,6 +638,11 @@ namespace Support
 	{
 		internal static frmnhacungcap_them Create() { return new frmnhacungcap_them(); }
 	}
+
+	internal static class QuotaFactory
+	{
+		internal static frmquycach lri() { return new frmquycach(); }
+	}
 }
 
 namespace PellaLio.Admin

@@ -18,15 +18,7 @@ namespace Support
 		internal static string NewAreaCode(frmkhuvuc_them f) { return f.makv_new(); }
 	}
 
-	internal static class StaticHolder178
-	{
-		internal static frmloaimathang ogw() { return new frmloaimathang(); }
-	}
 
-	internal static class StaticHolder243
-	{
-		internal static frmhanghoa onc() { return new frmhanghoa(); }
-	}
 
 	internal static class StaticHolder257
 	{
@@ -63,10 +55,6 @@ namespace Support
 		internal static Form mgq() { return new frmkhachno_dieuchinh(); }
 	}
 
-	internal static class SingletonHolder150
-	{
-		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
-	}
 
 
 

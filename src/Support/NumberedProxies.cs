@@ -529,6 +529,21 @@ namespace Support
 	{
 		internal static frmkhohang nnt() { return new frmkhohang(); }
 	}
+
+	internal static class StaticHolder178
+	{
+		internal static frmloaimathang ogw() { return new frmloaimathang(); }
+	}
+
+	internal static class StaticHolder243
+	{
+		internal static frmhanghoa onc() { return new frmhanghoa(); }
+	}
+
+	internal static class SingletonHolder150
+	{
+		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
+	}
 }
 
 namespace PellaLio

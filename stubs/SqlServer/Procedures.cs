@@ -595,9 +595,14 @@ sealed class Engine : IDisposable
 					using var vr = vc.ExecuteReader();
 					var vs = vr.GetSchemaTable().Rows.Cast<System.Data.DataRow>().Select(r => (V: (string)r["ColumnName"], T: r["BaseTableName"] as string, B: r["BaseColumnName"] as string)).ToList();
 					if (vs.All(x => x.T != null && x.B != null) && vs.Select(x => x.T).Distinct(StringComparer.OrdinalIgnoreCase).Count() == 1)
+					{
 						Meta.Run(Db, $"CREATE TRIGGER {Tr.Ident("__update_" + name)} INSTEAD OF UPDATE ON {Tr.Ident(name)} BEGIN UPDATE {Tr.Ident(vs[0].T)} SET "
 							+ string.Join(", ", vs.Select(x => $"{Tr.Ident(x.B)} = NEW.{Tr.Ident(x.V)}")) + " WHERE "
 							+ string.Join(" AND ", vs.Select(x => $"{Tr.Ident(x.B)} IS OLD.{Tr.Ident(x.V)}")) + "; END");
+						// ... and so is an INSERT into it: the row goes to the table under its own names.
+						Meta.Run(Db, $"CREATE TRIGGER {Tr.Ident("__insert_" + name)} INSTEAD OF INSERT ON {Tr.Ident(name)} BEGIN INSERT INTO {Tr.Ident(vs[0].T)} ("
+							+ string.Join(", ", vs.Select(x => Tr.Ident(x.B))) + ") VALUES (" + string.Join(", ", vs.Select(x => "NEW." + Tr.Ident(x.V))) + "); END");
+					}
 				}
 				return;
 			case "INDEX":

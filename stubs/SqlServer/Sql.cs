@@ -325,6 +325,12 @@ sealed class Tr
 			if (j < t.Count && (t[j].Name || t[j].Op("*"))) parts.Add(t[j++]);
 			else parts.Add(null);
 		}
+		// The catalog's list of tables and views, from SQLite's own (the stand-in's bookkeeping tables left out).
+		if (parts.Count == 2 && parts[0].V.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) && parts[1]?.V.Equals("TABLES", StringComparison.OrdinalIgnoreCase) == true)
+		{
+			W("(SELECT 'dbo' AS TABLE_SCHEMA, name COLLATE CI AS TABLE_NAME, CASE type WHEN 'view' THEN 'VIEW' ELSE 'BASE TABLE' END AS TABLE_TYPE FROM sqlite_master WHERE type IN ('table', 'view') AND name NOT LIKE '\\_%' ESCAPE '\\' AND name NOT LIKE 'sqlite%')");
+			return j;
+		}
 		int cut = -1;
 		for (int p = 0; p < parts.Count - 1; p++) if (parts[p] == null || (parts[p].K != K.Op && parts[p].V.Equals("dbo", StringComparison.OrdinalIgnoreCase))) cut = p;
 		var keep = parts.Skip(cut + 1).Where(p => p != null).Select(p => p.Op("*") ? "*" : Ident(p.V));
