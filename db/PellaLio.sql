@@ -1125,14 +1125,15 @@ CREATE TABLE dbo.XACNHAN_TAIKHOAN_USER_MENU (
     QUYEN nvarchar(100) NULL
 )
 GO
--- Product types: frmloaimathang lists them (CP_LOAD_LOAIMATHANG: id, code, date, name, note) and deletes by id,
--- frmloaimathang_sua renames by code; its rights are in Q7_CHUCNANG_QUYEN (1 add, 2 delete, 3 edit).
+-- Product types: frmloaimathang lists them (CP_LOAD_LOAIMATHANG: id, code, date, name, note; it reads the name and
+-- note as strings, so they are never NULL) and deletes by id, frmloaimathang_sua renames by code; its rights are in
+-- Q7_CHUCNANG_QUYEN (1 add, 2 delete, 3 edit).
 CREATE TABLE dbo.Q7_LOAIHANG (
     ID_LOAI int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     MALOAI nvarchar(50) NOT NULL,
     NGAYTAO datetime NOT NULL DEFAULT GETDATE(),
-    TENLOAI nvarchar(200) NULL,
-    GHICHU nvarchar(500) NULL
+    TENLOAI nvarchar(200) NOT NULL DEFAULT N'',
+    GHICHU nvarchar(500) NOT NULL DEFAULT N''
 )
 GO
 CREATE TABLE dbo.Q7_CHUCNANG_QUYEN (

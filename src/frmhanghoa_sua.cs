@@ -123,7 +123,7 @@ namespace PellaLio.Admin
             this.cbbkhohang.Size = new Size(250, 0x18);
             this.cbbkhohang.Style = eDotNetBarStyle.StyleManagerControlled;
             this.cbbkhohang.TabIndex = 0;
-            this.cbbkhohang.SelectedIndexChanged += new EventHandler(this.cbbkhohang_SelectedIndexChanged);
+            this.cbbkhohang.DropDown += new EventHandler(this.cbbkhohang_SelectedIndexChanged);
             this.cbbloaihang.DisplayMember = "Text";
             this.cbbloaihang.DrawMode = DrawMode.OwnerDrawFixed;
             this.cbbloaihang.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -134,7 +134,7 @@ namespace PellaLio.Admin
             this.cbbloaihang.Size = new Size(250, 0x18);
             this.cbbloaihang.Style = eDotNetBarStyle.StyleManagerControlled;
             this.cbbloaihang.TabIndex = 1;
-            this.cbbloaihang.SelectedIndexChanged += new EventHandler(this.cbbloaihang_SelectedIndexChanged);
+            this.cbbloaihang.DropDown += new EventHandler(this.cbbloaihang_SelectedIndexChanged);
             this.cbbquycach.DisplayMember = "Text";
             this.cbbquycach.DrawMode = DrawMode.OwnerDrawFixed;
             this.cbbquycach.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -145,7 +145,7 @@ namespace PellaLio.Admin
             this.cbbquycach.Size = new Size(250, 0x18);
             this.cbbquycach.Style = eDotNetBarStyle.StyleManagerControlled;
             this.cbbquycach.TabIndex = 8;
-            this.cbbquycach.SelectedIndexChanged += new EventHandler(this.cbbquycach_SelectedIndexChanged);
+            this.cbbquycach.DropDown += new EventHandler(this.cbbquycach_SelectedIndexChanged);
             this.gradient.CanvasColor = SystemColors.Control;
             this.gradient.ColorSchemeStyle = eDotNetBarStyle.StyleManagerControlled;
             this.gradient.Controls.Add(this.labelX1);
