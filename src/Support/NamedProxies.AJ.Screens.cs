@@ -18,11 +18,6 @@ namespace Support
 		internal static Form lou() { return new frmgioihanghino(); }
 	}
 
-	internal static class QuotaFactory
-	{
-		internal static frmquycach lri() { return new frmquycach(); }
-	}
-
 	internal static class ReceiptTypeFactory
 	{
 		internal static Form mec() { return new frmphieuthu_loai(); }

@@ -669,6 +669,11 @@ namespace Support
 	{
 		internal static void lse(frmdanhsachban_new form, string soban, Button button) { form.UpdateBanColor(soban, button); }
 	}
+
+	internal static class QuotaFactory
+	{
+		internal static frmquycach lri() { return new frmquycach(); }
+	}
 }
 
 namespace PellaLio.Admin

@@ -8,16 +8,6 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	internal static class StaticHolder178
-	{
-		internal static frmloaimathang ogw() { return new frmloaimathang(); }
-	}
-
-	internal static class StaticHolder243
-	{
-		internal static frmhanghoa onc() { return new frmhanghoa(); }
-	}
-
 	internal static class StaticHolder308
 	{
 		internal static frmphieuchi_dieuchinh otg() { return new frmphieuchi_dieuchinh(); }
@@ -31,11 +21,6 @@ namespace Support
 	internal static class StaticHolder438
 	{
 		internal static Form pfr() { return new frmphieuthu_dieuchinh(); }
-	}
-
-	internal static class SingletonHolder150
-	{
-		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
 	}
 
 }

@@ -579,6 +579,21 @@ namespace Support
 	{
 		internal static frmdatban_cashier_sua pdz() { return new frmdatban_cashier_sua(); }
 	}
+
+	internal static class StaticHolder178
+	{
+		internal static frmloaimathang ogw() { return new frmloaimathang(); }
+	}
+
+	internal static class StaticHolder243
+	{
+		internal static frmhanghoa onc() { return new frmhanghoa(); }
+	}
+
+	internal static class SingletonHolder150
+	{
+		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
+	}
 }
 
 namespace PellaLio
