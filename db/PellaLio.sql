@@ -359,3 +359,298 @@ CREATE TABLE dbo.tbl_baolanh (
 )
 GO
 -- end of part: reports
+
+-- part: vouchers
+-- Receipts, payment vouchers, cash funds, counters, foreign currencies and expense types.
+
+-- Counters (quầy / kho): frmquay_them adds them through themQuayKho (name, address, creator).
+-- clsSQL.Functions.GetBillMaster reads the first counter's letters (kytuquay) that a payment voucher number starts
+-- with; frmphieuchi_dieuchinh_sua lists maquay / tenquay, and the counters tied to a voucher (maphieuchi).
+CREATE TABLE dbo.QUAY (
+    maquay int IDENTITY(1,1) NOT NULL,
+    tenquay nvarchar(100) NULL,
+    diachi nvarchar(255) NULL,
+    kytuquay nvarchar(10) NULL,
+    maphieuchi nvarchar(50) NULL,
+    nguoitao nvarchar(50) NULL,
+    PRIMARY KEY (maquay)
+)
+GO
+CREATE PROCEDURE dbo.themQuayKho
+    @tenquay nvarchar(100),
+    @diachi nvarchar(255),
+    @nguoitao nvarchar(50)
+AS
+BEGIN
+    INSERT INTO QUAY (tenquay, diachi, nguoitao) VALUES (@tenquay, @diachi, @nguoitao)
+END
+GO
+
+-- Expense types (loại chi): frmloaichi_them adds code, name and note (MessageConstant.ADD_SP_MODEL_LOAICHI),
+-- frmloaichi_sua changes Ten and Ghichu. frmphieuchi_dieuchinh_sua reads maloaichi / tenloaichi.
+CREATE TABLE dbo.LOAICHI (
+    MaLoaiChi nvarchar(50) NOT NULL,
+    Ten nvarchar(200) NULL,
+    Ghichu nvarchar(500) NULL,
+    tenloaichi nvarchar(200) NULL,
+    PRIMARY KEY (MaLoaiChi)
+)
+GO
+
+-- Cashier payment vouchers (frmphieuchi_cashier_them). DM_QUAYTHU_GIAODICH holds the keys of the counter's
+-- transactions: a new voucher number follows the highest. SP_GET_QUAYTHU_GIAODICH lists the kinds of payout, the
+-- expense types (the voucher screen reloads it after adding an expense type). The printer is the first DM_MAYIN
+-- row. TONKHO.DBO.DM_NHANVIEN is the cashier (MA_MANV = the account); frmxem_lichsu_solan (part debts) reads
+-- MANV, TENNV, DIENTHOAI and frmthuno_nhanvien matext, txtten of the same table: one table, all their columns.
+CREATE TABLE dbo.DM_QUAYTHU_GIAODICH_CHI (
+    MAPHIEU nvarchar(50) NOT NULL,
+    MA_TEXT nvarchar(50) NULL,
+    GIATRI float NULL,
+    CHICHOAI nvarchar(200) NULL,
+    GHICHU nvarchar(500) NULL,
+    NGAYTHU datetime NULL,
+    THOIGIAN datetime NULL,
+    MATHUNGAN nvarchar(50) NULL,
+    MAQUANLY nvarchar(50) NULL,
+    QUAY nvarchar(50) NULL,
+    PRIMARY KEY (MAPHIEU)
+)
+GO
+CREATE VIEW dbo.DM_QUAYTHU_GIAODICH AS SELECT MAPHIEU AS MAQT FROM DM_QUAYTHU_GIAODICH_CHI
+GO
+CREATE PROCEDURE dbo.SP_GET_QUAYTHU_GIAODICH
+AS
+BEGIN
+    SELECT MaLoaiChi AS MA, Ten AS TEN_GD FROM LOAICHI ORDER BY Ten
+END
+GO
+CREATE TABLE dbo.DM_MAYIN (
+    TENMAYIN nvarchar(200) NOT NULL
+)
+GO
+CREATE TABLE dbo.DM_NHANVIEN (
+    MA_MANV nvarchar(50) NULL,
+    TENNV nvarchar(100) NULL,
+    NGAYSINH datetime NULL,
+    TEL nvarchar(50) NULL,
+    BOPHAN nvarchar(100) NULL,
+    matext nvarchar(50) NULL,
+    txtten nvarchar(100) NULL,
+    MANV nvarchar(50) NULL,
+    DIENTHOAI nvarchar(50) NULL
+)
+GO
+
+-- Cashier receipts (frmphieuthu_cashier_them): inserted without a column list, so exactly these nine columns in
+-- this order. TABLE_MAPHIEUCHI numbers the receipts (STT); a new receipt's code is the next number. The counters,
+-- receipt types and cashiers (NAME = the account) of that screen.
+CREATE TABLE dbo.TABLE_PHIEUTHU_THEO_QUAY (
+    ma_phieu nvarchar(50) NOT NULL,
+    noi_dung nvarchar(500) NULL,
+    so_tien float NULL,
+    so_tien_bang_chu nvarchar(500) NULL,
+    ngay_thu datetime NULL,
+    ngay_tao datetime NULL,
+    ma_thu_ngan nvarchar(50) NULL,
+    quay nvarchar(100) NULL,
+    loai_thu nvarchar(100) NULL
+)
+GO
+CREATE VIEW dbo.TABLE_MAPHIEUCHI AS SELECT ROW_NUMBER() OVER (ORDER BY ngay_tao, ma_phieu) AS STT, ma_phieu FROM TABLE_PHIEUTHU_THEO_QUAY
+GO
+CREATE TABLE dbo.TABLE_QUAY (
+    NAME nvarchar(100) NOT NULL,
+    ACTIVE int NOT NULL DEFAULT 1
+)
+GO
+CREATE TABLE dbo.TABLE_LOAITHUTHEO_QUAY (
+    NAME nvarchar(100) NOT NULL,
+    ACTIVE int NOT NULL DEFAULT 1
+)
+GO
+CREATE TABLE dbo.TABLE_NHANVIEN (
+    NAME nvarchar(50) NOT NULL,
+    HO_TEN nvarchar(100) NULL,
+    NGAY_SINH datetime NULL,
+    SO_DT nvarchar(50) NULL,
+    BO_PHAN nvarchar(100) NULL
+)
+GO
+
+-- Receipt adjustments (frmphieuthu_dieuchinh_them adds them, frmphieuthu_dieuchinh_sua edits them): the voucher
+-- number ma, when it was drawn up (ngaylap), the amount and reason, the day and hour received, the collecting
+-- cashier, the kind of voucher, the counter and the receipt type (nguyennhanthu).
+CREATE TABLE dbo.PHIEUTHU_DIEUCHINH (
+    ma nvarchar(50) NOT NULL,
+    ngaylap datetime NULL,
+    sotien float NULL,
+    lydo nvarchar(500) NULL,
+    thoigianthu datetime NULL,
+    giothu nvarchar(20) NULL,
+    thunhanvien nvarchar(100) NULL,
+    loaiphieu nvarchar(20) NULL,
+    quay nvarchar(50) NULL,
+    nguyennhanthu nvarchar(50) NULL,
+    nguoisua nvarchar(200) NULL,
+    ngaysua datetime NULL,
+    PRIMARY KEY (ma)
+)
+GO
+-- Receipt types (the list frmphieuthu_loai; frmphieuthu_dieuchinh_sua shows those with a = 'la'), the counters of
+-- that screen, receipts by cause, and the accounts with their employee details.
+CREATE TABLE dbo.tbl_loaithu (
+    maloaithu nvarchar(50) NOT NULL,
+    tenloaithu nvarchar(200) NULL,
+    madoituong nvarchar(50) NULL,
+    mota nvarchar(500) NULL,
+    a nvarchar(10) NULL,
+    PRIMARY KEY (maloaithu)
+)
+GO
+CREATE TABLE dbo.tbl_quaygiaodich (
+    maquay nvarchar(50) NOT NULL,
+    tenquay nvarchar(100) NULL,
+    a nvarchar(10) NULL,
+    PRIMARY KEY (maquay)
+)
+GO
+CREATE TABLE dbo.PHIEUTHU (
+    ma nvarchar(50) NOT NULL,
+    nguyennhanthu nvarchar(50) NULL,
+    PRIMARY KEY (ma)
+)
+GO
+CREATE TABLE dbo.tbl_Users (
+    username nvarchar(50) NOT NULL,
+    mauser nvarchar(50) NULL,
+    hovaten nvarchar(100) NULL,
+    ngaysinh datetime NULL,
+    dienthoai nvarchar(50) NULL,
+    bophan nvarchar(100) NULL,
+    PRIMARY KEY (username)
+)
+GO
+-- The accounting counters (ghi_chu 'QUAY_KETOAN'), receipt types and cashiers (usercode = the account) of
+-- frmphieuthu_dieuchinh_them; trang_thai '1' = in use.
+CREATE TABLE dbo.CM_MASTER (
+    so_quay nvarchar(50) NOT NULL,
+    trang_thai nvarchar(10) NULL,
+    ghi_chu nvarchar(100) NULL
+)
+GO
+CREATE TABLE dbo.CM_LOAICHI_MASTER (
+    ma_loai nvarchar(50) NOT NULL,
+    ten_loai nvarchar(200) NULL,
+    trang_thai nvarchar(10) NULL,
+    NGAY_TAO datetime NULL,
+    PRIMARY KEY (ma_loai)
+)
+GO
+CREATE TABLE dbo.CM_NHANVIEN (
+    usercode nvarchar(50) NOT NULL,
+    ma_nhan_vien nvarchar(50) NULL,
+    ho_ten nvarchar(100) NULL,
+    nam_sinh nvarchar(20) NULL,
+    so_dien_thoai nvarchar(50) NULL,
+    bo_phan nvarchar(100) NULL,
+    PRIMARY KEY (usercode)
+)
+GO
+
+-- Payment voucher adjustments (frmphieuchi_dieuchinh_them adds them, frmphieuchi_dieuchinh_sua reads them "select *"
+-- and takes column 13 as the voucher's date: keep ngaylap in that place). trangthai 1 = valid, 0 = cancelled
+-- (Admin_PhieuChi_ThongKeHuyHoiPhieu). CHITIET_LOAICHI: the expense type of each voucher.
+CREATE TABLE dbo.PHIEUCHI (
+    maphieu nvarchar(50) NOT NULL,
+    noidung nvarchar(500) NULL,
+    sotien float NULL,
+    chichoai nvarchar(200) NULL,
+    ghichu nvarchar(500) NULL,
+    maloaichi nvarchar(50) NULL,
+    quay nvarchar(50) NULL,
+    mathungan nvarchar(50) NULL,
+    hotenthungan nvarchar(100) NULL,
+    trangthai int NOT NULL DEFAULT 1,
+    nguoitao nvarchar(50) NULL,
+    ngaytao datetime NULL,
+    nguoisua nvarchar(50) NULL,
+    ngaylap datetime NULL,
+    PRIMARY KEY (maphieu)
+)
+GO
+CREATE TABLE dbo.CHITIET_LOAICHI (
+    maphieuchi nvarchar(50) NOT NULL,
+    maloaichi nvarchar(50) NOT NULL,
+    tenloaichi nvarchar(200) NULL
+)
+GO
+CREATE PROCEDURE dbo.Admin_PhieuChi_ThongKeHuyHoiPhieu
+    @maphieu nvarchar(50)
+AS
+BEGIN
+    UPDATE PHIEUCHI SET trangthai = 0 WHERE maphieu = @maphieu
+END
+GO
+-- Vouchers as the fingerprint confirmation cancels them (huy_phieu 1), and the enrolled fingers it loads.
+CREATE TABLE dbo.thu_chi (
+    phieu_chi nvarchar(50) NOT NULL,
+    huy_phieu int NOT NULL DEFAULT 0
+)
+GO
+CREATE TABLE dbo.finger (
+    manv nvarchar(50) NOT NULL,
+    fingerindex int NULL,
+    indexingvalue int NULL,
+    fingerdata nvarchar(max) NULL
+)
+GO
+-- Rights of an employee (IDUSER) on a screen (IDCHUCNANG, the ribbon item's Tag): ROLE lists the actions
+-- (frmphieuchi_dieuchinh splits it on ',', frmngoaite through spUSER_PHANQUYEN_NGOAITE on ';').
+CREATE TABLE dbo.ADMIN_WEBUSER_ROLE (
+    IDCHUCNANG nvarchar(50) NOT NULL,
+    IDUSER nvarchar(50) NOT NULL,
+    ROLE nvarchar(200) NULL
+)
+GO
+
+-- Cash fund groups (frmquytien_them adds them through them_nhomquy).
+CREATE TABLE dbo.NHOMQUY (
+    manhom int IDENTITY(1,1) NOT NULL,
+    tennhom nvarchar(200) NULL,
+    mota nvarchar(500) NULL,
+    PRIMARY KEY (manhom)
+)
+GO
+CREATE PROCEDURE dbo.them_nhomquy
+    @ten nvarchar(200),
+    @mota nvarchar(500)
+AS
+BEGIN
+    INSERT INTO NHOMQUY (tennhom, mota) VALUES (@ten, @mota)
+END
+GO
+
+-- Foreign currencies (tblRateMoney, part shared): the list (code, name, date, rate: frmngoaite reads columns 0, 1
+-- and 3 by position), delete, and the rights of an employee on the screen.
+CREATE PROCEDURE dbo.spNGOAITE_LOAD
+AS
+BEGIN
+    SELECT MaTienTe, TenTienTe, Ngay, TiLeSoNguyenTe, Chon FROM tblRateMoney ORDER BY MaTienTe
+END
+GO
+CREATE PROCEDURE dbo.spNGOAITE_XOA
+    @matiente nvarchar(20)
+AS
+BEGIN
+    DELETE FROM tblRateMoney WHERE MaTienTe = @matiente
+END
+GO
+CREATE PROCEDURE dbo.spUSER_PHANQUYEN_NGOAITE
+    @idchucnang nvarchar(50),
+    @idnv nvarchar(50)
+AS
+BEGIN
+    SELECT ROLE AS QUYEN FROM ADMIN_WEBUSER_ROLE WHERE IDCHUCNANG = @idchucnang AND IDUSER = @idnv
+END
+GO
+-- end of part: vouchers

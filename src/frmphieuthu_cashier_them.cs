@@ -13,7 +13,6 @@ using Microsoft.Win32;
 using CauHinhSerVer_version2;
 using PellaLio.ClassBLL;
 using PellaLio.ClassConnect;
-using PellaLio.LuuQuanTrac;
 using PellaLio;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

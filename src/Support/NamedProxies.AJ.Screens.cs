@@ -57,11 +57,6 @@ namespace Support
 		internal static frmnguoidung_doimatkhau ltw() { return new frmnguoidung_doimatkhau(); }
 	}
 
-	internal static class PriceBracketFactory
-	{
-		internal static Form mbo() { return new frmquytien(); }
-	}
-
 	internal static class ProductLimitFactory
 	{
 		internal static Form lou() { return new frmgioihanghino(); }
@@ -70,11 +65,6 @@ namespace Support
 	internal static class QuotaFactory
 	{
 		internal static frmquycach lri() { return new frmquycach(); }
-	}
-
-	internal static class ReceiptTypeFactory
-	{
-		internal static Form mec() { return new frmphieuthu_loai(); }
 	}
 
 }

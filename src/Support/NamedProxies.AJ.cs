@@ -622,6 +622,15 @@ namespace Support
 		internal static frmtimnhanvien_baolanh klv() { return new frmtimnhanvien_baolanh(); }
 	}
 
+	internal static class PriceBracketFactory
+	{
+		internal static frmquytien mbo() { return new frmquytien(); }
+	}
+
+	internal static class ReceiptTypeFactory
+	{
+		internal static frmphieuthu_loai mec() { return new frmphieuthu_loai(); }
+	}
 }
 
 namespace PellaLio.Admin

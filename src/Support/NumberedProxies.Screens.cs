@@ -58,24 +58,9 @@ namespace Support
 		internal static frmhoadon_dieuchinh_thanhtoan ooi() { return new frmhoadon_dieuchinh_thanhtoan(); }
 	}
 
-	internal static class StaticHolder308
-	{
-		internal static frmphieuchi_dieuchinh otg() { return new frmphieuchi_dieuchinh(); }
-	}
-
-	internal static class StaticHolder373
-	{
-		internal static Form ozl() { return new frmquay(); }
-	}
-
 	internal static class StaticHolder416
 	{
 		internal static frmdatban_cashier_sua pdz() { return new frmdatban_cashier_sua(); }
-	}
-
-	internal static class StaticHolder438
-	{
-		internal static Form pfr() { return new frmphieuthu_dieuchinh(); }
 	}
 
 	internal static class SingletonHolder017

@@ -475,6 +475,21 @@ namespace Support
 	{
 		internal static frmthongkekhachquaylai nba() { return new frmthongkekhachquaylai(); }
 	}
+
+	internal static class StaticHolder308
+	{
+		internal static frmphieuchi_dieuchinh otg() { return new frmphieuchi_dieuchinh(); }
+	}
+
+	internal static class StaticHolder373
+	{
+		internal static frmquay ozl() { return new frmquay(); }
+	}
+
+	internal static class StaticHolder438
+	{
+		internal static frmphieuthu_dieuchinh pfr() { return new frmphieuthu_dieuchinh(); }
+	}
 }
 
 namespace PellaLio

@@ -8,6 +8,8 @@ namespace DevComponents.DotNetBar
     public class OfficeForm : Form
     {
         public bool EnableGlass { get; set; } = true;
+        /// <summary>A style setting (frmloaichi_them sets it): kept, not drawn.</summary>
+        public bool LockedDocumentStyle { get; set; }
     }
 
     public class RibbonForm : OfficeForm { }
