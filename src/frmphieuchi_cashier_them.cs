@@ -1206,6 +1206,7 @@ namespace PellaLio.Admin
 				// Commit comes before Close, so closing the form never discards a saved voucher.
 				ExecuteSQL.Commit();
 				LabelX2.Text = "Nhập đúng MÃ QUẢN LÝ !";
+				InPhieuChi(txtsophieuchi.Text);
 				this.Close();
 			}
 			catch (Exception ex)
