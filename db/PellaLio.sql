@@ -479,7 +479,8 @@ GO
 
 -- Receipt adjustments (frmphieuthu_dieuchinh_them adds them, frmphieuthu_dieuchinh_sua edits them): the voucher
 -- number ma, when it was drawn up (ngaylap), the amount and reason, the day and hour received, the collecting
--- cashier, the kind of voucher, the counter and the receipt type (nguyennhanthu).
+-- cashier, the kind of voucher, the counter, the receipt type (nguyennhanthu) and a description (mota), which
+-- frmphieuthu_dieuchinh_sua reads beside the receipt type.
 CREATE TABLE dbo.PHIEUTHU_DIEUCHINH (
     ma nvarchar(50) NOT NULL,
     ngaylap datetime NULL,
@@ -491,6 +492,7 @@ CREATE TABLE dbo.PHIEUTHU_DIEUCHINH (
     loaiphieu nvarchar(20) NULL,
     quay nvarchar(50) NULL,
     nguyennhanthu nvarchar(50) NULL,
+    mota nvarchar(500) NULL,
     nguoisua nvarchar(200) NULL,
     ngaysua datetime NULL,
     PRIMARY KEY (ma)

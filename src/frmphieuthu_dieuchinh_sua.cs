@@ -334,7 +334,7 @@ namespace PellaLio.Admin
             this.cmb_loaithu.Size = new Size(154, 22);
             this.cmb_loaithu.Style = eDotNetBarStyle.StyleManagerControlled;
             this.cmb_loaithu.TabIndex = 7;
-            this.cmb_loaithu.SelectedIndexChanged += new EventHandler(this.cmb_loaithu_SelectedIndexChanged);
+            this.cmb_loaithu.DropDown += new EventHandler(this.cmb_loaithu_SelectedIndexChanged);
             // 
             // labelX3
             // 
@@ -359,7 +359,7 @@ namespace PellaLio.Admin
             this.cmb_quay.Size = new Size(160, 22);
             this.cmb_quay.Style = eDotNetBarStyle.StyleManagerControlled;
             this.cmb_quay.TabIndex = 5;
-            this.cmb_quay.SelectedIndexChanged += new EventHandler(this.cmb_quay_SelectedIndexChanged);
+            this.cmb_quay.DropDown += new EventHandler(this.cmb_quay_SelectedIndexChanged);
             // 
             // labelX2
             // 

@@ -82,6 +82,7 @@ namespace PellaLio.Tests
         {
             List<string> captions = new List<string>();
             HashSet<Form> driven = new HashSet<Form>(), acting = new HashSet<Form>();
+            Exception failed = null;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (s, e) =>
@@ -95,7 +96,12 @@ namespace PellaLio.Tests
                         {
                             // Run from the dialog's own message loop, so that the ticks go on while it acts.
                             acting.Add(dialog);
-                            dialog.BeginInvoke((Action)(() => { try { match.Act(dialog); } finally { acting.Remove(dialog); } }));
+                            dialog.BeginInvoke((Action)(() =>
+                            {
+                                try { match.Act(dialog); }
+                                catch (Exception ex) { failed = failed ?? ex; }
+                                finally { acting.Remove(dialog); }
+                            }));
                         }
                         else if (!dialog.IsDisposed && dialog.Visible)
                         {
@@ -108,6 +114,8 @@ namespace PellaLio.Tests
                 timer.Start();
                 open();
             }
+            if (failed != null)
+                throw new InvalidOperationException("A dialog's action failed", failed);
             return captions;
         }
 
@@ -189,6 +197,7 @@ namespace PellaLio.Tests
                 {
                     Raise(Ui.Find<Control>(dialog, "txtmaquanly"), "OnClick", EventArgs.Empty);
                     Raise(Ui.Find<Control>(dialog, "txtmahoadon"), "OnClick", EventArgs.Empty);
+                    Ui.Find<ComboBox>(dialog, "cmbban").SelectedValue = "LC-V2";
                     Ui.Type(dialog, "txtphantram_trich", "10");
                     Click(dialog, "cmdLuu");
                     report = (ReportDocument)Field<CrystalReportViewer>(dialog, "CrystalReportViewer1").ReportSource;
@@ -231,6 +240,297 @@ namespace PellaLio.Tests
             }
             Assert.Equal(new[] { "Thông báo" }, captions);
             Assert.Equal(before, Rows("SELECT * FROM DM_QUAYTHU_GIAODICH_CHI").Rows.Count);
+        }
+
+        [Fact]
+        public void ReceiptAdjustmentIsAddedAndEdited()
+        {
+            Run("INSERT INTO CM_MASTER (so_quay, trang_thai, ghi_chu) VALUES (N'KT-V3', N'1', N'QUAY_KETOAN')");
+            Run("INSERT INTO CM_LOAICHI_MASTER (ma_loai, ten_loai, trang_thai, NGAY_TAO) VALUES (N'LT-V3', N'Thu bù quỹ', N'1', GETDATE())");
+            Run("INSERT INTO CM_NHANVIEN (usercode, ma_nhan_vien, ho_ten) VALUES (N'ketoan-v3', N'NV-V3', N'Đỗ Kế Toán')");
+            Run("INSERT INTO tbl_Users (username, mauser, hovaten) VALUES (N'ketoan-v3', N'NV-V3', N'Đỗ Kế Toán')");
+            Run("INSERT INTO tbl_quaygiaodich (maquay, tenquay, a) VALUES (N'KT-V3', N'Quầy kế toán', N'la')");
+            Run("INSERT INTO tbl_loaithu (maloaithu, tenloaithu, a) VALUES (N'LT-V3', N'Thu bù quỹ', N'la')");
+            frmphieuthu_dieuchinh list = InTab(new frmphieuthu_dieuchinh { TAIKHOAN = "ketoan-v3", EmployeeId = "3", ID_CHUCNANG = "40" });
+            List<string> captions = Drive(() => Click(list, "btnthem"), On<frmphieuthu_dieuchinh_them>(dialog =>
+            {
+                Ui.Type(dialog, "SophieuchiAutoComplete", "PTDC-V3");
+                Ui.Type(dialog, "textBoxX4", "250000");
+                Ui.Type(dialog, "textBoxX2", "Thu bù tiền lẻ");
+                Click(dialog, "btnluu");
+            }));
+            Assert.Empty(captions);
+            DataRow added = Rows("SELECT * FROM PHIEUTHU_DIEUCHINH WHERE ma = N'PTDC-V3'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(250000.0, Convert.ToDouble(added["sotien"]));
+            Assert.Equal("Thu bù tiền lẻ", added["lydo"]);
+            Assert.Equal("NV-V3", added["thunhanvien"]);
+            Assert.Equal("KT-V3", added["quay"]);
+            Assert.Equal("LT-V3", added["nguyennhanthu"]);
+
+            Select(Ui.Find<DataGridView>(list, "dgvphieuthu"), "ma", "PTDC-V3");
+            captions = Drive(() => Click(list, "btnsua"), On<frmphieuthu_dieuchinh_sua>(dialog =>
+            {
+                Assert.Equal("Thu bù tiền lẻ", dialog.txtlydothu.Text);
+                dialog.txtsotien.Text = "300000";
+                Click(dialog, "buttonX2");
+            }));
+            Assert.Empty(captions);
+            DataRow edited = Rows("SELECT * FROM PHIEUTHU_DIEUCHINH WHERE ma = N'PTDC-V3'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(300000.0, Convert.ToDouble(edited["sotien"]));
+            Assert.Equal("Đỗ Kế Toán (NV-V3)", edited["nguoisua"]);
+        }
+
+        [Fact]
+        public void ReceiptAdjustmentWithoutNumberIsRefused()
+        {
+            int before = Rows("SELECT * FROM PHIEUTHU_DIEUCHINH").Rows.Count;
+            List<string> captions = Drive(() => new frmphieuthu_dieuchinh_them { USER = "ketoan-v3b" }.ShowDialog(), On<frmphieuthu_dieuchinh_them>(dialog =>
+            {
+                Ui.Type(dialog, "textBoxX4", "1000");
+                Ui.Type(dialog, "textBoxX2", "Thiếu số phiếu");
+                Click(dialog, "btnluu");
+            }));
+            Assert.Contains("Thông báo tạo phiếu. . .", captions);
+            Assert.Equal(before, Rows("SELECT * FROM PHIEUTHU_DIEUCHINH").Rows.Count);
+        }
+
+        [Fact]
+        public void PaymentAdjustmentListOpensButItsQueryAndRightsAreHidden()
+        {
+            frmphieuchi_dieuchinh list = null;
+            // Its list query is a hidden string: what runs is only the two dates, which the server refuses.
+            using (DialogGuard guard = new DialogGuard(host))
+            {
+                list = InTab(new frmphieuchi_dieuchinh { TAIKHOAN = "ketoan-v4", IDNV = "4", ID_CHUCNANG = "41" });
+                Application.DoEvents();
+                Assert.NotEmpty(guard.Captions);
+                Assert.All(guard.Captions, c => Assert.Equal("", c));
+            }
+            Assert.Null(Field<DataGridView>(list, "dgvPhieuChi").DataSource);
+            Assert.False(Field<Button>(list, "btnAdd").Enabled);
+        }
+
+        [Fact]
+        public void PaymentAdjustmentIsAddedAndItsEditOpens()
+        {
+            Run("INSERT INTO NHANVIEN (tendangnhap, MANV, TENNV) VALUES (N'ketoan-v4', N'NV-V4', N'Võ Thu Chi')");
+            Run("INSERT INTO LOAICHI (MaLoaiChi, Ten) VALUES (N'LC-V4', N'Sửa chữa')");
+            Run("INSERT INTO QUAY (tenquay, kytuquay) VALUES (N'Quầy V4', N'V4')");
+            string code = null;
+            // frmphieuchi_dieuchinh's add button: new, the account into USER, shown as a dialog.
+            List<string> captions = Drive(() => new frmphieuchi_dieuchinh_them { USER = "ketoan-v4" }.ShowDialog(), On<frmphieuchi_dieuchinh_them>(dialog =>
+            {
+                code = Ui.Find<Control>(dialog, "txtmaphieu").Text;
+                Ui.Find<ComboBox>(dialog, "cmbloaichi").SelectedValue = "LC-V4";
+                Ui.Type(dialog, "txtchichoai", "Thợ điện");
+                Ui.Type(dialog, "txtsotien", "450000");
+                Ui.Type(dialog, "txtghichu", "Thay ổ cắm");
+                Click(dialog, "btnluu");
+            }));
+            Assert.Empty(captions);
+            DataRow added = Rows("SELECT * FROM PHIEUCHI WHERE maphieu = @p0", code).Rows.Cast<DataRow>().Single();
+            Assert.Equal(450000.0, Convert.ToDouble(added["sotien"]));
+            Assert.Equal("LC-V4", added["maloaichi"]);
+            Assert.Equal("NV-V4", added["mathungan"]);
+            Assert.Equal("Sửa chữa", Rows("SELECT tenloaichi FROM CHITIET_LOAICHI WHERE maphieuchi = @p0", code).Rows[0][0]);
+
+            // frmphieuchi_dieuchinh's edit button: the chosen voucher's fields set before it is shown. Its save
+            // statement has no head (UPDATE ... SET) in the first commit: the server refuses it, nothing changes.
+            captions = Drive(() =>
+            {
+                frmphieuchi_dieuchinh_sua edit = new frmphieuchi_dieuchinh_sua { USER = "ketoan-v4" };
+                edit.txtmaphieu.Text = code;
+                edit.txtsotien.Text = "500000";
+                edit.txtchichoai.Text = "Thợ điện";
+                edit.txtghichu.Text = "Thay ổ cắm";
+                edit.ShowDialog();
+            }, On<frmphieuchi_dieuchinh_sua>(dialog =>
+            {
+                // Its designer names none of its controls.
+                Assert.Equal("NV-V4", Field<Control>(dialog, "txtmathungan").Text);
+                Assert.Equal("LC-V4", Field<ComboBox>(dialog, "cmbloaichi").SelectedValue);
+                Field<Button>(dialog, "btnthem").PerformClick();
+            }));
+            Assert.Equal(new[] { "Lỗi" }, captions);
+            Assert.Equal(450000.0, Convert.ToDouble(Rows("SELECT sotien FROM PHIEUCHI WHERE maphieu = @p0", code).Rows[0][0]));
+        }
+
+        [Fact]
+        public void PaymentConfirmationListsTheReaderButItsChecksAreHidden()
+        {
+            Printers("Printer_payable", "name_machineSelected", "number_print");
+            Run("INSERT INTO thu_chi (phieu_chi) VALUES (N'PC-V4')");
+            // frmphieuchi_dieuchinh's double-click: new, the voucher code into txtmaphieu, shown as a dialog. The
+            // reader is listed; the device lookup is a hidden string, so loading the fingers fails at the server.
+            frmphieuchi_xacnhan confirm = new frmphieuchi_xacnhan();
+            confirm.txtmaphieu.Text = "PC-V4";
+            Assert.ThrowsAny<ObjectDisposedException>(() => Drive(() => confirm.ShowDialog()));
+            Assert.Equal("1", Field<ComboBox>(confirm, "cboMayQuetVan").Items[0]);
+            Assert.Equal(0, Convert.ToInt32(Rows("SELECT huy_phieu FROM thu_chi WHERE phieu_chi = N'PC-V4'").Rows[0][0]));
+        }
+
+        [Fact]
+        public void ReceiptTypeListOpensItsAddDialogWhoseInsertIsHidden()
+        {
+            Run("INSERT INTO tbl_loaithu (maloaithu, tenloaithu) VALUES (N'LT-V5', N'Thu phạt')");
+            frmphieuthu_loai list = InTab(new frmphieuthu_loai { TAIKHOAN = "admin", IDNV = "5", ID_CHUCNANG = "42" });
+            DataTable listed = (DataTable)Ui.Find<DataGridView>(list, "dgvloaithu").DataSource;
+            Assert.Contains(listed.Rows.Cast<DataRow>(), r => (string)r["maloaithu"] == "LT-V5");
+            // The INSERT is a hidden string: what runs is only the typed code and name, which the server refuses.
+            List<string> captions = Drive(() => Click(list, "btnthem"), On<frmphieuthu_loai_them>(dialog =>
+            {
+                Ui.Type(dialog, "textBoxX2", "LT-V5B");
+                Ui.Type(dialog, "textBoxX1", "Thu khác");
+                Click(dialog, "btnxok");
+            }));
+            Assert.Equal(new[] { "" }, captions);
+            Assert.Empty(Rows("SELECT * FROM tbl_loaithu WHERE maloaithu = N'LT-V5B'").Rows);
+        }
+
+        [Fact]
+        public void ExpenseTypeIsAddedAndEdited()
+        {
+            frmloaichi list = InTab(new frmloaichi { TAIKHOAN = "admin", EmployeeId = "6", ID_CHUCNANG = "37" });
+            List<string> captions = Drive(() => Click(list, "btnthem"), On<frmloaichi_them>(dialog =>
+            {
+                Ui.Type(dialog, "txtmatructhi", "LC-V6");
+                Ui.Type(dialog, "txttenloaichi", "Chi điện");
+                Click(dialog, "buttonX_Luu");
+                Assert.Equal("", Ui.Find<Control>(dialog, "txtmatructhi").Text);
+            }));
+            Assert.Empty(captions);
+            DataGridView grid = Ui.Find<DataGridView>(list, "dgvloaichi");
+            Select(grid, "MaLoaiChi", "LC-V6");
+            Assert.Equal("Chi điện", grid.CurrentRow.Cells["Ten"].Value);
+
+            captions = Drive(() => Click(list, "btnsua"), On<frmloaichi_sua>(dialog =>
+            {
+                Assert.Equal("LC-V6", dialog.txtmaloai.Text);
+                dialog.txttenloai.Text = "Chi điện nước";
+                dialog.NoteBox.Text = "Hằng tháng";
+                Field<Button>(dialog, "btThoat").PerformClick();
+            }));
+            Assert.Equal(new[] { "" }, captions);
+            DataRow edited = Rows("SELECT * FROM LOAICHI WHERE MaLoaiChi = N'LC-V6'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Chi điện nước", edited["Ten"]);
+            Assert.Equal("Hằng tháng", edited["Ghichu"]);
+        }
+
+        [Fact]
+        public void ExpenseTypeWithoutCodeIsRefused()
+        {
+            int before = Rows("SELECT * FROM LOAICHI").Rows.Count;
+            List<string> captions = Drive(() => new frmloaichi_them().ShowDialog(), On<frmloaichi_them>(dialog =>
+            {
+                Ui.Type(dialog, "txttenloaichi", "Không mã");
+                Click(dialog, "buttonX_Luu");
+            }));
+            Assert.Equal(new[] { "Thông báo" }, captions);
+            Assert.Equal(before, Rows("SELECT * FROM LOAICHI").Rows.Count);
+        }
+
+        [Fact]
+        public void CashFundGroupIsAddedButItsEditCallsAGarbledProcedure()
+        {
+            frmquytien list = InTab(new frmquytien { TAIKHOAN = "admin", IDNV = "7", ID_CHUCNANG = "43" });
+            List<string> captions = Drive(() => Click(list, "btnthem"), On<frmquytien_them>(dialog =>
+            {
+                Ui.Type(dialog, "txt_ten", "Quỹ V7");
+                Ui.Type(dialog, "txt_mota", "Quỹ tiền lẻ");
+                Click(dialog, "btn_them_chon");
+            }));
+            Assert.Empty(captions);
+            DataRow added = Rows("SELECT * FROM NHOMQUY WHERE tennhom = N'Quỹ V7'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Quỹ tiền lẻ", added["mota"]);
+
+            // The edit runs "exec kn_. 'UPDATE', ...": the first commit's procedure name is garbled, so the server
+            // refuses it and the group stays as it was.
+            Select(Ui.Find<DataGridView>(list, "dgvquytien"), "tennhom", "Quỹ V7");
+            captions = Drive(() => Click(list, "btnsua"), On<frmquytien_sua>(dialog =>
+            {
+                Assert.Equal("Quỹ V7", dialog.txttenloai.Text);
+                dialog.txttenloai.Text = "Quỹ V7 mới";
+                Click(dialog, "btndongy");
+            }));
+            Assert.Equal(new[] { "RenvaFen" }, captions);
+            Assert.Single(Rows("SELECT * FROM NHOMQUY WHERE tennhom = N'Quỹ V7'").Rows);
+        }
+
+        [Fact]
+        public void CashFundGroupWithoutNameIsRefused()
+        {
+            int before = Rows("SELECT * FROM NHOMQUY").Rows.Count;
+            List<string> captions = Drive(() => new frmquytien_them().ShowDialog(), On<frmquytien_them>(dialog =>
+            {
+                Ui.Type(dialog, "txt_mota", "Không tên");
+                Click(dialog, "btn_them_chon");
+            }));
+            Assert.Equal(new[] { "Thông báo" }, captions);
+            Assert.Equal(before, Rows("SELECT * FROM NHOMQUY").Rows.Count);
+        }
+
+        [Fact]
+        public void CounterIsAdded()
+        {
+            frmquay list = InTab(new frmquay { TAIKHOAN = "admin", IDNV = "8", ID_CHUCNANG = "44" });
+            List<string> captions = Drive(() => Click(list, "btnthem"), On<frmquay_them>(dialog =>
+            {
+                Ui.Type(dialog, "txtTenQuay", "Quầy V8");
+                Ui.Type(dialog, "txtDiaChiQuay", "Tầng 1");
+                Click(dialog, "btnlock");
+            }));
+            Assert.Empty(captions);
+            DataRow added = Rows("SELECT * FROM QUAY WHERE tenquay = N'Quầy V8'").Rows.Cast<DataRow>().Single();
+            Assert.Equal("Tầng 1", added["diachi"]);
+            DataTable listed = (DataTable)Ui.Find<DataGridView>(list, "dgvquay").DataSource;
+            Assert.Contains(listed.Rows.Cast<DataRow>(), r => Equals(r["tenquay"], "Quầy V8"));
+        }
+
+        [Fact]
+        public void CounterWithoutNameIsRefused()
+        {
+            int before = Rows("SELECT * FROM QUAY").Rows.Count;
+            List<string> captions = Drive(() => new frmquay_them().ShowDialog(), On<frmquay_them>(dialog =>
+            {
+                Ui.Type(dialog, "txtDiaChiQuay", "Không tên");
+                Click(dialog, "btnlock");
+            }));
+            Assert.Equal(new[] { "W02" }, captions);
+            Assert.Equal(before, Rows("SELECT * FROM QUAY").Rows.Count);
+        }
+
+        [Fact]
+        public void ForeignCurrencyIsAddedAndEdited()
+        {
+            Run("INSERT INTO ADMIN_WEBUSER_ROLE (IDCHUCNANG, IDUSER, ROLE) VALUES (N'25', N'9', N'them;sua')");
+            frmngoaite list = InTab(new frmngoaite { TAIKHOAN = "admin", EmployeeId = "9", ID_CHUCNANG = "25" });
+            List<string> captions = Drive(() => Click(list, "them"), On<frmngoaite_them>(dialog =>
+            {
+                Ui.Type(dialog, "txtClassifyID", "EUR-V9");
+                Ui.Type(dialog, "txtClassifyName", "Euro");
+                Ui.Type(dialog, "txtMONEY", "27000");
+                Click(dialog, "btnGhi");
+            }));
+            Assert.Empty(captions);
+            Assert.Equal(27000.0, Convert.ToDouble(Rows("SELECT TiLeSoNguyenTe FROM tblRateMoney WHERE MaTienTe = N'EUR-V9'").Rows[0][0]));
+
+            Select(Ui.Find<DataGridView>(list, "gridngoaite"), "MaTienTe", "EUR-V9");
+            captions = Drive(() => Click(list, "sua"), On<frmngoaite_sua>(dialog =>
+            {
+                Assert.Equal("Euro", dialog.txttenq.Text);
+                dialog.txttien.Text = "28000";
+                Click(dialog, "btnGhi");
+            }));
+            Assert.Empty(captions);
+            Assert.Equal(28000.0, Convert.ToDouble(Rows("SELECT TiLeSoNguyenTe FROM tblRateMoney WHERE MaTienTe = N'EUR-V9'").Rows[0][0]));
+        }
+
+        [Fact]
+        public void ForeignCurrencyButtonsStayOffWithoutRights()
+        {
+            frmngoaite list = InTab(new frmngoaite { TAIKHOAN = "admin", EmployeeId = "9b", ID_CHUCNANG = "25" });
+            Assert.False(Ui.Find<Button>(list, "them").Enabled);
+            Assert.False(Ui.Find<Button>(list, "sua").Enabled);
         }
     }
 }
