@@ -34,7 +34,8 @@ namespace PellaLio.Tests
         public void Dispose()
         {
             host.Dispose();
-            Registry.CurrentUser.DeleteSubKeyTree(PrinterKey, false);
+            foreach (string printer in new[] { "General", "Printer_payable" })
+                Registry.CurrentUser.DeleteSubKeyTree(PrinterKey + @"\" + printer, false);
         }
 
         T InTab<T>(T form) where T : Form
@@ -356,17 +357,36 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void PaymentConfirmationListsTheReaderButItsChecksAreHidden()
+        public void PaymentConfirmationCancelsTheVoucherButCannotPrintIt()
         {
             Printers("Printer_payable", "name_machineSelected", "number_print");
             Run("INSERT INTO thu_chi (phieu_chi) VALUES (N'PC-V4')");
             // frmphieuchi_dieuchinh's double-click: new, the voucher code into txtmaphieu, shown as a dialog. The
-            // reader is listed; the device lookup is a hidden string, so loading the fingers fails at the server.
+            // reader is listed, but the device lookup is a hidden string: loading the fingers fails at the server
+            // (the program's thread-exception handler gets it; under Mono, with none, later dialogs break). Its
+            // checks compare hidden texts, so they pass; the voucher is marked cancelled, and printing fails, its
+            // query being hidden too.
             frmphieuchi_xacnhan confirm = new frmphieuchi_xacnhan();
             confirm.txtmaphieu.Text = "PC-V4";
-            Assert.ThrowsAny<ObjectDisposedException>(() => Drive(() => confirm.ShowDialog()));
-            Assert.Equal("1", Field<ComboBox>(confirm, "cboMayQuetVan").Items[0]);
-            Assert.Equal(0, Convert.ToInt32(Rows("SELECT huy_phieu FROM thu_chi WHERE phieu_chi = N'PC-V4'").Rows[0][0]));
+            Exception failed = null;
+            System.Threading.ThreadExceptionEventHandler handler = (s, e) => failed = e.Exception;
+            Application.ThreadException += handler;
+            List<string> captions;
+            try
+            {
+                captions = Drive(() => confirm.ShowDialog(), On<frmphieuchi_xacnhan>(dialog =>
+                {
+                    Assert.Equal("1", Field<ComboBox>(dialog, "cboMayQuetVan").Text);
+                    Assert.Throws<InvalidOperationException>(() => Field<Button>(dialog, "btnconfirm").PerformClick());
+                }));
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+            Assert.IsType<SqlException>(failed);
+            Assert.Empty(captions);
+            Assert.Equal(1, Convert.ToInt32(Rows("SELECT huy_phieu FROM thu_chi WHERE phieu_chi = N'PC-V4'").Rows[0][0]));
         }
 
         [Fact]
