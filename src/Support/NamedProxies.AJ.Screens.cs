@@ -8,19 +8,9 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	internal static class PriceBracketFactory
-	{
-		internal static Form mbo() { return new frmquytien(); }
-	}
-
 	internal static class ProductLimitFactory
 	{
 		internal static Form lou() { return new frmgioihanghino(); }
-	}
-
-	internal static class ReceiptTypeFactory
-	{
-		internal static Form mec() { return new frmphieuthu_loai(); }
 	}
 
 }

@@ -674,6 +674,16 @@ namespace Support
 	{
 		internal static frmquycach lri() { return new frmquycach(); }
 	}
+
+	internal static class PriceBracketFactory
+	{
+		internal static frmquytien mbo() { return new frmquytien(); }
+	}
+
+	internal static class ReceiptTypeFactory
+	{
+		internal static frmphieuthu_loai mec() { return new frmphieuthu_loai(); }
+	}
 }
 
 namespace PellaLio.Admin

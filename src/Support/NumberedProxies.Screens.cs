@@ -8,19 +8,4 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	internal static class StaticHolder308
-	{
-		internal static frmphieuchi_dieuchinh otg() { return new frmphieuchi_dieuchinh(); }
-	}
-
-	internal static class StaticHolder373
-	{
-		internal static Form ozl() { return new frmquay(); }
-	}
-
-	internal static class StaticHolder438
-	{
-		internal static Form pfr() { return new frmphieuthu_dieuchinh(); }
-	}
-
 }

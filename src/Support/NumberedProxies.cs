@@ -594,6 +594,21 @@ namespace Support
 	{
 		internal static string mqy(frmloaimathang_them f) { return f.makh_new(); }
 	}
+
+	internal static class StaticHolder308
+	{
+		internal static frmphieuchi_dieuchinh otg() { return new frmphieuchi_dieuchinh(); }
+	}
+
+	internal static class StaticHolder373
+	{
+		internal static frmquay ozl() { return new frmquay(); }
+	}
+
+	internal static class StaticHolder438
+	{
+		internal static frmphieuthu_dieuchinh pfr() { return new frmphieuthu_dieuchinh(); }
+	}
 }
 
 namespace PellaLio
