@@ -2488,3 +2488,30 @@ BEGIN
 END
 GO
 -- end of part: vouchers
+-- part: start
+-- The main window's notifications (frmMain.2.cs): the pay days of the salary table (one row a person and pay
+-- day: ngay, thang, nam) and the days off (NgayNghi.ngaythang).
+CREATE TABLE dbo.Luong (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    tennhansu nvarchar(100) NULL,
+    ngay int NULL,
+    thang int NULL,
+    nam int NULL
+)
+GO
+CREATE TABLE dbo.NgayNghi (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    ngaythang datetime NULL
+)
+GO
+-- The start's clean-up and load (Xoa_Du_Lieu.XoaChiTiet_KichCo, TruyVan.BanHang_HoaDonTamLuu_Load): nothing in
+-- the program shows their columns beyond a row key.
+CREATE TABLE dbo.ChiTiet_KichCo (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+CREATE TABLE dbo.BanHang_HoaDonTamLuu (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY
+)
+GO
+-- end of part: start

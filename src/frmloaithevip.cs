@@ -13,6 +13,7 @@ namespace PellaLio.Admin
     /// </summary>
     public partial class frmloaithevip : DevComponents.DotNetBar.OfficeForm
     {
+        public string TAIKHOAN;
         public string IDNV;
         public string ID_CHUCNANG;
 

@@ -409,8 +409,6 @@ namespace PellaLio
                 Admin.frmloaimathang form = StaticHolder178.ogw();
                 form.TAIKHOAN = LumenRelay.kub(JuniperHolder.kdd(SingletonHolder013.mgi(this.fxj)));
                 form.EmployeeId = LumenRelay.kub(SingletonHolder013.mgi(this.gbw));
-                // This permission id is read from the same menu item (gcm) that the product screen
-                // also reads.
                 form.ID_CHUCNANG = LumenRelay.kub(ButtonIdReader.lwg(this.gcm));
                 SingletonHolder277.nau(form, Constants.ReadConstant(134164) != 0);
                 HarborCore.oqi(form, (DockStyle)Constants.ReadConstant(134168));
@@ -431,7 +429,7 @@ namespace PellaLio
                 TundraCache.kft(form.lb_manv, SingletonHolder013.mgi(this.gbw));
                 TundraCache.kft(form.lb_hotennv, SingletonHolder013.mgi(this.gbx));
                 form.IDNV = LumenRelay.kub(SingletonHolder013.mgi(this.gbw));
-                form.ID_CHUCNANG = LumenRelay.kub(ButtonIdReader.lwg(this.gcm));
+                form.ID_CHUCNANG = LumenRelay.kub(ButtonIdReader.lwg(this.buttonItem76));
                 SingletonHolder277.nau(form, Constants.ReadConstant(134176) != 0);
                 HarborCore.oqi(form, (DockStyle)Constants.ReadConstant(134180));
                 AlphaPin.odw(PinePin.okc(SingletonHolder244.myg(tab)), form);

@@ -322,7 +322,7 @@ namespace PellaLio
             this.buttonItem77.SubItemsExpandWidth = Constants.ReadConstant(128256);
             this.buttonItem77.Text = ResourceStrings.ReadString(98382);
             this.buttonItem77.Visible = Constants.ReadConstant(128260) != 0;
-            this.buttonItem77.Click += new System.EventHandler(this.ChangePassword);
+            this.buttonItem77.Click += new System.EventHandler(this.OnChangePasswordClick);
             // 
             // itemContainer1
             // 
@@ -367,7 +367,7 @@ namespace PellaLio
             this.buttonItem7.Shortcuts.Add((DevComponents.DotNetBar.eShortcut)Constants.ReadConstant(128348));
             this.buttonItem7.Text = ResourceStrings.ReadString(139749);
             this.buttonItem7.Visible = Constants.ReadConstant(128352) != 0;
-            this.buttonItem7.Click += new System.EventHandler(this.ConfirmEndOfDay);
+            this.buttonItem7.Click += new System.EventHandler(this.OnExitClick);
             // 
             // itemContainer2
             // 
@@ -400,7 +400,7 @@ namespace PellaLio
             this.btnUserGroup.Name = ResourceStrings.ReadString(139891);
             this.btnUserGroup.Text = ResourceStrings.ReadString(39555);
             this.btnUserGroup.Visible = Constants.ReadConstant(128420) != 0;
-            this.btnUserGroup.Click += new System.EventHandler(this.OpenUserGroups);
+            this.btnUserGroup.Click += new System.EventHandler(this.OnUserGroupClick);
             // 
             // buttonItem78
             // 
@@ -411,7 +411,7 @@ namespace PellaLio
             this.buttonItem78.Name = ResourceStrings.ReadString(139940);
             this.buttonItem78.Text = ResourceStrings.ReadString(139981);
             this.buttonItem78.Visible = Constants.ReadConstant(128440) != 0;
-            this.buttonItem78.Click += new System.EventHandler(this.OpenUserGroupFunctions);
+            this.buttonItem78.Click += new System.EventHandler(this.OnUserFunctionGroupClick);
             // 
             // itemContainer31
             // 
@@ -639,7 +639,7 @@ namespace PellaLio
             this.btnCreditLimit.Name = ResourceStrings.ReadString(141891);
             this.btnCreditLimit.Text = ResourceStrings.ReadString(141938);
             this.btnCreditLimit.Visible = Constants.ReadConstant(128896) != 0;
-            this.btnCreditLimit.Click += new System.EventHandler(this.OpenCreditLimit);
+            this.btnCreditLimit.Click += new System.EventHandler(this.OnDebtLimitClick);
             // 
             // ribbonPanel4
             // 
@@ -696,7 +696,7 @@ namespace PellaLio
             this.buttonItem58.Name = ResourceStrings.ReadString(142046);
             this.buttonItem58.Text = ResourceStrings.ReadString(142095);
             this.buttonItem58.Visible = Constants.ReadConstant(129072) != 0;
-            this.buttonItem58.Click += new System.EventHandler(this.OpenBookingSalesReport);
+            this.buttonItem58.Click += new System.EventHandler(this.OnBookingReportClick);
             // 
             // buttonItem59
             // 
@@ -707,7 +707,7 @@ namespace PellaLio
             this.buttonItem59.Name = ResourceStrings.ReadString(142118);
             this.buttonItem59.Text = ResourceStrings.ReadString(142169);
             this.buttonItem59.Visible = Constants.ReadConstant(129092) != 0;
-            this.buttonItem59.Click += new System.EventHandler(this.OpenBookingSalesDetailReport);
+            this.buttonItem59.Click += new System.EventHandler(this.OnBookingDetailReportClick);
             // 
             // itemContainer22
             // 
@@ -728,7 +728,7 @@ namespace PellaLio
             this.buttonItem60.Name = ResourceStrings.ReadString(142229);
             this.buttonItem60.Text = ResourceStrings.ReadString(142270);
             this.buttonItem60.Visible = Constants.ReadConstant(129136) != 0;
-            this.buttonItem60.Click += new System.EventHandler(this.ViewAllSoldReport);
+            this.buttonItem60.Click += new System.EventHandler(this.OnTableOverviewClick);
             // 
             // buttonItem61
             // 
@@ -739,7 +739,7 @@ namespace PellaLio
             this.buttonItem61.Name = ResourceStrings.ReadString(142295);
             this.buttonItem61.Text = ResourceStrings.ReadString(142336);
             this.buttonItem61.Visible = Constants.ReadConstant(129156) != 0;
-            this.buttonItem61.Click += new System.EventHandler(this.CustomerReturnReport);
+            this.buttonItem61.Click += new System.EventHandler(this.OnReturningCustomerReportClick);
             // 
             // itemContainer23
             // 
@@ -761,7 +761,7 @@ namespace PellaLio
             this.buttonItem62.Name = ResourceStrings.ReadString(142396);
             this.buttonItem62.Text = ResourceStrings.ReadString(142435);
             this.buttonItem62.Visible = Constants.ReadConstant(129204) != 0;
-            this.buttonItem62.Click += new System.EventHandler(this.ViewMoneyHistory);
+            this.buttonItem62.Click += new System.EventHandler(this.OnMoneyHistoryClick);
             // 
             // buttonItem63
             // 
@@ -772,7 +772,7 @@ namespace PellaLio
             this.buttonItem63.Name = ResourceStrings.ReadString(142456);
             this.buttonItem63.Text = ResourceStrings.ReadString(142491);
             this.buttonItem63.Visible = Constants.ReadConstant(129224) != 0;
-            this.buttonItem63.Click += new System.EventHandler(this.ViewVisitHistory);
+            this.buttonItem63.Click += new System.EventHandler(this.OnVisitHistoryClick);
             // 
             // buttonItem64
             // 
@@ -783,7 +783,7 @@ namespace PellaLio
             this.buttonItem64.Name = ResourceStrings.ReadString(142510);
             this.buttonItem64.Text = ResourceStrings.ReadString(142555);
             this.buttonItem64.Visible = Constants.ReadConstant(129244) != 0;
-            this.buttonItem64.Click += new System.EventHandler(this.PrintCustomerChooseEmployee);
+            this.buttonItem64.Click += new System.EventHandler(this.OnPrintCustomersClick);
             // 
             // ribbonPanel2
             // 
@@ -915,7 +915,7 @@ namespace PellaLio
             this.btnCounter.Name = ResourceStrings.ReadString(142921);
             this.btnCounter.Text = ResourceStrings.ReadString(68641);
             this.btnCounter.Visible = Constants.ReadConstant(129584) != 0;
-            this.btnCounter.Click += new System.EventHandler(this.OpenCounter);
+            this.btnCounter.Click += new System.EventHandler(this.OnCounterClick);
             // 
             // itemContainer10
             // 
@@ -1099,7 +1099,7 @@ namespace PellaLio
             this.btnReceiptType.Name = ResourceStrings.ReadString(143615);
             this.btnReceiptType.Text = ResourceStrings.ReadString(143654);
             this.btnReceiptType.Visible = Constants.ReadConstant(129952) != 0;
-            this.btnReceiptType.Click += new System.EventHandler(this.OpenReceiptTypes);
+            this.btnReceiptType.Click += new System.EventHandler(this.OnReceiptTypeClick);
             // 
             // itemContainer14
             // 
@@ -1412,7 +1412,7 @@ namespace PellaLio
             this.btnQuota.Name = ResourceStrings.ReadString(144933);
             this.btnQuota.Text = ResourceStrings.ReadString(68137);
             this.btnQuota.Visible = Constants.ReadConstant(130648) != 0;
-            this.btnQuota.Click += new System.EventHandler(this.OpenQuota);
+            this.btnQuota.Click += new System.EventHandler(this.OnSpecificationClick);
             // 
             // btnProductType
             // 
@@ -1423,7 +1423,7 @@ namespace PellaLio
             this.btnProductType.Name = ResourceStrings.ReadString(144970);
             this.btnProductType.Text = ResourceStrings.ReadString(145015);
             this.btnProductType.Visible = Constants.ReadConstant(130668) != 0;
-            this.btnProductType.Click += new System.EventHandler(this.OpenProductTypes);
+            this.btnProductType.Click += new System.EventHandler(this.OnProductCategoryClick);
             // 
             // buttonItem76
             // 
@@ -1434,7 +1434,7 @@ namespace PellaLio
             this.buttonItem76.Name = ResourceStrings.ReadString(145042);
             this.buttonItem76.Text = ResourceStrings.ReadString(145079);
             this.buttonItem76.Visible = Constants.ReadConstant(130688) != 0;
-            this.buttonItem76.Click += new System.EventHandler(this.OpenProducts);
+            this.buttonItem76.Click += new System.EventHandler(this.OnProductClick);
             // 
             // itemContainer25
             // 
@@ -1455,7 +1455,7 @@ namespace PellaLio
             this.btnWarehouse.Name = ResourceStrings.ReadString(145127);
             this.btnWarehouse.Text = ResourceStrings.ReadString(145156);
             this.btnWarehouse.Visible = Constants.ReadConstant(130732) != 0;
-            this.btnWarehouse.Click += new System.EventHandler(this.OpenWarehouse);
+            this.btnWarehouse.Click += new System.EventHandler(this.OnWarehouseClick);
             // 
             // btnSupplier
             // 
@@ -1466,7 +1466,7 @@ namespace PellaLio
             this.btnSupplier.Name = ResourceStrings.ReadString(145173);
             this.btnSupplier.Text = ResourceStrings.ReadString(40319);
             this.btnSupplier.Visible = Constants.ReadConstant(130752) != 0;
-            this.btnSupplier.Click += new System.EventHandler(this.OpenSuppliers);
+            this.btnSupplier.Click += new System.EventHandler(this.OnSupplierClick);
             // 
             // itemContainer26
             // 
@@ -1486,7 +1486,7 @@ namespace PellaLio
             this.btnPurchase.Name = ResourceStrings.ReadString(145247);
             this.btnPurchase.Text = ResourceStrings.ReadString(145284);
             this.btnPurchase.Visible = Constants.ReadConstant(130792) != 0;
-            this.btnPurchase.Click += new System.EventHandler(this.OpenPurchases);
+            this.btnPurchase.Click += new System.EventHandler(this.OnPurchaseClick);
             // 
             // itemContainer32
             // 
@@ -1508,7 +1508,7 @@ namespace PellaLio
             this.btnCashFund.Name = ResourceStrings.ReadString(145332);
             this.btnCashFund.Text = ResourceStrings.ReadString(145369);
             this.btnCashFund.Visible = Constants.ReadConstant(130840) != 0;
-            this.btnCashFund.Click += new System.EventHandler(this.OpenCashFund);
+            this.btnCashFund.Click += new System.EventHandler(this.OnCashFundClick);
             // 
             // btnCashVoucherAdjust
             // 
@@ -1519,7 +1519,7 @@ namespace PellaLio
             this.btnCashVoucherAdjust.Name = ResourceStrings.ReadString(145386);
             this.btnCashVoucherAdjust.Text = ResourceStrings.ReadString(87835);
             this.btnCashVoucherAdjust.Visible = Constants.ReadConstant(130860) != 0;
-            this.btnCashVoucherAdjust.Click += new System.EventHandler(this.CashVoucherAdjustment);
+            this.btnCashVoucherAdjust.Click += new System.EventHandler(this.OnExpenseAdjustmentClick);
             // 
             // btnReceiptAdjust
             // 
@@ -1530,7 +1530,7 @@ namespace PellaLio
             this.btnReceiptAdjust.Name = ResourceStrings.ReadString(145443);
             this.btnReceiptAdjust.Text = ResourceStrings.ReadString(87463);
             this.btnReceiptAdjust.Visible = Constants.ReadConstant(130880) != 0;
-            this.btnReceiptAdjust.Click += new System.EventHandler(this.ReceiptAdjustment);
+            this.btnReceiptAdjust.Click += new System.EventHandler(this.OnReceiptAdjustmentClick);
             // 
             // ribbonPanel7
             // 
@@ -1618,7 +1618,7 @@ namespace PellaLio
             this.buttonItem65.Name = ResourceStrings.ReadString(145617);
             this.buttonItem65.Text = ResourceStrings.ReadString(145670);
             this.buttonItem65.Visible = Constants.ReadConstant(131172) != 0;
-            this.buttonItem65.Click += new System.EventHandler(this.InvoiceAdjustment);
+            this.buttonItem65.Click += new System.EventHandler(this.OnInvoiceAdjustmentClick);
             // 
             // buttonItem94
             // 
@@ -1629,7 +1629,7 @@ namespace PellaLio
             this.buttonItem94.Name = ResourceStrings.ReadString(145707);
             this.buttonItem94.Text = ResourceStrings.ReadString(145758);
             this.buttonItem94.Visible = Constants.ReadConstant(131192) != 0;
-            this.buttonItem94.Click += new System.EventHandler(this.CustomerDebtAdjustment);
+            this.buttonItem94.Click += new System.EventHandler(this.OnCustomerDebtAdjustmentClick);
             // 
             // buttonItem95
             // 
@@ -1640,7 +1640,7 @@ namespace PellaLio
             this.buttonItem95.Name = ResourceStrings.ReadString(145793);
             this.buttonItem95.Text = ResourceStrings.ReadString(145844);
             this.buttonItem95.Visible = Constants.ReadConstant(131212) != 0;
-            this.buttonItem95.Click += new System.EventHandler(this.CollectionDebtAdjustment);
+            this.buttonItem95.Click += new System.EventHandler(this.OnDebtCollectionAdjustmentClick);
             // 
             // itemContainer34
             // 
@@ -1660,7 +1660,7 @@ namespace PellaLio
             this.buttonItem96.Name = ResourceStrings.ReadString(145910);
             this.buttonItem96.Text = ResourceStrings.ReadString(145971);
             this.buttonItem96.Visible = Constants.ReadConstant(131252) != 0;
-            this.buttonItem96.Click += new System.EventHandler(this.CounterReportAdjustment);
+            this.buttonItem96.Click += new System.EventHandler(this.OnCounterReportAdjustmentClick);
             // 
             // ribbonPanel6
             // 
@@ -1717,7 +1717,7 @@ namespace PellaLio
             this.btnDepartment.Name = ResourceStrings.ReadString(146095);
             this.btnDepartment.Text = ResourceStrings.ReadString(4477);
             this.btnDepartment.Visible = Constants.ReadConstant(131428) != 0;
-            this.btnDepartment.Click += new System.EventHandler(this.OpenDepartments);
+            this.btnDepartment.Click += new System.EventHandler(this.OnDepartmentClick);
             // 
             // btnEmployee
             // 
@@ -1728,7 +1728,7 @@ namespace PellaLio
             this.btnEmployee.Name = ResourceStrings.ReadString(146130);
             this.btnEmployee.Text = ResourceStrings.ReadString(39603);
             this.btnEmployee.Visible = Constants.ReadConstant(131448) != 0;
-            this.btnEmployee.Click += new System.EventHandler(this.OpenEmployees);
+            this.btnEmployee.Click += new System.EventHandler(this.OnEmployeeClick);
             // 
             // buttonItem71
             // 
@@ -1739,7 +1739,7 @@ namespace PellaLio
             this.buttonItem71.Name = ResourceStrings.ReadString(146167);
             this.buttonItem71.Text = ResourceStrings.ReadString(146202);
             this.buttonItem71.Visible = Constants.ReadConstant(131468) != 0;
-            this.buttonItem71.Click += new System.EventHandler(this.OpenExternalTool);
+            this.buttonItem71.Click += new System.EventHandler(this.OnStartProcessClick);
             // 
             // itemContainer29
             // 
@@ -1759,7 +1759,7 @@ namespace PellaLio
             this.btnEmployeeHandover.Name = ResourceStrings.ReadString(146256);
             this.btnEmployeeHandover.Text = ResourceStrings.ReadString(146297);
             this.btnEmployeeHandover.Visible = Constants.ReadConstant(131508) != 0;
-            this.btnEmployeeHandover.Click += new System.EventHandler(this.ViewEmployeeHandover);
+            this.btnEmployeeHandover.Click += new System.EventHandler(this.OnEmployeeFingerprintClick);
             // 
             // ribbonTabItem1
             // 

@@ -1,8 +1,10 @@
 // Stand-in for DevComponents DotNetBar (not served by any registry): its style objects, written from what the
 // program sets. Style-only values are accepted and kept; nothing is drawn from them.
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
@@ -104,6 +106,16 @@ namespace DevComponents.DotNetBar
         public string QatPlaceAboveRibbonText { get; set; }
         public string QatPlaceBelowRibbonText { get; set; }
         public string QatRemoveItemText { get; set; }
+    }
+
+    // The colour table the ribbon forms are drawn with (DotNetBar keeps one for the whole program): the stand-in
+    // keeps the scheme last chosen, not drawn.
+    public static class RibbonPredefinedColorSchemes
+    {
+        public static Enum ColorScheme { get; private set; }
+        public static void ChangeOffice2007ColorTable(Control owner, eOffice2007ColorScheme scheme) => ColorScheme = scheme;
+        public static void ChangeOffice2010ColorTable(Control owner, eOffice2010ColorScheme scheme) => ColorScheme = scheme;
+        public static void ChangeWindows7ColorTable(Control owner, eWindows7ColorScheme scheme) => ColorScheme = scheme;
     }
 
     public class StyleManager : Component
