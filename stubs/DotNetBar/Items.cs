@@ -225,7 +225,7 @@ namespace DevComponents.DotNetBar
         public ItemControl()
         {
             Items = new SubItemsCollection(() => PerformLayout());
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
         }
         public SubItemsCollection Items { get; }
         public eDotNetBarStyle Style { get; set; }
