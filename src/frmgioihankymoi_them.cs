@@ -78,7 +78,7 @@ namespace PellaLio.Admin
         {
             try
             {
-                string strsql = "SELECT TOP 1 GIOI_HAN_DANG_KY_SO_LUONG FROM dbo.BV_HET_HAN_HAN_DANG_KY ";
+                string strsql = "SELECT TOP 1 MA_HANG_MUC_DK, GIOI_HAN_DANG_KY_SO_LUONG FROM dbo.BV_HET_HAN_HAN_DANG_KY ";
                 strsql += "WHERE DU_PHONG_ID ='" + SqlText(cbobadinh.SelectedValue) + "' ";
                 DataTable dt = CommonData.Dts(_Ketnoi, strsql);
                 // With no matching row the grid is unbound, so the loops in CheckHangMuc and the

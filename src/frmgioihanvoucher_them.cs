@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using PellaLio.BaoCao;
-using PellaLio.WS;
 using CauHinhSerVer_version2;
 using PellaLio.Design;
-using PellaLio.HethongPOS;
 
 namespace PellaLio.Admin
 {
@@ -72,8 +69,7 @@ namespace PellaLio.Admin
             {
                 // A null combo value becomes an empty string, and single quotes are doubled before
                 // the value goes into the procedure call text.
-                string strSQL = "GD_POS_GioiHanVoucher_LayTheoKey '" + ((string)clsCombo.LayGiaTriComboBox(cmb_NhanVien) ?? "").Replace("'", "''") + "' "+
-                                "Order by POS_MaHanhDong";
+                string strSQL = "GD_POS_GioiHanVoucher_LayTheoKey '" + ((string)clsCombo.LayGiaTriComboBox(cmb_NhanVien) ?? "").Replace("'", "''") + "'";
                 DataTable dtbData = p_kn.LayDuLieu(strSQL);
                 if (dtbData.Rows.Count > 0)
                 {

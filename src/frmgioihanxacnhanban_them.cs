@@ -359,9 +359,8 @@ namespace PellaLio.Admin
         {
             try
             {
-                // The selected MaTieuChi is compared to TC.TT. Single quotes are doubled so a
-                // quote in the value stays inside the SQL literal.
-                string SqlPhanBo = "Select PB.MaPhanBo as MaNhanVien,PB.TenPhanBo as HoTen from PhanBo PB inner join TIEUCHI TC on PB.MaTieuChi = TC.MaTieuChi where TC.TT = '" + Convert.ToString(cbotieuchi.SelectedValue).Replace("'", "''") + "'";
+                // Single quotes are doubled so a quote in the value stays inside the SQL literal.
+                string SqlPhanBo = "Select PB.MaPhanBo as MaNhanVien,PB.TenPhanBo as HoTen from PhanBo PB inner join TIEUCHI TC on PB.MaTieuChi = TC.MaTieuChi where TC.MaTieuChi = '" + Convert.ToString(cbotieuchi.SelectedValue).Replace("'", "''") + "'";
                 DataTable dtPhanBo = cn.TableLoading(SqlPhanBo);
                 // With no rows the grid is unbound and only the checkbox column remains, so the
                 // save loops find no rows.

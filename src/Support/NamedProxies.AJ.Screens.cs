@@ -34,11 +34,6 @@ namespace Support
 		internal static Form mbo() { return new frmquytien(); }
 	}
 
-	internal static class ProductLimitFactory
-	{
-		internal static Form lou() { return new frmgioihanghino(); }
-	}
-
 	internal static class QuotaFactory
 	{
 		internal static frmquycach lri() { return new frmquycach(); }

@@ -648,6 +648,11 @@ namespace Support
 	{
 		internal static frmxemvantaynhanvien lme() { return new frmxemvantaynhanvien(); }
 	}
+
+	internal static class ProductLimitFactory
+	{
+		internal static frmgioihanghino lou() { return new frmgioihanghino(); }
+	}
 }
 
 namespace PellaLio.Admin
