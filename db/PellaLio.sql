@@ -1276,3 +1276,173 @@ CREATE TABLE dbo.VANTAYNHANVIEN (
 )
 GO
 -- end of part: staff
+-- part: limits
+-- The debt-signing money limits of the managers: frmgioihantienkyno_them inserts MANV_QL, TIENKYNO and the day
+-- and time as text; frmgioihantienkyno lists them; frmgioihantienkyno_sua updates the amount and the time of the
+-- change through the view dm_makh_sudung_hangmuc_no, by the row's ID.
+CREATE TABLE dbo.QL_Nhanvien_GioiHanTienKyNo (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MANV_QL nvarchar(50) NULL,
+    TIENKYNO float NULL,
+    Ngay nvarchar(20) NULL,
+    Gio nvarchar(20) NULL,
+    NgaySua datetime NULL
+)
+GO
+CREATE VIEW dbo.dm_makh_sudung_hangmuc_no
+AS
+    SELECT ID AS dm_makh_sudung_hangmuc_no_ID, TIENKYNO AS SoTien, NgaySua FROM QL_Nhanvien_GioiHanTienKyNo
+GO
+-- New signings (frmgioihankymoi_them): the units (procedure v_NG_KHAM_BENH, run by its bare name), each unit's
+-- registration categories, the categories each employee may take, and the categories given (NewContractLimitForm).
+CREATE TABLE dbo.BV_HET_HAN_HAN_DANG_KY (
+    DU_PHONG_ID nvarchar(50) NOT NULL,
+    MA_HANG_MUC_DK nvarchar(50) NOT NULL,
+    GIOI_HAN_DANG_KY_SO_LUONG int NULL,
+    PRIMARY KEY (DU_PHONG_ID, MA_HANG_MUC_DK)
+)
+GO
+CREATE PROCEDURE dbo.v_NG_KHAM_BENH
+AS
+    SELECT DISTINCT DU_PHONG_ID AS MA_DV FROM BV_HET_HAN_HAN_DANG_KY ORDER BY DU_PHONG_ID
+GO
+CREATE TABLE dbo.dm_bv_danh_muc_nhan_vien (
+    NUM_ROW int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    MA_NV nvarchar(50) NULL,
+    MA_HANG_MUC_DK nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.dm_bv_BV_HET_HAN_HAN_DANG_KY_NV (
+    MA_NV nvarchar(50) NULL,
+    MA_HANG_MUC_DK nvarchar(50) NULL,
+    ID_NHAT_KY uniqueidentifier NOT NULL PRIMARY KEY
+)
+GO
+-- Reprint limits (frmgioihaninlaihoadon_them, frmgioihaninlaihoadon): the printer types and the export printers;
+-- flagstatus 1 marks a printer limited for reprints.
+CREATE TABLE dbo.t_printertype (
+    fstrprintertype nvarchar(50) NOT NULL PRIMARY KEY,
+    fstrname nvarchar(100) NULL,
+    priority int NULL
+)
+GO
+CREATE TABLE dbo.t_exportprinter1 (
+    fstrid nvarchar(50) NOT NULL PRIMARY KEY,
+    fstrprintername nvarchar(100) NULL,
+    fstrprintertype nvarchar(50) NULL,
+    flagstatus int NULL
+)
+GO
+-- Cancel-bill limits (frmgioihanhuybill_them, CancelBillLimitForm): the agencies (level CAP 1) and their branches,
+-- the agencies' bills (sott: the agency's SOTINH), the paid bills (the invoices of HoaDonBan), and the bills
+-- added to the limit by sp_edit_plushsptk_bhl_select_s3.
+CREATE TABLE dbo.sDM_PHONGBAN (
+    SOTINH nvarchar(50) NOT NULL PRIMARY KEY,
+    TENPHONGBAN nvarchar(100) NULL,
+    ChiNhanh nvarchar(100) NULL,
+    CAP int NULL
+)
+GO
+CREATE TABLE dbo.sDM_PHONGBAN_CHINHANH (
+    TENCN nvarchar(100) NOT NULL PRIMARY KEY,
+    TIENDOLAI float NULL
+)
+GO
+CREATE TABLE dbo.V_DSBILLTHEODAILY (
+    SOPHIEU nvarchar(50) NOT NULL PRIMARY KEY,
+    sott nvarchar(50) NULL,
+    CHINHANH nvarchar(100) NULL,
+    TENPHONGBAN nvarchar(100) NULL
+)
+GO
+CREATE VIEW dbo.vdongthanhtoan
+AS
+    SELECT Mahoadon AS SOPHIEUBANHANG FROM HoaDonBan
+GO
+CREATE TABLE dbo.GioiHanHuyBill (
+    SOPHIEU nvarchar(50) NULL,
+    NGAY datetime NULL
+)
+GO
+CREATE PROCEDURE dbo.sp_edit_plushsptk_bhl_select_s3 @sophieu nvarchar(50)
+AS
+    INSERT INTO GioiHanHuyBill (SOPHIEU, NGAY) VALUES (@sophieu, GETDATE())
+GO
+-- Voucher limits (frmgioihanvoucher_them, frmgioihanvoucher): each limit's action code and employee, and whether it
+-- has been broken down to KPI and to the sales history (by the two GD_POS_GioiHanVoucher_PhanRa procedures); the
+-- purchase-area rights that the dialog checks first.
+CREATE TABLE dbo.POS_GioiHanVoucher (
+    POS_MaHanhDong nvarchar(50) NOT NULL PRIMARY KEY,
+    pos_NhanVien nvarchar(50) NULL,
+    PhanRaKPI bit NULL,
+    PhanRaSuBaoHanh bit NULL
+)
+GO
+CREATE TABLE dbo.POS_PhanQuyenKhuMuaHang (
+    PhaiQuayTreo_NV1 nvarchar(50) NULL,
+    PhaiQuayTreo_NV2 nvarchar(50) NULL,
+    PhaiQuayTreo_NV3 nvarchar(50) NULL,
+    PhaiQuayTreo_NV4 nvarchar(50) NULL,
+    PhaiQuayTreo_KM nvarchar(50) NULL,
+    PhaiQuayTreo_HuyHoaDon nvarchar(50) NULL,
+    PhaiQuayTreo_BangKPI nvarchar(50) NULL,
+    PhaiQuayTreo_LichSuBH nvarchar(50) NULL
+)
+GO
+CREATE PROCEDURE dbo.GD_POS_GioiHanVoucher_LayTheoKey @pos_NhanVien nvarchar(50)
+AS
+    SELECT * FROM POS_GioiHanVoucher WHERE pos_NhanVien = @pos_NhanVien ORDER BY POS_MaHanhDong
+GO
+CREATE PROCEDURE dbo.GD_POS_GioiHanVoucher_PhanRaTungGToanKPI @POS_MaHanhDong nvarchar(50)
+AS
+    UPDATE POS_GioiHanVoucher SET PhanRaKPI = 1 WHERE POS_MaHanhDong = @POS_MaHanhDong
+GO
+CREATE PROCEDURE dbo.GD_POS_GioiHanVoucher_PhanRaTungGToanSuBaoHanh @POS_MaHanhDong nvarchar(50)
+AS
+    UPDATE POS_GioiHanVoucher SET PhanRaSuBaoHanh = 1 WHERE POS_MaHanhDong = @POS_MaHanhDong
+GO
+-- Sale-confirmation limits (frmgioihanxacnhanban_them, ConfirmSaleLimitForm): the criteria (TT 'SL2' are listed),
+-- the entries allocated to each, the codes already sold (BanXe) and the limits.
+CREATE TABLE dbo.TIEUCHI (
+    MaTieuChi nvarchar(50) NOT NULL PRIMARY KEY,
+    DienGiai nvarchar(200) NULL,
+    TT nvarchar(20) NULL
+)
+GO
+CREATE TABLE dbo.PhanBo (
+    MaPhanBo nvarchar(50) NOT NULL PRIMARY KEY,
+    TenPhanBo nvarchar(200) NULL,
+    MaTieuChi nvarchar(50) NULL
+)
+GO
+CREATE TABLE dbo.BanXe (
+    MaXe nvarchar(50) NOT NULL PRIMARY KEY
+)
+GO
+CREATE TABLE dbo.GioiHanBan (
+    MaXe nvarchar(50) NULL,
+    GioiHanTren float NULL,
+    GioiHanDuoi float NULL
+)
+GO
+-- The employees' table-booking, discount and guest-reception limits (frmgioihandatban, frmgioihangiamgia,
+-- frmgioihantiepkhach_them).
+CREATE TABLE dbo.GioiHanDatBan (
+    MANV nvarchar(50) NULL,
+    GIOIHAN float NULL,
+    NGAY datetime NULL
+)
+GO
+CREATE TABLE dbo.GioiHanGiamGia (
+    MANV nvarchar(50) NULL,
+    GIOIHAN float NULL,
+    NGAY datetime NULL
+)
+GO
+CREATE TABLE dbo.GioiHanTiepKhach (
+    MANV nvarchar(50) NULL,
+    GIOIHAN float NULL,
+    NGAY datetime NULL
+)
+GO
+-- end of part: limits

@@ -5,8 +5,9 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Not in the first commit; written from its opener and its dialogs. The bills of the cancel-bill limit (table GioiHanHuyBill, which frmgioihanhuybill_them fills through
-    /// sp_edit_plushsptk_bhl_select_s3), as frmMain.OpenBillLimitForm opens them in a tab: add through that dialog.
+    /// Not in the first commit; written from its opener and its dialogs. The bills of the cancel-bill limit (table
+    /// GioiHanHuyBill, which frmgioihanhuybill_them fills through sp_edit_plushsptk_bhl_select_s3), as
+    /// frmMain.OpenBillLimitForm opens them in a tab: add through that dialog.
     /// </summary>
     public partial class CancelBillLimitForm : OfficeForm
     {

@@ -5,8 +5,9 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Not in the first commit; written from its opener and its dialogs. The sale-confirmation limits (table GioiHanBan, which frmgioihanxacnhanban_them writes), as
-    /// frmMain.OpenConfirmSaleForm opens them in a tab: add through that dialog.
+    /// Not in the first commit; written from its opener and its dialogs. The sale-confirmation limits (table
+    /// GioiHanBan, which frmgioihanxacnhanban_them writes), as frmMain.OpenConfirmSaleForm opens them in a tab: add
+    /// through that dialog.
     /// </summary>
     public partial class ConfirmSaleLimitForm : OfficeForm
     {

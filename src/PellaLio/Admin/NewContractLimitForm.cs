@@ -5,8 +5,9 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Not in the first commit; written from its opener and its dialogs. The registration categories given to employees (table dm_bv_BV_HET_HAN_HAN_DANG_KY_NV, which frmgioihankymoi_them
-    /// writes), as frmMain.OpenNewCustomerLimitForm opens them in a tab: add through that dialog.
+    /// Not in the first commit; written from its opener and its dialogs. The registration categories given to employees
+    /// (table dm_bv_BV_HET_HAN_HAN_DANG_KY_NV, which frmgioihankymoi_them writes), as frmMain.OpenNewCustomerLimitForm
+    /// opens them in a tab: add through that dialog.
     /// </summary>
     public partial class NewContractLimitForm : OfficeForm
     {

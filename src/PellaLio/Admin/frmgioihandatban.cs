@@ -5,8 +5,9 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Not in the first commit; written from its opener and its dialogs. The table-booking limits of the employees (table GioiHanDatBan), as frmMain.OpenDiscountLimitForm opens them in a
-    /// tab. The first commit has no dialog for them: the list only shows them.
+    /// Not in the first commit; written from its opener and its dialogs. The table-booking limits of the employees
+    /// (table GioiHanDatBan), as frmMain.OpenDiscountLimitForm opens them in a tab. The first commit has no dialog for
+    /// them: the list only shows them.
     /// </summary>
     public partial class frmgioihandatban : OfficeForm
     {

@@ -5,8 +5,9 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Not in the first commit; written from its opener and its dialogs. The discount limits of the employees (table GioiHanGiamGia), as frmMain.OpenDiscountForm opens them in a tab.
-    /// The first commit has no dialog for them: the list only shows them.
+    /// Not in the first commit; written from its opener and its dialogs. The discount limits of the employees (table
+    /// GioiHanGiamGia), as frmMain.OpenDiscountForm opens them in a tab. The first commit has no dialog for them: the
+    /// list only shows them.
     /// </summary>
     public partial class frmgioihangiamgia : OfficeForm
     {

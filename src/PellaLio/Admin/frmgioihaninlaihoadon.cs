@@ -5,8 +5,9 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Not in the first commit; written from its opener and its dialogs. The export printers limited for reprints (t_exportprinter1 rows with flagstatus 1, which frmgioihaninlaihoadon_them
-    /// sets), as frmMain.OpenInvoicePrintForm opens them in a tab: add through that dialog.
+    /// Not in the first commit; written from its opener and its dialogs. The export printers limited for reprints
+    /// (t_exportprinter1 rows with flagstatus 1, which frmgioihaninlaihoadon_them sets), as
+    /// frmMain.OpenInvoicePrintForm opens them in a tab: add through that dialog.
     /// </summary>
     public partial class frmgioihaninlaihoadon : OfficeForm
     {

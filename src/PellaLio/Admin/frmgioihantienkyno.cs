@@ -6,9 +6,10 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Not in the first commit; written from its opener and its dialogs. The debt-signing money limits of the managers (table QL_Nhanvien_GioiHanTienKyNo, which frmgioihantienkyno_them
-    /// writes; frmgioihantienkyno_sua updates it under its view dm_makh_sudung_hangmuc_no), as frmMain.OpenDebtLimitForm
-    /// opens them in a tab: add through frmgioihantienkyno_them, edit the chosen row through frmgioihantienkyno_sua.
+    /// Not in the first commit; written from its opener and its dialogs. The debt-signing money limits of the managers
+    /// (table QL_Nhanvien_GioiHanTienKyNo, which frmgioihantienkyno_them writes; frmgioihantienkyno_sua updates it
+    /// under its view dm_makh_sudung_hangmuc_no), as frmMain.OpenDebtLimitForm opens them in a tab: add through
+    /// frmgioihantienkyno_them, edit the chosen row through frmgioihantienkyno_sua.
     /// </summary>
     public partial class frmgioihantienkyno : OfficeForm
     {

@@ -5,8 +5,9 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Not in the first commit; written from its opener and its dialogs. The voucher limits (table POS_GioiHanVoucher, whose rows frmgioihanvoucher_them breaks down to KPI and sales
-    /// history), as frmMain.OpenVoucherLimitForm opens them in a tab: run them through that dialog.
+    /// Not in the first commit; written from its opener and its dialogs. The voucher limits (table POS_GioiHanVoucher,
+    /// whose rows frmgioihanvoucher_them breaks down to KPI and sales history), as frmMain.OpenVoucherLimitForm opens
+    /// them in a tab: run them through that dialog.
     /// </summary>
     public partial class frmgioihanvoucher : OfficeForm
     {

@@ -1,0 +1,381 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// Part limits: each limit list is created as its frmMain handler does (new, the fields it sets, shown in a tab),
+    /// its Add / Edit open the first-commit dialogs, which are filled and answered from the test; the rows are read
+    /// back from the stand-in and from the list.
+    /// </summary>
+    [Collection("Database")]
+    public class LimitsTests
+    {
+        readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        public LimitsTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+        }
+
+        static DataTable Db(string sql, params object[] values)
+        {
+            DataTable table = new DataTable();
+            using (SqlConnection connection = ConnectionSettings.NewConnection(false))
+            using (SqlCommand command = new SqlCommand(sql, connection))
+            using (SqlDataAdapter adapter = new SqlDataAdapter(command))
+            {
+                command.Parameters.AddRange(values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        static void Run(string sql, params object[] values) =>
+            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
+
+        /// <summary>Shows the screen as frmMain shows it in a tab: not top-level, docked in a shown container.</summary>
+        static T InTab<T>(T screen) where T : Form
+        {
+            Form host = new Form();
+            screen.TopLevel = false;
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            screen.Disposed += (s, e) => host.Dispose();
+            host.Show();
+            screen.Show();
+            return screen;
+        }
+
+        static T Field<T>(object owner, string name) where T : class =>
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+
+        static bool Shows(Form screen, string column, string value) =>
+            Ui.Find<DataGridView>(screen, "dgvgioihan").Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells[column].Value) == value);
+
+        static void Tick(DataGridView grid, string column, string value, string tick)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
+            row.Cells[tick].Value = true;
+        }
+
+        /// <summary>Clicks a button of a dialog (named or not); the messages it shows are closed and their captions returned.</summary>
+        static List<string> Press(Form dialog, Button button)
+        {
+            using (DialogGuard guard = new DialogGuard(dialog))
+            {
+                button.PerformClick();
+                return guard.Captions;
+            }
+        }
+
+        /// <summary>An employee for the pickers.</summary>
+        string Employee()
+        {
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, @p1)", "NV" + id, "Nhân viên " + id);
+            return "NV" + id;
+        }
+
+        /// <summary>
+        /// Answers frmtimnhanvien_baolanh as the user does: searches the code and double-clicks its row. What the choice
+        /// opens in turn (frmgioihantienkyno_them opens the picker again when its code box changes) is closed.
+        /// </summary>
+        static void Pick(frmtimnhanvien_baolanh picker, string manv)
+        {
+            Ui.Type(picker, "txttimkiem", manv);
+            DataGridView grid = Ui.Find<DataGridView>(picker, "dgvnhanvien");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MANV"].Value) == manv);
+            grid.CurrentCell = row.Cells["MANV"];
+            using (new DialogGuard(picker))
+                Ui.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
+        }
+
+        // Jobs 1 and 2: frmgioihanchi_them and frmgioihanghino_them read and write through hidden SQL (their group
+        // list, item list, check and insert are hidden strings): the lists open and Add opens the dialog, nothing more.
+        [Fact]
+        public void TheSpendingLimitListOpensItsAddDialog()
+        {
+            bool opened = false;
+            using (frmgioihanchi screen = InTab(new frmgioihanchi { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+                Ui.Click<frmgioihanchi_them>(screen, "btnthem", d => opened = d.Visible);
+            Assert.True(opened);
+        }
+
+        [Fact]
+        public void TheDebtRecordingLimitListOpensItsAddDialog()
+        {
+            bool opened = false;
+            // frmMain.OnDebtLimitClick: ProductLimitFactory.lou(), which is new frmgioihanghino().
+            using (frmgioihanghino screen = InTab(new frmgioihanghino { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+                Ui.Click<frmgioihanghino_them>(screen, "btnthem", d => opened = d.Visible);
+            Assert.True(opened);
+        }
+
+        /// <summary>An agency of level 1 with its branch, and one of its bills; paid (in HoaDonBan) when asked.</summary>
+        void SeedBill(bool paid)
+        {
+            Run("INSERT INTO sDM_PHONGBAN_CHINHANH (TENCN, TIENDOLAI) VALUES (@p0, 0)", "CN" + id);
+            Run("INSERT INTO sDM_PHONGBAN (SOTINH, TENPHONGBAN, ChiNhanh, CAP) VALUES (@p0, @p1, @p2, 1)", "T" + id, "Đại lý " + id, "CN" + id);
+            Run("INSERT INTO V_DSBILLTHEODAILY (SOPHIEU, sott, CHINHANH, TENPHONGBAN) VALUES (@p0, @p1, @p2, @p3)", "B" + id, "T" + id, "CN" + id, "Đại lý " + id);
+            if (paid)
+                Run("INSERT INTO HoaDonBan (Mahoadon) VALUES (@p0)", "B" + id);
+        }
+
+        static List<string> AddBill(CancelBillLimitForm screen, string agency, string bill) =>
+            Ui.Click<frmgioihanhuybill_them>(screen, "btnthem", d =>
+            {
+                Ui.Find<ComboBox>(d, "cboThanhPho").SelectedValue = agency;
+                Tick(Ui.Find<DataGridView>(d, "dgvDSbill"), "SOPHIEU", bill, "Patch(m) ?");
+                Assert.Empty(Press(d, Ui.Find<Button>(d, "btnOk")));
+            });
+
+        [Fact]
+        public void APaidBillAddedToTheCancelBillLimitIsSavedAndListed()
+        {
+            SeedBill(true);
+            using (CancelBillLimitForm screen = InTab(new CancelBillLimitForm { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+            {
+                Assert.Empty(AddBill(screen, "T" + id, "B" + id));
+                Assert.True(Shows(screen, "SOPHIEU", "B" + id));
+            }
+            Assert.Equal(1, Db("SELECT * FROM GioiHanHuyBill WHERE SOPHIEU = @p0", "B" + id).Rows.Count);
+        }
+
+        [Fact]
+        public void ABillNotPaidIsNotAddedToTheCancelBillLimit()
+        {
+            SeedBill(false);
+            List<string> messages = null;
+            using (CancelBillLimitForm screen = InTab(new CancelBillLimitForm { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+                Ui.Click<frmgioihanhuybill_them>(screen, "btnthem", d =>
+                {
+                    Ui.Find<ComboBox>(d, "cboThanhPho").SelectedValue = "T" + id;
+                    Tick(Ui.Find<DataGridView>(d, "dgvDSbill"), "SOPHIEU", "B" + id, "Patch(m) ?");
+                    messages = Press(d, Ui.Find<Button>(d, "btnOk"));
+                });
+            Assert.Equal(new[] { "Thông Báo" }, messages);
+            Assert.Equal(0, Db("SELECT * FROM GioiHanHuyBill WHERE SOPHIEU = @p0", "B" + id).Rows.Count);
+        }
+
+        [Fact]
+        public void APrinterLimitedForReprintsIsFlaggedAndListed()
+        {
+            Run("INSERT INTO t_printertype (fstrprintertype, fstrname, priority) VALUES (@p0, @p1, 1)", "L" + id, "Bếp " + id);
+            Run("INSERT INTO t_exportprinter1 (fstrid, fstrprintername, fstrprintertype, flagstatus) VALUES (@p0, N'Máy in', @p1, 0)", "P" + id, "L" + id);
+            using (frmgioihaninlaihoadon screen = InTab(new frmgioihaninlaihoadon { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            {
+                Assert.False(Shows(screen, "fstrid", "P" + id));
+                Assert.Empty(Ui.Click<frmgioihaninlaihoadon_them>(screen, "btnthem", d =>
+                {
+                    Ui.Find<ComboBox>(d, "cmb_Printer").SelectedValue = "L" + id;
+                    Tick(Ui.Find<DataGridView>(d, "dgl"), "fstrid", "P" + id, "chk_Show");
+                    Assert.Empty(Press(d, Ui.Find<Button>(d, "btn_Check_AllPrint")));
+                }));
+                Assert.True(Shows(screen, "fstrid", "P" + id));
+            }
+            Assert.Equal(1, Convert.ToInt32(Db("SELECT flagstatus FROM t_exportprinter1 WHERE fstrid = @p0", "P" + id).Rows[0][0]));
+        }
+
+        /// <summary>NewContractLimitForm's Add: the unit, the employee from the picker (a click on the code box), a tick, Save.</summary>
+        List<string> AddCategory(NewContractLimitForm screen, string manv)
+        {
+            List<string> messages = null;
+            Ui.Click<frmgioihankymoi_them>(screen, "btnthem", d =>
+            {
+                Field<ComboBox>(d, "cbobadinh").SelectedValue = "U" + id;
+                if (manv != null)
+                    Ui.While<frmtimnhanvien_baolanh>(() => Ui.Raise(d.txtmanv, "OnClick", EventArgs.Empty), p => Pick(p, manv));
+                Tick(Field<DataGridView>(d, "dataGridViewX4"), "MA_HANG_MUC_DK", "H" + id, "ckHangMuc");
+                messages = Press(d, Field<Button>(d, "buttonX2"));
+            });
+            return messages;
+        }
+
+        [Fact]
+        public void ARegistrationCategoryGivenToAnEmployeeIsSavedAndListed()
+        {
+            string manv = Employee();
+            Run("INSERT INTO BV_HET_HAN_HAN_DANG_KY (DU_PHONG_ID, MA_HANG_MUC_DK, GIOI_HAN_DANG_KY_SO_LUONG) VALUES (@p0, @p1, 5)", "U" + id, "H" + id);
+            using (NewContractLimitForm screen = InTab(new NewContractLimitForm { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            {
+                Assert.Empty(AddCategory(screen, manv));
+                Assert.True(Shows(screen, "MA_NV", manv));
+            }
+            Assert.Equal("H" + id, Db("SELECT MA_HANG_MUC_DK FROM dm_bv_BV_HET_HAN_HAN_DANG_KY_NV WHERE MA_NV = @p0", manv).Rows[0][0]);
+        }
+
+        [Fact]
+        public void ARegistrationCategoryWithoutAnEmployeeIsRefused()
+        {
+            Run("INSERT INTO BV_HET_HAN_HAN_DANG_KY (DU_PHONG_ID, MA_HANG_MUC_DK, GIOI_HAN_DANG_KY_SO_LUONG) VALUES (@p0, @p1, 5)", "U" + id, "H" + id);
+            using (NewContractLimitForm screen = InTab(new NewContractLimitForm { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+                Assert.Equal(new[] { "Thông báo" }, AddCategory(screen, null));
+            Assert.Equal(0, Db("SELECT * FROM dm_bv_BV_HET_HAN_HAN_DANG_KY_NV WHERE MA_HANG_MUC_DK = @p0", "H" + id).Rows.Count);
+        }
+
+        static frmgioihantienkyno DebtLimits() => InTab(new frmgioihantienkyno { TAIKHOAN = "admin", IDNV = "1", ID_CHUCNANG = "" });
+
+        [Fact]
+        public void ADebtLimitAddedAndEditedFromTheListIsSavedAndListed()
+        {
+            string manv = Employee();
+            using (frmgioihantienkyno screen = DebtLimits())
+            {
+                Assert.Empty(Ui.Click<frmgioihantienkyno_them>(screen, "btnthem", d =>
+                {
+                    // Typing in the manager's code opens the picker, as its TextChanged does.
+                    Ui.While<frmtimnhanvien_baolanh>(() => d.txtmaql.Text = manv, p => Pick(p, manv));
+                    Assert.Equal("Nhân viên " + id, d.txthotenql.Text);
+                    Ui.Type(d, "txttienkyno", "1500000");
+                    Assert.Empty(Press(d, Field<Button>(d, "buttonX8")));
+                }));
+                Assert.True(Shows(screen, "MANV_QL", manv));
+                DataGridView grid = Ui.Find<DataGridView>(screen, "dgvgioihan");
+                DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MANV_QL"].Value) == manv);
+                grid.CurrentCell = row.Cells["MANV_QL"];
+                Assert.Empty(Ui.Click<frmgioihantienkyno_sua>(screen, "btnsua", d =>
+                {
+                    Assert.Equal("Nhân viên " + id, d.txthotenql.Text);
+                    d.txtsotien.Text = "2500000";
+                    Assert.Empty(Press(d, Ui.Find<Button>(d, "btsave")));
+                }));
+            }
+            DataRow saved = Db("SELECT * FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", manv).Rows[0];
+            Assert.Equal(2500000.0, Convert.ToDouble(saved["TIENKYNO"]));
+            Assert.NotEqual(DBNull.Value, saved["NgaySua"]);
+        }
+
+        [Fact]
+        public void ADebtLimitWithoutAnAmountIsRefused()
+        {
+            string manv = Employee();
+            List<string> messages = null;
+            using (frmgioihantienkyno screen = DebtLimits())
+                Ui.Click<frmgioihantienkyno_them>(screen, "btnthem", d =>
+                {
+                    Ui.While<frmtimnhanvien_baolanh>(() => d.txtmaql.Text = manv, p => { });
+                    messages = Press(d, Field<Button>(d, "buttonX8"));
+                });
+            Assert.Equal(new[] { "Thông Báo" }, messages);
+            Assert.Equal(0, Db("SELECT * FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", manv).Rows.Count);
+        }
+
+        [Fact]
+        public void AVoucherLimitBrokenDownToKpiIsMarkedAndListed()
+        {
+            Run("INSERT INTO POS_GioiHanVoucher (POS_MaHanhDong, pos_NhanVien, PhanRaKPI, PhanRaSuBaoHanh) VALUES (@p0, @p1, 0, 0)", "V" + id, "NV" + id);
+            Run("INSERT INTO POS_PhanQuyenKhuMuaHang (PhaiQuayTreo_NV1, PhaiQuayTreo_BangKPI) VALUES (@p0, @p0)", "NV" + id);
+            using (frmgioihanvoucher screen = InTab(new frmgioihanvoucher { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+            {
+                Assert.True(Shows(screen, "POS_MaHanhDong", "V" + id));
+                // Its load binds the employees before naming their value column, so the first selection hands the
+                // procedure call a row, not a code: that load shows its grid error once ("Bảng gird").
+                Ui.Click<frmgioihanvoucher_them>(screen, "btnthem", d =>
+                {
+                    Ui.Find<ComboBox>(d, "cmb_NhanVien").SelectedValue = "NV" + id;
+                    Tick(Ui.Find<DataGridView>(d, "ctlgridManHinhDangDung"), "POS_MaHanhDong", "V" + id, MyConfig.strCheckBoxColumnCon);
+                    Assert.Empty(Press(d, Ui.Find<Button>(d, "ctlplThucHienKPI")));
+                });
+                DataGridViewRow row = Ui.Find<DataGridView>(screen, "dgvgioihan").Rows.Cast<DataGridViewRow>()
+                    .First(r => Convert.ToString(r.Cells["POS_MaHanhDong"].Value) == "V" + id);
+                Assert.True(Convert.ToBoolean(row.Cells["PhanRaKPI"].Value));
+            }
+            Assert.False(Convert.ToBoolean(Db("SELECT PhanRaSuBaoHanh FROM POS_GioiHanVoucher WHERE POS_MaHanhDong = @p0", "V" + id).Rows[0][0]));
+        }
+
+        /// <summary>A criterion listed by the dialog (TT 'SL2') and one entry allocated to it.</summary>
+        void SeedCriterion()
+        {
+            Run("INSERT INTO TIEUCHI (MaTieuChi, DienGiai, TT) VALUES (@p0, @p1, 'SL2')", "C" + id, "Tiêu chí " + id);
+            Run("INSERT INTO PhanBo (MaPhanBo, TenPhanBo, MaTieuChi) VALUES (@p0, @p1, @p2)", "X" + id, "Phân bổ " + id, "C" + id);
+        }
+
+        List<string> AddSaleLimit(ConfirmSaleLimitForm screen)
+        {
+            List<string> messages = null;
+            Ui.Click<frmgioihanxacnhanban_them>(screen, "btnthem", d =>
+            {
+                Ui.Find<ComboBox>(d, "cbotieuchi").SelectedValue = "C" + id;
+                Tick(Ui.Find<DataGridView>(d, "dgvphanbo"), "MaNhanVien", "X" + id, "isChoise");
+                messages = Press(d, Ui.Find<Button>(d, "btnLuu"));
+            });
+            return messages;
+        }
+
+        static ConfirmSaleLimitForm SaleLimits() =>
+            InTab(new ConfirmSaleLimitForm { frmgioihanxacnhanban_taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" });
+
+        [Fact]
+        public void ASaleConfirmationLimitAddedFromTheListIsSavedAndListed()
+        {
+            SeedCriterion();
+            using (ConfirmSaleLimitForm screen = SaleLimits())
+            {
+                Assert.Empty(AddSaleLimit(screen));
+                Assert.True(Shows(screen, "MaXe", "X" + id));
+            }
+            DataRow row = Db("SELECT * FROM GioiHanBan WHERE MaXe = @p0", "X" + id).Rows[0];
+            Assert.Equal(0.0, Convert.ToDouble(row["GioiHanTren"]));
+        }
+
+        [Fact]
+        public void ASaleConfirmationLimitForACodeAlreadySoldIsRefused()
+        {
+            SeedCriterion();
+            Run("INSERT INTO BanXe (MaXe) VALUES (@p0)", "X" + id);
+            using (ConfirmSaleLimitForm screen = SaleLimits())
+                Assert.Equal(new[] { "Thông báo" }, AddSaleLimit(screen));
+            Assert.Equal(0, Db("SELECT * FROM GioiHanBan WHERE MaXe = @p0", "X" + id).Rows.Count);
+        }
+
+        // Job 9: frmgioihandatban and frmgioihangiamgia have no dialog in the first commit: they list their tables.
+        [Fact]
+        public void TheBookingAndDiscountLimitListsShowTheStoredLimits()
+        {
+            Run("INSERT INTO GioiHanDatBan (MANV, GIOIHAN, NGAY) VALUES (@p0, 3, GETDATE())", "D" + id);
+            Run("INSERT INTO GioiHanGiamGia (MANV, GIOIHAN, NGAY) VALUES (@p0, 10, GETDATE())", "G" + id);
+            using (frmgioihandatban screen = InTab(new frmgioihandatban { EmployeeId = "1", ID_CHUCNANG = "" }))
+                Assert.True(Shows(screen, "MANV", "D" + id));
+            using (frmgioihangiamgia screen = InTab(new frmgioihangiamgia { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+                Assert.True(Shows(screen, "MANV", "G" + id));
+        }
+
+        static frmgioihantiepkhach_them ReceptionLimit() =>
+            InTab(new frmgioihantiepkhach_them { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" });
+
+        [Fact]
+        public void AGuestReceptionLimitIsSaved()
+        {
+            string manv = Employee();
+            using (frmgioihantiepkhach_them screen = ReceptionLimit())
+            {
+                Ui.While<frmtimnhanvien_baolanh>(() => Ui.Raise(Ui.Find<Control>(screen, "txtmanv"), "OnClick", EventArgs.Empty), p => Pick(p, manv));
+                Ui.Type(screen, "txtgioihan", "8");
+                Assert.Empty(Ui.Click(screen, "btnluu"));
+            }
+            Assert.Equal(8.0, Convert.ToDouble(Db("SELECT GIOIHAN FROM GioiHanTiepKhach WHERE MANV = @p0", manv).Rows[0][0]));
+        }
+
+        [Fact]
+        public void AGuestReceptionLimitWithoutItsNumberIsRefused()
+        {
+            string manv = Employee();
+            List<string> messages;
+            using (frmgioihantiepkhach_them screen = ReceptionLimit())
+            {
+                Ui.While<frmtimnhanvien_baolanh>(() => Ui.Raise(Ui.Find<Control>(screen, "txtmanv"), "OnClick", EventArgs.Empty), p => Pick(p, manv));
+                messages = Ui.Click(screen, "btnluu");
+            }
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Equal(0, Db("SELECT * FROM GioiHanTiepKhach WHERE MANV = @p0", manv).Rows.Count);
+        }
+    }
+}
