@@ -269,9 +269,29 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void ADebtLimitEditedWithoutAnAmountIsRefused()
+        {
+            Run("INSERT INTO QL_Nhanvien_GioiHanTienKyNo (MANV_QL, TIENKYNO) VALUES (@p0, 700000)", "Q" + id);
+            List<string> messages = null;
+            using (frmgioihantienkyno screen = DebtLimits())
+            {
+                DataGridView grid = Ui.Find<DataGridView>(screen, "dgvgioihan");
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MANV_QL"].Value) == "Q" + id).Cells["MANV_QL"];
+                Ui.Click<frmgioihantienkyno_sua>(screen, "btnsua", d =>
+                {
+                    d.txtsotien.Text = "";
+                    messages = Press(d, Ui.Find<Button>(d, "btsave"));
+                });
+            }
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Equal(700000.0, Convert.ToDouble(Db("SELECT TIENKYNO FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", "Q" + id).Rows[0][0]));
+        }
+
+        [Fact]
         public void AVoucherLimitBrokenDownToKpiIsMarkedAndListed()
         {
             Run("INSERT INTO POS_GioiHanVoucher (POS_MaHanhDong, pos_NhanVien, PhanRaKPI, PhanRaSuBaoHanh) VALUES (@p0, @p1, 0, 0)", "V" + id, "NV" + id);
+            // A purchase-area rights row, which the dialog's check asks for before it runs anything.
             Run("INSERT INTO POS_PhanQuyenKhuMuaHang (PhaiQuayTreo_NV1, PhaiQuayTreo_BangKPI) VALUES (@p0, @p0)", "NV" + id);
             using (frmgioihanvoucher screen = InTab(new frmgioihanvoucher { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
             {
