@@ -8,9 +8,4 @@ namespace Support
 	using CauHinhSerVer_version2;
 	using PellaLio.Admin;
 
-	internal static class ProductLimitFactory
-	{
-		internal static Form lou() { return new frmgioihanghino(); }
-	}
-
 }

@@ -684,6 +684,11 @@ namespace Support
 	{
 		internal static frmphieuthu_loai mec() { return new frmphieuthu_loai(); }
 	}
+
+	internal static class ProductLimitFactory
+	{
+		internal static frmgioihanghino lou() { return new frmgioihanghino(); }
+	}
 }
 
 namespace PellaLio.Admin
