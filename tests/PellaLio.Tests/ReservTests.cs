@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using DevComponents.DotNetBar.Controls;
@@ -78,6 +79,71 @@ namespace PellaLio.Tests
             Sql("INSERT INTO BOOKINGBAN (MABK, MAKH, SONGUOI, NHANVIEN, SDT, MANV, THOIGIANDATBAN, THOIGIANDENBAN) VALUES (@p0, @p1, @p2, N'Lê Phục Vụ', '0933', @p3, @p4, @p5)",
                 "BK" + k, "KH" + k, people, "NV" + k, DateTime.Today.AddHours(9), DateTime.Today.AddHours(19));
             return "BK" + k;
+        }
+
+        [Fact]
+        public void TheBookingListIsBuiltFromHiddenConstants()
+        {
+            // OpenBookingForm's new: its designer builds the day picker's calendar month from hidden constants,
+            // read as 0, and new DateTime(0, 0, 0, ...) throws, so the list and its add button can't open.
+            Assert.Throws<ArgumentOutOfRangeException>(() => new frmBookingban());
+        }
+
+        // Job 1: frmBookingban.bn_addKhuVuc_Click opens frmbookingban_them with the user; a key in the employee's
+        // name box opens frmtimnhanvien_baolanh, a click on the customer code opens frmtimkhachang_booking.
+        [Fact]
+        public void AddingABookingWritesItWithTheChosenCustomerAndEmployee()
+        {
+            string k = Key();
+            Sql("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Vũ Bảo Lãnh')", "NV" + k);
+            Sql("INSERT INTO tbluserkhachhang (Column2, Column3, Column13, TenKhachHang) VALUES (@p0, @p1, '0966', @p0)", "Khách " + k, "KH" + k);
+            using (frmbookingban_them form = new frmbookingban_them())
+            {
+                form.USER_booking = "admin";
+                using (new DialogGuard(form))
+                    form.Show();
+                Ui.While<frmtimnhanvien_baolanh>(() => Ui.Raise(form.txthotennv, "OnKeyPress", new KeyPressEventArgs('a')),
+                    d => PickRow(Ui.Find<DataGridViewX>(d, "dgvnhanvien"), "MANV", "NV" + k));
+                Assert.Empty(Ui.While<frmtimkhachang_booking>(() => Ui.Raise(form.txtmakh, "OnClick", EventArgs.Empty), d =>
+                {
+                    Ui.Type(d, "txt_tukhoatennhanvien", "Khách " + k);
+                    DataGridView grid = Ui.Find<DataGridViewX>(d, "dtdanhsachnhanvientim");
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Column3"].Value) == "KH" + k).Cells[0];
+                    // The grid's DoubleClick handler: the picker disposes itself in it, and Mono's OnDoubleClick then
+                    // reads the disposed grid's handle.
+                    d.GetType().GetMethod("dtdanhsach_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { grid, EventArgs.Empty });
+                }));
+                Assert.Equal("Vũ Bảo Lãnh", form.txthotennv.Text);
+                Assert.Equal("Khách " + k, form.txttenkh.Text);
+                // Mono re-enables a modal dialog's owner only when the dialog closes, and this picker disposes itself.
+                form.Enabled = true;
+                string mabk = form.txtmabk.Text;
+                DateTime arrival = form.dt_server.AddMinutes(60);
+                form.txtsonguoi.Text = "4";
+                form.dt_tgianden.Value = arrival;
+                Assert.Empty(Ui.Click(form, "btnthêmbk"));
+                DataRow row = Rows("SELECT MA_KH, MANV, SONGUOI, SDT, TGIAN_DEN FROM BOOKING_DATDUM WHERE MA_BK = @p0", mabk).Rows[0];
+                Assert.Equal(new object[] { "KH" + k, "NV" + k, 4, "0966" }, new[] { row[0], row[1], Convert.ToInt32(row[2]), row[3] });
+                Assert.Equal(arrival, Convert.ToDateTime(row[4]), TimeSpan.FromSeconds(1));
+            }
+        }
+
+        [Fact]
+        public void ANewBookingNeedsItsPartySize()
+        {
+            string k = Key();
+            using (frmbookingban_them form = new frmbookingban_them())
+            {
+                using (new DialogGuard(form))
+                    form.Show();
+                form.GetValue("KH" + k, "Khách " + k, "0967");
+                form.GetValuethien("NV" + k, "Vũ Bảo Lãnh", "");
+                form.txtsonguoi.Text = "";
+                form.dt_tgianden.Value = form.dt_server.AddMinutes(60);
+                string mabk = form.txtmabk.Text;
+                Assert.Equal(new[] { "Thêm khách hàng" }, Ui.Click(form, "btnthêmbk"));
+                Assert.Equal(0, Rows("SELECT * FROM BOOKING_DATDUM WHERE MA_BK = @p0", mabk).Rows.Count);
+            }
         }
 
         // Job 1: frmBookingban.bn_editKhuVuc_Click opens frmbookingban_sua with the booking code and the user.
