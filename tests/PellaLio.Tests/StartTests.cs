@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using CauHinhSerVer_version2;
+using PellaLio.Admin;
+using Xunit;
+
+namespace PellaLio.Tests
+{
+    /// <summary>
+    /// The start, the login and the main window. The main window can't be built: its designer sets the Interval of
+    /// each of its four timers from a hidden constant, read as 0, and a WinForms timer refuses an interval below 1.
+    /// The first test shows that; the jobs that need the main window wait below under MAIN_WINDOW. The login and the
+    /// printing setup are driven here as frmMain's handlers open them (HandleLogin, OpenInfoForm).
+    /// </summary>
+    [Collection("Database")]
+    public class StartTests
+    {
+        public StartTests(StandInServer server)
+        {
+            server.PointSettingsHere();
+        }
+
+        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        static DataTable Rows(string sql, params object[] values)
+        {
+            DataTable table = new DataTable();
+            using (SqlConnection cn = ConnectionSettings.NewConnection(false))
+            using (SqlDataAdapter da = new SqlDataAdapter(sql, cn))
+            {
+                for (int i = 0; i < values.Length; i++)
+                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
+                da.Fill(table);
+            }
+            return table;
+        }
+
+        static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(owner);
+
+        /// <summary>frmMain.HandleLogin: the login form as a dialog; returns the account it logged in (null: none) and the captions of the messages it showed.</summary>
+        static (string, List<string>) LogIn(string account, string password)
+        {
+            frmdangnhap form = new frmdangnhap();
+            List<string> messages = new List<string>();
+            Ui.While<frmdangnhap>(() => form.ShowDialog(), dialog =>
+            {
+                Ui.Type(dialog, "AccountBox", account);
+                Ui.Type(dialog, "txtmatkhau", password);
+                messages.AddRange(Ui.Click(dialog, "btndongy"));
+            });
+            return (form.taikhoan_dangnhap, messages);
+        }
+
+        /// <summary>The account that a new login form offers (it reads the last login from SOFTWARE_ERRORS.log).</summary>
+        static string Offered()
+        {
+            string account = null;
+            Ui.While<frmdangnhap>(() => new frmdangnhap().ShowDialog(), dialog => account = dialog.AccountBox.Text);
+            return account;
+        }
+
+        // Job 1: the start (Program.cs) builds frmMain; the hidden timer interval 131608 stops it.
+        [Fact]
+        public void TheMainWindowStopsAtItsHiddenTimerInterval()
+        {
+            ArgumentOutOfRangeException refused = Assert.Throws<ArgumentOutOfRangeException>(() => new frmMain());
+            Assert.Equal("Interval", refused.ParamName);
+        }
+
+        // Job 2: admin / admin logs in; the login is logged, and the next login form offers the account.
+        [Fact]
+        public void TheFirstAccountLogsInAndIsOfferedNextTime()
+        {
+            var (account, messages) = LogIn("admin", "admin");
+            Assert.Equal("admin", account);
+            Assert.Empty(messages);
+            Assert.NotEmpty(Rows("SELECT * FROM NhatKyHeThong WHERE TaiKhoan = @p0 AND ChucNang = N'Đăng nhập'", "admin").Rows);
+            Assert.Equal("admin", Offered());
+        }
+
+        [Fact]
+        public void AWrongPasswordIsRefused()
+        {
+            var (account, messages) = LogIn("admin", "sai" + Key());
+            Assert.Null(account);
+            Assert.Equal(new[] { "Thông báo" }, messages);
+        }
+
+        [Fact]
+        public void AnEmptyFieldIsRefusedBeforeTheServerIsAsked()
+        {
+            string name = "tk" + Key();
+            var (account, messages) = LogIn(name, "");
+            Assert.Null(account);
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.Empty(Rows("SELECT * FROM NhatKyHeThong WHERE TaiKhoan = @p0", name).Rows);
+        }
+
+        // Job 3: an account that frmnguoidung_quanlytaikhoan (frmMain.OpenUserManagement) adds logs in.
+        [Fact]
+        public void AnAccountAddedByTheAccountListLogsIn()
+        {
+            string name = "tk" + Key(), manv = "NV" + Key(), group = "Nhóm " + Key();
+            ConnectionSettings.Run("INSERT INTO NHANVIEN (MANV, HOTEN) VALUES (@p0, N'Trần Thu Ngân')", new SqlParameter("@p0", manv));
+            ConnectionSettings.Run("INSERT INTO nhom (Tennhom, Motanhom) VALUES (@p0, N'')", new SqlParameter("@p0", group));
+            using (Form host = new Form())
+            {
+                host.Show();
+                frmnguoidung_quanlytaikhoan list = new frmnguoidung_quanlytaikhoan { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "8", TopLevel = false };
+                host.Controls.Add(list);
+                list.Show();
+                Ui.Type(list, "txttaikhoan", name);
+                Ui.Type(list, "txtmatkhau", "mk" + name);
+                Ui.Type(list, "txtmanv", manv);
+                Ui.Find<ComboBox>(list, "cmbnhom").SelectedValue = Convert.ToInt32(Rows("SELECT Manhom FROM nhom WHERE Tennhom = @p0", group).Rows[0][0]);
+                Assert.Empty(Ui.Click(list, "btnthem"));
+            }
+            Assert.Equal(name, LogIn(name, "mk" + name).Item1);
+            Assert.Equal(name, Offered());
+        }
+
+        // Job 4: frmMain.OpenInfoForm opens the printing setup as a dialog. Its registry key and value names are
+        // hidden; a row's save needs its code.
+        [Fact]
+        public void ThePrintingSetupOpensAndASaveNeedsTheCode()
+        {
+            List<string> messages = null;
+            string status = null;
+            Ui.While<frmthietlaphethongin>(() => new frmthietlaphethongin().ShowDialog(), dialog =>
+            {
+                // The controls' names are hidden too: they are found by their fields.
+                status = Field<Control>(dialog, "lblhethong").Text;
+                Field<Control>(dialog, "txtma").Text = "";
+                using (DialogGuard guard = new DialogGuard(dialog))
+                {
+                    Field<Button>(dialog, "btnluu").PerformClick();
+                    messages = guard.Captions;
+                }
+                Assert.Equal(status, Field<Control>(dialog, "lblhethong").Text);
+            });
+            Assert.Single(messages);
+        }
+    }
+}
