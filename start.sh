@@ -10,10 +10,12 @@ standin=stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll
 
 if [ ! -f "$bin/PellaLio.exe" ] || [ ! -f "$standin" ] ||
    [ -n "$(find src stubs -newer "$bin/PellaLio.exe" -type f ! -path '*/bin/*' ! -path '*/obj/*' | head -1)" ]; then
-  dotnet build PellaLio.sln
+  dotnet build src/PellaLio.csproj
+  dotnet build stubs/SqlServer/SqlServerStandIn.csproj
 fi
 
 if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
+  : > "$bin/SqlServerStandIn.log"
   nohup dotnet "$standin" --port "$port" --data "$bin/PellaLio.sqlite" --schema db/PellaLio.sql > "$bin/SqlServerStandIn.log" 2>&1 &
   for i in $(seq 100); do grep -q '^listening on' "$bin/SqlServerStandIn.log" && break; sleep 0.2; done
   grep '^listening on' "$bin/SqlServerStandIn.log"
