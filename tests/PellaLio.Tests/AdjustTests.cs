@@ -1,12 +1,4 @@
-using System;
-using System.Data;
-using System.Linq;
-using System.Reflection;
 using System.Runtime.ExceptionServices;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -28,10 +20,10 @@ namespace PellaLio.Tests
         public void CancellingAnInvoiceMarksItItsLinesAndItsTableCancelled()
         {
             string key = Key(), bill = "HD" + key, table = "T" + key, manager = "QL" + key;
-            Sql($"INSERT INTO HoaDonBan (Mahoadon, Soban, Ngayban) VALUES (N'{bill}', N'{table}', N'2024-05-01')");
-            Sql($"INSERT INTO ChitietHoadon (Mahoadon, Status) VALUES (N'{bill}', N'Done')");
-            Sql($"INSERT INTO Ban (maban, Soban, Status) VALUES (N'{table}', N'{table}', N'Busy')");
-            Sql($"INSERT INTO NHANVIEN (MANV, TENNV) VALUES (N'{manager}', N'Quản lý {key}')");
+            Run($"INSERT INTO HoaDonBan (Mahoadon, Soban, Ngayban) VALUES (N'{bill}', N'{table}', N'2024-05-01')");
+            Run($"INSERT INTO ChitietHoadon (Mahoadon, Status) VALUES (N'{bill}', N'Done')");
+            Run($"INSERT INTO Ban (maban, Soban, Status) VALUES (N'{table}', N'{table}', N'Busy')");
+            Run($"INSERT INTO NHANVIEN (MANV, TENNV) VALUES (N'{manager}', N'Quản lý {key}')");
             using (frmhoadon_dieuchinh_huybill hb = CancelDialog(bill, table, key))
                 Modal(hb, () =>
                 {
@@ -41,26 +33,26 @@ namespace PellaLio.Tests
                     Ui.Type(hb, "txtpx", "Khách đổi ý");
                     Assert.Empty(Ui.Click(hb, "btoke"));
                 });
-            DataRow invoice = Sql($"SELECT Statusban, lyduchinh FROM HoaDonBan WHERE Mahoadon = N'{bill}'").Rows[0];
+            DataRow invoice = Rows($"SELECT Statusban, lyduchinh FROM HoaDonBan WHERE Mahoadon = N'{bill}'").Rows[0];
             Assert.Equal("Cancel", invoice["Statusban"]);
             Assert.StartsWith("NV01/Khách đổi ý/", (string)invoice["lyduchinh"]);
             Assert.EndsWith("/" + manager, (string)invoice["lyduchinh"]);
-            Assert.Equal("Cancel", Sql($"SELECT Status FROM ChitietHoadon WHERE Mahoadon = N'{bill}'").Rows[0][0]);
-            Assert.Equal("Cancel", Sql($"SELECT Status FROM Ban WHERE maban = N'{table}'").Rows[0][0]);
+            Assert.Equal("Cancel", Rows($"SELECT Status FROM ChitietHoadon WHERE Mahoadon = N'{bill}'").Rows[0][0]);
+            Assert.Equal("Cancel", Rows($"SELECT Status FROM Ban WHERE maban = N'{table}'").Rows[0][0]);
         }
 
         [Fact]
         public void CancellingAnInvoiceNeedsTheManagerCode()
         {
             string key = Key(), bill = "HD" + key;
-            Sql($"INSERT INTO HoaDonBan (Mahoadon, Soban) VALUES (N'{bill}', N'T{key}')");
+            Run($"INSERT INTO HoaDonBan (Mahoadon, Soban) VALUES (N'{bill}', N'T{key}')");
             using (frmhoadon_dieuchinh_huybill hb = CancelDialog(bill, "T" + key, key))
                 Modal(hb, () =>
                 {
                     Ui.Type(hb, "txtpx", "Khách đổi ý");
                     Assert.Equal(new[] { "Xư lý nhập" }, Ui.Click(hb, "btoke"));
                 });
-            Assert.Equal(DBNull.Value, Sql($"SELECT Statusban FROM HoaDonBan WHERE Mahoadon = N'{bill}'").Rows[0][0]);
+            Assert.Equal(DBNull.Value, Rows($"SELECT Statusban FROM HoaDonBan WHERE Mahoadon = N'{bill}'").Rows[0][0]);
         }
 
         [Fact]
@@ -68,11 +60,11 @@ namespace PellaLio.Tests
         {
             string key = Key(), booking = "DB" + key, finger = "finger-" + key;
             int tag = new Random().Next(100000, 999999);
-            Sql($"INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (N'{booking}', N'Q1-{key}', N'kh{key}', N'Phòng 2')");
-            Sql($"INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES (N'QT{key}', N'0901', N'nv{key}', N'Q1', N'u{key}', N'PL', N'', N'{tag}')");
-            Sql($"INSERT INTO quantri_vantay (quantri_ma) VALUES (N'QT{key}')");
-            Sql($"INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES ({tag}, N'{finger}', 1, 0)");
-            Sql($"INSERT INTO NHANVIEN (username, DIACHI) VALUES (N'u{key}', N'Q1-{key}')");
+            Run($"INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (N'{booking}', N'Q1-{key}', N'kh{key}', N'Phòng 2')");
+            Run($"INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES (N'QT{key}', N'0901', N'nv{key}', N'Q1', N'u{key}', N'PL', N'', N'{tag}')");
+            Run($"INSERT INTO quantri_vantay (quantri_ma) VALUES (N'QT{key}')");
+            Run($"INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES ({tag}, N'{finger}', 1, 0)");
+            Run($"INSERT INTO NHANVIEN (username, DIACHI) VALUES (N'u{key}', N'Q1-{key}')");
             Environment.SetEnvironmentVariable("PELLALIO_FINGER", finger);
             try
             {
@@ -89,7 +81,7 @@ namespace PellaLio.Tests
             {
                 Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
             }
-            DataRow row = Sql($"SELECT username, ghichu, email, chondulieu FROM quantri_dangky WHERE madangky = N'{booking}'").Rows[0];
+            DataRow row = Rows($"SELECT username, ghichu, email, chondulieu FROM quantri_dangky WHERE madangky = N'{booking}'").Rows[0];
             Assert.Equal(new object[] { "u" + key, "Đã ký", "nv" + key, "Phòng 2" }, row.ItemArray);
         }
 
@@ -97,22 +89,22 @@ namespace PellaLio.Tests
         public void ConfirmingNeedsAFingerprint()
         {
             string key = Key(), booking = "DB" + key;
-            Sql($"INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (N'{booking}', N'Q1', N'kh{key}', N'Phòng 2')");
+            Run($"INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (N'{booking}', N'Q1', N'kh{key}', N'Phòng 2')");
             using (frmnhanvien_xacnhankymoi frm = StaffConfirmation(booking))
                 Modal(frm, () =>
                 {
                     Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
                     Assert.Equal(new[] { "Thông báo" }, Ui.Click(frm, "buttonX6"));
                 });
-            Assert.Equal(DBNull.Value, Sql($"SELECT username FROM quantri_dangky WHERE madangky = N'{booking}'").Rows[0][0]);
+            Assert.Equal(DBNull.Value, Rows($"SELECT username FROM quantri_dangky WHERE madangky = N'{booking}'").Rows[0][0]);
         }
 
         [Fact]
         public void ThePaymentShowsTheDebtLeftAndWhatTheGuarantorMaySign()
         {
             string key = Key(), guarantor = "BL" + key;
-            Sql($"INSERT INTO NHANVIEN (MANV, TENNV) VALUES (N'{guarantor}', N'Bảo lãnh {key}')");
-            Sql($"INSERT INTO tblDanhMucNhanVien (manv, matkhau, mota) VALUES (N'{guarantor}', N'', N'5000000')");
+            Run($"INSERT INTO NHANVIEN (MANV, TENNV) VALUES (N'{guarantor}', N'Bảo lãnh {key}')");
+            Run($"INSERT INTO tblDanhMucNhanVien (manv, matkhau, mota) VALUES (N'{guarantor}', N'', N'5000000')");
             using (frmhoadon_dieuchinh_thanhtoan tt = PaymentDialog(key, "1500000"))
                 Modal(tt, () =>
                 {
@@ -160,10 +152,6 @@ namespace PellaLio.Tests
         }
 
         #region helpers
-        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 10);
-
-        static DataTable Sql(string sql) => new ConnectionSettings().GetDataTable(sql);
-
         /// <summary>As frmhoadon_dieuchinh_sua.OpenCancelBillForm fills it from the invoice on screen.</summary>
         static frmhoadon_dieuchinh_huybill CancelDialog(string bill, string table, string key)
         {

@@ -1,13 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
-
 namespace PellaLio.Tests
 {
     /// <summary>
@@ -18,27 +8,23 @@ namespace PellaLio.Tests
     [Collection("Database")]
     public class BookingTests
     {
-        readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string id = Key();
 
         public BookingTests(StandInServer server)
         {
             server.PointSettingsHere();
         }
 
-        static DataTable Rows(string sql) => new ConnectionSettings().GetDataTable(sql);
-
-        static void Exec(string sql) => ConnectionSettings.Run(sql);
-
         /// <summary>The cashier account, a serving employee, a room, a dish and a free table of this test.</summary>
         void SeedBooking()
         {
-            Exec("INSERT INTO DB_NHANVIEN (MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT, MATAIKHOAN, BOPHAN) VALUES "
+            Run("INSERT INTO DB_NHANVIEN (MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT, MATAIKHOAN, BOPHAN) VALUES "
                 + "('TN" + id + "', N'Thu ngân', '01/01/1990', '0901', 'u" + id + "', N'Quầy'), "
                 + "('PV" + id + "', N'Phục vụ " + id + "', '02/02/1995', '0902', NULL, N'Sảnh')");
-            Exec("INSERT INTO Setup_PHONG (MAPHONG, TENPHONG) VALUES ('P" + id + "', N'Phòng " + id + "')");
-            Exec("INSERT INTO DB_THUCDON (MAMON, TENMON, DVT, DONGIA, VAT, TINHVAT, PHANTRAM, TINH, THANHTIEN) VALUES "
+            Run("INSERT INTO Setup_PHONG (MAPHONG, TENPHONG) VALUES ('P" + id + "', N'Phòng " + id + "')");
+            Run("INSERT INTO DB_THUCDON (MAMON, TENMON, DVT, DONGIA, VAT, TINHVAT, PHANTRAM, TINH, THANHTIEN) VALUES "
                 + "('M" + id + "', N'Lẩu " + id + "', N'Nồi', 50000, 10, 0, 0, 0, 0)");
-            Exec("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES ('B" + id + "', 0)");
+            Run("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES ('B" + id + "', 0)");
         }
 
         frmdatban_cashier_them OpenFreeTable()
@@ -96,9 +82,9 @@ namespace PellaLio.Tests
         public void AReturningCustomerBringsBackTheirBookingAndItsCareEmployee()
         {
             SeedBooking();
-            Exec("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('K" + id + "', N'Khách " + id + "', '0988" + id + "')");
-            Exec("INSERT INTO DB_DATBAN (MADATBAN, MAKHACH, MABAN, MABOOKING, SOPHUT) VALUES ('X" + id + "', 'K" + id + "', 'B" + id + "', 'BK" + id + "', '45')");
-            Exec("INSERT INTO DB_NHANVIENDATBAN (MABOOKING, MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT) VALUES ('BK" + id + "', 'CS" + id + "', N'Chăm sóc', '03/03/1993', '0903')");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('K" + id + "', N'Khách " + id + "', '0988" + id + "')");
+            Run("INSERT INTO DB_DATBAN (MADATBAN, MAKHACH, MABAN, MABOOKING, SOPHUT) VALUES ('X" + id + "', 'K" + id + "', 'B" + id + "', 'BK" + id + "', '45')");
+            Run("INSERT INTO DB_NHANVIENDATBAN (MABOOKING, MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT) VALUES ('BK" + id + "', 'CS" + id + "', N'Chăm sóc', '03/03/1993', '0903')");
             using (frmdatban_cashier_them form = OpenFreeTable())
             {
                 Answer<frmtimkhachhang_quaylai>(() => Ui.Find<Button>(form, "buttonX4").PerformClick(),

@@ -1,13 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Data.SqlClient;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -28,38 +19,6 @@ namespace PellaLio.Tests
         }
 
         public void Dispose() => host.Dispose();
-
-        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static void Run(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
-
-        static DataTable Rows(string sql, params object[] values)
-        {
-            DataTable table = new DataTable();
-            using (SqlConnection cn = ConnectionSettings.NewConnection(false))
-            using (SqlDataAdapter da = new SqlDataAdapter(sql, cn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                da.Fill(table);
-            }
-            return table;
-        }
-
-        static object Value(string sql, params object[] values) => Rows(sql, values).Rows[0][0];
-
-        /// <summary>What frmMain's handlers do with the new list screen: the fields they set, then the tab.</summary>
-        T InTab<T>(T form, params (string Field, string Value)[] fields) where T : Form
-        {
-            foreach (var (field, value) in fields)
-                form.GetType().GetField(field).SetValue(form, value);
-            form.TopLevel = false;
-            form.Dock = DockStyle.Fill;
-            host.Controls.Add(form);
-            form.Show();
-            return form;
-        }
 
         static void Select(DataGridView grid, string column, string value) =>
             grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Cells[column];
@@ -124,7 +83,7 @@ namespace PellaLio.Tests
             list.TAIKHOAN = "admin";
             list.lb_manv.Text = "NV" + key;
             list.lb_hotennv.Text = "Lê Hàng";
-            return InTab(list, ("IDNV", "NV" + key), ("ID_CHUCNANG", "HH" + key));
+            return Ui.InTab(list, host, ("IDNV", "NV" + key), ("ID_CHUCNANG", "HH" + key));
         }
 
         // Job 1: the list shows the goods of the units; Edit opens frmhanghoa_sua on the chosen item (its own type,
@@ -259,7 +218,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO Q7_CHUCNANG_QUYEN (ID_QUYEN, IDNV, VIEWS, EDITS, PRINTS, EMAILS) VALUES (@p0, @p1, '1', '2', '3', '')", "LH" + key, "NV" + key);
             frmloaimathang list = new frmloaimathang();
             list.TAIKHOAN = "admin";
-            return InTab(list, ("EmployeeId", "NV" + key), ("ID_CHUCNANG", "LH" + key));
+            return Ui.InTab(list, host, ("EmployeeId", "NV" + key), ("ID_CHUCNANG", "LH" + key));
         }
 
         static void Choose(DataGridView grid, int column, string value) =>
@@ -346,7 +305,7 @@ namespace PellaLio.Tests
         // ---- Job 3: menu (frmMain.OpenMenu) ----
 
         /// <summary>frmMain.OpenMenu (and the two other menu items): TAIKHOAN, IDNV, ID_CHUCNANG, then the tab.</summary>
-        T MenuTab<T>(T form) where T : Form => InTab(form, ("TAIKHOAN", "admin"), ("IDNV", "NV01"), ("ID_CHUCNANG", "1"));
+        T MenuTab<T>(T form) where T : Form => Ui.InTab(form, host, ("TAIKHOAN", "admin"), ("IDNV", "NV01"), ("ID_CHUCNANG", "1"));
 
         static void AddDish(string code, string name, string type, string unit)
         {
@@ -590,7 +549,7 @@ namespace PellaLio.Tests
         {
             frmquycach list = new frmquycach();
             list.TAIKHOAN = "admin";
-            Assert.IsType<SqlException>(Assert.Single(Escaping(() => InTab(list, ("EmployeeId", "NV01"), ("ID_CHUCNANG", "1")))));
+            Assert.IsType<SqlException>(Assert.Single(Escaping(() => Ui.InTab(list, host, ("EmployeeId", "NV01"), ("ID_CHUCNANG", "1")))));
             Assert.True(list.Visible);
             Assert.Equal(0, Ui.Find<DataGridView>(list, "dataGridViewX1").Rows.Count);
             Assert.False(Ui.Find<Button>(list, "btnxadd").Enabled);

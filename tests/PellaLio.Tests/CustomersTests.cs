@@ -1,13 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
-
 namespace PellaLio.Tests
 {
     /// <summary>Part customers: VIP cards, member levels, birthdays, printing a customer list, gifts.</summary>
@@ -17,24 +7,6 @@ namespace PellaLio.Tests
         public CustomersTests(StandInServer server)
         {
             server.PointSettingsHere();
-        }
-
-        static string Key(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static DataTable Rows(string sql) => new ConnectionSettings().GetDataTable(sql);
-
-        static void Run(string sql) => new ConnectionSettings().ExecuteNonQuery(sql);
-
-        /// <summary>A list form as frmMain hosts it in a tab: not top level, inside the main window, shown.</summary>
-        static Form Host(Form screen)
-        {
-            Form main = new Form();
-            screen.TopLevel = false;
-            screen.Dock = DockStyle.Fill;
-            main.Controls.Add(screen);
-            main.Show();
-            screen.Show();
-            return main;
         }
 
         /// <summary>
@@ -110,7 +82,7 @@ namespace PellaLio.Tests
             string makh = Key("KH");
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('" + makh + "', N'Trần Văn Thẻ', '0909" + makh.Substring(2, 4) + "')");
             frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
-            using (Form main = Host(list))
+            using (Ui.InTab(list))
             {
                 string picked = null;
                 List<string> shown = Answer(() => Click(list, "btnthem"), dialog =>
@@ -158,7 +130,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien) VALUES ('" + loai + "', N'Vàng " + loai + "', '2')");
             Run("INSERT INTO TheVIP VALUES ('" + mathe + "', '" + makh + "', 'VIP', 'SO-1', '2026-01-02', '6')");
             frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
-            using (Form main = Host(list))
+            using (Ui.InTab(list))
             {
                 DataGridView grid = Ui.Find<DataGridView>(list, "dgvthe");
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MaThe"].Value) == mathe).Cells["MaThe"];
@@ -265,7 +237,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, NGAYSINH) VALUES ('" + near + "', N'Sắp sinh nhật', '" + DateTime.Today.AddDays(3).AddYears(-30).ToString("yyyy-MM-dd") + "')");
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, NGAYSINH) VALUES ('" + far + "', N'Còn xa', '" + DateTime.Today.AddDays(40).AddYears(-25).ToString("yyyy-MM-dd") + "')");
             frmkhachhang_ds_sinhnhat list = new frmkhachhang_ds_sinhnhat();
-            using (Form main = Host(list))
+            using (Ui.InTab(list))
             {
                 List<string> codes = Ui.Find<DataGridView>(list, "dgvsinhnhat").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MAKH"].Value)).ToList();
                 Assert.Contains(near, codes);
@@ -385,7 +357,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO dm_khuvuc (MaKhu, TenKhu) VALUES ('" + manv + "', N'Khu " + manv + "')");
             Run("INSERT INTO dm_quan (MaQuan, TenQuan, TenKhu) VALUES ('" + manv + "', N'Quận 1', N'Khu " + manv + "')");
             frmkhachhang list = CustomerList(idnv);
-            using (Form main = Host(list))
+            using (Ui.InTab(list))
             {
                 DataGridView grid = Ui.Find<DataGridView>(list, "dgvthongtinkhachhang");
                 ChooseEmployee(list, manv);
@@ -446,7 +418,7 @@ namespace PellaLio.Tests
         public void WithoutRightsTheCustomerButtonsStayOff()
         {
             frmkhachhang list = CustomerList(Key("ID"));
-            using (Form main = Host(list))
+            using (Ui.InTab(list))
                 Assert.All(new[] { "btn_them", "btn_sua", "btn_xoa" }, b => Assert.False(Ui.Find<Button>(list, b).Enabled));
         }
 
@@ -457,7 +429,7 @@ namespace PellaLio.Tests
         {
             string ten = Key("Loại ");
             frmloaithevip list = new frmloaithevip { IDNV = "NV01", ID_CHUCNANG = "32" };
-            using (Form main = Host(list))
+            using (Ui.InTab(list))
             {
                 Answer(() => Click(list, "btnthem"), dialog =>
                 {

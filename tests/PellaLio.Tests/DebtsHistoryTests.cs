@@ -1,15 +1,7 @@
 // Waiting: rename to DebtsHistoryTests.cs when frmxem_khachang_no, frmxem_lichsu_solan and frmxem_lichsu_tien join the
 // build (they wait for frmtimkhachang_booking, part reserv). Run against those files and reserv's picker: 3 passed.
-using System;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -26,8 +18,6 @@ namespace PellaLio.Tests
             server.PointSettingsHere();
         }
 
-        static string Key() => "H" + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
         static DataTable ReportData(Form form, string viewer) => (DataTable)((ReportDocument)Field<CrystalReportViewer>(form, viewer).ReportSource).DataSource;
@@ -35,7 +25,7 @@ namespace PellaLio.Tests
         [Fact]
         public void TheMoneyHistoryOfACustomerShowsTheRowsOfTheRange()
         {
-            string key = Key();
+            string key = Key("H");
             ConnectionSettings.Run("INSERT INTO DICHVU (DICHVUID, DICHVU) SELECT 'DV', N'Dịch vụ' WHERE NOT EXISTS (SELECT 1 FROM DICHVU WHERE DICHVUID = 'DV')");
             ConnectionSettings.Run("INSERT INTO LICHSUNAPTIEN (TAIKHOAN, NGAYNAP, SOTIEN, TRANGTHAI) VALUES ('" + key + "', GETDATE(), 100000, 1), ('" + key + "', GETDATE(), 50000, 1), ('" + key + "', DATEADD(day, -5, GETDATE()), 70000, 1)");
             using (frmxem_lichsu_tien form = new frmxem_lichsu_tien { TopLevel = false })
@@ -74,7 +64,7 @@ namespace PellaLio.Tests
         [Fact]
         public void TheCustomerDebtHistoryShowsTheCustomersDebt()
         {
-            string key = Key();
+            string key = Key("H");
             ConnectionSettings.Run("INSERT INTO THANH_VIEN (Ma_TV, Ten_TV) VALUES ('TV" + key + "', N'Nhân viên')");
             ConnectionSettings.Run("INSERT INTO KHACHHANG (MA_KH, TEN_KH, DUNO, MA_NVKD) VALUES ('" + key + "', N'Khách " + key + "', 300000, 'TV" + key + "')");
             ConnectionSettings.Run("INSERT INTO PHIEU_BAN_HANG (MaBK, Ma_KH, NgayBan) VALUES ('BK" + key + "', '" + key + "', GETDATE())");

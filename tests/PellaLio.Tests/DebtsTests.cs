@@ -1,14 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -30,12 +21,6 @@ namespace PellaLio.Tests
             }
         }
 
-        static string Key() => "D" + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static void Run(string sql) => ConnectionSettings.Run(sql);
-
-        static DataTable Rows(string sql) => new ConnectionSettings().GetDataTable(sql);
-
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
         static void Call(object target, string method) =>
@@ -54,7 +39,7 @@ namespace PellaLio.Tests
         [Fact]
         public void TheCustomerDebtPickerHandsBackTheCustomerAndDebt()
         {
-            string key = Key();
+            string key = Key("D");
             Run("INSERT INTO bangloaisukien (sukienid, sukienthanhtoan) SELECT 8, N'Thu nợ' WHERE NOT EXISTS (SELECT 1 FROM bangloaisukien WHERE sukienid = 8)");
             Run("INSERT INTO bangkhachhang (khachhangid, tenkh, dienthoai, dtnokh) VALUES ('" + key + "', N'Khách " + key + "', '0901', 500000)");
             Run("INSERT INTO bangsukienxayra (sukienid, makh, ngaysukienxayra) VALUES (8, '" + key + "', GETDATE())");
@@ -84,7 +69,7 @@ namespace PellaLio.Tests
         [Fact]
         public void CollectingAnEmployeeDebtWritesTheLedgerAndLowersTheDebt()
         {
-            string key = Key();
+            string key = Key("D");
             Run("INSERT INTO DM_NHANVIEN (matext, txtten) SELECT 'debts', N'Thu ngân Debts' WHERE NOT EXISTS (SELECT 1 FROM DM_NHANVIEN WHERE matext = 'debts')");
             Run("INSERT INTO khtracongno_nv_error (makh, tenkh, manv, tennv, sotien, ngay_di_tra, TinhTrang, tennh) VALUES ('" + key + "', N'Khách " + key + "', 'NV" + key + "', N'Nhân viên', 1500000, GETDATE(), 0, N'Cầm đồ')");
             string id = Convert.ToString(Rows("SELECT id FROM khtracongno_nv_error WHERE makh = '" + key + "'").Rows[0][0]);
@@ -153,7 +138,7 @@ namespace PellaLio.Tests
         [Fact]
         public void AdjustingDebtCollectionsTakesTheAdjustedAmounts()
         {
-            string key = Key();
+            string key = Key("D");
             Run("INSERT INTO dari_aptd_approot_rq (ID_ThuNo, NgayThucThu, SoTien_YctToancua, SoTien_YctToancuaDcs) VALUES ('" + key + "', GETDATE(), 100, 150)");
             Run("INSERT INTO tblThuno_Dieuchinh_SoLieu (ID_ThuNo_Dieuchinh, ID_ThuNo, NgayThucThu, Diengiai, SoTien_YctToancuaDcs) VALUES ('1', '" + key + "', GETDATE(), N'Sửa số tiền', 150)");
             using (frmthuno_dieuchinh form = new frmthuno_dieuchinh())
@@ -177,7 +162,7 @@ namespace PellaLio.Tests
         [Fact]
         public void AdjustingACustomerDebtOpensTheEntryWithTheCashier()
         {
-            string key = Key();
+            string key = Key("D");
             Run("INSERT INTO PhanQuyen (name, TH_THUNGAN, HOTEN, DT, BOPHAN) VALUES ('" + key + "', 'TN01', N'Thu ngân " + key + "', '0909', N'Quầy')");
             Run("INSERT INTO tientking_nt (txtmadoituong, dtdathu, dtngay, txtlydo, txtphieuketoan) VALUES ('" + key + "', 250000, GETDATE(), N'Nợ', 'HD" + key + "')");
             string[] shown = null;
@@ -201,7 +186,7 @@ namespace PellaLio.Tests
         [Fact]
         public void ACustomerDebtAdjustmentByAnAccountWithoutStaffRecordSaysSo()
         {
-            string key = Key();
+            string key = Key("D");
             Run("INSERT INTO tientking_nt (txtmadoituong, dtdathu, dtngay, txtlydo, txtphieuketoan) VALUES ('" + key + "', 1000, GETDATE(), N'Nợ', 'HD" + key + "')");
             string cashier = null;
             List<string> messages;

@@ -1,13 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
-
 namespace PellaLio.Tests
 {
     /// <summary>
@@ -18,21 +8,17 @@ namespace PellaLio.Tests
     [Collection("Database")]
     public class GridTests
     {
-        readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string id = Key();
 
         public GridTests(StandInServer server)
         {
             server.PointSettingsHere();
         }
 
-        static DataTable Rows(string sql) => new ConnectionSettings().GetDataTable(sql);
-
-        static void Exec(string sql) => ConnectionSettings.Run(sql);
-
         [Fact]
         public void MovingABookingChecksBothTablesButItsStatementsAreHidden()
         {
-            Exec("INSERT INTO HD_SALES_TABLE (TABLE_ID, STATUS) VALUES ('S" + id + "', 'O'), ('T" + id + "', 'O')");
+            Run("INSERT INTO HD_SALES_TABLE (TABLE_ID, STATUS) VALUES ('S" + id + "', 'O'), ('T" + id + "', 'O')");
             using (frmdatban_chuyenban form = new frmdatban_chuyenban())
             {
                 form.Show();
@@ -48,7 +34,7 @@ namespace PellaLio.Tests
         [Fact]
         public void MovingRefusesATargetTableWithoutAnOpenSale()
         {
-            Exec("INSERT INTO HD_SALES_TABLE (TABLE_ID, STATUS) VALUES ('S" + id + "', 'O'), ('T" + id + "', 'P')");
+            Run("INSERT INTO HD_SALES_TABLE (TABLE_ID, STATUS) VALUES ('S" + id + "', 'O'), ('T" + id + "', 'P')");
             using (frmdatban_chuyenban form = new frmdatban_chuyenban())
             {
                 form.Show();
@@ -62,9 +48,9 @@ namespace PellaLio.Tests
         /// <summary>Two tables of the floor; the second one booked.</summary>
         void SeedMerge()
         {
-            Exec("INSERT INTO Ban (maban, Soban) VALUES ('G1" + id + "', '1'), ('G2" + id + "', '2')");
-            Exec("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES ('G1" + id + "', 0), ('G2" + id + "', 2)");
-            Exec("INSERT INTO DB_DATBAN (MADATBAN, MABAN, ISDELETE) VALUES ('D" + id + "', 'G2" + id + "', '0')");
+            Run("INSERT INTO Ban (maban, Soban) VALUES ('G1" + id + "', '1'), ('G2" + id + "', '2')");
+            Run("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES ('G1" + id + "', 0), ('G2" + id + "', 2)");
+            Run("INSERT INTO DB_DATBAN (MADATBAN, MABAN, ISDELETE) VALUES ('D" + id + "', 'G2" + id + "', '0')");
         }
 
         [Fact]
@@ -114,7 +100,7 @@ namespace PellaLio.Tests
         public void TheReprintEmployeeIsConfirmedByTheirFinger()
         {
             string staff = new Random().Next(100000, 999999).ToString();
-            Exec("INSERT INTO Staffs (Staff_Id, Staff_Name, Department_id, Position, Group1, Fingerprint1) VALUES "
+            Run("INSERT INTO Staffs (Staff_Id, Staff_Name, Department_id, Position, Group1, Fingerprint1) VALUES "
                 + "('" + staff + "', N'Thu ngân " + id + "', 'PB1', N'Thu ngân', N'Ca 1', 'finger-" + id + "')");
             string[] confirmed = null;
             Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + id);
@@ -158,7 +144,7 @@ namespace PellaLio.Tests
         public void TheWorkTableShowsTheMonthsLinesOfTheChosenProject()
         {
             DateTime now = ConnectionSettings.ServerNow();
-            Exec("INSERT INTO CONGTRUNH (CONGTRUNH) VALUES (N'A" + id + "'), (N'B" + id + "')");
+            Run("INSERT INTO CONGTRUNH (CONGTRUNH) VALUES (N'A" + id + "'), (N'B" + id + "')");
             ConnectionSettings.Run("INSERT INTO CTCONGTRUNH (CONGTRUNH, ThangNam) VALUES (@a, @now), (@b, @now), (@a, @before)",
                 new System.Data.SqlClient.SqlParameter("@a", "A" + id), new System.Data.SqlClient.SqlParameter("@b", "B" + id),
                 new System.Data.SqlClient.SqlParameter("@now", now), new System.Data.SqlClient.SqlParameter("@before", now.AddMonths(-1)));

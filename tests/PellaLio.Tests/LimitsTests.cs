@@ -1,14 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
-
 namespace PellaLio.Tests
 {
     /// <summary>
@@ -19,40 +8,11 @@ namespace PellaLio.Tests
     [Collection("Database")]
     public class LimitsTests
     {
-        readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly string id = Key();
 
         public LimitsTests(StandInServer server)
         {
             server.PointSettingsHere();
-        }
-
-        static DataTable Db(string sql, params object[] values)
-        {
-            DataTable table = new DataTable();
-            using (SqlConnection connection = ConnectionSettings.NewConnection(false))
-            using (SqlCommand command = new SqlCommand(sql, connection))
-            using (SqlDataAdapter adapter = new SqlDataAdapter(command))
-            {
-                command.Parameters.AddRange(values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
-                adapter.Fill(table);
-            }
-            return table;
-        }
-
-        static void Run(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
-
-        /// <summary>Shows the screen as frmMain shows it in a tab: not top-level, docked in a shown container.</summary>
-        static T InTab<T>(T screen) where T : Form
-        {
-            Form host = new Form();
-            screen.TopLevel = false;
-            screen.Dock = DockStyle.Fill;
-            host.Controls.Add(screen);
-            screen.Disposed += (s, e) => host.Dispose();
-            host.Show();
-            screen.Show();
-            return screen;
         }
 
         static T Field<T>(object owner, string name) where T : class =>
@@ -104,7 +64,7 @@ namespace PellaLio.Tests
         public void TheSpendingLimitListOpensItsAddDialog()
         {
             bool opened = false;
-            using (frmgioihanchi screen = InTab(new frmgioihanchi { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+            using (frmgioihanchi screen = Ui.InTab(new frmgioihanchi { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
                 Ui.Click<frmgioihanchi_them>(screen, "btnthem", d => opened = d.Visible);
             Assert.True(opened);
         }
@@ -114,7 +74,7 @@ namespace PellaLio.Tests
         {
             bool opened = false;
             // frmMain.OnDebtLimitClick: ProductLimitFactory.lou(), which is new frmgioihanghino().
-            using (frmgioihanghino screen = InTab(new frmgioihanghino { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            using (frmgioihanghino screen = Ui.InTab(new frmgioihanghino { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
                 Ui.Click<frmgioihanghino_them>(screen, "btnthem", d => opened = d.Visible);
             Assert.True(opened);
         }
@@ -141,12 +101,12 @@ namespace PellaLio.Tests
         public void APaidBillAddedToTheCancelBillLimitIsSavedAndListed()
         {
             SeedBill(true);
-            using (CancelBillLimitForm screen = InTab(new CancelBillLimitForm { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+            using (CancelBillLimitForm screen = Ui.InTab(new CancelBillLimitForm { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
             {
                 Assert.Empty(AddBill(screen, "T" + id, "B" + id));
                 Assert.True(Shows(screen, "SOPHIEU", "B" + id));
             }
-            Assert.Equal(1, Db("SELECT * FROM GioiHanHuyBill WHERE SOPHIEU = @p0", "B" + id).Rows.Count);
+            Assert.Equal(1, Rows("SELECT * FROM GioiHanHuyBill WHERE SOPHIEU = @p0", "B" + id).Rows.Count);
         }
 
         [Fact]
@@ -154,7 +114,7 @@ namespace PellaLio.Tests
         {
             SeedBill(false);
             List<string> messages = null;
-            using (CancelBillLimitForm screen = InTab(new CancelBillLimitForm { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+            using (CancelBillLimitForm screen = Ui.InTab(new CancelBillLimitForm { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
                 Ui.Click<frmgioihanhuybill_them>(screen, "btnthem", d =>
                 {
                     Ui.Find<ComboBox>(d, "cboThanhPho").SelectedValue = "T" + id;
@@ -162,7 +122,7 @@ namespace PellaLio.Tests
                     messages = Press(d, Ui.Find<Button>(d, "btnOk"));
                 });
             Assert.Equal(new[] { "Thông Báo" }, messages);
-            Assert.Equal(0, Db("SELECT * FROM GioiHanHuyBill WHERE SOPHIEU = @p0", "B" + id).Rows.Count);
+            Assert.Equal(0, Rows("SELECT * FROM GioiHanHuyBill WHERE SOPHIEU = @p0", "B" + id).Rows.Count);
         }
 
         [Fact]
@@ -170,7 +130,7 @@ namespace PellaLio.Tests
         {
             Run("INSERT INTO t_printertype (fstrprintertype, fstrname, priority) VALUES (@p0, @p1, 1)", "L" + id, "Bếp " + id);
             Run("INSERT INTO t_exportprinter1 (fstrid, fstrprintername, fstrprintertype, flagstatus) VALUES (@p0, N'Máy in', @p1, 0)", "P" + id, "L" + id);
-            using (frmgioihaninlaihoadon screen = InTab(new frmgioihaninlaihoadon { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            using (frmgioihaninlaihoadon screen = Ui.InTab(new frmgioihaninlaihoadon { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
             {
                 Assert.False(Shows(screen, "fstrid", "P" + id));
                 Assert.Empty(Ui.Click<frmgioihaninlaihoadon_them>(screen, "btnthem", d =>
@@ -181,7 +141,7 @@ namespace PellaLio.Tests
                 }));
                 Assert.True(Shows(screen, "fstrid", "P" + id));
             }
-            Assert.Equal(1, Convert.ToInt32(Db("SELECT flagstatus FROM t_exportprinter1 WHERE fstrid = @p0", "P" + id).Rows[0][0]));
+            Assert.Equal(1, Convert.ToInt32(Rows("SELECT flagstatus FROM t_exportprinter1 WHERE fstrid = @p0", "P" + id).Rows[0][0]));
         }
 
         /// <summary>NewContractLimitForm's Add: the unit, the employee from the picker (a click on the code box), a tick, Save.</summary>
@@ -204,24 +164,24 @@ namespace PellaLio.Tests
         {
             string manv = Employee();
             Run("INSERT INTO BV_HET_HAN_HAN_DANG_KY (DU_PHONG_ID, MA_HANG_MUC_DK, GIOI_HAN_DANG_KY_SO_LUONG) VALUES (@p0, @p1, 5)", "U" + id, "H" + id);
-            using (NewContractLimitForm screen = InTab(new NewContractLimitForm { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            using (NewContractLimitForm screen = Ui.InTab(new NewContractLimitForm { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
             {
                 Assert.Empty(AddCategory(screen, manv));
                 Assert.True(Shows(screen, "MA_NV", manv));
             }
-            Assert.Equal("H" + id, Db("SELECT MA_HANG_MUC_DK FROM dm_bv_BV_HET_HAN_HAN_DANG_KY_NV WHERE MA_NV = @p0", manv).Rows[0][0]);
+            Assert.Equal("H" + id, Rows("SELECT MA_HANG_MUC_DK FROM dm_bv_BV_HET_HAN_HAN_DANG_KY_NV WHERE MA_NV = @p0", manv).Rows[0][0]);
         }
 
         [Fact]
         public void ARegistrationCategoryWithoutAnEmployeeIsRefused()
         {
             Run("INSERT INTO BV_HET_HAN_HAN_DANG_KY (DU_PHONG_ID, MA_HANG_MUC_DK, GIOI_HAN_DANG_KY_SO_LUONG) VALUES (@p0, @p1, 5)", "U" + id, "H" + id);
-            using (NewContractLimitForm screen = InTab(new NewContractLimitForm { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            using (NewContractLimitForm screen = Ui.InTab(new NewContractLimitForm { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
                 Assert.Equal(new[] { "Thông báo" }, AddCategory(screen, null));
-            Assert.Equal(0, Db("SELECT * FROM dm_bv_BV_HET_HAN_HAN_DANG_KY_NV WHERE MA_HANG_MUC_DK = @p0", "H" + id).Rows.Count);
+            Assert.Equal(0, Rows("SELECT * FROM dm_bv_BV_HET_HAN_HAN_DANG_KY_NV WHERE MA_HANG_MUC_DK = @p0", "H" + id).Rows.Count);
         }
 
-        static frmgioihantienkyno DebtLimits() => InTab(new frmgioihantienkyno { TAIKHOAN = "admin", IDNV = "1", ID_CHUCNANG = "" });
+        static frmgioihantienkyno DebtLimits() => Ui.InTab(new frmgioihantienkyno { TAIKHOAN = "admin", IDNV = "1", ID_CHUCNANG = "" });
 
         [Fact]
         public void ADebtLimitAddedAndEditedFromTheListIsSavedAndListed()
@@ -248,7 +208,7 @@ namespace PellaLio.Tests
                     Assert.Empty(Press(d, Ui.Find<Button>(d, "btsave")));
                 }));
             }
-            DataRow saved = Db("SELECT * FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", manv).Rows[0];
+            DataRow saved = Rows("SELECT * FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", manv).Rows[0];
             Assert.Equal(2500000.0, Convert.ToDouble(saved["TIENKYNO"]));
             Assert.NotEqual(DBNull.Value, saved["NgaySua"]);
         }
@@ -265,7 +225,7 @@ namespace PellaLio.Tests
                     messages = Press(d, Field<Button>(d, "buttonX8"));
                 });
             Assert.Equal(new[] { "Thông Báo" }, messages);
-            Assert.Equal(0, Db("SELECT * FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", manv).Rows.Count);
+            Assert.Equal(0, Rows("SELECT * FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", manv).Rows.Count);
         }
 
         [Fact]
@@ -284,7 +244,7 @@ namespace PellaLio.Tests
                 });
             }
             Assert.Equal(new[] { "Thông báo" }, messages);
-            Assert.Equal(700000.0, Convert.ToDouble(Db("SELECT TIENKYNO FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", "Q" + id).Rows[0][0]));
+            Assert.Equal(700000.0, Convert.ToDouble(Rows("SELECT TIENKYNO FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", "Q" + id).Rows[0][0]));
         }
 
         [Fact]
@@ -293,7 +253,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO POS_GioiHanVoucher (POS_MaHanhDong, pos_NhanVien, PhanRaKPI, PhanRaSuBaoHanh) VALUES (@p0, @p1, 0, 0)", "V" + id, "NV" + id);
             // A purchase-area rights row, which the dialog's check asks for before it runs anything.
             Run("INSERT INTO POS_PhanQuyenKhuMuaHang (PhaiQuayTreo_NV1, PhaiQuayTreo_BangKPI) VALUES (@p0, @p0)", "NV" + id);
-            using (frmgioihanvoucher screen = InTab(new frmgioihanvoucher { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+            using (frmgioihanvoucher screen = Ui.InTab(new frmgioihanvoucher { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
             {
                 Assert.True(Shows(screen, "POS_MaHanhDong", "V" + id));
                 // Its load binds the employees before naming their value column, so the first selection hands the
@@ -308,7 +268,7 @@ namespace PellaLio.Tests
                     .First(r => Convert.ToString(r.Cells["POS_MaHanhDong"].Value) == "V" + id);
                 Assert.True(Convert.ToBoolean(row.Cells["PhanRaKPI"].Value));
             }
-            Assert.False(Convert.ToBoolean(Db("SELECT PhanRaSuBaoHanh FROM POS_GioiHanVoucher WHERE POS_MaHanhDong = @p0", "V" + id).Rows[0][0]));
+            Assert.False(Convert.ToBoolean(Rows("SELECT PhanRaSuBaoHanh FROM POS_GioiHanVoucher WHERE POS_MaHanhDong = @p0", "V" + id).Rows[0][0]));
         }
 
         /// <summary>A criterion listed by the dialog (TT 'SL2') and one entry allocated to it.</summary>
@@ -331,7 +291,7 @@ namespace PellaLio.Tests
         }
 
         static ConfirmSaleLimitForm SaleLimits() =>
-            InTab(new ConfirmSaleLimitForm { frmgioihanxacnhanban_taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" });
+            Ui.InTab(new ConfirmSaleLimitForm { frmgioihanxacnhanban_taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" });
 
         [Fact]
         public void ASaleConfirmationLimitAddedFromTheListIsSavedAndListed()
@@ -342,7 +302,7 @@ namespace PellaLio.Tests
                 Assert.Empty(AddSaleLimit(screen));
                 Assert.True(Shows(screen, "MaXe", "X" + id));
             }
-            DataRow row = Db("SELECT * FROM GioiHanBan WHERE MaXe = @p0", "X" + id).Rows[0];
+            DataRow row = Rows("SELECT * FROM GioiHanBan WHERE MaXe = @p0", "X" + id).Rows[0];
             Assert.Equal(0.0, Convert.ToDouble(row["GioiHanTren"]));
         }
 
@@ -353,7 +313,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO BanXe (MaXe) VALUES (@p0)", "X" + id);
             using (ConfirmSaleLimitForm screen = SaleLimits())
                 Assert.Equal(new[] { "Thông báo" }, AddSaleLimit(screen));
-            Assert.Equal(0, Db("SELECT * FROM GioiHanBan WHERE MaXe = @p0", "X" + id).Rows.Count);
+            Assert.Equal(0, Rows("SELECT * FROM GioiHanBan WHERE MaXe = @p0", "X" + id).Rows.Count);
         }
 
         // Job 9: frmgioihandatban and frmgioihangiamgia have no dialog in the first commit: they list their tables.
@@ -362,14 +322,14 @@ namespace PellaLio.Tests
         {
             Run("INSERT INTO GioiHanDatBan (MANV, GIOIHAN, NGAY) VALUES (@p0, 3, GETDATE())", "D" + id);
             Run("INSERT INTO GioiHanGiamGia (MANV, GIOIHAN, NGAY) VALUES (@p0, 10, GETDATE())", "G" + id);
-            using (frmgioihandatban screen = InTab(new frmgioihandatban { EmployeeId = "1", ID_CHUCNANG = "" }))
+            using (frmgioihandatban screen = Ui.InTab(new frmgioihandatban { EmployeeId = "1", ID_CHUCNANG = "" }))
                 Assert.True(Shows(screen, "MANV", "D" + id));
-            using (frmgioihangiamgia screen = InTab(new frmgioihangiamgia { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+            using (frmgioihangiamgia screen = Ui.InTab(new frmgioihangiamgia { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
                 Assert.True(Shows(screen, "MANV", "G" + id));
         }
 
         static frmgioihantiepkhach_them ReceptionLimit() =>
-            InTab(new frmgioihantiepkhach_them { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" });
+            Ui.InTab(new frmgioihantiepkhach_them { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" });
 
         [Fact]
         public void AGuestReceptionLimitIsSaved()
@@ -381,7 +341,7 @@ namespace PellaLio.Tests
                 Ui.Type(screen, "txtgioihan", "8");
                 Assert.Empty(Ui.Click(screen, "btnluu"));
             }
-            Assert.Equal(8.0, Convert.ToDouble(Db("SELECT GIOIHAN FROM GioiHanTiepKhach WHERE MANV = @p0", manv).Rows[0][0]));
+            Assert.Equal(8.0, Convert.ToDouble(Rows("SELECT GIOIHAN FROM GioiHanTiepKhach WHERE MANV = @p0", manv).Rows[0][0]));
         }
 
         [Fact]
@@ -395,7 +355,7 @@ namespace PellaLio.Tests
                 messages = Ui.Click(screen, "btnluu");
             }
             Assert.Equal(new[] { "Thông báo" }, messages);
-            Assert.Equal(0, Db("SELECT * FROM GioiHanTiepKhach WHERE MANV = @p0", manv).Rows.Count);
+            Assert.Equal(0, Rows("SELECT * FROM GioiHanTiepKhach WHERE MANV = @p0", manv).Rows.Count);
         }
     }
 }

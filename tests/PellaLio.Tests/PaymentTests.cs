@@ -1,18 +1,8 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
 using System.Diagnostics;
-using System.Linq;
-using System.Reflection;
 using System.Threading;
-using System.Windows.Forms;
 using CalsaLia;
-using CauHinhSerVer_version2;
 using CrystalDecisions.Windows.Forms;
 using Microsoft.Win32;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -41,11 +31,6 @@ namespace PellaLio.Tests
         }
 
         public void Dispose() => SynchronizationContext.SetSynchronizationContext(previous);
-
-        static void Run(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
-
-        static DataTable Rows(string sql) => new ConnectionSettings().GetDataTable(sql);
 
         /// <summary>A booking of 500,000 with its bill (two lines), as the booking screen leaves it for the cashier.</summary>
         string Bill()

@@ -1,18 +1,8 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
 using System.Globalization;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using DevComponents.Editors.DateTimeAdv;
 using Microsoft.Reporting.WinForms;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -33,19 +23,6 @@ namespace PellaLio.Tests
         }
 
         public void Dispose() => host.Dispose();
-
-        /// <summary>What frmMain's tab handlers do with the new screen.</summary>
-        T InTab<T>(T form) where T : Form
-        {
-            form.TopLevel = false;
-            form.Dock = DockStyle.Fill;
-            host.Controls.Add(form);
-            form.Show();
-            return form;
-        }
-
-        static void Run(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
 
         static void Invoice(string code, DateTime day, double total, double paid, int deleted = 0, double owed = 0,
             string receptionist = null, double reception = 0, int guests = 0) =>
@@ -90,7 +67,7 @@ namespace PellaLio.Tests
             Invoice("HD-R2", day.AddHours(20), 2500, 2500);
             Invoice("HD-R3", day.AddHours(21), 900, 900, deleted: 1);
             Invoice("HD-R4", day.AddDays(1), 700, 700);
-            frmhoadon_baocao form = InTab(new frmhoadon_baocao());
+            frmhoadon_baocao form = Ui.InTab(new frmhoadon_baocao(), host);
             Check(form, "chkhoadonhuy");
             Day(form, "dtpden", day);
             Assert.Empty(Ui.Click(form, "btntimkiem"));
@@ -124,7 +101,7 @@ namespace PellaLio.Tests
         [Fact]
         public void CashierInvoiceReportOpensButItsQueryIsHidden()
         {
-            frmhoadon_baocao_cashier form = InTab(new frmhoadon_baocao_cashier());
+            frmhoadon_baocao_cashier form = Ui.InTab(new frmhoadon_baocao_cashier(), host);
             Check(form, "cb_Year");
             // The whole SELECT is a hidden string: what runs is only the day's numbers, which the server refuses.
             Assert.Equal(new[] { "Loi Tim Kiem" }, Ui.Click(form, "btnGetdata"));
@@ -138,7 +115,7 @@ namespace PellaLio.Tests
             Invoice("HD-T1", day, 1000, 400, owed: 600);
             Invoice("HD-T2", day, 3000, 2000, owed: 1000);
             Invoice("HD-T3", day.AddDays(1), 500, 0, owed: 500);
-            frmhoadon_doanhthutam form = InTab(new frmhoadon_doanhthutam());
+            frmhoadon_doanhthutam form = Ui.InTab(new frmhoadon_doanhthutam(), host);
             Check(form, "chkNgay");
             Day(form, "dateTimePickerNgay", day);
             Assert.Empty(Ui.Click(form, "btnXem"));
@@ -167,7 +144,7 @@ namespace PellaLio.Tests
             Run(line, "KHO-A", "CT1", "0001234", "AA/33E", day.AddHours(10));
             Run(line, "KHO-A", "CT2", "1001235", "AA/33E", day.AddHours(11));
             Run(line, "KHO-A", "CT3", "0001236", "", day.AddHours(12));
-            frmkiemtrahoadon_ketoan form = InTab(new frmkiemtrahoadon_ketoan());
+            frmkiemtrahoadon_ketoan form = Ui.InTab(new frmkiemtrahoadon_ketoan(), host);
             Day(form, "txtngay", day);
             Assert.Empty(Ui.Click(form, "btnOk"));
             LocalReport report = Ui.Find<ReportViewer>(form, "reportViewer1").LocalReport;
@@ -203,7 +180,7 @@ namespace PellaLio.Tests
                 Run("INSERT INTO quyetdinhthuviec (id_nhanvien, ngaybatdauthuviec) SELECT id_nhanvien, @p1 FROM NHANVIEN WHERE id_hosonhanvien = @p0",
                     file, day.AddDays(file - 8100));
             }
-            frmbaocao_nhanvien_kymoi form = InTab(new frmbaocao_nhanvien_kymoi());
+            frmbaocao_nhanvien_kymoi form = Ui.InTab(new frmbaocao_nhanvien_kymoi(), host);
             Check(form, "checkBoxX_ngay");
             Day(form, "dateTimeInput_ngay", day);
             Assert.Empty(Ui.Click(form, "buttonX_xem"));
@@ -233,7 +210,7 @@ namespace PellaLio.Tests
             // OnCounterReportAdjustmentClick: new, the account, in a tab.
             frmbaocaoquay_dieuchinh form = new frmbaocaoquay_dieuchinh();
             form.TAIKHOAN = "admin";
-            InTab(form);
+            Ui.InTab(form, host);
             Day(form, "T0", day);
             Day(form, "T1", day);
             Assert.Empty(Ui.Click(form, "CLOSE"));
@@ -256,7 +233,7 @@ namespace PellaLio.Tests
             Invoice("HD-S1", day.AddHours(12), 120000, 100000, guests: 4);
             Invoice("HD-S2", day.AddHours(19), 60000, 50000, guests: 2);
             Invoice("HD-S3", day.AddHours(20), 80000, 80000, deleted: 1);
-            PellaLio.frmdoanhthunhanvien_baocao form = InTab(new PellaLio.frmdoanhthunhanvien_baocao());
+            PellaLio.frmdoanhthunhanvien_baocao form = Ui.InTab(new PellaLio.frmdoanhthunhanvien_baocao(), host);
             Check(form, "checkBoxX2");
             Day(form, "cbo_daycurren", day);
             Assert.Empty(Ui.Click(form, "btnsearch"));
@@ -272,7 +249,7 @@ namespace PellaLio.Tests
             Invoice("HD-P1", day.AddHours(9), 300000, 250000);
             Invoice("HD-P2", day.AddDays(1).AddHours(9), 40000, 40000);
             Invoice("HD-P3", day.AddDays(3), 70000, 70000);
-            frmdoanhthunhanvien_in form = InTab(new frmdoanhthunhanvien_in());
+            frmdoanhthunhanvien_in form = Ui.InTab(new frmdoanhthunhanvien_in(), host);
             Day(form, "dtpTuNgay", day);
             Day(form, "dtpDenNgay", day.AddDays(1));
             Assert.Empty(Ui.Click(form, "btnIn"));
@@ -316,7 +293,7 @@ namespace PellaLio.Tests
             Run(row, second.AddHours(12), "Đơn vị C", "NV-Q2", "u2");
             Run(row, second.AddHours(13), "Đơn vị D", "NV-Q2", "u2");
             // OnReturningCustomerReportClick: frmthongkekhachquaylai in a tab.
-            frmthongkekhachquaylai form = InTab(new frmthongkekhachquaylai());
+            frmthongkekhachquaylai form = Ui.InTab(new frmthongkekhachquaylai(), host);
             Field<CheckBox>(form, "chktatca").Checked = true;
             Field<DateTimeInput>(form, "dtpngaytu").Value = first;
             Field<DateTimeInput>(form, "dtpngayden").Value = first.AddDays(1);
@@ -334,7 +311,7 @@ namespace PellaLio.Tests
         [Fact]
         public void ReturningCustomerStatisticsOfOneStaffNeedTheStaff()
         {
-            frmthongkekhachquaylai form = InTab(new frmthongkekhachquaylai());
+            frmthongkekhachquaylai form = Ui.InTab(new frmthongkekhachquaylai(), host);
             List<string> captions;
             using (DialogGuard guard = new DialogGuard(form))
             {

@@ -1,13 +1,4 @@
-using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
 using DevComponents.DotNetBar.Controls;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -21,37 +12,6 @@ namespace PellaLio.Tests
         public ReservTests(StandInServer server)
         {
             server.PointSettingsHere();
-        }
-
-        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static void Sql(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
-
-        static DataTable Rows(string sql, params object[] values)
-        {
-            DataTable table = new DataTable();
-            using (SqlConnection cn = ConnectionSettings.NewConnection(false))
-            using (SqlDataAdapter da = new SqlDataAdapter(sql, cn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                da.Fill(table);
-            }
-            return table;
-        }
-
-        /// <summary>Hosts a screen the way frmMain puts it in a tab: not top-level, docked in the tab's container.</summary>
-        static Form InTab(Form screen)
-        {
-            Form tab = new Form();
-            screen.TopLevel = false;
-            screen.Dock = DockStyle.Fill;
-            tab.Controls.Add(screen);
-            tab.Show();
-            using (new DialogGuard(tab))
-                screen.Show();
-            return tab;
         }
 
         /// <summary>Answers the employee picker of the table confirmations with the employee of the code.</summary>
@@ -74,9 +34,9 @@ namespace PellaLio.Tests
 
         static string AddBooking(string k, int people)
         {
-            Sql("INSERT INTO NHANVIEN (MANV, TENNV, SDT_NV) VALUES (@p0, N'Lê Phục Vụ', '0901')", "NV" + k);
-            Sql("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES (@p0, N'Khách Đặt', '0912')", "KH" + k);
-            Sql("INSERT INTO BOOKINGBAN (MABK, MAKH, SONGUOI, NHANVIEN, SDT, MANV, THOIGIANDATBAN, THOIGIANDENBAN) VALUES (@p0, @p1, @p2, N'Lê Phục Vụ', '0933', @p3, @p4, @p5)",
+            Run("INSERT INTO NHANVIEN (MANV, TENNV, SDT_NV) VALUES (@p0, N'Lê Phục Vụ', '0901')", "NV" + k);
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES (@p0, N'Khách Đặt', '0912')", "KH" + k);
+            Run("INSERT INTO BOOKINGBAN (MABK, MAKH, SONGUOI, NHANVIEN, SDT, MANV, THOIGIANDATBAN, THOIGIANDENBAN) VALUES (@p0, @p1, @p2, N'Lê Phục Vụ', '0933', @p3, @p4, @p5)",
                 "BK" + k, "KH" + k, people, "NV" + k, DateTime.Today.AddHours(9), DateTime.Today.AddHours(19));
             return "BK" + k;
         }
@@ -95,8 +55,8 @@ namespace PellaLio.Tests
         public void AddingABookingWritesItWithTheChosenCustomerAndEmployee()
         {
             string k = Key();
-            Sql("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Vũ Bảo Lãnh')", "NV" + k);
-            Sql("INSERT INTO tbluserkhachhang (Column2, Column3, Column13, TenKhachHang) VALUES (@p0, @p1, '0966', @p0)", "Khách " + k, "KH" + k);
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Vũ Bảo Lãnh')", "NV" + k);
+            Run("INSERT INTO tbluserkhachhang (Column2, Column3, Column13, TenKhachHang) VALUES (@p0, @p1, '0966', @p0)", "Khách " + k, "KH" + k);
             using (frmbookingban_them form = new frmbookingban_them())
             {
                 form.USER_booking = "admin";
@@ -185,7 +145,7 @@ namespace PellaLio.Tests
         public void TheDetailShowsTheBookingsDishesAndNote()
         {
             string k = Key();
-            Sql("INSERT INTO tbl_booking (booking_id, booking_nv_tao, booking_mon, booking_ct, booking_ghichu, booking_tienmat) VALUES (@p0, N'Trần Đặt Hộ', N'Lẩu cá', N'Sinh nhật', N'Bàn gần cửa sổ', 1)", k);
+            Run("INSERT INTO tbl_booking (booking_id, booking_nv_tao, booking_mon, booking_ct, booking_ghichu, booking_tienmat) VALUES (@p0, N'Trần Đặt Hộ', N'Lẩu cá', N'Sinh nhật', N'Bàn gần cửa sổ', 1)", k);
             using (frmbookingban_chitiet form = new frmbookingban_chitiet())
             {
                 form.txtmabooking.Text = k;
@@ -224,11 +184,11 @@ namespace PellaLio.Tests
         static int AddPlan(string attssn, int userId, string finger)
         {
             int id = Math.Abs(Guid.NewGuid().GetHashCode() % 1000000) + 1000;
-            Sql("INSERT INTO bophan (ID, Ten) SELECT 1, N'Lễ tân' WHERE NOT EXISTS (SELECT 1 FROM bophan WHERE ID = 1)");
-            Sql("INSERT INTO AllUsers (ID, AttSSN, FullName, dept_id, ChucVu, SoThe, EmpFpData, FingerIndex, IndexingValue) VALUES (@p0, @p1, N'Quản Lý Ca', 1, N'Quản lý', @p1, @p2, 1, 1)", userId, attssn, finger);
-            Sql("INSERT INTO booking_status (ID, Ten) VALUES (@p0, N'Đã chốt')", userId);
-            Sql("INSERT INTO booking_Plan (ID, status) VALUES (@p0, 0)", id);
-            Sql("INSERT INTO booking_date (ID, AttSSN, id_plan, run_date) VALUES (@p0, @p1, @p0, @p2)", id, attssn, ConnectionSettings.ServerNow());
+            Run("INSERT INTO bophan (ID, Ten) SELECT 1, N'Lễ tân' WHERE NOT EXISTS (SELECT 1 FROM bophan WHERE ID = 1)");
+            Run("INSERT INTO AllUsers (ID, AttSSN, FullName, dept_id, ChucVu, SoThe, EmpFpData, FingerIndex, IndexingValue) VALUES (@p0, @p1, N'Quản Lý Ca', 1, N'Quản lý', @p1, @p2, 1, 1)", userId, attssn, finger);
+            Run("INSERT INTO booking_status (ID, Ten) VALUES (@p0, N'Đã chốt')", userId);
+            Run("INSERT INTO booking_Plan (ID, status) VALUES (@p0, 0)", id);
+            Run("INSERT INTO booking_date (ID, AttSSN, id_plan, run_date) VALUES (@p0, @p1, @p0, @p2)", id, attssn, ConnectionSettings.ServerNow());
             return id;
         }
 
@@ -287,10 +247,10 @@ namespace PellaLio.Tests
         public void TheBookingReportListsTheDaysBookings()
         {
             int id = Math.Abs(Guid.NewGuid().GetHashCode() % 1000000) + 1;
-            Sql("INSERT INTO chitietbookingban (iBookingID, dNgayDat, sMaGhe, sSoVe, fThanhTien, tennv, sManv, iTrangThai) VALUES (@p0, @p1, 'B12', @p2, 450000, N'Lê Phục Vụ', 'NV1', 1)",
+            Run("INSERT INTO chitietbookingban (iBookingID, dNgayDat, sMaGhe, sSoVe, fThanhTien, tennv, sManv, iTrangThai) VALUES (@p0, @p1, 'B12', @p2, 450000, N'Lê Phục Vụ', 'NV1', 1)",
                 id, DateTime.Today.AddHours(11), "VE" + id);
             using (frmbookingban_baocao form = new frmbookingban_baocao())
-            using (InTab(form))
+            using (Ui.InTab(form))
             {
                 Ui.Find<CheckBoxX>(form, "ckbdentp").Checked = true;
                 Ui.Find<CheckBoxX>(form, "ckbquangday").Checked = true;
@@ -305,10 +265,10 @@ namespace PellaLio.Tests
         public void TheDetailReportListsTheRegistrationsOfTheRange()
         {
             string k = Key();
-            Sql("INSERT INTO DKPHONG (SOPHIEU, SOPHIEUDATPHONG, NGAYDANGKY, GIODANGKY, DATHU, TENNGUOILIENHE, thanhtientour) VALUES (@p0, @p0, @p1, '10:00', 200000, N'Chị Lan', 900000)",
+            Run("INSERT INTO DKPHONG (SOPHIEU, SOPHIEUDATPHONG, NGAYDANGKY, GIODANGKY, DATHU, TENNGUOILIENHE, thanhtientour) VALUES (@p0, @p0, @p1, '10:00', 200000, N'Chị Lan', 900000)",
                 k, ConnectionSettings.ServerNow().Date);
             using (frmbookingban_baocao_chitiet form = new frmbookingban_baocao_chitiet())
-            using (InTab(form))
+            using (Ui.InTab(form))
             {
                 Ui.Find<CheckBoxX>(form, "ckbBoQuaPhieuThu").Checked = true;
                 Assert.Empty(Ui.Click(form, "btnTim"));
@@ -323,12 +283,12 @@ namespace PellaLio.Tests
         public void TheManagerDeletesTheBookingsAnEmployeeConfirmed()
         {
             string k = Key(), manv = "NV" + k, madb = "DB" + k;
-            Sql("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Ngô Xác Nhận')", manv);
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Ngô Xác Nhận')", manv);
             using (frmdatban_quanlyxacnhan form = new frmdatban_quanlyxacnhan())
-            using (InTab(form))
+            using (Ui.InTab(form))
             {
                 DateTime at = new DateTime(form.dt_server.Year, form.dt_server.Month, form.dt_server.Day, form.dt_server.Hour, form.dt_server.Minute, form.dt_server.Second);
-                Sql("INSERT INTO d7_datban (madatban, nhanviencs, manv_xacnhan, soban, tenkh, ngay, gio, reservationcode, typereservation, inputdate, reservationissue) VALUES (@p0, N'Lê Phục Vụ', @p1, '7', N'Khách Đặt', @p2, '19:00', @p1, 3, @p3, @p0)",
+                Run("INSERT INTO d7_datban (madatban, nhanviencs, manv_xacnhan, soban, tenkh, ngay, gio, reservationcode, typereservation, inputdate, reservationissue) VALUES (@p0, N'Lê Phục Vụ', @p1, '7', N'Khách Đặt', @p2, '19:00', @p1, 3, @p3, @p0)",
                     madb, manv, form.dt_server.Date, at);
                 Ui.Click(form, "btntimnv");
                 Ui.Answer(form, () => Ui.Raise(Ui.Find<Control>(form, "txtMaNV"), "OnClick", EventArgs.Empty), d => PickEmployee(d, manv));
@@ -343,9 +303,9 @@ namespace PellaLio.Tests
         public void DeletingConfirmationsNeedsTheEmployee()
         {
             string madb = "DB" + Key();
-            Sql("INSERT INTO d7_datban (madatban, ngay, typereservation) VALUES (@p0, @p1, 3)", madb, ConnectionSettings.ServerNow().Date);
+            Run("INSERT INTO d7_datban (madatban, ngay, typereservation) VALUES (@p0, @p1, 3)", madb, ConnectionSettings.ServerNow().Date);
             using (frmdatban_quanlyxacnhan form = new frmdatban_quanlyxacnhan())
-            using (InTab(form))
+            using (Ui.InTab(form))
             {
                 Tick(Ui.Find<DataGridViewX>(form, "dgvData"), "madatban", madb, "chon");
                 Assert.Single(Ui.Click(form, "btnXoa"));
@@ -360,10 +320,10 @@ namespace PellaLio.Tests
         {
             string k = Key(), manv = "NV" + k;
             DateTime sitting = ConnectionSettings.ServerNow().Date.AddHours(12).AddSeconds(Math.Abs(k.GetHashCode() % 3600));
-            Sql("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Đỗ Kiểm Tra')", manv);
-            Sql("INSERT INTO DATBAN_ALL (NGAYAN, MABAN, TENBAN, SOTIEN) VALUES (@p0, @p1, N'Bàn 3', 350000)", sitting, "B" + k);
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Đỗ Kiểm Tra')", manv);
+            Run("INSERT INTO DATBAN_ALL (NGAYAN, MABAN, TENBAN, SOTIEN) VALUES (@p0, @p1, N'Bàn 3', 350000)", sitting, "B" + k);
             using (frmdatban_xacnhanban_error form = new frmdatban_xacnhanban_error())
-            using (InTab(form))
+            using (Ui.InTab(form))
             {
                 Ui.Answer(form, () => Ui.Raise(Ui.Find<Control>(form, "txt_ghichu"), "OnClick", EventArgs.Empty), d => PickEmployee(d, manv));
                 Tick(Ui.Find<DataGridViewX>(form, "dataGridViewX"), "MABAN", "B" + k, "check");
@@ -377,9 +337,9 @@ namespace PellaLio.Tests
         public void ConfirmingErrorTablesNeedsTheEmployee()
         {
             string k = Key();
-            Sql("INSERT INTO DATBAN_ALL (NGAYAN, MABAN, TENBAN, SOTIEN) VALUES (@p0, @p1, N'Bàn 4', 120000)", ConnectionSettings.ServerNow().Date.AddHours(13), "B" + k);
+            Run("INSERT INTO DATBAN_ALL (NGAYAN, MABAN, TENBAN, SOTIEN) VALUES (@p0, @p1, N'Bàn 4', 120000)", ConnectionSettings.ServerNow().Date.AddHours(13), "B" + k);
             using (frmdatban_xacnhanban_error form = new frmdatban_xacnhanban_error())
-            using (InTab(form))
+            using (Ui.InTab(form))
             {
                 Tick(Ui.Find<DataGridViewX>(form, "dataGridViewX"), "MABAN", "B" + k, "check");
                 Assert.Single(Ui.Click(form, "btnTim"));
@@ -394,11 +354,11 @@ namespace PellaLio.Tests
         {
             string k = Key(), madb = "DB" + k, booking = (880000000 + Math.Abs(k.GetHashCode() % 100000000)).ToString();
             DateTime room = ConnectionSettings.ServerNow().Date.AddHours(18), arrival = room.AddMinutes(20);
-            Sql("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Phan Chăm Sóc')", "NV" + k);
-            Sql("INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (@p0, N'Khách Lễ Tân', '0977', @p1)", "KH" + k, "NV" + k);
-            Sql("INSERT INTO tb_b10_khachsan_phanhoi_booking (b10b_ma, b10b_ma_khachhang, b10b_NgayKhoiTao, b10b_NgaySua) VALUES (@p0, @p1, @p2, @p2)", booking, "KH" + k, room);
-            Sql("INSERT INTO tb_b10_khachsan_phong (b10_ksp_ngaynhan, b10_ksp_ma, b10_ksp_khoa) VALUES (@p0, @p1, 0)", room, booking);
-            Sql("INSERT INTO tb_b10_booking (b10_MABOOKCODE, b10_id_master, b10_ngay_den, Ngayden, active) VALUES (@p0, @p1, @p2, 30, 0)", booking, madb, arrival);
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Phan Chăm Sóc')", "NV" + k);
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (@p0, N'Khách Lễ Tân', '0977', @p1)", "KH" + k, "NV" + k);
+            Run("INSERT INTO tb_b10_khachsan_phanhoi_booking (b10b_ma, b10b_ma_khachhang, b10b_NgayKhoiTao, b10b_NgaySua) VALUES (@p0, @p1, @p2, @p2)", booking, "KH" + k, room);
+            Run("INSERT INTO tb_b10_khachsan_phong (b10_ksp_ngaynhan, b10_ksp_ma, b10_ksp_khoa) VALUES (@p0, @p1, 0)", room, booking);
+            Run("INSERT INTO tb_b10_booking (b10_MABOOKCODE, b10_id_master, b10_ngay_den, Ngayden, active) VALUES (@p0, @p1, @p2, 30, 0)", booking, madb, arrival);
             using (frmdatban_letan_sua form = new frmdatban_letan_sua())
             {
                 form.txtmadatban_old.Text = madb;
@@ -428,9 +388,9 @@ namespace PellaLio.Tests
         {
             string madb = "DB" + Key();
             using (frmxem_toandatban overview = new frmxem_toandatban())
-            using (InTab(overview))
+            using (Ui.InTab(overview))
                 Assert.Equal(0, Ui.Find<DataGridViewX>(overview, "dgv").Rows.Count);
-            Sql("INSERT INTO DB_DATBAN_CHITIET (MADATBAN, MAMON, TENMON, DVT, SOLUONG, DONGIA, THANHTIEN) VALUES (@p0, 'M1', N'Gỏi cuốn', N'Đĩa', 2, 60000, 120000)", madb);
+            Run("INSERT INTO DB_DATBAN_CHITIET (MADATBAN, MAMON, TENMON, DVT, SOLUONG, DONGIA, THANHTIEN) VALUES (@p0, 'M1', N'Gỏi cuốn', N'Đĩa', 2, 60000, 120000)", madb);
             using (frmxemchitietmenu form = new frmxemchitietmenu())
             {
                 form.madb = madb;

@@ -1,9 +1,4 @@
-using System;
-using System.Data;
 using System.IO;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using Xunit;
 
 namespace PellaLio.Tests
 {

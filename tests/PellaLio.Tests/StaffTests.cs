@@ -1,15 +1,6 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
-using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
 using TimekeeperSoft.Admin;
 using TimekeeperSoft.UserControl_admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -25,37 +16,6 @@ namespace PellaLio.Tests
             server.PointSettingsHere();
         }
 
-        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static DataTable Db(string sql, params SqlParameter[] values)
-        {
-            DataTable table = new DataTable();
-            using (SqlConnection connection = ConnectionSettings.NewConnection(false))
-            using (SqlCommand command = new SqlCommand(sql, connection))
-            using (SqlDataAdapter adapter = new SqlDataAdapter(command))
-            {
-                command.Parameters.AddRange(values);
-                adapter.Fill(table);
-            }
-            return table;
-        }
-
-        static void Run(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v)).ToArray());
-
-        /// <summary>Shows the screen as frmMain shows it in a tab: not top-level, docked in a shown container.</summary>
-        static T InTab<T>(T screen) where T : Form
-        {
-            Form host = new Form();
-            screen.TopLevel = false;
-            screen.Dock = DockStyle.Fill;
-            host.Controls.Add(screen);
-            screen.Disposed += (s, e) => host.Dispose();
-            host.Show();
-            screen.Show();
-            return screen;
-        }
-
         static List<DataGridViewRow> Rows(Form screen, string grid) =>
             Ui.Find<DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>().ToList();
 
@@ -69,7 +29,7 @@ namespace PellaLio.Tests
         }
 
         // frmMain.OnEmployeeClick: EmployeeFactory.lgy(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
-        static frmnhanvien Employees() => InTab(new frmnhanvien { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" });
+        static frmnhanvien Employees() => Ui.InTab(new frmnhanvien { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" });
 
         [Fact]
         public void AnEmployeeAddedFromTheListIsSavedAndListed()
@@ -87,7 +47,7 @@ namespace PellaLio.Tests
                 }));
                 Assert.True(Shows(screen, "dgvnhanvien", "TENNV", name));
             }
-            DataRow row = Db("SELECT * FROM NHANVIEN WHERE TENNV = @p", new SqlParameter("@p", name)).Rows[0];
+            DataRow row = Db.Rows("SELECT * FROM NHANVIEN WHERE TENNV = @p0", name).Rows[0];
             Assert.StartsWith("NV", Convert.ToString(row["MANV"]));
             Assert.Equal("0912345678", row["SDT_NV"]);
             Assert.Equal("12 Lê Lợi", row["DIACHI"]);
@@ -112,7 +72,7 @@ namespace PellaLio.Tests
                 Assert.True(Shows(screen, "dgvnhanvien", "HOTENNHANVIEN", "Trần Văn B"));
             }
             Assert.True(male);
-            DataRow row = Db("SELECT * FROM NHANVIEN WHERE MANHANVIEN = @p", new SqlParameter("@p", code)).Rows[0];
+            DataRow row = Db.Rows("SELECT * FROM NHANVIEN WHERE MANHANVIEN = @p0", code).Rows[0];
             Assert.Equal("Trần Văn B", row["HOTENNHANVIEN"]);
             Assert.Equal(1, Convert.ToInt32(row["GIOITINH"]));
         }
@@ -128,18 +88,18 @@ namespace PellaLio.Tests
                 Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "Yes"));
                 Assert.False(Shows(screen, "dgvnhanvien", "MANV", code));
             }
-            Assert.Equal(0, Db("SELECT * FROM NHANVIEN WHERE MANV = @p", new SqlParameter("@p", code)).Rows.Count);
+            Assert.Equal(0, Db.Rows("SELECT * FROM NHANVIEN WHERE MANV = @p0", code).Rows.Count);
         }
 
         [Fact]
         public void AnEmployeeWithEmptyFieldsIsRefused()
         {
-            int before = Db("SELECT * FROM NHANVIEN").Rows.Count;
+            int before = Db.Rows("SELECT * FROM NHANVIEN").Rows.Count;
             List<string> messages = null;
             using (frmnhanvien screen = Employees())
                 Ui.Click<frmnhanvien_them>(screen, "btnthem", d => messages = Ui.Click(d, "btnãn"));
             Assert.Equal(new[] { "Thông báo" }, messages);
-            Assert.Equal(before, Db("SELECT * FROM NHANVIEN").Rows.Count);
+            Assert.Equal(before, Db.Rows("SELECT * FROM NHANVIEN").Rows.Count);
         }
 
         [Fact]
@@ -158,11 +118,11 @@ namespace PellaLio.Tests
                 });
             }
             Assert.Equal(new[] { "Thông báo" }, messages);
-            Assert.Equal("Giữ tên", Db("SELECT HOTENNHANVIEN FROM NHANVIEN WHERE MANHANVIEN = @p", new SqlParameter("@p", code)).Rows[0][0]);
+            Assert.Equal("Giữ tên", Db.Rows("SELECT HOTENNHANVIEN FROM NHANVIEN WHERE MANHANVIEN = @p0", code).Rows[0][0]);
         }
 
         // frmMain.OnDepartmentClick: StaticHolder112.oaq(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
-        static frmbophan Departments() => InTab(new frmbophan { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" });
+        static frmbophan Departments() => Ui.InTab(new frmbophan { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" });
 
         [Fact]
         public void ADepartmentAddedFromTheListGetsANewIdAndIsListed()
@@ -178,7 +138,7 @@ namespace PellaLio.Tests
                 }));
                 Assert.True(Shows(screen, "dgvbophan", "makh", code));
             }
-            DataRow row = Db("SELECT * FROM g_bophan WHERE makh = @p", new SqlParameter("@p", code)).Rows[0];
+            DataRow row = Db.Rows("SELECT * FROM g_bophan WHERE makh = @p0", code).Rows[0];
             Assert.Equal("Bếp " + code, row["tendv"]);
             Assert.True(Guid.TryParse(Convert.ToString(row["id"]), out _));
         }
@@ -194,7 +154,7 @@ namespace PellaLio.Tests
                 Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "Yes"));
                 Assert.False(Shows(screen, "dgvbophan", "id", id));
             }
-            Assert.Equal(0, Db("SELECT * FROM g_bophan WHERE id = @p", new SqlParameter("@p", id)).Rows.Count);
+            Assert.Equal(0, Db.Rows("SELECT * FROM g_bophan WHERE id = @p0", id).Rows.Count);
         }
 
         [Fact]
@@ -209,7 +169,7 @@ namespace PellaLio.Tests
                     messages = Ui.Click(d, "btn_them");
                 });
             Assert.Equal(new[] { "Thông báo !" }, messages);
-            Assert.Equal(0, Db("SELECT * FROM g_bophan WHERE makh = @p", new SqlParameter("@p", code)).Rows.Count);
+            Assert.Equal(0, Db.Rows("SELECT * FROM g_bophan WHERE makh = @p0", code).Rows.Count);
         }
 
         // frmMain.OpenShiftRules: new frmgioquydinh, TAIKHOAN, ShowDialog.
@@ -236,7 +196,7 @@ namespace PellaLio.Tests
             });
             Assert.Equal("30", shown);
             Assert.Equal(new[] { "" }, messages);
-            DataTable rows = Db("SELECT so_ngay_thu_viec FROM quy_dinh_tuyen_dungPVien");
+            DataTable rows = Db.Rows("SELECT so_ngay_thu_viec FROM quy_dinh_tuyen_dungPVien");
             Assert.Equal(45, Convert.ToInt32(Assert.Single(rows.Rows.Cast<DataRow>())[0]));
         }
 
@@ -251,7 +211,7 @@ namespace PellaLio.Tests
                 messages = Ui.Click(d, "btnQuydinhPV");
             });
             Assert.Equal(new[] { "Thông báo" }, messages);
-            Assert.Equal(30, Convert.ToInt32(Db("SELECT so_ngay_thu_viec FROM quy_dinh_tuyen_dungPVien").Rows[0][0]));
+            Assert.Equal(30, Convert.ToInt32(Db.Rows("SELECT so_ngay_thu_viec FROM quy_dinh_tuyen_dungPVien").Rows[0][0]));
         }
 
         // frmMain.OpenWorkHours: new frmgiolamviec, frmgiolamviec_taikhoan, EmployeeId, ID_CHUCNANG, in a tab.
@@ -263,7 +223,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO GIOLAMVIEC (BOPHAN, GIOVAO, GIORA, NUANGAY_TU, NUANGAY_DEN, CANGAY_TU, CANGAY_DEN) VALUES (@p0, '08:00 AM', '05:00 PM', '2', '4', '6', '8')", department);
             string dayFrom = null, dayTo = null;
             bool allowance = false;
-            using (frmgiolamviec screen = InTab(new frmgiolamviec { frmgiolamviec_taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            using (frmgiolamviec screen = Ui.InTab(new frmgiolamviec { frmgiolamviec_taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
             {
                 Choose(screen, "dgvgiolamviec", "BOPHAN", department);
                 Ui.Click<frmsuagiolamviec>(screen, "btnsua", d => { dayFrom = d.txtcangay_tu.Text; dayTo = d.txtcangay_den.Text; });
@@ -282,7 +242,7 @@ namespace PellaLio.Tests
             Environment.SetEnvironmentVariable("PELLALIO_FINGER", finger);
             try
             {
-                using (frmxemvantaynhanvien screen = InTab(new frmxemvantaynhanvien { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+                using (frmxemvantaynhanvien screen = Ui.InTab(new frmxemvantaynhanvien { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
                 {
                     Control label = Ui.Find<Control>(screen, "lblnhanvien");
                     string waiting = label.Text;
@@ -331,7 +291,7 @@ namespace PellaLio.Tests
                 Ui.While<frmkhuvuc_sua>(() => f.ShowDialog(), d => messages = Ui.Click(d, "butThem"));
             }
             Assert.Equal(new[] { "Thông báo" }, messages);
-            Assert.Equal("Tầng 1", Db("SELECT TEN FROM KHU_VUC WHERE MA = @p", new SqlParameter("@p", code)).Rows[0][0]);
+            Assert.Equal("Tầng 1", Db.Rows("SELECT TEN FROM KHU_VUC WHERE MA = @p0", code).Rows[0][0]);
         }
 
         // Jobs 1 and 2 wait for part booking: frmkhuvuc_them calls clsDataBase through EmberProbe and OnyxLedger, and
@@ -340,7 +300,7 @@ namespace PellaLio.Tests
         // frmMain.OpenAreas: new AreaForm, IDNV, ID_CHUCNANG, in the tab "frmkhuvuc", then TAIKHOAN.
         static AreaForm Areas()
         {
-            AreaForm screen = InTab(new AreaForm { IDNV = "1", ID_CHUCNANG = "" });
+            AreaForm screen = Ui.InTab(new AreaForm { IDNV = "1", ID_CHUCNANG = "" });
             screen.TAIKHOAN = "admin";
             return screen;
         }
@@ -362,7 +322,7 @@ namespace PellaLio.Tests
                 }));
                 Assert.True(Shows(screen, "dgvkhuvuc", "TEN", "Sân vườn"));
             }
-            DataRow row = Db("SELECT * FROM KHU_VUC WHERE MA = @p", new SqlParameter("@p", code)).Rows[0];
+            DataRow row = Db.Rows("SELECT * FROM KHU_VUC WHERE MA = @p0", code).Rows[0];
             Assert.Equal("Sân vườn", row["TEN"]);
             Assert.Equal("mới", row["GHI_CHU"]);
         }
@@ -378,7 +338,7 @@ namespace PellaLio.Tests
                 Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "Yes"));
                 Assert.False(Shows(screen, "dgvkhuvuc", "MA", code));
             }
-            Assert.Equal(0, Db("SELECT * FROM KHU_VUC WHERE MA = @p", new SqlParameter("@p", code)).Rows.Count);
+            Assert.Equal(0, Db.Rows("SELECT * FROM KHU_VUC WHERE MA = @p0", code).Rows.Count);
         }
 
         // frmkhuvuc_them builds its INSERT and its checks from hidden strings and constants: it opens, nothing more.
@@ -388,7 +348,7 @@ namespace PellaLio.Tests
         {
             string group = "G" + Key();
             Run("INSERT INTO CHUCNANG_NHOM (MaChucNang, MaNhom, Quyen) VALUES (N'frmquan', @p0, N'btnthem,btnxoa,btnsua')", group);
-            frmquan screen = InTab(new frmquan { EmployeeId = group, ID_CHUCNANG = "frmquan" });
+            frmquan screen = Ui.InTab(new frmquan { EmployeeId = group, ID_CHUCNANG = "frmquan" });
             screen.TAIKHOAN = "admin";
             return screen;
         }
@@ -420,7 +380,7 @@ namespace PellaLio.Tests
                     Ui.Type(d, "txtMA", "Q1");
                     Assert.Empty(Ui.Click(d, "btnLuu"));
                 }));
-            DataRow row = Db("SELECT * FROM QUAN WHERE TEN = @p", new SqlParameter("@p", name)).Rows[0];
+            DataRow row = Db.Rows("SELECT * FROM QUAN WHERE TEN = @p0", name).Rows[0];
             Assert.Equal(area, row["KHUVUC"]);
             Assert.Equal("Q1", row["MA"]);
             Assert.StartsWith("Q", Convert.ToString(row["MAQUAN"]));
@@ -438,7 +398,7 @@ namespace PellaLio.Tests
                     messages = Ui.Click(d, "btnLuu");
                 });
             Assert.Equal(new[] { "Từ Zalvemex Thif" }, messages);
-            Assert.Equal(0, Db("SELECT * FROM QUAN WHERE TEN = @p", new SqlParameter("@p", name)).Rows.Count);
+            Assert.Equal(0, Db.Rows("SELECT * FROM QUAN WHERE TEN = @p0", name).Rows.Count);
         }
 
         // frmquan_sua reads and writes through hidden SQL: it opens with the chosen row's code.
@@ -461,7 +421,7 @@ namespace PellaLio.Tests
                 Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "OK"));
                 Assert.False(Shows(screen, "dgvmenu", "MaChucNang", function));
             }
-            Assert.Equal(0, Db("SELECT * FROM CHUCNANG_NHOM WHERE MaChucNang = @p", new SqlParameter("@p", function)).Rows.Count);
+            Assert.Equal(0, Db.Rows("SELECT * FROM CHUCNANG_NHOM WHERE MaChucNang = @p0", function).Rows.Count);
         }
     }
 }

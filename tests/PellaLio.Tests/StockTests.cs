@@ -1,14 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
-
 namespace PellaLio.Tests
 {
     /// <summary>
@@ -29,39 +18,15 @@ namespace PellaLio.Tests
 
         public void Dispose() => host.Dispose();
 
-        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static void Run(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
-
-        static DataTable Rows(string sql, params object[] values)
-        {
-            DataTable table = new DataTable();
-            using (SqlConnection cn = ConnectionSettings.NewConnection(false))
-            using (SqlDataAdapter da = new SqlDataAdapter(sql, cn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                da.Fill(table);
-            }
-            return table;
-        }
-
         static T Field<T>(object form, string name) =>
             (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
 
-        /// <summary>What frmMain's On*Click handlers do with the new list screen.</summary>
+        /// <summary>What frmMain's On*Click handlers do with the new list screen: the user's code and name into its labels, then Ui.InTab.</summary>
         T InTab<T>(T form) where T : Form
         {
             Field<Control>(form, "lb_manv").Text = "NV01";
             Field<Control>(form, "lb_hotennv").Text = "Trần Kho";
-            form.GetType().GetField("IDNV").SetValue(form, "NV01");
-            form.GetType().GetField("ID_CHUCNANG").SetValue(form, "1");
-            form.TopLevel = false;
-            form.Dock = DockStyle.Fill;
-            host.Controls.Add(form);
-            form.Show();
-            return form;
+            return Ui.InTab(form, host, ("IDNV", "NV01"), ("ID_CHUCNANG", "1"));
         }
 
         static void Select(DataGridView grid, string column, string value) =>

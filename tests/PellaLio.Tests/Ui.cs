@@ -120,6 +120,27 @@ namespace PellaLio.Tests
                     yield return inner;
             }
         }
+
+        /// <summary>
+        /// Hosts the screen as frmMain puts it in a tab: the named public fields set first, then not top-level, docked in
+        /// <paramref name="host"/> (by default a new form, disposed with the screen), both shown.
+        /// </summary>
+        public static T InTab<T>(T screen, Form host = null, params (string Field, string Value)[] fields) where T : Form
+        {
+            foreach (var (field, value) in fields)
+                screen.GetType().GetField(field).SetValue(screen, value);
+            if (host == null)
+            {
+                Form own = host = new Form();
+                screen.Disposed += (s, e) => own.Dispose();
+            }
+            screen.TopLevel = false;
+            screen.Dock = DockStyle.Fill;
+            host.Controls.Add(screen);
+            host.Show();
+            screen.Show();
+            return screen;
+        }
     }
 
     /// <summary>

@@ -1,9 +1,3 @@
-using System.Data;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
-
 namespace PellaLio.Tests
 {
     /// <summary>Adding a user group: frmnhomnguoidung opens frmnguoidung_nhom_them with new and ShowDialog.</summary>

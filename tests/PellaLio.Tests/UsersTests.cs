@@ -1,12 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Data.SqlClient;
-using System.Linq;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -29,40 +21,12 @@ namespace PellaLio.Tests
 
         public void Dispose() => host.Dispose();
 
-        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
-
         static int Id() { lock (random) return random.Next(100000, int.MaxValue); }
-
-        static void Run(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
-
-        static DataTable Rows(string sql, params object[] values)
-        {
-            DataTable table = new DataTable();
-            using (SqlConnection cn = ConnectionSettings.NewConnection(false))
-            using (SqlDataAdapter da = new SqlDataAdapter(sql, cn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                da.Fill(table);
-            }
-            return table;
-        }
 
         static int AddGroup(string name)
         {
             Run("INSERT INTO nhom (Tennhom, Motanhom) VALUES (@p0, N'')", name);
             return Convert.ToInt32(Rows("SELECT Manhom FROM nhom WHERE Tennhom = @p0", name).Rows[0][0]);
-        }
-
-        /// <summary>What frmMain's tab handlers do with the new list screen.</summary>
-        T InTab<T>(T form) where T : Form
-        {
-            form.TopLevel = false;
-            form.Dock = DockStyle.Fill;
-            host.Controls.Add(form);
-            form.Show();
-            return form;
         }
 
         /// <summary>frmMain.OnUserGroupClick, for an employee who holds the given buttons on its menu item.</summary>
@@ -75,7 +39,7 @@ namespace PellaLio.Tests
             form.TAIKHOAN = "admin";
             form.IDNV = idnv.ToString();
             form.ID_CHUCNANG = idchucnang.ToString();
-            return InTab(form);
+            return Ui.InTab(form, host);
         }
 
         static void Select(DataGridView grid, string column, string value) =>
@@ -200,7 +164,7 @@ namespace PellaLio.Tests
             List<string> messages;
             using (DialogGuard guard = new DialogGuard(host))
             {
-                InTab(form);
+                Ui.InTab(form, host);
                 messages = guard.Captions;
             }
             Assert.Contains("admin;", Column(Ui.Find<DataGridView>(form, "dgvGrid"), "HOTEN"));
@@ -218,7 +182,7 @@ namespace PellaLio.Tests
             form.TAIKHOAN = "admin";
             form.EmployeeId = "1";
             form.ID_CHUCNANG = "8";
-            return InTab(form);
+            return Ui.InTab(form, host);
         }
 
         static int LogIn(string account, string password) => new ConnectionSettings().ReturnDataTable(

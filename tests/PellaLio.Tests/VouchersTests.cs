@@ -1,16 +1,7 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Data.SqlClient;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using Microsoft.Win32;
-using PellaLio.Admin;
-using Xunit;
 
 namespace PellaLio.Tests
 {
@@ -36,26 +27,6 @@ namespace PellaLio.Tests
             host.Dispose();
             foreach (string printer in new[] { "General", "Printer_payable" })
                 Registry.CurrentUser.DeleteSubKeyTree(PrinterKey + @"\" + printer, false);
-        }
-
-        T InTab<T>(T form) where T : Form
-        {
-            form.TopLevel = false;
-            form.Dock = DockStyle.Fill;
-            host.Controls.Add(form);
-            form.Show();
-            return form;
-        }
-
-        static void Run(string sql, params object[] values) =>
-            ConnectionSettings.Run(sql, values.Select((v, i) => new SqlParameter("@p" + i, v ?? DBNull.Value)).ToArray());
-
-        static DataTable Rows(string sql, params object[] values)
-        {
-            DataTable table = new DataTable();
-            using (SqlDataReader reader = new ConnectionSettings().Laydulieu_SqlRead(sql, values))
-                table.Load(reader);
-            return table;
         }
 
         static T Field<T>(object form, string name) =>
@@ -137,7 +108,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO TABLE_LOAITHUTHEO_QUAY (NAME, ACTIVE) VALUES (N'Thu phí V1', 1)");
             Run("INSERT INTO TABLE_NHANVIEN (NAME, HO_TEN, SO_DT, BO_PHAN) VALUES (@p0, @p1, @p2, @p3)", "thungan-v1", "Lê Thu Ngân", "0901", "Thu ngân");
             Printers("General", "Value2", "Value3");
-            frmphieuthu_cashier list = InTab(new frmphieuthu_cashier { TAIKHOAN = "thungan-v1", IDNV = "1", ID_CHUCNANG = "39" });
+            frmphieuthu_cashier list = Ui.InTab(new frmphieuthu_cashier { TAIKHOAN = "thungan-v1", IDNV = "1", ID_CHUCNANG = "39" }, host);
             string code = null;
             ReportDocument report = null;
             List<string> captions = Drive(() => Click(list, "btnthem"), On<frmphieuthu_cashier_them>(dialog =>
@@ -191,7 +162,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO DM_MAYIN (TENMAYIN) VALUES (N'PDF')");
             Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (N'QL-V2', N'Trần Quản Lý')");
             Run("INSERT INTO hoadon (mahd, ngayban, tongtien, nvtiepkhach) VALUES (N'HD-V2', GETDATE(), 2000000, N'NV-TK2')");
-            frmphieuchi_cashier list = InTab(new frmphieuchi_cashier { TAIKHOAN = "thungan-v2", IDNV = "2", ID_CHUCNANG = "38" });
+            frmphieuchi_cashier list = Ui.InTab(new frmphieuchi_cashier { TAIKHOAN = "thungan-v2", IDNV = "2", ID_CHUCNANG = "38" }, host);
             ReportDocument report = null;
             List<string> captions = Drive(() => Click(list, "btnthem"),
                 On<frmphieuchi_cashier_them>(dialog =>
@@ -252,7 +223,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO tbl_Users (username, mauser, hovaten) VALUES (N'ketoan-v3', N'NV-V3', N'Đỗ Kế Toán')");
             Run("INSERT INTO tbl_quaygiaodich (maquay, tenquay, a) VALUES (N'KT-V3', N'Quầy kế toán', N'la')");
             Run("INSERT INTO tbl_loaithu (maloaithu, tenloaithu, a) VALUES (N'LT-V3', N'Thu bù quỹ', N'la')");
-            frmphieuthu_dieuchinh list = InTab(new frmphieuthu_dieuchinh { TAIKHOAN = "ketoan-v3", EmployeeId = "3", ID_CHUCNANG = "40" });
+            frmphieuthu_dieuchinh list = Ui.InTab(new frmphieuthu_dieuchinh { TAIKHOAN = "ketoan-v3", EmployeeId = "3", ID_CHUCNANG = "40" }, host);
             List<string> captions = Drive(() => Click(list, "btnthem"), On<frmphieuthu_dieuchinh_them>(dialog =>
             {
                 Ui.Type(dialog, "SophieuchiAutoComplete", "PTDC-V3");
@@ -302,7 +273,7 @@ namespace PellaLio.Tests
             // Its list query is a hidden string: what runs is only the two dates, which the server refuses.
             using (DialogGuard guard = new DialogGuard(host))
             {
-                list = InTab(new frmphieuchi_dieuchinh { TAIKHOAN = "ketoan-v4", IDNV = "4", ID_CHUCNANG = "41" });
+                list = Ui.InTab(new frmphieuchi_dieuchinh { TAIKHOAN = "ketoan-v4", IDNV = "4", ID_CHUCNANG = "41" }, host);
                 Application.DoEvents();
                 Assert.NotEmpty(guard.Captions);
                 Assert.All(guard.Captions, c => Assert.Equal("", c));
@@ -393,7 +364,7 @@ namespace PellaLio.Tests
         public void ReceiptTypeListOpensItsAddDialogWhoseInsertIsHidden()
         {
             Run("INSERT INTO tbl_loaithu (maloaithu, tenloaithu) VALUES (N'LT-V5', N'Thu phạt')");
-            frmphieuthu_loai list = InTab(new frmphieuthu_loai { TAIKHOAN = "admin", IDNV = "5", ID_CHUCNANG = "42" });
+            frmphieuthu_loai list = Ui.InTab(new frmphieuthu_loai { TAIKHOAN = "admin", IDNV = "5", ID_CHUCNANG = "42" }, host);
             DataTable listed = (DataTable)Ui.Find<DataGridView>(list, "dgvloaithu").DataSource;
             Assert.Contains(listed.Rows.Cast<DataRow>(), r => (string)r["maloaithu"] == "LT-V5");
             // The INSERT is a hidden string: what runs is only the typed code and name, which the server refuses.
@@ -410,7 +381,7 @@ namespace PellaLio.Tests
         [Fact]
         public void ExpenseTypeIsAddedAndEdited()
         {
-            frmloaichi list = InTab(new frmloaichi { TAIKHOAN = "admin", EmployeeId = "6", ID_CHUCNANG = "37" });
+            frmloaichi list = Ui.InTab(new frmloaichi { TAIKHOAN = "admin", EmployeeId = "6", ID_CHUCNANG = "37" }, host);
             List<string> captions = Drive(() => Click(list, "btnthem"), On<frmloaichi_them>(dialog =>
             {
                 Ui.Type(dialog, "txtmatructhi", "LC-V6");
@@ -452,7 +423,7 @@ namespace PellaLio.Tests
         [Fact]
         public void CashFundGroupIsAddedButItsEditCallsAGarbledProcedure()
         {
-            frmquytien list = InTab(new frmquytien { TAIKHOAN = "admin", IDNV = "7", ID_CHUCNANG = "43" });
+            frmquytien list = Ui.InTab(new frmquytien { TAIKHOAN = "admin", IDNV = "7", ID_CHUCNANG = "43" }, host);
             List<string> captions = Drive(() => Click(list, "btnthem"), On<frmquytien_them>(dialog =>
             {
                 Ui.Type(dialog, "txt_ten", "Quỹ V7");
@@ -492,7 +463,7 @@ namespace PellaLio.Tests
         [Fact]
         public void CounterIsAdded()
         {
-            frmquay list = InTab(new frmquay { TAIKHOAN = "admin", IDNV = "8", ID_CHUCNANG = "44" });
+            frmquay list = Ui.InTab(new frmquay { TAIKHOAN = "admin", IDNV = "8", ID_CHUCNANG = "44" }, host);
             List<string> captions = Drive(() => Click(list, "btnthem"), On<frmquay_them>(dialog =>
             {
                 Ui.Type(dialog, "txtTenQuay", "Quầy V8");
@@ -523,7 +494,7 @@ namespace PellaLio.Tests
         public void ForeignCurrencyIsAddedAndEdited()
         {
             Run("INSERT INTO ADMIN_WEBUSER_ROLE (IDCHUCNANG, IDUSER, ROLE) VALUES (N'25', N'9', N'them;sua')");
-            frmngoaite list = InTab(new frmngoaite { TAIKHOAN = "admin", EmployeeId = "9", ID_CHUCNANG = "25" });
+            frmngoaite list = Ui.InTab(new frmngoaite { TAIKHOAN = "admin", EmployeeId = "9", ID_CHUCNANG = "25" }, host);
             List<string> captions = Drive(() => Click(list, "them"), On<frmngoaite_them>(dialog =>
             {
                 Ui.Type(dialog, "txtClassifyID", "EUR-V9");
@@ -548,7 +519,7 @@ namespace PellaLio.Tests
         [Fact]
         public void ForeignCurrencyButtonsStayOffWithoutRights()
         {
-            frmngoaite list = InTab(new frmngoaite { TAIKHOAN = "admin", EmployeeId = "9b", ID_CHUCNANG = "25" });
+            frmngoaite list = Ui.InTab(new frmngoaite { TAIKHOAN = "admin", EmployeeId = "9b", ID_CHUCNANG = "25" }, host);
             Assert.False(Ui.Find<Button>(list, "them").Enabled);
             Assert.False(Ui.Find<Button>(list, "sua").Enabled);
         }
