@@ -1,13 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Data.SqlClient;
-using System.Linq;
-using System.Windows.Forms;
-using CauHinhSerVer_version2;
-using PellaLio.Admin;
-using Xunit;
-
 namespace PellaLio.Tests
 {
     /// <summary>
@@ -24,23 +14,8 @@ namespace PellaLio.Tests
             server.PointSettingsHere();
         }
 
-        static string Key() => Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        static DataTable Rows(string sql, params object[] values)
-        {
-            DataTable table = new DataTable();
-            using (SqlConnection cn = ConnectionSettings.NewConnection(false))
-            using (SqlDataAdapter da = new SqlDataAdapter(sql, cn))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    da.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
-                da.Fill(table);
-            }
-            return table;
-        }
-
         static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(owner);
+            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
 
         /// <summary>frmMain.HandleLogin: the login form as a dialog; returns the account it logged in (null: none) and the captions of the messages it showed.</summary>
         static (string, List<string>) LogIn(string account, string password)
@@ -88,7 +63,7 @@ namespace PellaLio.Tests
         [Fact]
         public void AWrongPasswordIsRefused()
         {
-            var (account, messages) = LogIn("admin", "sai" + Key());
+            var (account, messages) = LogIn("admin", Key("sai"));
             Assert.Null(account);
             Assert.Equal(new[] { "Thông báo" }, messages);
         }
@@ -96,7 +71,7 @@ namespace PellaLio.Tests
         [Fact]
         public void AnEmptyFieldIsRefusedBeforeTheServerIsAsked()
         {
-            string name = "tk" + Key();
+            string name = Key("tk");
             var (account, messages) = LogIn(name, "");
             Assert.Null(account);
             Assert.Equal(new[] { "Thông báo" }, messages);
@@ -107,19 +82,15 @@ namespace PellaLio.Tests
         [Fact]
         public void AnAccountAddedByTheAccountListLogsIn()
         {
-            string name = "tk" + Key(), manv = "NV" + Key(), group = "Nhóm " + Key();
-            ConnectionSettings.Run("INSERT INTO NHANVIEN (MANV, HOTEN) VALUES (@p0, N'Trần Thu Ngân')", new SqlParameter("@p0", manv));
-            ConnectionSettings.Run("INSERT INTO nhom (Tennhom, Motanhom) VALUES (@p0, N'')", new SqlParameter("@p0", group));
-            using (Form host = new Form())
+            string name = Key("tk"), manv = Key("NV"), group = Key("Nhóm ");
+            Run("INSERT INTO NHANVIEN (MANV, HOTEN) VALUES (@p0, N'Trần Thu Ngân')", manv);
+            Run("INSERT INTO nhom (Tennhom, Motanhom) VALUES (@p0, N'')", group);
+            using (frmnguoidung_quanlytaikhoan list = Ui.InTab(new frmnguoidung_quanlytaikhoan { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "8" }))
             {
-                host.Show();
-                frmnguoidung_quanlytaikhoan list = new frmnguoidung_quanlytaikhoan { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "8", TopLevel = false };
-                host.Controls.Add(list);
-                list.Show();
                 Ui.Type(list, "txttaikhoan", name);
                 Ui.Type(list, "txtmatkhau", "mk" + name);
                 Ui.Type(list, "txtmanv", manv);
-                Ui.Find<ComboBox>(list, "cmbnhom").SelectedValue = Convert.ToInt32(Rows("SELECT Manhom FROM nhom WHERE Tennhom = @p0", group).Rows[0][0]);
+                Ui.Find<ComboBox>(list, "cmbnhom").SelectedValue = Convert.ToInt32(Value("SELECT Manhom FROM nhom WHERE Tennhom = @p0", group));
                 Assert.Empty(Ui.Click(list, "btnthem"));
             }
             Assert.Equal(name, LogIn(name, "mk" + name).Item1);
@@ -241,12 +212,12 @@ namespace PellaLio.Tests
         [Fact]
         public void TheNotificationsWaitForTheItemsThatGateThem()
         {
-            ConnectionSettings.Run("INSERT INTO NHANVIEN (MANV, TENNHANVIEN, TRANGTHAI) VALUES (@p0, N'Lê Tạm Ứng', 1)", new SqlParameter("@p0", "NV" + Key()));
+            Run("INSERT INTO NHANVIEN (MANV, TENNHANVIEN, TRANGTHAI) VALUES (@p0, N'Lê Tạm Ứng', 1)", Key("NV"));
             using (frmMain main = Start("admin", "admin", new List<string>()))
             {
                 Timer timer = Field<Timer>(main, "timer1");
                 Assert.False(timer.Enabled);
-                typeof(Timer).GetMethod("OnTick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(timer, new object[] { EventArgs.Empty });
+                typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(timer, new object[] { EventArgs.Empty });
                 Assert.False(Field<NotifyIcon>(main, "notifyIcon1").Visible);
             }
         }
@@ -334,9 +305,9 @@ namespace PellaLio.Tests
                 using (frmMain main = Start("admin", "admin", new List<string>()))
                 {
                     var tabs = Field<DevComponents.DotNetBar.SuperTabControl>(main, "superTabControl1");
-                    var items = typeof(frmMain).GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    var items = typeof(frmMain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                         .Where(f => f.FieldType == typeof(DevComponents.DotNetBar.ButtonItem) && typeof(DevComponents.DotNetBar.BaseItem)
-                            .GetField("Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f.GetValue(main)) != null)
+                            .GetField("Click", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f.GetValue(main)) != null)
                         .Select(f => f.Name).Except(NotClicked).ToList();
                     Assert.Equal(Screens.Keys.Concat(Refused.Keys).OrderBy(n => n), items.OrderBy(n => n));
                     foreach (string name in items)
