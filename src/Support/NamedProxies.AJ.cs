@@ -1,6 +1,5 @@
 // Call proxies of the program (named Alpha.. to Juniper.., and the descriptive ones): each member is a one-line
 // pass-through to the framework, DotNetBar or program member that its callers show (DESIGN.md "Call proxies").
-// Members whose targets are not built yet are in NamedProxies.AJ.Screens.cs.
 namespace Support
 {
 	using System;

@@ -1,8 +1,7 @@
 // Call proxies Kestrel* .. Xenon* (DESIGN.md "Call proxies"): each member is a one-line pass-through to the
 // framework, DotNetBar, fingerprint SDK or connection-settings member that its argument and result types and its
 // call sites show. A class stands for one target member; its short name and its descriptive name are the same
-// pass-through. The proxies whose targets are first-commit screens or project classes not built yet are in
-// NamedProxies.KX.Screens.cs.
+// pass-through.
 namespace Support
 {
     using System;

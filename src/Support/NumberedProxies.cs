@@ -1,7 +1,7 @@
 // Numbered call proxies of the program (StaticHolderNNN, SingletonHolderNNN, InstanceHolderNN, ImageSourceNN, xy, Q7F):
 // each member is a one-line pass-through to the framework, DotNetBar, fingerprint SDK or program member that its
 // callers show (DESIGN.md "Call proxies"). The parameterless image getters, whose targets can't be seen, return a
-// blank placeholder image (missing art). Members whose targets are not built yet are in NumberedProxies.Screens.cs.
+// blank placeholder image (missing art).
 namespace Support
 {
 	using System;
