@@ -27,7 +27,7 @@ namespace PellaLio.Tests
             using (frmhoadon_dieuchinh_huybill hb = CancelDialog(bill, table, key))
                 Modal(hb, () =>
                 {
-                    Raise(hb.txtmaql, "OnDoubleClick", EventArgs.Empty);
+                    Ui.Raise(hb.txtmaql, "OnDoubleClick", EventArgs.Empty);
                     Pick<frmtimnhanvien_baolanh>("txttimkiem", manager, "dgvnhanvien");
                     Assert.Equal("Quản lý " + key, hb.txthotenql.Text);
                     Ui.Type(hb, "txtpx", "Khách đổi ý");
@@ -110,7 +110,7 @@ namespace PellaLio.Tests
                 {
                     tt.txtkhachtra_vietnam.Text = "1000000";
                     Assert.Equal(500000, Convert.ToDouble(tt.txtnolai_tienvietnam.Text));
-                    Raise(tt.txtmanv_baolanh, "OnClick", EventArgs.Empty);
+                    Ui.Raise(tt.txtmanv_baolanh, "OnClick", EventArgs.Empty);
                     Pick<frmtimnhanvien_baolanh>("txttimkiem", guarantor, "dgvnhanvien");
                     Assert.Equal(guarantor, tt.txtmanv_baolanh.Text);
                     Assert.Equal("Bảo lãnh " + key, tt.txthotennv.Text);
@@ -127,7 +127,7 @@ namespace PellaLio.Tests
                     KeyPressEventArgs letter = new KeyPressEventArgs('a');
                     using (DialogGuard guard = new DialogGuard(tt))
                     {
-                        Raise(tt.txtkhachtra_vietnam, "OnKeyPress", letter);
+                        Ui.Raise(tt.txtkhachtra_vietnam, "OnKeyPress", letter);
                         Assert.Equal(new[] { "Thông báo" }, guard.Captions);
                     }
                     Assert.True(letter.Handled);
@@ -242,13 +242,7 @@ namespace PellaLio.Tests
             DataGridView grid = Ui.Find<DataGridView>(picker, gridName);
             Assert.Equal(search, grid.Rows[0].Cells[0].Value);
             grid.CurrentCell = grid.Rows[0].Cells[0];
-            Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-        }
-
-        /// <summary>Raises a control's event as the user's action would (its protected On... method).</summary>
-        static void Raise(Control control, string method, EventArgs e)
-        {
-            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            Ui.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
         }
 
         /// <summary>Lets the screen's queued work (the reader's events) run until the condition holds.</summary>

@@ -44,13 +44,13 @@ namespace PellaLio.Tests
             {
                 Assert.Equal("TN" + id, form.txtmanv.Text);
                 // The customer (here a room) from the customer search, the serving employee and the dish from theirs.
-                Answer<frmtimkhachhang_themdatban>(() => Raise(form.txtmakh, "OnClick", EventArgs.Empty),
-                    picker => PickRow(Field<DataGridView>(picker, "dgv_phong"), "MAPHONG", "P" + id, "OnDoubleClick"));
+                Answer<frmtimkhachhang_themdatban>(() => Ui.Raise(form.txtmakh, "OnClick", EventArgs.Empty),
+                    picker => PickRow(Ui.Field<DataGridView>(picker, "dgv_phong"), "MAPHONG", "P" + id, "OnDoubleClick"));
                 Assert.Equal("P" + id, form.txtmakh.Text);
-                Raise(form.txtmanv_phucvu, "OnClick", EventArgs.Empty);
-                PickRow(Field<DataGridView>(Opened<frmtimnhanvien_phucvu>(), "dgvnhanvien"), "MANHANVIEN", "PV" + id);
-                Raise(form.txtmamonan, "OnClick", EventArgs.Empty);
-                PickRow(Field<DataGridView>(Opened<frmthucdon_timkiem>(), "dgvthucdon"), "MAMON", "M" + id);
+                Ui.Raise(form.txtmanv_phucvu, "OnClick", EventArgs.Empty);
+                PickRow(Ui.Field<DataGridView>(Opened<frmtimnhanvien_phucvu>(), "dgvnhanvien"), "MANHANVIEN", "PV" + id);
+                Ui.Raise(form.txtmamonan, "OnClick", EventArgs.Empty);
+                PickRow(Ui.Field<DataGridView>(Opened<frmthucdon_timkiem>(), "dgvthucdon"), "MAMON", "M" + id);
                 Assert.Equal("PV" + id, form.txtmanv_phucvu.Text);
                 Assert.Equal("10", form.txtvat.Text);
                 Ui.Type(form, "txtsonguoi", "4");
@@ -88,7 +88,7 @@ namespace PellaLio.Tests
             using (frmdatban_cashier_them form = OpenFreeTable())
             {
                 Answer<frmtimkhachhang_quaylai>(() => Ui.Find<Button>(form, "buttonX4").PerformClick(),
-                    picker => PickRow(Field<DataGridView>(picker, "dgvkhachhang"), "MAKH", "K" + id));
+                    picker => PickRow(Ui.Field<DataGridView>(picker, "dgvkhachhang"), "MAKH", "K" + id));
                 Assert.Equal(new[] { "K" + id, "Khách " + id, "0988" + id, "BK" + id, "45", "1" },
                     new[] { form.txtmakh.Text, form.txttenkh.Text, form.txtsodienthoaikh.Text, form.txtmabooking.Text, form.txtsophut.Text, Ui.Find<Control>(form, "textBoxX3").Text });
                 Assert.Equal("CS" + id, form.txtmanhanvien_cs.Text);
@@ -103,8 +103,8 @@ namespace PellaLio.Tests
             using (frmdatban_chitiet_them form = new frmdatban_chitiet_them { madatban = "D" + id })
             {
                 form.Show();
-                Answer<frmthucdon_timkiem>(() => Raise(form.txtmamonan, "OnClick", EventArgs.Empty),
-                    picker => PickRow(Field<DataGridView>(picker, "dgvthucdon"), "MAMON", "M" + id));
+                Answer<frmthucdon_timkiem>(() => Ui.Raise(form.txtmamonan, "OnClick", EventArgs.Empty),
+                    picker => PickRow(Ui.Field<DataGridView>(picker, "dgvthucdon"), "MAMON", "M" + id));
                 Assert.Equal(new[] { "Lẩu " + id, "50000", "10" }, new[] { form.txttenmonan.Text, form.txtdongia.Text, form.txtvat.Text });
                 form.txtsoluong.Text = "3";
                 Assert.Empty(Ui.Click(form, "btmnext"));
@@ -114,7 +114,7 @@ namespace PellaLio.Tests
                 Assert.Equal("Lẩu " + id, grid.Rows[0].Cells["TENMON"].Value);
                 // Delete asks first; answered OK, the dish leaves the booking.
                 grid.CurrentCell = grid.Rows[0].Cells["MA"];
-                Answer<Form>(() => Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)), dialog => Press(dialog, "OK"));
+                Answer<Form>(() => Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)), dialog => Press(dialog, "OK"));
             }
             Assert.Equal(0, Rows("SELECT * FROM DM_CTBAN_T WHERE MADATBAN = 'D" + id + "'").Rows.Count);
         }
@@ -156,40 +156,15 @@ namespace PellaLio.Tests
 
         // ---- driving the screens ----
 
-        static T Field<T>(object owner, string name) where T : class
-        {
-            for (Type type = owner.GetType(); type != null; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (field != null)
-                    return (T)field.GetValue(owner);
-            }
-            throw new ArgumentException(owner.GetType().Name + " has no field " + name);
-        }
-
-        /// <summary>Raises a control's event as the user's action would (OnClick, OnDoubleClick, OnKeyDown, ...).</summary>
-        static void Raise(Control control, string method, EventArgs args)
-        {
-            MethodInfo on = control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { args.GetType() }, null);
-            try
-            {
-                on.Invoke(control, new object[] { args });
-            }
-            catch (TargetInvocationException ex)
-            {
-                throw ex.InnerException;
-            }
-        }
-
         /// <summary>Makes the row whose column holds the value current and double-clicks it.</summary>
         static void PickRow(DataGridView grid, string column, string value, string how = "OnCellDoubleClick")
         {
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value);
             grid.CurrentCell = row.Cells[column];
             if (how == "OnCellDoubleClick")
-                Raise(grid, how, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
+                Ui.Raise(grid, how, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
             else
-                Raise(grid, how, EventArgs.Empty);
+                Ui.Raise(grid, how, EventArgs.Empty);
         }
 
         /// <summary>Clicks the dialog's button that shows this text (a message box's OK, Yes, ...).</summary>

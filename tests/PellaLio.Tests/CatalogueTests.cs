@@ -20,15 +20,6 @@ namespace PellaLio.Tests
 
         public void Dispose() => host.Dispose();
 
-        static void Select(DataGridView grid, string column, string value) =>
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Cells[column];
-
-        static List<string> Column(DataGridView grid, string column) =>
-            grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
-
-        static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
-
         /// <summary>
         /// Runs the action and returns the exceptions that escape the screens' event handlers (a Load that fails on a
         /// hidden value), which WinForms hands to Application.ThreadException.
@@ -95,7 +86,7 @@ namespace PellaLio.Tests
             var goods = AddGoods(key, "Nước suối");
             frmhanghoa list = ProductList(key);
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvHangHoa");
-            Select(grid, "ID", goods.Id);
+            Ui.Select(grid, "ID", goods.Id);
             List<string> messages = Click(list, "btnSua", ("frmhanghoa_sua", dialog =>
             {
                 Assert.Equal(goods.Id, Ui.Find<Control>(dialog, "txtid").Text);
@@ -113,7 +104,7 @@ namespace PellaLio.Tests
             Assert.Equal(true, row["TONKHO"]);
             Assert.Equal(goods.Store, row["KHOHANG"]);
             Assert.Equal("Lê Hàng - NV" + key, row["NGUOISUA"]);
-            Assert.Contains("Nước khoáng", Column(grid, "TENHANGHOA"));
+            Assert.Contains("Nước khoáng", Ui.Column(grid, "TENHANGHOA"));
             Assert.NotEmpty(Rows("SELECT * FROM NhatKyHeThong WHERE TaiKhoan = 'admin' AND ChucNang = N'TỔNG CÔNG TY' AND ThaoTac = N'SỬA'").Rows);
         }
 
@@ -125,7 +116,7 @@ namespace PellaLio.Tests
             string key = Key();
             var goods = AddGoods(key, "Sữa");
             frmhanghoa list = ProductList(key);
-            Select(Ui.Find<DataGridView>(list, "dgvHangHoa"), "ID", goods.Id);
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvHangHoa"), "ID", goods.Id);
             List<string> specs = null;
             List<string> messages = Click(list, "btnSua",
                 ("frmhanghoa_sua", dialog =>
@@ -155,7 +146,7 @@ namespace PellaLio.Tests
             int before = Convert.ToInt32(Value("SELECT COUNT(*) FROM HANGHOA"));
             List<string> messages = Click(list, "btnThem", ("frmhanghoa_them", dialog =>
             {
-                Assert.Equal("Lê Hàng - NV" + key, Field<string>(dialog, "fullname"));
+                Assert.Equal("Lê Hàng - NV" + key, Ui.Field<string>(dialog, "fullname"));
                 Ui.Type(dialog, "txtmahang", "M" + key);
                 Ui.Find<Button>(dialog, "btngan").PerformClick();
             }));
@@ -177,7 +168,7 @@ namespace PellaLio.Tests
             string key = Key();
             var goods = AddGoods(key, "Bánh");
             frmhanghoa list = ProductList(key);
-            Select(Ui.Find<DataGridView>(list, "dgvHangHoa"), "ID", goods.Id);
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvHangHoa"), "ID", goods.Id);
             List<string> messages = Click(list, "btnSua", ("frmhanghoa_sua", dialog =>
             {
                 Ui.Type(dialog, "txttenhanghoa", "");
@@ -293,9 +284,9 @@ namespace PellaLio.Tests
             List<Exception> escaped = Escaping(() => messages = Click(list, "btnXuat", ("frmloaimathang_them", dialog =>
             {
                 Assert.Same(dialog, frmloaimathang_them.GetInstance());
-                Assert.Equal("", Field<TextBox>(dialog, "txtMaLoai").Text);
-                Field<TextBox>(dialog, "txtTenLoai").Text = "Đồ uống";
-                Field<Button>(dialog, "btnLuu").PerformClick();
+                Assert.Equal("", Ui.Field<TextBox>(dialog, "txtMaLoai").Text);
+                Ui.Field<TextBox>(dialog, "txtTenLoai").Text = "Đồ uống";
+                Ui.Field<Button>(dialog, "btnLuu").PerformClick();
             })));
             Assert.IsType<SqlException>(Assert.Single(escaped));
             Assert.Equal(new[] { "" }, messages);
@@ -324,7 +315,7 @@ namespace PellaLio.Tests
             AddDish("D" + key, "Phở", "T" + key, "U" + key);
             frmthucdon list = MenuTab(new frmthucdon());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvthucdon");
-            Select(grid, "mathucdon", "D" + key);
+            Ui.Select(grid, "mathucdon", "D" + key);
             List<string> messages = Click(list, "btnEdit", ("frmthucdon_sua", dialog =>
             {
                 Assert.Equal("T" + key, Ui.Find<ComboBox>(dialog, "cmbloaima").SelectedValue);
@@ -345,7 +336,7 @@ namespace PellaLio.Tests
             Assert.Equal(1100.0, row["tienpv"]);
             Assert.Equal(23100.0, row["giaban"]);
             Assert.Equal("admin", row["nguoitao"]);
-            Select(grid, "mathucdon", "D" + key);
+            Ui.Select(grid, "mathucdon", "D" + key);
             Assert.Equal("Phở bò", Convert.ToString(grid.CurrentRow.Cells["tenthucdon"].Value));
         }
 
@@ -355,7 +346,7 @@ namespace PellaLio.Tests
             string key = Key();
             AddDish("D" + key, "Bún", "T" + key, "U" + key);
             frmthucdon list = MenuTab(new frmthucdon());
-            Select(Ui.Find<DataGridView>(list, "dgvthucdon"), "mathucdon", "D" + key);
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvthucdon"), "mathucdon", "D" + key);
             List<string> messages = Click(list, "btnEdit", ("frmthucdon_sua", dialog =>
             {
                 Ui.Type(dialog, "txttenma", "");
@@ -376,10 +367,10 @@ namespace PellaLio.Tests
             frmthucdon list = MenuTab(new frmthucdon());
             List<string> messages = Click(list, "btnAdd", ("frmthucdon_them", dialog =>
             {
-                Assert.Equal("admin", Field<string>(dialog, "TAIKHOAN_them"));
-                Assert.Equal(next.ToString(), Field<TextBox>(dialog, "TextBoxX2").Text);
-                Field<TextBox>(dialog, "TextBoxX1").Text = "Lẩu thái";
-                Field<Button>(dialog, "ButtonX4").PerformClick();
+                Assert.Equal("admin", Ui.Field<string>(dialog, "TAIKHOAN_them"));
+                Assert.Equal(next.ToString(), Ui.Field<TextBox>(dialog, "TextBoxX2").Text);
+                Ui.Field<TextBox>(dialog, "TextBoxX1").Text = "Lẩu thái";
+                Ui.Field<Button>(dialog, "ButtonX4").PerformClick();
             }));
             Assert.Equal(new[] { "RA ĐA" }, messages);
             Assert.Empty(Rows("SELECT * FROM thucdon WHERE tenthucdon = N'Lẩu thái'").Rows);
@@ -393,10 +384,10 @@ namespace PellaLio.Tests
             AddDish("D" + key, "Chè", "T" + key, "U" + key);
             frmthucdon list = MenuTab(new frmthucdon());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvthucdon");
-            Select(grid, "mathucdon", "D" + key);
+            Ui.Select(grid, "mathucdon", "D" + key);
             ClickReplying(list, "btnDelete", DialogResult.Yes);
             Assert.Empty(Rows("SELECT * FROM thucdon WHERE mathucdon = @p0", "D" + key).Rows);
-            Assert.DoesNotContain("D" + key, Column(grid, "mathucdon"));
+            Assert.DoesNotContain("D" + key, Ui.Column(grid, "mathucdon"));
         }
 
         // ---- Job 4: menu types (frmMain.OpenMenuTypes) ----
@@ -421,7 +412,7 @@ namespace PellaLio.Tests
             DataRow row = Rows("SELECT * FROM tblLoaiMonAn WHERE Lma_Ten = @p0", name).Rows[0];
             Assert.Equal(code, row["Lma_ID"]);
             Assert.Equal("không thịt", row["Lma_GhiChu"]);
-            Assert.Contains(name, Column(Ui.Find<DataGridView>(list, "dgvloaithucdon"), "Lma_Ten"));
+            Assert.Contains(name, Ui.Column(Ui.Find<DataGridView>(list, "dgvloaithucdon"), "Lma_Ten"));
         }
 
         [Fact]
@@ -447,7 +438,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO tblLoaiMonAn (Lma_ID, Lma_Ten, Lma_GhiChu) VALUES (@p0, N'Nướng', N'')", code);
             frmloaithucdon list = MenuTab(new frmloaithucdon());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvloaithucdon");
-            Select(grid, "Lma_ID", code);
+            Ui.Select(grid, "Lma_ID", code);
             List<string> messages = Click(list, "btnEdit", ("frmloaithucdon_sua", dialog =>
             {
                 Assert.Equal(code, Ui.Find<Control>(dialog, "txtmaloai").Text);
@@ -457,7 +448,7 @@ namespace PellaLio.Tests
             }));
             Assert.Empty(messages);
             Assert.Equal(code, Value("SELECT Lma_TrangThai FROM tblLoaiMonAn WHERE Lma_ID = @p0 AND Lma_Ten = N'Nướng than'", code));
-            Assert.Contains("Nướng than", Column(grid, "Lma_Ten"));
+            Assert.Contains("Nướng than", Ui.Column(grid, "Lma_Ten"));
         }
 
         // Job 4: Delete asks; on Yes the chosen code's rows go.
@@ -468,10 +459,10 @@ namespace PellaLio.Tests
             Run("INSERT INTO tblLoaiMonAn (Lma_ID, Lma_Ten) VALUES (@p0, N'Hấp')", code);
             frmloaithucdon list = MenuTab(new frmloaithucdon());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvloaithucdon");
-            Select(grid, "Lma_ID", code);
+            Ui.Select(grid, "Lma_ID", code);
             ClickReplying(list, "btnDelete", DialogResult.Yes);
             Assert.Empty(Rows("SELECT * FROM tblLoaiMonAn WHERE Lma_ID = @p0", code).Rows);
-            Assert.DoesNotContain(code, Column(grid, "Lma_ID"));
+            Assert.DoesNotContain(code, Ui.Column(grid, "Lma_ID"));
         }
 
         // ---- Job 5: units (frmMain.OpenUnits) ----
@@ -491,7 +482,7 @@ namespace PellaLio.Tests
             Assert.Empty(messages);
             DataRow row = Rows("SELECT * FROM DONVI WHERE TEN = @p0", name).Rows[0];
             Assert.Equal("DV" + row["ID"], row["MA"]);
-            Assert.Contains(name, Column(Ui.Find<DataGridView>(list, "dgvdonvitinh"), "TEN"));
+            Assert.Contains(name, Ui.Column(Ui.Find<DataGridView>(list, "dgvdonvitinh"), "TEN"));
         }
 
         [Fact]
@@ -512,7 +503,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO DONVI (MA, TEN) VALUES (@p0, N'Chai')", code);
             frmdonvitinh list = MenuTab(new frmdonvitinh());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvdonvitinh");
-            Select(grid, "MA", code);
+            Ui.Select(grid, "MA", code);
             List<string> messages = Click(list, "btnEdit", ("frmdonvitinh_sua", dialog =>
             {
                 Assert.Equal("Chai", Ui.Find<Control>(dialog, "txttenloai").Text);
@@ -522,7 +513,7 @@ namespace PellaLio.Tests
             }));
             Assert.Empty(messages);
             Assert.Equal("Chai lớn", Value("SELECT me1 FROM donvi WHERE donvi = @p0", code));
-            Select(grid, "MA", code);
+            Ui.Select(grid, "MA", code);
             Assert.Equal("Chai lớn", Convert.ToString(grid.CurrentRow.Cells["TEN"].Value));
         }
 
@@ -534,10 +525,10 @@ namespace PellaLio.Tests
             Run("INSERT INTO DONVI (MA, TEN) VALUES (@p0, N'Bao')", code);
             frmdonvitinh list = MenuTab(new frmdonvitinh());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvdonvitinh");
-            Select(grid, "MA", code);
+            Ui.Select(grid, "MA", code);
             ClickReplying(list, "btnDelete", DialogResult.Yes);
             Assert.Empty(Rows("SELECT * FROM DONVI WHERE MA = @p0", code).Rows);
-            Assert.DoesNotContain(code, Column(grid, "MA"));
+            Assert.DoesNotContain(code, Ui.Column(grid, "MA"));
         }
 
         // ---- Job 6: specifications (frmMain.OnSpecificationClick) ----

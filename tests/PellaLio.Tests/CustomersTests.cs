@@ -58,20 +58,12 @@ namespace PellaLio.Tests
             }
         }
 
-        /// <summary>A field of the screen that the designer keeps private or names by a hidden string.</summary>
-        static T Field<T>(object screen, string name) =>
-            (T)screen.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(screen);
-
-        /// <summary>Raises a control's event through its protected On... method, as the user's action does.</summary>
-        static void Raise(Control control, string method, EventArgs e) =>
-            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-
         /// <summary>In a picker: searches for <paramref name="text"/> and double-clicks the first row.</summary>
         static void Pick(Form picker, string search, string grid, string text)
         {
             Ui.Type(picker, search, text);
             DataGridView rows = Ui.Find<DataGridView>(picker, grid);
-            Raise(rows, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            Ui.Raise(rows, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
         }
 
         // Job 2: frmMain.OpenCustomerCards hosts frmkhachhang_the; Add opens frmkhachhang_thevip_them, whose
@@ -91,7 +83,7 @@ namespace PellaLio.Tests
                         Pick(picker, "txttimkiem", "dgvkhachhang", makh);
                     if (dialog is frmkhachhang_thevip_them them)
                     {
-                        Raise(them.txtmakh, "OnClick", EventArgs.Empty);
+                        Ui.Raise(them.txtmakh, "OnClick", EventArgs.Empty);
                         picked = them.txttenkh.Text;
                         them.txtmasothe.Text = "MS-" + makh;
                         them.txtthoihan.Text = "12";
@@ -266,7 +258,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, MA_NVKD, ThayDoi, DangXuly, BinhthuongThanhly, NhohanSolai) VALUES ('" + mine + "', N'Khách của Lê In', '" + manv + "', 0, 1, 1, 0)");
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, MA_NVKD, ThayDoi, DangXuly, BinhthuongThanhly, NhohanSolai) VALUES ('" + changed + "', N'Đã thay đổi', '" + manv + "', 1, 1, 1, 0)");
             frminkhachhang_chonhanvien dialog = new frminkhachhang_chonhanvien();
-            CrystalDecisions.Windows.Forms.CrystalReportViewer viewer = Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(dialog, "crystalReportViewer1");
+            CrystalDecisions.Windows.Forms.CrystalReportViewer viewer = Ui.Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(dialog, "crystalReportViewer1");
             // frmMain shows the dialog modally (RavenToken.kjl). It disposes itself once the report is printed,
             // while the picker it opened is still modal; under Mono a modal loop whose form goes that way never
             // ends, so here it is shown modelessly: the picker, the report and the printer are the same.
@@ -373,7 +365,7 @@ namespace PellaLio.Tests
                     {
                         Ui.Type(them, "txtTenKhachHang", "Khách mới");
                         Ui.Type(them, "txtsodienthoai", "0903");
-                        Raise(them.txtmanhanvien, "OnDoubleClick", EventArgs.Empty);
+                        Ui.Raise(them.txtmanhanvien, "OnDoubleClick", EventArgs.Empty);
                         Pick(Application.OpenForms.OfType<frmtimnhanvien_baolanh>().Last(), "txttimkiem", "dgvnhanvien", manv);
                         Click(them, "btndongy");
                     }

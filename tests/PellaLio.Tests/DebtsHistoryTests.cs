@@ -18,9 +18,7 @@ namespace PellaLio.Tests
             server.PointSettingsHere();
         }
 
-        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
-        static DataTable ReportData(Form form, string viewer) => (DataTable)((ReportDocument)Field<CrystalReportViewer>(form, viewer).ReportSource).DataSource;
+        static DataTable ReportData(Form form, string viewer) => (DataTable)((ReportDocument)Ui.Field<CrystalReportViewer>(form, viewer).ReportSource).DataSource;
 
         [Fact]
         public void TheMoneyHistoryOfACustomerShowsTheRowsOfTheRange()
@@ -34,8 +32,8 @@ namespace PellaLio.Tests
                     form.Show();
                 form.TAIKHOAN = "debts";
                 form.GetValue(key, "", "");
-                Field<CheckBox>(form, "chktaikhoan").Checked = true;
-                Field<CheckBox>(form, "rdokhoangthoigian").Checked = true;
+                Ui.Field<CheckBox>(form, "chktaikhoan").Checked = true;
+                Ui.Field<CheckBox>(form, "rdokhoangthoigian").Checked = true;
                 Ui.Find<DateTimePicker>(form, "dtptungay").Value = DateTime.Today.AddDays(-1);
                 Ui.Find<DateTimePicker>(form, "dtpdenngay").Value = DateTime.Today.AddDays(1);
                 using (Dialogs dialogs = new Dialogs())
@@ -73,8 +71,8 @@ namespace PellaLio.Tests
                 using (new Dialogs())
                     form.Show();
                 form.GetValue(key, "", "");
-                Field<CheckBox>(form, "checkBoxX7").Checked = true;
-                Field<CheckBox>(form, "checkBoxX8").Checked = true;
+                Ui.Field<CheckBox>(form, "checkBoxX7").Checked = true;
+                Ui.Field<CheckBox>(form, "checkBoxX8").Checked = true;
                 Ui.Find<DateTimePicker>(form, "dateTimeInput3").Value = DateTime.Today.AddDays(-1);
                 Ui.Find<DateTimePicker>(form, "dateTimeInput2").Value = DateTime.Today.AddDays(1);
                 using (Dialogs dialogs = new Dialogs())
@@ -82,7 +80,7 @@ namespace PellaLio.Tests
                     Ui.Find<Button>(form, "btncvdiachibk").PerformClick();
                     Assert.Empty(dialogs.Captions);
                 }
-                Assert.IsType<CrystalReport_lichsukh_no>(Field<CrystalReportViewer>(form, "CRposstimekeeping").ReportSource);
+                Assert.IsType<CrystalReport_lichsukh_no>(Ui.Field<CrystalReportViewer>(form, "CRposstimekeeping").ReportSource);
                 DataRow row = ReportData(form, "CRposstimekeeping").Rows.Cast<DataRow>().Single();
                 Assert.Equal(300000m, row["DUNO"]);
                 Assert.Equal("TV" + key + " | Nhân viên", row["Ten"]);

@@ -21,13 +21,8 @@ namespace PellaLio.Tests
             }
         }
 
-        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-
         static void Call(object target, string method) =>
             target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { target, EventArgs.Empty });
-
-        static void Raise(Control control, string onEvent) =>
-            typeof(Control).GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
 
         static void SelectRow(DataGridView grid, Func<DataGridViewRow, bool> which) => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(which).Cells[0];
 
@@ -51,9 +46,9 @@ namespace PellaLio.Tests
                 using (new Dialogs().On<frmtim_khachhang_thunokh>(picker =>
                 {
                     // The day search, narrowed by the typed name.
-                    Field<CheckBox>(picker, "checkBoxX1").Checked = true;
+                    Ui.Field<CheckBox>(picker, "checkBoxX1").Checked = true;
                     Ui.Type(picker, "txttimtenkh", key);
-                    DataGridView grid = Field<DataGridView>(picker, "dataGridViewX1");
+                    DataGridView grid = Ui.Field<DataGridView>(picker, "dataGridViewX1");
                     found = grid.Rows.Count;
                     SelectRow(grid, r => Convert.ToString(r.Cells["makh"].Value) == key);
                     Call(picker, "dataGridViewX1_DoubleClick");
@@ -84,16 +79,16 @@ namespace PellaLio.Tests
                 using (new Dialogs().On<frmtim_khachhang_thunonhanvien>(picker =>
                 {
                     // The day search, narrowed to the employee who handled the loan.
-                    Field<CheckBox>(picker, "cb_daxacnhan").Checked = true;
+                    Ui.Field<CheckBox>(picker, "cb_daxacnhan").Checked = true;
                     Ui.Type(picker, "txtmanv", "NV" + key);
-                    DataGridView grid = Field<DataGridView>(picker, "data_khc");
+                    DataGridView grid = Ui.Field<DataGridView>(picker, "data_khc");
                     SelectRow(grid, r => Convert.ToString(r.Cells["MAKH"].Value) == key);
                     Call(picker, "btnlay_Click");
                 }))
-                    Raise(form.customerCodeTextBox, "OnClick");
+                    Ui.Raise(form.customerCodeTextBox, "OnClick", EventArgs.Empty);
                 Assert.Equal(key, form.customerCodeTextBox.Text);
                 Assert.Equal("Khách " + key, form.customerNameTextBox.Text);
-                Field<CheckBox>(form, "cbPhaiTra").Checked = true;
+                Ui.Field<CheckBox>(form, "cbPhaiTra").Checked = true;
                 Ui.Type(form, "txtTra", "500000");
                 Assert.Equal(1000000, double.Parse(Ui.Find<Control>(form, "txtph_N").Text.Replace(",", "")));
                 List<string> messages;
@@ -103,7 +98,7 @@ namespace PellaLio.Tests
                     messages = dialogs.Captions;
                 }
                 Assert.Empty(messages);
-                ReportDocument receipt = (ReportDocument)Field<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
+                ReportDocument receipt = (ReportDocument)Ui.Field<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
                 Assert.Equal(key, ((DataTable)receipt.DataSource).Rows[0]["txtmadoituong"]);
             }
             Assert.Equal(1000000m, Rows("SELECT dt_ketchuyen FROM dm_khachhang WHERE matext = '" + key + "'").Rows[0][0]);
@@ -125,7 +120,7 @@ namespace PellaLio.Tests
                 form.taikhoan = "debts";
                 using (new Dialogs())
                     form.Show();
-                Field<CheckBox>(form, "cbPhaiTra").Checked = true;
+                Ui.Field<CheckBox>(form, "cbPhaiTra").Checked = true;
                 using (Dialogs dialogs = new Dialogs())
                 {
                     Ui.Find<Button>(form, "btthoat").PerformClick();

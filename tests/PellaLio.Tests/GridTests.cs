@@ -111,7 +111,7 @@ namespace PellaLio.Tests
                     form.GetData = (manv, tennv) => confirmed = new[] { manv, tennv };
                     form.Show();
                     // The reader presents the finger once the form has loaded its templates.
-                    for (int i = 0; i < 50 && Field<Control>(form, "txt_Staff_Id").Text == ""; i++)
+                    for (int i = 0; i < 50 && Ui.Field<Control>(form, "txt_Staff_Id").Text == ""; i++)
                     {
                         Application.DoEvents();
                         System.Threading.Thread.Sleep(20);
@@ -183,9 +183,6 @@ namespace PellaLio.Tests
 
         // ---- driving the screens ----
 
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
-
         /// <summary>
         /// Clicks the screen's button (found by its field: some screens hide their control names) while each modal dialog
         /// that opens is noted and closed, unless <paramref name="answer"/> takes it (returns true) and closes it itself
@@ -209,7 +206,7 @@ namespace PellaLio.Tests
                         }
                 };
                 timer.Start();
-                Field<Button>(form, button).PerformClick();
+                Ui.Field<Button>(form, button).PerformClick();
             }
             return captions;
         }

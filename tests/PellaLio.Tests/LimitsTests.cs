@@ -15,9 +15,6 @@ namespace PellaLio.Tests
             server.PointSettingsHere();
         }
 
-        static T Field<T>(object owner, string name) where T : class =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
-
         static bool Shows(Form screen, string column, string value) =>
             Ui.Find<DataGridView>(screen, "dgvgioihan").Rows.Cast<DataGridViewRow>().Any(r => Convert.ToString(r.Cells[column].Value) == value);
 
@@ -150,11 +147,11 @@ namespace PellaLio.Tests
             List<string> messages = null;
             Ui.Click<frmgioihankymoi_them>(screen, "btnthem", d =>
             {
-                Field<ComboBox>(d, "cbobadinh").SelectedValue = "U" + id;
+                Ui.Field<ComboBox>(d, "cbobadinh").SelectedValue = "U" + id;
                 if (manv != null)
                     Ui.While<frmtimnhanvien_baolanh>(() => Ui.Raise(d.txtmanv, "OnClick", EventArgs.Empty), p => Pick(p, manv));
-                Tick(Field<DataGridView>(d, "dataGridViewX4"), "MA_HANG_MUC_DK", "H" + id, "ckHangMuc");
-                messages = Press(d, Field<Button>(d, "buttonX2"));
+                Tick(Ui.Field<DataGridView>(d, "dataGridViewX4"), "MA_HANG_MUC_DK", "H" + id, "ckHangMuc");
+                messages = Press(d, Ui.Field<Button>(d, "buttonX2"));
             });
             return messages;
         }
@@ -195,7 +192,7 @@ namespace PellaLio.Tests
                     Ui.While<frmtimnhanvien_baolanh>(() => d.txtmaql.Text = manv, p => Pick(p, manv));
                     Assert.Equal("Nhân viên " + id, d.txthotenql.Text);
                     Ui.Type(d, "txttienkyno", "1500000");
-                    Assert.Empty(Press(d, Field<Button>(d, "buttonX8")));
+                    Assert.Empty(Press(d, Ui.Field<Button>(d, "buttonX8")));
                 }));
                 Assert.True(Shows(screen, "MANV_QL", manv));
                 DataGridView grid = Ui.Find<DataGridView>(screen, "dgvgioihan");
@@ -222,7 +219,7 @@ namespace PellaLio.Tests
                 Ui.Click<frmgioihantienkyno_them>(screen, "btnthem", d =>
                 {
                     Ui.While<frmtimnhanvien_baolanh>(() => d.txtmaql.Text = manv, p => { });
-                    messages = Press(d, Field<Button>(d, "buttonX8"));
+                    messages = Press(d, Ui.Field<Button>(d, "buttonX8"));
                 });
             Assert.Equal(new[] { "Thông Báo" }, messages);
             Assert.Equal(0, Rows("SELECT * FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", manv).Rows.Count);

@@ -65,9 +65,6 @@ namespace PellaLio.Tests
             return form;
         }
 
-        static void Raise(Control control, string handler, EventArgs e) =>
-            control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-
         /// <summary>
         /// Drives the modal dialog of type T that <paramref name="open"/> shows: <paramref name="act"/> runs on each tick
         /// until it returns true; other dialogs (message boxes) are closed and their captions returned.
@@ -166,23 +163,23 @@ namespace PellaLio.Tests
             {
                 Ui.Find<CheckBox>(form, "ChkDebit").Checked = false;
                 Control currency = Ui.Find<Control>(form, "TxtCurrencyCode");
-                Assert.Empty(Drive<frmtimngoaite>(() => Raise(currency, "OnDoubleClick", EventArgs.Empty), picker =>
+                Assert.Empty(Drive<frmtimngoaite>(() => Ui.Raise(currency, "OnDoubleClick", EventArgs.Empty), picker =>
                 {
                     Ui.Type(picker, "txttimkiem", code);
                     DataGridView grid = Ui.Find<DataGridView>(picker, "dgvngoaite");
                     grid.CurrentCell = grid.Rows[0].Cells[0];
-                    Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                    Ui.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
                     return true;
                 }));
                 Assert.Equal(code, currency.Text);
                 Assert.Equal("23000", Ui.Find<Control>(form, "TxtExchangeRate").Text);
                 Control quantity = Ui.Find<Control>(form, "TxtQuantity");
                 quantity.Text = "10";
-                Raise(quantity, "OnLeave", EventArgs.Empty);
+                Ui.Raise(quantity, "OnLeave", EventArgs.Empty);
                 Control due = Ui.Find<Control>(form, "TxtAmountDue");
                 Assert.Equal("230000", due.Text);
                 // What the foreign money leaves of the 500,000 bill.
-                Raise(due, "OnLeave", EventArgs.Empty);
+                Ui.Raise(due, "OnLeave", EventArgs.Empty);
                 Assert.Equal("270000", Ui.Find<Control>(form, "TxtAmountReceived").Text);
             }
         }
@@ -199,7 +196,7 @@ namespace PellaLio.Tests
             {
                 using (frmdatban_thanhtoan_cashier form = Open(Bill(), new List<string>()))
                 {
-                    Assert.Empty(Drive<frmnhanvien_ghino>(() => Raise(form.txtmanv_baolanh, "OnDoubleClick", EventArgs.Empty), dialog =>
+                    Assert.Empty(Drive<frmnhanvien_ghino>(() => Ui.Raise(form.txtmanv_baolanh, "OnDoubleClick", EventArgs.Empty), dialog =>
                     {
                         if (Ui.Find<Control>(dialog, "txtmanv").Text == "")
                             return false;
@@ -209,7 +206,7 @@ namespace PellaLio.Tests
                     Assert.Equal(tag.ToString(), form.txtmanv_baolanh.Text);
                     Assert.Equal("Quản lý", form.txthotennv.Text);
                     // Leaving the guarantor box shows how much debt the guarantor may sign for.
-                    Raise(form.txtmanv_baolanh, "OnLeave", EventArgs.Empty);
+                    Ui.Raise(form.txtmanv_baolanh, "OnLeave", EventArgs.Empty);
                     Assert.Equal("2000000", form.txtsotienchophepkyno.Text);
                 }
             }
@@ -226,7 +223,7 @@ namespace PellaLio.Tests
             {
                 bool clicked = false;
                 // OK with no finger on the reader: its message is answered, then the dialog is closed.
-                Assert.Equal(new[] { "Message Box" }, Drive<frmnhanvien_ghino>(() => Raise(form.txtmanv_baolanh, "OnDoubleClick", EventArgs.Empty), dialog =>
+                Assert.Equal(new[] { "Message Box" }, Drive<frmnhanvien_ghino>(() => Ui.Raise(form.txtmanv_baolanh, "OnDoubleClick", EventArgs.Empty), dialog =>
                 {
                     if (!clicked)
                     {
@@ -254,7 +251,7 @@ namespace PellaLio.Tests
                 using (frmdatban_thanhtoan_cashier form = Open(Bill(), new List<string>()))
                 {
                     Control name = Ui.Find<Control>(form, "employeeNameBox");
-                    Assert.Empty(Drive<frmnhanvien_tiepkhach>(() => Raise(name, "OnDoubleClick", EventArgs.Empty), dialog =>
+                    Assert.Empty(Drive<frmnhanvien_tiepkhach>(() => Ui.Raise(name, "OnDoubleClick", EventArgs.Empty), dialog =>
                     {
                         if (Ui.Find<Control>(dialog, "txtThongTin").Text == "")
                             return false;

@@ -29,9 +29,6 @@ namespace PellaLio.Tests
             Run("INSERT INTO hoadon (mahd, ngaylap, ngayban, tongtien, thanhtoan, conlai, tinhtrangxoa, nvtiepkhach, tiepkhach, sokhach)"
                 + " VALUES (@p0, @p1, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)", code, day, total, paid, owed, deleted, receptionist, reception, guests);
 
-        static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
-
         static void Check(Form form, string name) => Ui.Find<CheckBox>(form, name).Checked = true;
 
         static void Day(Form form, string name, DateTime value) => Ui.Find<DateTimeInput>(form, name).Value = value;
@@ -294,18 +291,18 @@ namespace PellaLio.Tests
             Run(row, second.AddHours(13), "Đơn vị D", "NV-Q2", "u2");
             // OnReturningCustomerReportClick: frmthongkekhachquaylai in a tab.
             frmthongkekhachquaylai form = Ui.InTab(new frmthongkekhachquaylai(), host);
-            Field<CheckBox>(form, "chktatca").Checked = true;
-            Field<DateTimeInput>(form, "dtpngaytu").Value = first;
-            Field<DateTimeInput>(form, "dtpngayden").Value = first.AddDays(1);
-            Field<DateTimeInput>(form, "dtpngaytu0").Value = second;
-            Field<DateTimeInput>(form, "dtpngayden0").Value = second.AddDays(1);
+            Ui.Field<CheckBox>(form, "chktatca").Checked = true;
+            Ui.Field<DateTimeInput>(form, "dtpngaytu").Value = first;
+            Ui.Field<DateTimeInput>(form, "dtpngayden").Value = first.AddDays(1);
+            Ui.Field<DateTimeInput>(form, "dtpngaytu0").Value = second;
+            Ui.Field<DateTimeInput>(form, "dtpngayden0").Value = second.AddDays(1);
             using (new DialogGuard(form))
-                Field<Button>(form, "btnThongKe").PerformClick();
+                Ui.Field<Button>(form, "btnThongKe").PerformClick();
             Assert.Equal(5, form.ReportData.Rows.Count);
             Assert.Contains("Quày giao khách", form.ReportData.Rows.Cast<DataRow>().Select(r => (string)r["TenDonVi"]));
-            Assert.Same(form.ReportData, ((ReportDocument)Field<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource).DataSource);
+            Assert.Same(form.ReportData, ((ReportDocument)Ui.Field<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource).DataSource);
             // 2 in the first period, 3 in the second: 100 000 + 3 x 100 000 / 2.
-            Assert.Equal("Tiền cần thanh toán: 250000 VNĐ", Field<Control>(form, "lbltien").Text);
+            Assert.Equal("Tiền cần thanh toán: 250000 VNĐ", Ui.Field<Control>(form, "lbltien").Text);
         }
 
         [Fact]
@@ -315,7 +312,7 @@ namespace PellaLio.Tests
             List<string> captions;
             using (DialogGuard guard = new DialogGuard(form))
             {
-                Field<Button>(form, "btnThongKe").PerformClick();
+                Ui.Field<Button>(form, "btnThongKe").PerformClick();
                 captions = guard.Captions;
             }
             Assert.Single(captions);

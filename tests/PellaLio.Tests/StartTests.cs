@@ -14,9 +14,6 @@ namespace PellaLio.Tests
             server.PointSettingsHere();
         }
 
-        static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
-
         /// <summary>frmMain.HandleLogin: the login form as a dialog; returns the account it logged in (null: none) and the captions of the messages it showed.</summary>
         static (string, List<string>) LogIn(string account, string password)
         {
@@ -105,14 +102,14 @@ namespace PellaLio.Tests
             Ui.While<frmthietlaphethongin>(() => new frmthietlaphethongin().ShowDialog(), dialog =>
             {
                 // The controls' names are hidden too: they are found by their fields.
-                status = Field<Control>(dialog, "lblhethong").Text;
-                Field<Control>(dialog, "txtma").Text = "";
+                status = Ui.Field<Control>(dialog, "lblhethong").Text;
+                Ui.Field<Control>(dialog, "txtma").Text = "";
                 using (DialogGuard guard = new DialogGuard(dialog))
                 {
-                    Field<Button>(dialog, "btnluu").PerformClick();
+                    Ui.Field<Button>(dialog, "btnluu").PerformClick();
                     messages = guard.Captions;
                 }
-                Assert.Equal(status, Field<Control>(dialog, "lblhethong").Text);
+                Assert.Equal(status, Ui.Field<Control>(dialog, "lblhethong").Text);
             });
             Assert.Single(messages);
         }

@@ -18,46 +18,12 @@ namespace PellaLio.Tests
 
         public void Dispose() => host.Dispose();
 
-        static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
-
         /// <summary>What frmMain's On*Click handlers do with the new list screen: the user's code and name into its labels, then Ui.InTab.</summary>
         T InTab<T>(T form) where T : Form
         {
-            Field<Control>(form, "lb_manv").Text = "NV01";
-            Field<Control>(form, "lb_hotennv").Text = "Trần Kho";
+            Ui.Field<Control>(form, "lb_manv").Text = "NV01";
+            Ui.Field<Control>(form, "lb_hotennv").Text = "Trần Kho";
             return Ui.InTab(form, host, ("IDNV", "NV01"), ("ID_CHUCNANG", "1"));
-        }
-
-        static void Select(DataGridView grid, string column, string value) =>
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Cells[column];
-
-        static List<string> Column(DataGridView grid, string column) =>
-            grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
-
-        /// <summary>Clicks the button of <paramref name="form"/> and answers the dialog it opens with <paramref name="answer"/>; returns the captions of the message boxes shown meanwhile.</summary>
-        static List<string> ClickAnswering(Form form, string button, Action<Form> answer) =>
-            Answering(form, () => Ui.Find<Button>(form, button).PerformClick(), answer);
-
-        static List<string> Answering(Form owner, Action action, Action<Form> answer)
-        {
-            List<string> captions = new List<string>();
-            bool answered = false;
-            Ui.Answer(owner, action, dialog =>
-            {
-                if (answered)
-                {
-                    captions.Add(dialog.Text);
-                    return;
-                }
-                answered = true;
-                using (DialogGuard guard = new DialogGuard(dialog))
-                {
-                    answer(dialog);
-                    captions.AddRange(guard.Captions);
-                }
-            });
-            return captions;
         }
 
         static string AddWarehouse(string name)
@@ -73,7 +39,7 @@ namespace PellaLio.Tests
         {
             string ma = "K" + Key();
             frmkhohang list = InTab(new frmkhohang());
-            List<string> messages = ClickAnswering(list, "btnAdd", dialog =>
+            List<string> messages = Ui.ClickAnswering(list, "btnAdd", dialog =>
             {
                 Ui.Type(dialog, "txtmakhohang", ma);
                 Ui.Type(dialog, "txttenkhohang", "Kho lạnh");
@@ -85,7 +51,7 @@ namespace PellaLio.Tests
             Assert.Equal("Kho lạnh", row["tenKHohang"]);
             Assert.Equal("Tầng hầm", row["vitri"]);
             Assert.Equal("Trần Kho (NV01)", row["nguoitao"]);
-            Assert.Contains(ma, Column(Ui.Find<DataGridView>(list, "dgvkhohang"), "maKHohang"));
+            Assert.Contains(ma, Ui.Column(Ui.Find<DataGridView>(list, "dgvkhohang"), "maKHohang"));
         }
 
         [Fact]
@@ -93,7 +59,7 @@ namespace PellaLio.Tests
         {
             string name = "Kho " + Key();
             frmkhohang list = InTab(new frmkhohang());
-            List<string> messages = ClickAnswering(list, "btnAdd", dialog =>
+            List<string> messages = Ui.ClickAnswering(list, "btnAdd", dialog =>
             {
                 Ui.Type(dialog, "txttenkhohang", name);
                 Ui.Find<Button>(dialog, "btnskthemmoikhohang").PerformClick();
@@ -109,8 +75,8 @@ namespace PellaLio.Tests
             string ma = AddWarehouse("Kho cũ");
             frmkhohang list = InTab(new frmkhohang());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvkhohang");
-            Select(grid, "maKHohang", ma);
-            List<string> messages = ClickAnswering(list, "btnEdit", dialog =>
+            Ui.Select(grid, "maKHohang", ma);
+            List<string> messages = Ui.ClickAnswering(list, "btnEdit", dialog =>
             {
                 Assert.Equal(ma, Ui.Find<Control>(dialog, "txtid").Text);
                 Assert.Equal("Kho cũ", Ui.Find<Control>(dialog, "txttenkho").Text);
@@ -125,7 +91,7 @@ namespace PellaLio.Tests
             Assert.Equal("0909", row["sdtkho"]);
             Assert.Equal("N", row["sudung"]);
             Assert.Equal("Trần Kho (NV01)", row["nguoidung"]);
-            Select(grid, "maKHohang", ma);
+            Ui.Select(grid, "maKHohang", ma);
             Assert.Equal("Kho mới", Convert.ToString(grid.CurrentRow.Cells["tenKHohang"].Value));
         }
 
@@ -134,8 +100,8 @@ namespace PellaLio.Tests
         {
             string ma = AddWarehouse("Kho giữ tên");
             frmkhohang list = InTab(new frmkhohang());
-            Select(Ui.Find<DataGridView>(list, "dgvkhohang"), "maKHohang", ma);
-            List<string> messages = ClickAnswering(list, "btnEdit", dialog =>
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvkhohang"), "maKHohang", ma);
+            List<string> messages = Ui.ClickAnswering(list, "btnEdit", dialog =>
             {
                 Ui.Type(dialog, "txttenkho", "");
                 Ui.Find<Button>(dialog, "butUpdate").PerformClick();
@@ -151,10 +117,10 @@ namespace PellaLio.Tests
             string ma = AddWarehouse("Kho bỏ");
             frmkhohang list = InTab(new frmkhohang());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvkhohang");
-            Select(grid, "maKHohang", ma);
+            Ui.Select(grid, "maKHohang", ma);
             Ui.Answer(list, () => Ui.Find<Button>(list, "btnDelete").PerformClick(), box => box.DialogResult = DialogResult.Yes);
             Assert.Empty(Rows("SELECT * FROM KhoHang WHERE maKHohang = @p0", ma).Rows);
-            Assert.DoesNotContain(ma, Column(grid, "maKHohang"));
+            Assert.DoesNotContain(ma, Ui.Column(grid, "maKHohang"));
         }
 
         // Job 2: frmMain.OnSupplierClick creates frmnhacungcap, but its designer sets the grid's column sizing from a
@@ -173,7 +139,7 @@ namespace PellaLio.Tests
         }
 
         /// <summary>Shows the dialog modally over the tab host, as the list's handlers do, and drives it with <paramref name="answer"/>.</summary>
-        List<string> ShowAnswering(Form dialog, Action<Form> answer) => Answering(host, () => dialog.ShowDialog(), answer);
+        List<string> ShowAnswering(Form dialog, Action<Form> answer) => Ui.Answering(host, () => dialog.ShowDialog(), answer);
 
         // Job 2: frmnhacungcap.btnAdd_Click creates frmnhacungcap_them (Support.AddFormHolder), hands it the user and shows it.
         [Fact]
@@ -245,7 +211,7 @@ namespace PellaLio.Tests
         /// <summary>Opens the chosen purchase's frmmuahang_sua from the list and drives it with <paramref name="answer"/>.</summary>
         static void EditPurchase(frmmuahang list, string maphieu, Action<frmmuahang_sua> answer)
         {
-            Select(Ui.Find<DataGridView>(list, "dgvmuahang"), "maphieu", maphieu);
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvmuahang"), "maphieu", maphieu);
             bool answered = false;
             Ui.Answer(list, () => Ui.Find<Button>(list, "btnEdit").PerformClick(), dialog =>
             {
@@ -277,7 +243,7 @@ namespace PellaLio.Tests
                 Ui.Answer(sua, () => Enter(tenncc), picker =>
                 {
                     DataGridView found = Ui.Find<DataGridView>(picker, "dgvnhacungcap");
-                    Select(found, "mancc", mancc);
+                    Ui.Select(found, "mancc", mancc);
                     Enter(found);
                 });
                 Assert.Equal(mancc, Ui.Find<Control>(sua, "txtmancc").Text);
@@ -290,7 +256,7 @@ namespace PellaLio.Tests
                     tim.Text = "Bơ " + k;
                     Enter(tim);
                     DataGridView vattu = Ui.Find<DataGridView>(sua, "dgv_vattu");
-                    Select(vattu, "mavattu", "VT" + k);
+                    Ui.Select(vattu, "mavattu", "VT" + k);
                     Enter(vattu);
 
                     DataGridView lines = Ui.Find<DataGridView>(sua, "dgv_danhsachmuahang");
@@ -317,7 +283,7 @@ namespace PellaLio.Tests
             DataRow debt = Rows("SELECT * FROM congno WHERE maphieu = @p0", maphieu).Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { 200000.0, 50000.0, 150000.0 }, new[] { "tongtien", "khachtra", "nolai" }.Select(c => Convert.ToDouble(debt[c])));
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvmuahang");
-            Select(grid, "maphieu", maphieu);
+            Ui.Select(grid, "maphieu", maphieu);
             Assert.Equal(mancc, Convert.ToString(grid.CurrentRow.Cells["mancc"].Value));
         }
 
@@ -348,11 +314,11 @@ namespace PellaLio.Tests
             Run("INSERT INTO congno (maphieu, tongtien, khachtra, nolai) VALUES (@p0, 1, 0, 1)", maphieu);
             frmmuahang list = InTab(new frmmuahang());
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvmuahang");
-            Select(grid, "maphieu", maphieu);
+            Ui.Select(grid, "maphieu", maphieu);
             Ui.Answer(list, () => Ui.Find<Button>(list, "btnDelete").PerformClick(), box => box.DialogResult = DialogResult.Yes);
             foreach (string table in new[] { "muahang", "muahang_chitiet", "congno" })
                 Assert.Empty(Rows("SELECT * FROM " + table + " WHERE maphieu = @p0", maphieu).Rows);
-            Assert.DoesNotContain(maphieu, Column(grid, "maphieu"));
+            Assert.DoesNotContain(maphieu, Ui.Column(grid, "maphieu"));
         }
 
         // Job 3: frmmuahang's add creates frmmuahang_them, whose designer builds its date pickers from hidden constants,

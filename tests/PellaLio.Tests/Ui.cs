@@ -29,9 +29,41 @@ namespace PellaLio.Tests
             }
         }
 
-        /// <summary>Raises a control's event as the user's action does, through its protected On... method ("OnClick", "OnCellDoubleClick").</summary>
-        public static void Raise(Control control, string method, EventArgs e) =>
-            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        /// <summary>
+        /// Raises a control's event as the user's action does, through its protected On... method ("OnClick", "OnCellDoubleClick");
+        /// an exception of the handler is thrown as itself.
+        /// </summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            try
+            {
+                control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+            }
+            catch (TargetInvocationException ex)
+            {
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw();
+            }
+        }
+
+        /// <summary>A field of the object (a screen's control the designer keeps private or names by a hidden string), declared on its type or a base type.</summary>
+        public static T Field<T>(object owner, string name)
+        {
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new ArgumentException(owner.GetType().Name + " has no field " + name);
+        }
+
+        /// <summary>Makes current the grid's row whose column holds the value (the cell of that column).</summary>
+        public static void Select(DataGridView grid, string column, string value) =>
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Cells[column];
+
+        /// <summary>The grid's values of that column, as text.</summary>
+        public static List<string> Column(DataGridView grid, string column) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
 
         /// <summary>Runs the action; each modal dialog it opens is first handed to <paramref name="answer"/> (to pick a row, say), then closed if still open.</summary>
         public static void Answer(Form owner, Action action, Action<Form> answer)
@@ -51,6 +83,36 @@ namespace PellaLio.Tests
                 timer.Start();
                 action();
             }
+        }
+
+        /// <summary>Clicks the button of <paramref name="form"/> and answers the dialog it opens with <paramref name="answer"/>; returns the captions of the message boxes shown meanwhile.</summary>
+        public static List<string> ClickAnswering(Form form, string button, Action<Form> answer) =>
+            Answering(form, () => Find<Button>(form, button).PerformClick(), answer);
+
+        /// <summary>
+        /// Runs the action; the first modal dialog it opens, of any type, goes to <paramref name="answer"/> (the message
+        /// boxes that the answer's clicks open are closed meanwhile), then is closed if still open; every later dialog is
+        /// closed. Returns the captions of those message boxes and later dialogs.
+        /// </summary>
+        public static List<string> Answering(Form owner, Action action, Action<Form> answer)
+        {
+            List<string> captions = new List<string>();
+            bool answered = false;
+            Answer(owner, action, dialog =>
+            {
+                if (answered)
+                {
+                    captions.Add(dialog.Text);
+                    return;
+                }
+                answered = true;
+                using (DialogGuard guard = new DialogGuard(dialog))
+                {
+                    answer(dialog);
+                    captions.AddRange(guard.Captions);
+                }
+            });
+            return captions;
         }
 
         /// <summary>Clicks the button; each dialog of type T that it opens goes to <paramref name="answer"/> (see While).</summary>

@@ -42,34 +42,6 @@ namespace PellaLio.Tests
             return Ui.InTab(form, host);
         }
 
-        static void Select(DataGridView grid, string column, string value) =>
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[column].Value) == value).Cells[column];
-
-        static List<string> Column(DataGridView grid, string column) =>
-            grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
-
-        /// <summary>Clicks the button and hands the dialog it opens to <paramref name="answer"/>; returns the captions of the message boxes shown meanwhile.</summary>
-        static List<string> ClickAnswering(Form form, string button, Action<Form> answer)
-        {
-            List<string> captions = new List<string>();
-            bool answered = false;
-            Ui.Answer(form, () => Ui.Find<Button>(form, button).PerformClick(), dialog =>
-            {
-                if (answered)
-                {
-                    captions.Add(dialog.Text);
-                    return;
-                }
-                answered = true;
-                using (DialogGuard guard = new DialogGuard(dialog))
-                {
-                    answer(dialog);
-                    captions.AddRange(guard.Captions);
-                }
-            });
-            return captions;
-        }
-
         /// <summary>The text of a message box (Mono's MessageBoxForm keeps it in msgbox_text).</summary>
         static string MessageText(Form box) =>
             Convert.ToString(box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box));
@@ -81,7 +53,7 @@ namespace PellaLio.Tests
         {
             string name = "Nhóm " + Key();
             frmnhomnguoidung list = GroupList("btnthem,btnsua,btnxoa");
-            List<string> messages = ClickAnswering(list, "btnthem", dialog =>
+            List<string> messages = Ui.ClickAnswering(list, "btnthem", dialog =>
             {
                 Ui.Type(dialog, "txttennhom_them", name);
                 Ui.Type(dialog, "txtmotanhom_them", "Quầy bar");
@@ -89,7 +61,7 @@ namespace PellaLio.Tests
             });
             Assert.Empty(messages);
             Assert.Equal("Quầy bar", Rows("SELECT Motanhom FROM nhom WHERE Tennhom = @p0", name).Rows[0][0]);
-            Assert.Contains(name, Column(Ui.Find<DataGridView>(list, "grvdanhsach"), "TENNHOM"));
+            Assert.Contains(name, Ui.Column(Ui.Find<DataGridView>(list, "grvdanhsach"), "TENNHOM"));
         }
 
         [Fact]
@@ -99,8 +71,8 @@ namespace PellaLio.Tests
             int id = AddGroup(name);
             frmnhomnguoidung list = GroupList("btnthem,btnsua,btnxoa");
             DataGridView grid = Ui.Find<DataGridView>(list, "grvdanhsach");
-            Select(grid, "TENNHOM", name);
-            List<string> messages = ClickAnswering(list, "btnsua", dialog =>
+            Ui.Select(grid, "TENNHOM", name);
+            List<string> messages = Ui.ClickAnswering(list, "btnsua", dialog =>
             {
                 Assert.Equal(id.ToString(), Ui.Find<Control>(dialog, "txtid").Text);
                 Ui.Type(dialog, "txttenloai", renamed);
@@ -111,7 +83,7 @@ namespace PellaLio.Tests
             DataRow row = Rows("SELECT Tennhom, Motanhom FROM nhom WHERE Manhom = @p0", id).Rows[0];
             Assert.Equal(renamed, row["Tennhom"]);
             Assert.Equal("Ca tối", row["Motanhom"]);
-            Assert.Contains(renamed, Column(grid, "TENNHOM"));
+            Assert.Contains(renamed, Ui.Column(grid, "TENNHOM"));
         }
 
         [Fact]
@@ -135,11 +107,11 @@ namespace PellaLio.Tests
             int id = AddGroup(name);
             frmnhomnguoidung list = GroupList("btnthem,btnsua,btnxoa");
             DataGridView grid = Ui.Find<DataGridView>(list, "grvdanhsach");
-            Select(grid, "TENNHOM", name);
+            Ui.Select(grid, "TENNHOM", name);
             grid.Rows[grid.CurrentCell.RowIndex].Selected = true;
             Ui.Answer(list, () => Ui.Find<Button>(list, "btnxoa").PerformClick(), box => box.DialogResult = DialogResult.Yes);
             Assert.Equal(1, Convert.ToInt32(Rows("SELECT TrangThai FROM nhom WHERE Manhom = @p0", id).Rows[0][0]));
-            Assert.DoesNotContain(name, Column(grid, "TENNHOM"));
+            Assert.DoesNotContain(name, Ui.Column(grid, "TENNHOM"));
         }
 
         [Fact]
@@ -167,7 +139,7 @@ namespace PellaLio.Tests
                 Ui.InTab(form, host);
                 messages = guard.Captions;
             }
-            Assert.Contains("admin;", Column(Ui.Find<DataGridView>(form, "dgvGrid"), "HOTEN"));
+            Assert.Contains("admin;", Ui.Column(Ui.Find<DataGridView>(form, "dgvGrid"), "HOTEN"));
             // The function groups come from the plain procedure; the queries of their functions and of the user's
             // rights are stripped to empty text, so each fails with its message.
             Assert.Equal(first, Ui.Find<TreeView>(form, "tvtreeview").Nodes[0].Text);
@@ -204,7 +176,7 @@ namespace PellaLio.Tests
             Assert.Equal(1, LogIn(account, "mk123"));
             Assert.Equal(0, LogIn(account, "mk124"));
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvtaikhoan");
-            Select(grid, "taikhoan", account);
+            Ui.Select(grid, "taikhoan", account);
             Assert.Equal("Lê Thu Ngân", grid.CurrentRow.Cells["hoten"].Value);
             Assert.Equal(group, grid.CurrentRow.Cells["tennhom"].Value);
         }
@@ -254,8 +226,8 @@ namespace PellaLio.Tests
             Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Báo cáo', NULL, 1)", menu);
             Run("INSERT INTO phanquyen_nhom (idmenu, tenmenu, idnhom, phanquyen) VALUES (@p0, N'Báo cáo', @p1, 1)", menu, idnhom);
             frmnguoidung_quanlytaikhoan list = AccountList();
-            Select(Ui.Find<DataGridView>(list, "dgvtaikhoan"), "taikhoan", account);
-            List<string> messages = ClickAnswering(list, "btncapquyen", dialog =>
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvtaikhoan"), "taikhoan", account);
+            List<string> messages = Ui.ClickAnswering(list, "btncapquyen", dialog =>
             {
                 Assert.Equal("Phạm Phục Vụ", Ui.Find<Control>(dialog, "txttennhanvien").Text);
                 Tick((DevComponents.AdvTree.Node)Ui.Find<TreeView>(dialog, "tvwMenu_access").Nodes[0]);
@@ -276,8 +248,8 @@ namespace PellaLio.Tests
             Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Kho', NULL, 1)", menu);
             Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Nhập kho', @p1, 1)", sub, menu);
             frmnguoidung_quanlytaikhoan list = AccountList();
-            Select(Ui.Find<DataGridView>(list, "dgvtaikhoan"), "taikhoan", account);
-            List<string> messages = ClickAnswering(list, "btnphanquyen", dialog =>
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvtaikhoan"), "taikhoan", account);
+            List<string> messages = Ui.ClickAnswering(list, "btnphanquyen", dialog =>
             {
                 Assert.Equal(manv, Ui.Find<Control>(dialog, "txtmanv").Text);
                 Ui.Find<ComboBox>(dialog, "cmbnhomnguoidung").SelectedValue = idnhom;

@@ -29,13 +29,6 @@ namespace PellaLio.Tests
                 Registry.CurrentUser.DeleteSubKeyTree(PrinterKey + @"\" + printer, false);
         }
 
-        static T Field<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
-
-        /// <summary>Raises a control's protected event the way a user's click or double-click does.</summary>
-        static void Raise(Control control, string method, EventArgs e) =>
-            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
-
         static void Printers(string name, string value, string number)
         {
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(PrinterKey + @"\" + name))
@@ -95,12 +88,6 @@ namespace PellaLio.Tests
 
         static void Click(Form form, string button) => Ui.Find<Button>(form, button).PerformClick();
 
-        static void Select(DataGridView grid, string column, object value)
-        {
-            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Equals(Convert.ToString(r.Cells[column].Value), Convert.ToString(value)));
-            grid.CurrentCell = row.Cells[column];
-        }
-
         [Fact]
         public void ReceiptIsSavedPrintedAndListed()
         {
@@ -120,7 +107,7 @@ namespace PellaLio.Tests
                 Ui.Type(dialog, "txtsotienbangchu", "Một triệu năm trăm nghìn đồng");
                 Ui.Find<ComboBox>(dialog, "cmb_loaithu").Text = "Thu phí V1";
                 Click(dialog, "buttonX2");
-                report = (ReportDocument)Field<CrystalReportViewer>(dialog, "crystalReportViewer1").ReportSource;
+                report = (ReportDocument)Ui.Field<CrystalReportViewer>(dialog, "crystalReportViewer1").ReportSource;
             }));
             Assert.Empty(captions);
             DataRow saved = Rows("SELECT * FROM TABLE_PHIEUTHU_THEO_QUAY WHERE ma_phieu = @p0", code).Rows.Cast<DataRow>().Single();
@@ -167,17 +154,17 @@ namespace PellaLio.Tests
             List<string> captions = Drive(() => Click(list, "btnthem"),
                 On<frmphieuchi_cashier_them>(dialog =>
                 {
-                    Raise(Ui.Find<Control>(dialog, "txtmaquanly"), "OnClick", EventArgs.Empty);
-                    Raise(Ui.Find<Control>(dialog, "txtmahoadon"), "OnClick", EventArgs.Empty);
+                    Ui.Raise(Ui.Find<Control>(dialog, "txtmaquanly"), "OnClick", EventArgs.Empty);
+                    Ui.Raise(Ui.Find<Control>(dialog, "txtmahoadon"), "OnClick", EventArgs.Empty);
                     Ui.Find<ComboBox>(dialog, "cmbban").SelectedValue = "LC-V2";
                     Ui.Type(dialog, "txtphantram_trich", "10");
                     Click(dialog, "cmdLuu");
-                    report = (ReportDocument)Field<CrystalReportViewer>(dialog, "CrystalReportViewer1").ReportSource;
+                    report = (ReportDocument)Ui.Field<CrystalReportViewer>(dialog, "CrystalReportViewer1").ReportSource;
                 }),
                 On<frmtimnhanvien_baolanh>(picker =>
                 {
                     Ui.Type(picker, "txttimkiem", "QL-V2");
-                    Raise(Ui.Find<DataGridView>(picker, "dgvnhanvien"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                    Ui.Raise(Ui.Find<DataGridView>(picker, "dgvnhanvien"), "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 0));
                 }),
                 On<frmhoadon_trichphantram>(picker =>
                 {
@@ -239,7 +226,7 @@ namespace PellaLio.Tests
             Assert.Equal("KT-V3", added["quay"]);
             Assert.Equal("LT-V3", added["nguyennhanthu"]);
 
-            Select(Ui.Find<DataGridView>(list, "dgvphieuthu"), "ma", "PTDC-V3");
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvphieuthu"), "ma", "PTDC-V3");
             captions = Drive(() => Click(list, "btnsua"), On<frmphieuthu_dieuchinh_sua>(dialog =>
             {
                 Assert.Equal("Thu bù tiền lẻ", dialog.txtlydothu.Text);
@@ -278,8 +265,8 @@ namespace PellaLio.Tests
                 Assert.NotEmpty(guard.Captions);
                 Assert.All(guard.Captions, c => Assert.Equal("", c));
             }
-            Assert.Null(Field<DataGridView>(list, "dgvPhieuChi").DataSource);
-            Assert.False(Field<Button>(list, "btnAdd").Enabled);
+            Assert.Null(Ui.Field<DataGridView>(list, "dgvPhieuChi").DataSource);
+            Assert.False(Ui.Field<Button>(list, "btnAdd").Enabled);
         }
 
         [Fact]
@@ -319,9 +306,9 @@ namespace PellaLio.Tests
             }, On<frmphieuchi_dieuchinh_sua>(dialog =>
             {
                 // Its designer names none of its controls.
-                Assert.Equal("NV-V4", Field<Control>(dialog, "txtmathungan").Text);
-                Assert.Equal("LC-V4", Field<ComboBox>(dialog, "cmbloaichi").SelectedValue);
-                Field<Button>(dialog, "btnthem").PerformClick();
+                Assert.Equal("NV-V4", Ui.Field<Control>(dialog, "txtmathungan").Text);
+                Assert.Equal("LC-V4", Ui.Field<ComboBox>(dialog, "cmbloaichi").SelectedValue);
+                Ui.Field<Button>(dialog, "btnthem").PerformClick();
             }));
             Assert.Equal(new[] { "Lỗi" }, captions);
             Assert.Equal(450000.0, Convert.ToDouble(Rows("SELECT sotien FROM PHIEUCHI WHERE maphieu = @p0", code).Rows[0][0]));
@@ -347,8 +334,8 @@ namespace PellaLio.Tests
             {
                 captions = Drive(() => confirm.ShowDialog(), On<frmphieuchi_xacnhan>(dialog =>
                 {
-                    Assert.Equal("1", Field<ComboBox>(dialog, "cboMayQuetVan").Text);
-                    Assert.Throws<InvalidOperationException>(() => Field<Button>(dialog, "btnconfirm").PerformClick());
+                    Assert.Equal("1", Ui.Field<ComboBox>(dialog, "cboMayQuetVan").Text);
+                    Assert.Throws<InvalidOperationException>(() => Ui.Field<Button>(dialog, "btnconfirm").PerformClick());
                 }));
             }
             finally
@@ -391,7 +378,7 @@ namespace PellaLio.Tests
             }));
             Assert.Empty(captions);
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvloaichi");
-            Select(grid, "MaLoaiChi", "LC-V6");
+            Ui.Select(grid, "MaLoaiChi", "LC-V6");
             Assert.Equal("Chi điện", grid.CurrentRow.Cells["Ten"].Value);
 
             captions = Drive(() => Click(list, "btnsua"), On<frmloaichi_sua>(dialog =>
@@ -399,7 +386,7 @@ namespace PellaLio.Tests
                 Assert.Equal("LC-V6", dialog.txtmaloai.Text);
                 dialog.txttenloai.Text = "Chi điện nước";
                 dialog.NoteBox.Text = "Hằng tháng";
-                Field<Button>(dialog, "btThoat").PerformClick();
+                Ui.Field<Button>(dialog, "btThoat").PerformClick();
             }));
             Assert.Equal(new[] { "" }, captions);
             DataRow edited = Rows("SELECT * FROM LOAICHI WHERE MaLoaiChi = N'LC-V6'").Rows.Cast<DataRow>().Single();
@@ -436,7 +423,7 @@ namespace PellaLio.Tests
 
             // The edit runs "exec kn_. 'UPDATE', ...": the first commit's procedure name is garbled, so the server
             // refuses it and the group stays as it was.
-            Select(Ui.Find<DataGridView>(list, "dgvquytien"), "tennhom", "Quỹ V7");
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvquytien"), "tennhom", "Quỹ V7");
             captions = Drive(() => Click(list, "btnsua"), On<frmquytien_sua>(dialog =>
             {
                 Assert.Equal("Quỹ V7", dialog.txttenloai.Text);
@@ -505,7 +492,7 @@ namespace PellaLio.Tests
             Assert.Empty(captions);
             Assert.Equal(27000.0, Convert.ToDouble(Rows("SELECT TiLeSoNguyenTe FROM tblRateMoney WHERE MaTienTe = N'EUR-V9'").Rows[0][0]));
 
-            Select(Ui.Find<DataGridView>(list, "gridngoaite"), "MaTienTe", "EUR-V9");
+            Ui.Select(Ui.Find<DataGridView>(list, "gridngoaite"), "MaTienTe", "EUR-V9");
             captions = Drive(() => Click(list, "sua"), On<frmngoaite_sua>(dialog =>
             {
                 Assert.Equal("Euro", dialog.txttenq.Text);
