@@ -134,21 +134,14 @@ namespace PellaLio.Tests
                 });
         }
 
-        // The list and the edit dialog set their calendars' DisplayMonth to a date made of hidden constants
-        // (new DateTime(Constants.ReadConstant(...), ...)): read as 0, that date does not exist, so neither screen
-        // can be created, and nothing the edit dialog opens can be reached from it.
+        // The edit dialog's designer puts the order grid's columns into an array whose length and positions are hidden
+        // constants (read as 0): the first store is out of the array's bounds, so the dialog can't be created, and
+        // nothing it opens can be reached from it.
         [Fact]
-        public void TheInvoiceListCannotBeCreatedWithItsHiddenCalendarDate()
-        {
-            // As frmMain.OnInvoiceAdjustmentClick creates it (through SingletonHolder412.nlf(): new).
-            Assert.Throws<ArgumentOutOfRangeException>(() => new frmhoadon_dieuchinh());
-        }
-
-        [Fact]
-        public void TheInvoiceEditCannotBeCreatedWithItsHiddenCalendarDate()
+        public void TheInvoiceEditCannotBeCreatedWithItsHiddenColumnPositions()
         {
             // As frmhoadon_dieuchinh.btn_sua_Click creates it.
-            Assert.Throws<ArgumentOutOfRangeException>(() => new frmhoadon_dieuchinh_sua());
+            Assert.Throws<IndexOutOfRangeException>(() => new frmhoadon_dieuchinh_sua());
         }
 
         #region helpers

@@ -144,14 +144,12 @@ namespace PellaLio.Tests
             }
         }
 
-        // frmdatban_cashier_sua joins the build with part payment's frmdatban_thanhtoan_cashier, which its payment
-        // step names; this test joins with it (remove the #if then).
         [Fact]
-        public void TheBookingEditScreenCannotBeBuiltWithItsHiddenCalendarDate()
+        public void TheBookingEditScreenCannotBeBuiltWithItsHiddenColumnPositions()
         {
-            // The grid's new frmdatban_cashier_sua(): its designer builds the bill date's calendar month from hidden
-            // constants, read as 0, and new DateTime(0, 0, 0, ...) throws.
-            Assert.Throws<ArgumentOutOfRangeException>(() => new frmdatban_cashier_sua());
+            // The grid's new frmdatban_cashier_sua(): its designer puts the dish grid's columns into an array whose
+            // length and positions are hidden constants, read as 0, and the first store is out of the array's bounds.
+            Assert.Throws<IndexOutOfRangeException>(() => new frmdatban_cashier_sua());
         }
 
         // ---- driving the screens ----

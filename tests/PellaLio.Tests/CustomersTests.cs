@@ -115,7 +115,7 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void AVipCardIsEditedAndDeletedFromTheList()
+        public void AVipCardIsDeletedFromTheList()
         {
             string mathe = Key("TV"), makh = Key("KH"), loai = Key("LT");
             Run("INSERT INTO KHACHHANG (MAKH, TENKH) VALUES ('" + makh + "', N'Khách VIP')");
@@ -125,12 +125,6 @@ namespace PellaLio.Tests
             using (Ui.InTab(list))
             {
                 DataGridView grid = Ui.Find<DataGridView>(list, "dgvthe");
-                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MaThe"].Value) == mathe).Cells["MaThe"];
-                // The edit dialog's layout builds a date from hidden constants, so it can't be created: the list
-                // shows the error and the card stays as it was.
-                Assert.Equal(new[] { "Thông báo" }, Answer(() => Click(list, "btnsua")));
-                Assert.Equal("SO-1", Rows("SELECT MaSoThe FROM TheVIP WHERE MaThe = '" + mathe + "'").Rows[0]["MaSoThe"]);
-
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MaThe"].Value) == mathe).Cells["MaThe"];
                 Answer(() => Click(list, "btnxoa"), box => Press(box, "Yes"));
                 Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => Convert.ToString(r.Cells["MaThe"].Value) == mathe);

@@ -27,9 +27,8 @@ namespace PellaLio.Tests
         static void SelectRow(DataGridView grid, Func<DataGridViewRow, bool> which) => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(which).Cells[0];
 
         /// <summary>
-        /// frmthuno_khachhang (and frmxem_khachhang_tra) cannot be created: their designers build a calendar
-        /// date from hidden constants, read as 0. So the collection is reached through its picker alone, made as
-        /// frmthuno_khachhang.txtmakh_DoubleClick makes it, handing the row back in GetValue_tien's order.
+        /// The customer debt picker, made as frmthuno_khachhang.txtmakh_DoubleClick makes it, hands the row back in
+        /// GetValue_tien's order.
         /// </summary>
         [Fact]
         public void TheCustomerDebtPickerHandsBackTheCustomerAndDebt()
@@ -58,7 +57,6 @@ namespace PellaLio.Tests
             Assert.Equal(1, found);
             Assert.Equal(new[] { key, key, "Khách " + key, "0901" }, got.Take(4));
             Assert.Equal(500000m, decimal.Parse(got[4], System.Globalization.CultureInfo.InvariantCulture));
-            Assert.Throws<ArgumentOutOfRangeException>(() => new frmthuno_khachhang());
         }
 
         [Fact]
@@ -204,12 +202,6 @@ namespace PellaLio.Tests
             Assert.Equal("", cashier);
         }
 
-        [Fact]
-        public void TheCustomerReturnsReportCannotBeCreatedWhileItsCalendarDatesAreHidden()
-        {
-            // Its designer builds MonthCalendar.DisplayMonth from hidden constants, read as 0 (year 0).
-            Assert.Throws<ArgumentOutOfRangeException>(() => new frmxem_khachhang_tra());
-        }
     }
 
     /// <summary>

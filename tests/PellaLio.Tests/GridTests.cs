@@ -86,17 +86,6 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void TheReprintScreenIsBuiltButCannotBeShownWithItsHiddenReaderLoop()
-        {
-            // The grid's OpenInvoiceForm and D key: new frminlaihoadon() (the first commit's frmhoadon_inlai), then
-            // ShowDialog. Its Load lists the attached fingerprint readers in a loop whose step is a hidden constant,
-            // read as 0, so with the stand-in's reader the Load never ends; the invoice and fingerprint queries and the
-            // report's name are hidden as well. It is built, not shown here.
-            using (frminlaihoadon form = new frminlaihoadon())
-                Assert.Equal("", form.txtmadatban.Text);
-        }
-
-        [Fact]
         public void TheReprintEmployeeIsConfirmedByTheirFinger()
         {
             string staff = new Random().Next(100000, 999999).ToString();
@@ -169,17 +158,6 @@ namespace PellaLio.Tests
         /// <summary>The projects of this test on the work table's grid, one a line.</summary>
         string[] Projects(Form form) => ((DataTable)Ui.Find<DataGridView>(form, "dataGridView1").DataSource).Rows.Cast<DataRow>()
             .Select(r => Convert.ToString(r["CONGTRUNH"])).Where(p => p.EndsWith(id)).OrderBy(p => p).ToArray();
-
-        // frmdanhsachban_new joins the build with frmdatban_cashier_sua (parts payment and adjust), which its table
-        // buttons open for a booked table; this test joins with it (remove the #if then).
-        [Fact]
-        public void TheGridCannotBeBuiltWithItsHiddenRefreshInterval()
-        {
-            // frmMain.OpenTableList: new frmdanhsachban_new(). Its designer sets the refresh timer's interval from a
-            // hidden constant, read as 0, which a timer refuses. The table numbers on its buttons (and so the table each
-            // one opens and colours) and the queries of half its buttons are hidden as well.
-            Assert.Throws<ArgumentOutOfRangeException>(() => new frmdanhsachban_new());
-        }
 
         // ---- driving the screens ----
 

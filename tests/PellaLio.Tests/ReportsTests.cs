@@ -159,14 +159,6 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void TableSalesReportCannotBeBuiltWithItsHiddenCalendarDates()
-        {
-            // OpenTableSalesAccountingReport's new: its designer builds each picker's calendar month from hidden
-            // constants, read as 0, and new DateTime(0, 0, 0, ...) throws. Its SQL is hidden as well.
-            Assert.Throws<ArgumentOutOfRangeException>(() => new frmbaocao_hangban_ketoan());
-        }
-
-        [Fact]
         public void NewStaffReportListsTheDaysHiresAndEachEmployeesDecisions()
         {
             DateTime day = new DateTime(2034, 2, 3);

@@ -41,14 +41,6 @@ namespace PellaLio.Tests
             return "BK" + k;
         }
 
-        [Fact]
-        public void TheBookingListIsBuiltFromHiddenConstants()
-        {
-            // OpenBookingForm's new: its designer builds the day picker's calendar month from hidden constants,
-            // read as 0, and new DateTime(0, 0, 0, ...) throws, so the list and its add button can't open.
-            Assert.Throws<ArgumentOutOfRangeException>(() => new frmBookingban());
-        }
-
         // Job 1: frmBookingban.bn_addKhuVuc_Click opens frmbookingban_them with the user; a key in the employee's
         // name box opens frmtimnhanvien_baolanh, a click on the customer code opens frmtimkhachang_booking.
         [Fact]

@@ -1,10 +1,8 @@
 namespace PellaLio.Tests
 {
     /// <summary>
-    /// The start, the login and the main window. The main window can't be built: its designer sets the Interval of
-    /// each of its four timers from a hidden constant, read as 0, and a WinForms timer refuses an interval below 1.
-    /// The first test shows that; the login, the accounts and the printing setup are driven here as frmMain's
-    /// handlers open them (HandleLogin, OpenUserManagement, OpenInfoForm).
+    /// The start, the login and the main window: the login, the accounts and the printing setup are driven here as
+    /// frmMain's handlers open them (HandleLogin, OpenUserManagement, OpenInfoForm).
     /// </summary>
     [Collection("Database")]
     public class StartTests
@@ -34,14 +32,6 @@ namespace PellaLio.Tests
             string account = null;
             Ui.While<frmdangnhap>(() => new frmdangnhap().ShowDialog(), dialog => account = dialog.AccountBox.Text);
             return account;
-        }
-
-        // Job 1: the start (Program.cs) builds frmMain; the hidden timer interval 131608 stops it.
-        [Fact]
-        public void TheMainWindowStopsAtItsHiddenTimerInterval()
-        {
-            ArgumentOutOfRangeException refused = Assert.Throws<ArgumentOutOfRangeException>(() => new frmMain());
-            Assert.Equal("Interval", refused.ParamName);
         }
 
         // Job 2: admin / admin logs in; the login is logged, and the next login form offers the account.

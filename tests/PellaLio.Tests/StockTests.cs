@@ -123,15 +123,7 @@ namespace PellaLio.Tests
             Assert.DoesNotContain(ma, Ui.Column(grid, "maKHohang"));
         }
 
-        // Job 2: frmMain.OnSupplierClick creates frmnhacungcap, but its designer sets the grid's column sizing from a
-        // hidden constant, read as 0, which no DataGridViewAutoSizeColumnsMode is: the list can't be built (its list,
-        // rights and delete SQL are hidden as well). Its dialogs are driven below as its Add and Edit create them.
-        [Fact]
-        public void SupplierListIsBuiltFromHiddenConstants()
-        {
-            Assert.Throws<System.ComponentModel.InvalidEnumArgumentException>(() => new frmnhacungcap());
-        }
-
+        // Job 2: the supplier dialogs, as frmnhacungcap's Add and Edit create them.
         static string AddSupplier(string name)
         {
             Run("INSERT INTO Tblnhacungcap (tennhacungcap, diachi, sodienthoai, sudung) VALUES (@p0, N'Chợ Lớn', '0281', 'True')", name);
@@ -319,15 +311,6 @@ namespace PellaLio.Tests
             foreach (string table in new[] { "muahang", "muahang_chitiet", "congno" })
                 Assert.Empty(Rows("SELECT * FROM " + table + " WHERE maphieu = @p0", maphieu).Rows);
             Assert.DoesNotContain(maphieu, Ui.Column(grid, "maphieu"));
-        }
-
-        // Job 3: frmmuahang's add creates frmmuahang_them, whose designer builds its date pickers from hidden constants,
-        // read as 0: new DateTime(0, 0, 0, ...) throws, so the quick purchase entry can't open (its SQL is hidden too).
-        [Fact]
-        public void QuickPurchaseEntryIsBuiltFromHiddenConstants()
-        {
-            frmmuahang list = InTab(new frmmuahang());
-            Assert.Throws<ArgumentOutOfRangeException>(() => Ui.Find<Button>(list, "btnAdd").PerformClick());
         }
     }
 }

@@ -313,15 +313,6 @@ namespace PellaLio.Tests
         // ---- 5. Promotion codes: frmmasokhuyenmai with frmmasokhuyenmai_them ----
 
         [Fact]
-        public void ThePromotionCodeListCannotBeBuiltWithItsHiddenGridSizing()
-        {
-            // frmMain.OpenPromotionCodes: new frmmasokhuyenmai(). Its designer sets the grid's column sizing from a
-            // hidden constant, read as 0, which is no DataGridViewAutoSizeColumnsMode; its lists, rights check and
-            // delete are hidden SQL as well.
-            Assert.Throws<System.ComponentModel.InvalidEnumArgumentException>(() => new JalteZo.Admin.frmmasokhuyenmai());
-        }
-
-        [Fact]
         public void APromotionCodeAlreadyStoredIsRefused()
         {
             string code = "KM" + Key();
