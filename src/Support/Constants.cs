@@ -5,8 +5,8 @@
 // scale dimensions, fill weights). vbCrLf is not hidden.
 // Whole numbers whose receiver refuses 0 while a screen is created, shown or loaded (a timer's Interval, a date's
 // year, month and day, a grid's AutoSizeColumnsMode, RowHeadersWidth or column Width throw; a loop stepping by 0
-// never ends; a 0 x 0 tab area overflows Mono's layout) read as that receiver's own default value, never the hidden
-// one: ReceiverDefaults holds those ids, grouped by kind. Every other id reads 0.
+// never ends; a 0 x 0 tab area overflows Mono's layout; an empty 0 x 0 grid fails Mono's paint) read as that receiver's
+// own default value, never the hidden one: ReceiverDefaults holds those ids, grouped by kind. Every other id reads 0.
 // Files that import both Support and Microsoft.VisualBasic mean this class by Constants (vbCrLf included).
 global using Constants = Support.Constants;
 
@@ -39,6 +39,8 @@ namespace Support
 			{ 42064, 41 },
 			// Grid columns' Width, 100 (the WinForms default; below the column's MinimumWidth is refused): frmmuahang_them.Designer.cs
 			{ 29724, 100 }, { 29756, 100 }, { 29824, 100 }, { 29896, 100 }, { 29948, 100 }, { 30148, 100 },
+			// Grids' Size, 240 x 150 (the WinForms default; Mono's paint of an empty 0 x 0 grid throws): frmhoadon_dieuchinh.cs, frmbaocao_hangban_ketoan.cs
+			{ 192624, 240 }, { 192628, 150 }, { 175736, 240 }, { 175740, 150 },
 			// Steps of loops whose counter moves by nothing else, 1: frmMain.3.cs, frmmasokhuyenmai.cs, frmnhacungcap.Designer.cs, frmhoadon_dieuchinh_sua.3.cs, .4.cs and .5.cs, frmthemphucapthem.Designer.cs, frmphanquyen.cs, frminlaihoadon.cs, frmdatban_thevoucher.cs, frmhoadon_dieuchinh_thanhtoan.2.Designer.cs
 			{ 133300, 1 }, { 172444, 1 }, { 172480, 1 }, { 174088, 1 }, { 174128, 1 }, { 78788, 1 }, { 120564, 1 },
 			{ 120600, 1 }, { 120644, 1 }, { 120680, 1 }, { 92044, 1 }, { 92148, 1 }, { 92256, 1 }, { 92368, 1 }, { 92424, 1 },

@@ -1,12 +1,14 @@
 using System.Runtime.ExceptionServices;
+using DevComponents.DotNetBar;
+using DevComponents.Editors.DateTimeAdv;
 
 namespace PellaLio.Tests
 {
     /// <summary>
-    /// Invoice adjustment. frmhoadon_dieuchinh_sua opens the cancel dialog, the payment dialog and the
-    /// fingerprint confirmation, each with new, the fields it fills and ShowDialog; the tests do the same.
-    /// The list (frmhoadon_dieuchinh) and the edit dialog join the build with the booking part's screens
-    /// (frmdatban_thevoucher, frmdatban_chitiet_them): their tests are under BOOKING_SCREENS until then.
+    /// Invoice adjustment. frmMain's item opens the list (frmhoadon_dieuchinh) in a tab; its edit button opens
+    /// frmhoadon_dieuchinh_sua, which can't be created (its hidden column positions). The edit opens the pickers,
+    /// the cancel dialog, the payment dialog and the fingerprint confirmation, each with new, the fields it fills
+    /// and Show or ShowDialog; the tests do the same.
     /// </summary>
     [Collection("Database")]
     public class AdjustTests
@@ -14,6 +16,55 @@ namespace PellaLio.Tests
         public AdjustTests(StandInServer server)
         {
             server.PointSettingsHere();
+        }
+
+        // Job 1: frmMain.OnInvoiceAdjustmentClick (buttonItem65) hosts the list in a tab for the account. Its queries are
+        // hidden strings: a day's search sends only the day's numbers, which the server refuses; the list shows the error
+        // and stays empty, and its edit button opens nothing while no invoice is listed.
+        [Fact]
+        public void TheInvoiceListOpensFromItsItemButItsDaySearchIsHidden()
+        {
+            using (PellaLio.frmMain main = MainWindow())
+            {
+                Ui.Field<ButtonItem>(main, "buttonItem65").PerformClick();
+                frmhoadon_dieuchinh list = Application.OpenForms.OfType<frmhoadon_dieuchinh>().Single();
+                Assert.True(list.Visible);
+                Assert.Same(Ui.Field<SuperTabControl>(main, "superTabControl1").SelectedTab, list.Parent);
+                Assert.Equal("admin", list.TAIKHOAN);
+                Ui.Field<CheckBox>(list, "chk_ngay").Checked = true;
+                Ui.Field<DateTimeInput>(list, "dtpickerngay").Value = new DateTime(2031, 5, 6);
+                Assert.Equal(new[] { "" }, Press(list, "btnxem"));
+                Assert.Equal(0, Ui.Field<DataGridView>(list, "dataGridView1").RowCount);
+                Assert.Empty(Press(list, "btn_sua"));
+                Assert.Empty(Application.OpenForms.OfType<frmhoadon_dieuchinh_sua>());
+            }
+        }
+
+        // Job 2: the customer and VIP-card pickers, as the edit's OpenCustomerSearch (Show, GetData) and OpenVipCardDialog
+        // (ShowDialog, GetThe) open them, hand back what the edit's Getkhachhang_hd and Getthevip put on the invoice.
+        [Fact]
+        public void TheEditsPickersHandBackTheCustomerAndTheVipDiscount()
+        {
+            string key = Key(), customer = "KH" + key;
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (@p0, @p1, '0908', @p2)", customer, "Khách " + key, "CS" + key);
+            Run("INSERT INTO BOOKINGBAN (MABK, MAKH) VALUES (@p0, @p1)", "BK" + key, customer);
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, phantram_giamgia) VALUES (@p0, @p1, 15)", "MC" + key, "Vàng " + key);
+            Run("INSERT INTO TheVIP (MaThe, MaKhachHang, LoaiThe, MaSoThe) VALUES (@p0, @p1, @p2, @p3)", "TV" + key, customer, "Vàng " + key, "SO" + key);
+            string[] handed = null;
+            using (frmtimkhachhang_suadatban search = new frmtimkhachhang_suadatban())
+            {
+                search.GetData += (makh, tenkh, sdt, manv, mabk) => handed = new[] { makh, tenkh, sdt, manv, mabk };
+                search.Show();
+                Pick(search, "txttimkiem", customer, "dgvkhachhang");
+                Assert.False(search.Visible);
+            }
+            Assert.Equal(new[] { customer, "Khách " + key, "0908", "CS" + key, "BK" + key }, handed);
+
+            string discount = null;
+            frmdatban_thevip vip = new frmdatban_thevip();
+            vip.GetThe += giamgia => discount = giamgia;
+            Ui.While<frmdatban_thevip>(() => vip.ShowDialog(), dialog => Pick(dialog, "txttimkiem", "SO" + key, "dgvthevip"));
+            Assert.Equal("15", discount);
         }
 
         [Fact]
@@ -135,16 +186,52 @@ namespace PellaLio.Tests
         }
 
         // The edit dialog's designer puts the order grid's columns into an array whose length and positions are hidden
-        // constants (read as 0): the first store is out of the array's bounds, so the dialog can't be created, and
-        // nothing it opens can be reached from it.
+        // constants (read as 0): the first store is out of the array's bounds, so the list's edit button can't create it
+        // (the program's handler of unhandled errors gets the exception), and nothing it opens can be reached from it.
         [Fact]
         public void TheInvoiceEditCannotBeCreatedWithItsHiddenColumnPositions()
         {
-            // As frmhoadon_dieuchinh.btn_sua_Click creates it.
-            Assert.Throws<IndexOutOfRangeException>(() => new frmhoadon_dieuchinh_sua());
+            // OnInvoiceAdjustmentClick: new, the account, in a tab. The list's query is hidden, so the invoice row the edit
+            // button needs is bound here in its place.
+            frmhoadon_dieuchinh list = new frmhoadon_dieuchinh { TAIKHOAN = "admin" };
+            using (Ui.InTab(list))
+            {
+                DataTable invoices = new DataTable();
+                invoices.Columns.Add("");
+                invoices.Rows.Add("HD" + Key());
+                Ui.Field<DataGridView>(list, "dataGridView1").DataSource = invoices;
+                Assert.Throws<IndexOutOfRangeException>(() => Ui.Field<Button>(list, "btn_sua").PerformClick());
+                Assert.Empty(Application.OpenForms.OfType<frmhoadon_dieuchinh_sua>());
+            }
         }
 
         #region helpers
+        /// <summary>
+        /// The main window as Program.cs starts it, shown: its Load clicks the login item and admin / admin logs in; the
+        /// account's menu query is hidden and fails, so the Load's catch opens the server settings (closed here).
+        /// </summary>
+        internal static PellaLio.frmMain MainWindow()
+        {
+            PellaLio.frmMain main = new PellaLio.frmMain();
+            Ui.While<frmdangnhap>(() => main.Show(), login =>
+            {
+                Ui.Type(login, "AccountBox", "admin");
+                Ui.Type(login, "txtmatkhau", "admin");
+                Assert.Empty(Ui.Click(login, "btndongy"));
+            });
+            return main;
+        }
+
+        /// <summary>Clicks the button the screen keeps in that field (its name is hidden); returns the captions of the dialogs it opened.</summary>
+        internal static List<string> Press(Form form, string field)
+        {
+            using (DialogGuard guard = new DialogGuard(form))
+            {
+                Ui.Field<Button>(form, field).PerformClick();
+                return guard.Captions;
+            }
+        }
+
         /// <summary>As frmhoadon_dieuchinh_sua.OpenCancelBillForm fills it from the invoice on screen.</summary>
         static frmhoadon_dieuchinh_huybill CancelDialog(string bill, string table, string key)
         {
@@ -228,9 +315,11 @@ namespace PellaLio.Tests
         }
 
         /// <summary>Chooses the row found for <paramref name="search"/> in the picker that is open, by double-click.</summary>
-        static void Pick<T>(string searchBox, string search, string gridName) where T : Form
+        static void Pick<T>(string searchBox, string search, string gridName) where T : Form =>
+            Pick(Application.OpenForms.OfType<T>().Last(), searchBox, search, gridName);
+
+        static void Pick(Form picker, string searchBox, string search, string gridName)
         {
-            T picker = Application.OpenForms.OfType<T>().Last();
             Ui.Type(picker, searchBox, search);
             DataGridView grid = Ui.Find<DataGridView>(picker, gridName);
             Assert.Equal(search, grid.Rows[0].Cells[0].Value);
