@@ -1,4 +1,6 @@
+using System.Data.SqlClient;
 using System.Globalization;
+using DevComponents.DotNetBar;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using DevComponents.Editors.DateTimeAdv;
@@ -156,6 +158,89 @@ namespace PellaLio.Tests
             Ui.Type(form, "txt_hoadon_kemtheo", "1235");
             Ui.Click(form, "btnOk");
             Assert.Equal("CT2", ((DataTable)report.DataSources.Single().Value).Rows.Cast<DataRow>().Single()["machungtu_banhang"]);
+        }
+
+        // Table sales for accounting: frmMain.OpenTableSalesAccountingReport (buttonItem57) hosts the report in a tab; its
+        // Load sets the pickers to today. Its queries are hidden strings: each ticked range (day, month, year, from-to)
+        // sends only its numbers, which the server refuses, so each shows its error and the grid stays empty.
+        [Fact]
+        public void TableSalesReportOpensFromItsItemButItsRangesQueriesAreHidden()
+        {
+            using (PellaLio.frmMain main = AdjustTests.MainWindow())
+            {
+                Ui.Field<ButtonItem>(main, "buttonItem57").PerformClick();
+                frmbaocao_hangban_ketoan form = AdjustTests.InTab<frmbaocao_hangban_ketoan>(main);
+                Assert.Equal("admin", form.TAIKHOAN);
+                Assert.Equal(DateTime.Today, Ui.Field<DateTimeInput>(form, "dtpStartDate_KT").Value);
+                foreach (string range in new[] { "checkBox3", "checkBox2", "checkBox1", "chkAll" })
+                    Ui.Field<CheckBox>(form, range).Checked = true;
+                Assert.Equal(Enumerable.Repeat("Thông báo", 4), AdjustTests.Press(form, "btnTimKiem"));
+                Assert.Null(Ui.Field<DataGridView>(form, "grdData").DataSource);
+            }
+        }
+
+        // The counter report: frmMain.OpenCounterReport (buttonItem40) shows it as a dialog for the account. Its queries are
+        // hidden strings: the Load's employee lookup shows its error and the counter code's lookup throws (to the program's
+        // handler of unhandled errors), so both stay empty; "get data" shows one error for each of its eleven figures and
+        // one for the closing balance it can't add up; the print's check query throws before anything is saved or printed.
+        [Fact]
+        public void CounterReportOpensFromItsItemButItsQueriesAreHidden()
+        {
+            List<string> loading = null;
+            List<Exception> unhandled = Unhandled(() =>
+            {
+                using (PellaLio.frmMain main = AdjustTests.MainWindow())
+                    loading = Ui.While<frmbaocao_quay_cashier>(() => Ui.Field<ButtonItem>(main, "buttonItem40").PerformClick(), form =>
+                    {
+                        Assert.Equal("admin", form.USER);
+                        Assert.Equal("", form.txtmanv.Text);
+                        Assert.Equal("", Ui.Field<Control>(form, "txtMaQuay").Text);
+                        Assert.Equal(Enumerable.Repeat("", 12), AdjustTests.Press(form, "btnLayDuLieu"));
+                        Assert.Equal("", Ui.Field<Control>(form, "TxtThuTienMat").Text);
+                        Assert.Throws<SqlException>(() => Ui.Field<Button>(form, "btnInBaoCao").PerformClick());
+                        Assert.Null(Ui.Field<CrystalReportViewer>(form, "CrystalReportViewer1").ReportSource);
+                    });
+            });
+            Assert.Equal(new[] { "" }, loading);
+            Assert.IsType<SqlException>(unhandled.Single());
+        }
+
+        [Fact]
+        public void CounterReportRefusesLettersInTheParkingFee()
+        {
+            // OpenCounterReport: new, the account, ShowDialog.
+            frmbaocao_quay_cashier report = new frmbaocao_quay_cashier { USER = "admin" };
+            KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('5');
+            List<string> refused = null;
+            Unhandled(() => Ui.While<frmbaocao_quay_cashier>(() => report.ShowDialog(), form =>
+            {
+                using (DialogGuard guard = new DialogGuard(form))
+                {
+                    Ui.Raise(Ui.Field<Control>(form, "TxtTGX"), "OnKeyPress", letter);
+                    Ui.Raise(Ui.Field<Control>(form, "TxtTGX"), "OnKeyPress", digit);
+                    refused = guard.Captions;
+                }
+            }));
+            Assert.Equal(new[] { "" }, refused);
+            Assert.True(letter.Handled);
+            Assert.False(digit.Handled);
+        }
+
+        /// <summary>Runs the steps; returns the exceptions that reached Application.ThreadException meanwhile (Program.cs shows them).</summary>
+        static List<Exception> Unhandled(Action steps)
+        {
+            List<Exception> unhandled = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler note = (s, e) => unhandled.Add(e.Exception);
+            Application.ThreadException += note;
+            try
+            {
+                steps();
+            }
+            finally
+            {
+                Application.ThreadException -= note;
+            }
+            return unhandled;
         }
 
         [Fact]
