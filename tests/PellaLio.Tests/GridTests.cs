@@ -1,9 +1,9 @@
 namespace PellaLio.Tests
 {
     /// <summary>
-    /// The table grid and what it opens: the table move and merge dialogs and the invoice reprint (new and
-    /// ShowDialog, as the grid's handlers open them), the work table (a tab, as frmMain.OpenWorkForm opens it) and
-    /// the reprint's employee confirmation.
+    /// The table grid (frmMain.OpenTableList, ribbon buttonItem21, after the first account's login) and what it opens:
+    /// the booking add and edit from its table buttons, the table move and merge dialogs and the invoice reprint from
+    /// its buttons; the work table (frmMain.OpenWorkForm, buttonItem4) and the reprint's employee confirmation.
     /// </summary>
     [Collection("Database")]
     public class GridTests
@@ -15,19 +15,102 @@ namespace PellaLio.Tests
             server.PointSettingsHere();
         }
 
+        // ---- Job 1: the grid ----
+
         [Fact]
-        public void MovingABookingChecksBothTablesButItsStatementsAreHidden()
+        public void TheGridOpensInATabAndRedrawsItsTablesFromTheBookingState()
+        {
+            // A table of the floor (its number numeric, as the redraw's order needs), free.
+            string table = new Random().Next(100000, 999999).ToString();
+            Run("INSERT INTO company (id) VALUES (@p0)", int.Parse(table));
+            Run("INSERT INTO tblBan (so_ban, ten, id_company) VALUES (@p0, N'Bàn', @p1)", table, int.Parse(table));
+            Run("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES (@p0, 0)", table);
+            using (PellaLio.frmMain main = MainWindow())
+            {
+                frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
+                Assert.Equal("admin", grid.taikhoan_danhsachban);
+                // The redraw reads the floor's tables, a dot a table; a free one has no state to show.
+                Assert.Empty(Redraw(grid));
+                Assert.Equal("Vẽ bàn." + Environment.NewLine + " coomple", Progress(grid));
+                // Booked, as the booking add marks it; S redraws. The state is found, but the buttons' names (the
+                // table numbers) are hidden, so no button has the table's number and the colouring fails in a box.
+                Run("UPDATE DB_BAN SET TINHTRANGBAN = 2 WHERE MABAN = @p0", table);
+                Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.S));
+                Assert.Equal(new[] { "" }, Redraw(grid));
+            }
+            Assert.NotEmpty(Rows("SELECT * FROM NhatKyHeThong WHERE TaiKhoan = 'admin' AND ChucNang = 'FrmNhaphangmuahang'").Rows);
+        }
+
+        [Fact]
+        public void TheTableButtonsOpenTheBookingAddForAFreeTableAndTheEditForABookedOne()
+        {
+            Run("INSERT INTO DB_NHANVIEN (MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT, MATAIKHOAN, BOPHAN) VALUES "
+                + "(@p0, N'Thu ngân', '01/01/1990', '0901', 'admin', N'Quầy')", "TN" + id);
+            // The table whose number (Soban) is "", the hidden caption that the buttons of frmdanhsachban_new.5.cs
+            // look up, has an open booking.
+            Run("INSERT INTO Ban (maban, Soban) VALUES (@p0, '')", "E" + id);
+            Run("INSERT INTO DB_DATBAN (MADATBAN, MABAN, ISDELETE) VALUES (@p0, @p1, '0')", "D" + id, "E" + id);
+            using (PellaLio.frmMain main = MainWindow())
+            {
+                frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
+                Redraw(grid);
+                // TableButton1 looks its caption up in tblBan: hidden, it names no table, so the booking add opens
+                // for the cashier logged in, on that table; its colour is refreshed after it closes.
+                string[] add = null;
+                Ui.While<frmdatban_cashier_them>(() => Ui.Field<Button>(grid, "TableButton1").PerformClick(),
+                    form => add = new[] { form.USER, form.cmbban.Text, form.txtmanv.Text });
+                Assert.Equal(new[] { "admin", "", "TN" + id }, add);
+                // TableButton44 finds the open booking and creates the booking edit, which its hidden column
+                // positions stop (BookingTests.TheBookingEditScreenCannotBeBuiltWithItsHiddenColumnPositions).
+                Assert.Throws<IndexOutOfRangeException>(() => Ui.Field<Button>(grid, "TableButton44").PerformClick());
+                // TableButton13's lookup is a hidden query, read as "": it stops there.
+                Assert.Throws<InvalidOperationException>(() => Ui.Field<Button>(grid, "TableButton13").PerformClick());
+            }
+        }
+
+        [Fact]
+        public void TheMoveAndMergeKeysWaitForTheRedraw()
+        {
+            using (PellaLio.frmMain main = MainWindow())
+            {
+                frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
+                // The first redraw holds the buttons disabled: Q (move) and W (merge) open nothing.
+                using (DialogGuard guard = new DialogGuard(grid))
+                {
+                    Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Q));
+                    Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.W));
+                    Assert.Empty(guard.Captions);
+                }
+                Redraw(grid);
+                bool opened = false;
+                Ui.While<frmdatban_chuyenban>(() => Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Q)), form => opened = true);
+                Assert.True(opened);
+                Redraw(grid);
+            }
+        }
+
+        [Fact]
+        public void MovingFromTheGridChecksBothTablesButItsStatementsAreHidden()
         {
             Run("INSERT INTO HD_SALES_TABLE (TABLE_ID, STATUS) VALUES ('S" + id + "', 'O'), ('T" + id + "', 'O')");
-            using (frmdatban_chuyenban form = new frmdatban_chuyenban())
+            using (PellaLio.frmMain main = MainWindow())
             {
-                form.Show();
-                form.SourceCombo.Text = "S" + id;
-                form.cmbden.Text = "T" + id;
-                // Both tables have an open sale, so the move runs; its statements are hidden strings, read as "",
-                // so the server gets the bare table code, refuses it, and the move is rolled back.
-                Assert.Equal(new[] { "Thông báo lỗi" }, Press(form, "btnChuyenBan"));
-                Assert.True(form.Visible);
+                frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
+                Redraw(grid);
+                List<string> captions = null;
+                Ui.While<frmdatban_chuyenban>(() => Ui.Field<Button>(grid, "ExportButton").PerformClick(), form =>
+                {
+                    form.SourceCombo.Text = "S" + id;
+                    form.cmbden.Text = "T" + id;
+                    // Both tables have an open sale, so the move runs; its statements are hidden strings, read as "",
+                    // so the server gets the bare table code, refuses it, and the move is rolled back.
+                    captions = Press(form, "btnChuyenBan");
+                    Assert.True(form.Visible);
+                });
+                Assert.Equal(new[] { "Thông báo lỗi" }, captions);
+                // Once the dialog is closed the grid redraws its tables: its progress ends a second time.
+                Redraw(grid);
+                Assert.Equal(2, Progress(grid).Split('\n').Count(line => line.StartsWith(" coomple")));
             }
         }
 
@@ -54,17 +137,25 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void MergingTablesMovesTheSecondTablesBookingsToTheFirst()
+        public void MergingFromTheGridMovesTheSecondTablesBookingsToTheFirst()
         {
             SeedMerge();
-            frmdatban_gopban_nhap form = new frmdatban_gopban_nhap();
-            form.Show();
-            Ui.Type(form, "txtban1", "G1" + id);
-            Ui.Type(form, "txtban2", "G2" + id);
-            List<string> captions = Press(form, "buttonX1", dialog => dialog is frmdatban_gopban_confims
-                && dialog.BeginInvoke(new Action(() => Ui.Find<Button>(dialog, "btndongy").PerformClick())) != null);
-            Assert.Equal(new[] { "Gộp bàn", "Thông báo" }, captions);
-            Assert.True(form.IsDisposed);
+            using (PellaLio.frmMain main = MainWindow())
+            {
+                frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
+                Redraw(grid);
+                List<string> captions = null;
+                Ui.While<frmdatban_gopban_nhap>(() => Ui.Field<Button>(grid, "RefreshButton").PerformClick(), form =>
+                {
+                    Ui.Type(form, "txtban1", "G1" + id);
+                    Ui.Type(form, "txtban2", "G2" + id);
+                    captions = Press(form, "buttonX1", dialog => dialog is frmdatban_gopban_confims
+                        && dialog.BeginInvoke(new Action(() => Ui.Find<Button>(dialog, "btndongy").PerformClick())) != null);
+                    Assert.False(form.Visible);
+                });
+                Assert.Equal(new[] { "Gộp bàn", "Thông báo" }, captions);
+                Redraw(grid);
+            }
             Assert.Equal("G1" + id, Rows("SELECT MABAN FROM DB_DATBAN WHERE MADATBAN = 'D" + id + "'").Rows[0][0]);
             Assert.Equal(0, Convert.ToInt32(Rows("SELECT TINHTRANGBAN FROM DB_BAN WHERE MABAN = 'G2" + id + "'").Rows[0][0]));
         }
@@ -83,6 +174,54 @@ namespace PellaLio.Tests
                 Assert.True(form.Visible);
             }
             Assert.Equal("G2" + id, Rows("SELECT MABAN FROM DB_DATBAN WHERE MADATBAN = 'D" + id + "'").Rows[0][0]);
+        }
+
+        // ---- Job 4: the invoice reprint ----
+
+        [Fact]
+        public void TheReprintOpensFromTheGridButItsReaderAndInvoiceLookupsAreHidden()
+        {
+            string staff = new Random().Next(100000, 999999).ToString();
+            Run("INSERT INTO Staffs (Staff_Id, Staff_Name, Department_id, Position, Group1, Fingerprint1) VALUES "
+                + "('" + staff + "', N'Thu ngân " + id + "', 'PB1', N'Thu ngân', N'Ca 1', 'finger-" + id + "')");
+            List<Exception> escaped = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => escaped.Add(e.Exception);
+            Application.ThreadException += onError;
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + id);
+            try
+            {
+                using (PellaLio.frmMain main = MainWindow())
+                {
+                    frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
+                    Redraw(grid);
+                    bool shown = false;
+                    Ui.While<frminlaihoadon>(() => Ui.Field<Button>(grid, "SearchButton").PerformClick(), form =>
+                    {
+                        shown = true;
+                        // The reader is listed, but the lookup of its settings is a hidden query: the Load stops there,
+                        // before the fingers are loaded and identifying starts, so the finger on the reader names no one.
+                        Assert.Equal("1", Ui.Field<Control>(form, "cmbCamBien").Text);
+                        for (int i = 0; i < 20; i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(10);
+                        }
+                        Assert.Equal("", Ui.Field<Control>(form, "txtTimKiem").Text);
+                        // Its check of the employee compares hidden texts, so it passes; the copies to print come from
+                        // a settings file that the Load never read (none), so Reprint prints nothing and closes.
+                        Assert.Empty(Press(form, "btnInLai"));
+                        Assert.False(form.Visible);
+                    });
+                    Assert.True(shown);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+                Application.ThreadException -= onError;
+            }
+            Assert.IsType<System.Data.SqlClient.SqlException>(Assert.Single(escaped));
+            Assert.NotEmpty(Rows("SELECT * FROM NhatKyHeThong WHERE TaiKhoan = 'admin' AND ThaoTac = '[dbo].[tblHoaDonThanhToan]'").Rows);
         }
 
         [Fact]
@@ -137,14 +276,9 @@ namespace PellaLio.Tests
             ConnectionSettings.Run("INSERT INTO CTCONGTRUNH (CONGTRUNH, ThangNam) VALUES (@a, @now), (@b, @now), (@a, @before)",
                 new System.Data.SqlClient.SqlParameter("@a", "A" + id), new System.Data.SqlClient.SqlParameter("@b", "B" + id),
                 new System.Data.SqlClient.SqlParameter("@now", now), new System.Data.SqlClient.SqlParameter("@before", now.AddMonths(-1)));
-            using (Form host = new Form())
+            using (PellaLio.frmMain main = MainWindow())
             {
-                // As frmMain.OpenWorkForm opens it: TopLevel off (a hidden constant, read as 0), in the tab's panel, shown.
-                frmbanlamviec form = new frmbanlamviec();
-                form.TopLevel = false;
-                host.Controls.Add(form);
-                host.Show();
-                form.Show();
+                frmbanlamviec form = OpenTab<frmbanlamviec>(main, "buttonItem4");
                 // The month of the server's day; the project picked, then another, then all of them.
                 Ui.Find<ComboBox>(form, "cbTimKiem").SelectedValue = "B" + id;
                 Assert.Equal(new[] { "B" + id }, Projects(form));
@@ -160,6 +294,54 @@ namespace PellaLio.Tests
             .Select(r => Convert.ToString(r["CONGTRUNH"])).Where(p => p.EndsWith(id)).OrderBy(p => p).ToArray();
 
         // ---- driving the screens ----
+
+        /// <summary>frmMain as the program starts it: shown, its login answered with the first account; the other dialogs of its start are closed.</summary>
+        static PellaLio.frmMain MainWindow()
+        {
+            PellaLio.frmMain main = new PellaLio.frmMain();
+            Ui.While<frmdangnhap>(main.Show, login =>
+            {
+                Ui.Type(login, "AccountBox", "admin");
+                Ui.Type(login, "txtmatkhau", "admin");
+                Ui.Click(login, "btndongy");
+            });
+            return main;
+        }
+
+        /// <summary>Clicks the main window's ribbon item; returns the screen it put in a tab.</summary>
+        static T OpenTab<T>(PellaLio.frmMain main, string item) where T : Form
+        {
+            Ui.Field<DevComponents.DotNetBar.ButtonItem>(main, item).PerformClick();
+            return Descendants(main).OfType<T>().Single();
+        }
+
+        static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in Descendants(child))
+                    yield return inner;
+            }
+        }
+
+        /// <summary>Lets the grid's redraw (its background worker) run to its end; returns the captions of the boxes it showed.</summary>
+        static List<string> Redraw(frmdanhsachban_new grid)
+        {
+            System.ComponentModel.BackgroundWorker worker = Ui.Field<System.ComponentModel.BackgroundWorker>(grid, "LoadWorker");
+            using (DialogGuard guard = new DialogGuard(grid))
+            {
+                while (worker.IsBusy)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(1);
+                }
+                return guard.Captions;
+            }
+        }
+
+        /// <summary>The redraw's progress as the grid shows it: "Vẽ bàn", a dot a table, then how it ended.</summary>
+        static string Progress(frmdanhsachban_new grid) => Ui.Field<Control>(grid, "PhoneTextBox").Text;
 
         /// <summary>
         /// Clicks the screen's button (found by its field: some screens hide their control names) while each modal dialog
