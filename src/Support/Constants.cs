@@ -5,8 +5,9 @@
 // scale dimensions, fill weights). vbCrLf is not hidden.
 // Whole numbers whose receiver refuses 0 while a screen is created, shown or loaded (a timer's Interval, a date's
 // year, month and day, a grid's AutoSizeColumnsMode, RowHeadersWidth or column Width throw; a loop stepping by 0
-// never ends; a 0 x 0 tab area overflows Mono's layout) read as that receiver's own default value, never the hidden
-// one: ReceiverDefaults holds those ids, grouped by kind. Every other id reads 0.
+// never ends; a 0 x 0 tab area overflows Mono's layout, a 0-wide grid with no columns fails Mono's painting) read as
+// that receiver's own default value, never the hidden one: ReceiverDefaults holds those ids, grouped by kind. Every
+// other id reads 0.
 // Files that import both Support and Microsoft.VisualBasic mean this class by Constants (vbCrLf included).
 global using Constants = Support.Constants;
 
@@ -47,6 +48,9 @@ namespace Support
 			// Sizes that Mono can't lay out at 0, the receiver's default size: the main window's tab area, 200 x 100 (a TabControl's
 			// default; a screen filling a 0 x 0 tab recurses until the stack overflows): frmMain.Designer.cs
 			{ 131736, 200 }, { 131740, 100 },
+			// and a grid with no columns, 240 x 150 (a DataGridView's default; narrower than its row headers, Mono paints a
+			// scroll bar sized by a first column that is not there and throws at every paint): frmdatban_thevoucher.cs
+			{ 20636, 240 }, { 20640, 150 },
 		};
 
 		internal static int ReadConstant(int id) { return ReceiverDefaults.TryGetValue(id, out int value) ? value : 0; }

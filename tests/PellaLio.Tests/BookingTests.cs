@@ -152,6 +152,81 @@ namespace PellaLio.Tests
             Assert.Throws<IndexOutOfRangeException>(() => new frmdatban_cashier_sua());
         }
 
+        // ---- Job 3: the voucher card ----
+
+        /// <summary>
+        /// Shows the voucher card as the booking edit's voucher button (OpenVoucherForm) creates it: new, its Getthevoucher
+        /// delegate, ShowDialog; <paramref name="act"/> acts on it once open. Returns what it handed back (null: nothing)
+        /// and the exceptions that escaped its handlers.
+        /// </summary>
+        static (string[] Handed, List<Exception> Escaped) ShowVoucherCard(Action<frmdatban_thevoucher> act)
+        {
+            string[] handed = null;
+            List<Exception> escaped = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler onError = (s, e) => escaped.Add(e.Exception);
+            Application.ThreadException += onError;
+            try
+            {
+                frmdatban_thevoucher card = new frmdatban_thevoucher();
+                card.Getthevoucher = (code, amount, employee) => handed = new[] { code, amount, employee };
+                Ui.While<frmdatban_thevoucher>(() => card.ShowDialog(), act);
+            }
+            finally
+            {
+                Application.ThreadException -= onError;
+            }
+            return (handed, escaped);
+        }
+
+        [Fact]
+        public void TheVoucherCardListsTheReaderButItsLookupsAreHidden()
+        {
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + id);
+            try
+            {
+                var (handed, escaped) = ShowVoucherCard(card =>
+                {
+                    // The reader is listed, but the lookup of its settings is a hidden query: the Load stops there,
+                    // before identifying starts, so the finger on the reader names no employee.
+                    Assert.Equal("1", Ui.Field<Control>(card, "cboloaithietbi").Text);
+                    for (int i = 0; i < 20; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(10);
+                    }
+                    Assert.Equal("", Ui.Field<Control>(card, "txtmavancay").Text);
+                    // The voucher search is a hidden query too: the server refuses it and the card shows why.
+                    using (DialogGuard guard = new DialogGuard(card))
+                    {
+                        Ui.Field<Control>(card, "txttimkiem").Text = "V" + id;
+                        Assert.Equal(new[] { "" }, guard.Captions);
+                    }
+                    Assert.Null(Ui.Field<DataGridView>(card, "dataaddviewthevoucher").DataSource);
+                });
+                Assert.IsType<System.Data.SqlClient.SqlException>(Assert.Single(escaped));
+                Assert.Null(handed);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+            }
+        }
+
+        [Fact]
+        public void TheVoucherCardRefusesAVoucherWithoutAConfirmedEmployee()
+        {
+            var (handed, _) = ShowVoucherCard(card =>
+            {
+                using (DialogGuard guard = new DialogGuard(card))
+                {
+                    Ui.Raise(Ui.Field<DataGridView>(card, "dataaddviewthevoucher"), "OnDoubleClick", EventArgs.Empty);
+                    Assert.Equal(new[] { "" }, guard.Captions);
+                }
+                Assert.True(card.Visible);
+            });
+            Assert.Null(handed);
+        }
+
         // ---- driving the screens ----
 
         /// <summary>Makes the row whose column holds the value current and double-clicks it.</summary>
