@@ -3,7 +3,7 @@ namespace PellaLio.Tests
     /// <summary>
     /// Cashier booking: the table grid (frmdanhsachban_new) opens frmdatban_cashier_them for a free table and
     /// frmdatban_cashier_sua for a booked one, each with new, USER, the table number and ShowDialog; the pickers
-    /// and dialogs open from those screens' own handlers.
+    /// and dialogs open from those screens' own handlers; the voucher card as the booking edit's voucher button opens it.
     /// </summary>
     [Collection("Database")]
     public class BookingTests

@@ -55,7 +55,8 @@ namespace PellaLio.Tests
                 frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
                 Redraw(grid);
                 // TableButton1 looks its caption up in tblBan: hidden, it names no table, so the booking add opens
-                // for the cashier logged in, on that table; its colour is refreshed after it closes.
+                // for the cashier logged in, on that table. (Its colour, refreshed after it closes, is looked up by
+                // the same caption: no state.)
                 string[] add = null;
                 Ui.While<frmdatban_cashier_them>(() => Ui.Field<Button>(grid, "TableButton1").PerformClick(),
                     form => add = new[] { form.USER, form.cmbban.Text, form.txtmanv.Text });
@@ -207,8 +208,9 @@ namespace PellaLio.Tests
                             System.Threading.Thread.Sleep(10);
                         }
                         Assert.Equal("", Ui.Field<Control>(form, "txtTimKiem").Text);
-                        // Its check of the employee compares hidden texts, so it passes; the copies to print come from
-                        // a settings file that the Load never read (none), so Reprint prints nothing and closes.
+                        // Its check of the employee compares hidden texts, so it passes; the number of copies is a hidden
+                        // constant (0) until a settings file (its name hidden too) is read, which the Load never reaches:
+                        // Reprint prints nothing and closes.
                         Assert.Empty(Press(form, "btnInLai"));
                         Assert.False(form.Visible);
                     });
@@ -329,9 +331,10 @@ namespace PellaLio.Tests
         static List<string> Redraw(frmdanhsachban_new grid)
         {
             System.ComponentModel.BackgroundWorker worker = Ui.Field<System.ComponentModel.BackgroundWorker>(grid, "LoadWorker");
+            DateTime until = DateTime.Now.AddSeconds(30);
             using (DialogGuard guard = new DialogGuard(grid))
             {
-                while (worker.IsBusy)
+                while (worker.IsBusy && DateTime.Now < until)
                 {
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(1);
