@@ -47,6 +47,8 @@ namespace Support
 			// Sizes that Mono can't lay out at 0, the receiver's default size: the main window's tab area, 200 x 100 (a TabControl's
 			// default; a screen filling a 0 x 0 tab recurses until the stack overflows): frmMain.Designer.cs
 			{ 131736, 200 }, { 131740, 100 },
+			// Grids' size, 240 x 150 (a DataGridView's default; under Mono an empty grid 0 wide throws at every paint, sizing a scroll bar by a first column it lacks): frmnhacungcap.Designer.cs, JalteZo/Admin/frmmasokhuyenmai.cs, frmmuahang_them.Designer.cs
+			{ 173964, 240 }, { 173968, 150 }, { 172328, 240 }, { 172332, 150 }, { 30136, 240 }, { 30140, 150 },
 		};
 
 		internal static int ReadConstant(int id) { return ReceiverDefaults.TryGetValue(id, out int value) ? value : 0; }

@@ -222,13 +222,17 @@ namespace PellaLio.Tests
             Invoice("HD-S1", day.AddHours(12), 120000, 100000, guests: 4);
             Invoice("HD-S2", day.AddHours(19), 60000, 50000, guests: 2);
             Invoice("HD-S3", day.AddHours(20), 80000, 80000, deleted: 1);
-            PellaLio.frmdoanhthunhanvien_baocao form = Ui.InTab(new PellaLio.frmdoanhthunhanvien_baocao(), host);
-            Check(form, "checkBoxX2");
-            Day(form, "cbo_daycurren", day);
-            Assert.Empty(Ui.Click(form, "btnsearch"));
-            Assert.Equal(150000.0.ToString("###,###,###"), Ui.Find<Control>(form, "txtTongTienMat_ChiLuy").Text);
-            Assert.Equal(80000.0.ToString("###,###,###"), Ui.Find<Control>(form, "txtTongHuyGD_ChiLuy").Text);
-            Assert.Equal("6", Ui.Find<Control>(form, "txtTongSoKhach_ChiLuy").Text);
+            // frmMain.OpenStaffRevenueReport (buttonItem54): the report in a tab.
+            using (PellaLio.frmdoanhthunhanvien_baocao form = StockTests.FromRibbon<PellaLio.frmdoanhthunhanvien_baocao>("buttonItem54", out List<Exception> failures))
+            {
+                Assert.Empty(failures);
+                Check(form, "checkBoxX2");
+                Day(form, "cbo_daycurren", day);
+                Assert.Empty(Ui.Click(form, "btnsearch"));
+                Assert.Equal(150000.0.ToString("###,###,###"), Ui.Find<Control>(form, "txtTongTienMat_ChiLuy").Text);
+                Assert.Equal(80000.0.ToString("###,###,###"), Ui.Find<Control>(form, "txtTongHuyGD_ChiLuy").Text);
+                Assert.Equal("6", Ui.Find<Control>(form, "txtTongSoKhach_ChiLuy").Text);
+            }
         }
 
         [Fact]
@@ -238,13 +242,17 @@ namespace PellaLio.Tests
             Invoice("HD-P1", day.AddHours(9), 300000, 250000);
             Invoice("HD-P2", day.AddDays(1).AddHours(9), 40000, 40000);
             Invoice("HD-P3", day.AddDays(3), 70000, 70000);
-            frmdoanhthunhanvien_in form = Ui.InTab(new frmdoanhthunhanvien_in(), host);
-            Day(form, "dtpTuNgay", day);
-            Day(form, "dtpDenNgay", day.AddDays(1));
-            Assert.Empty(Ui.Click(form, "btnIn"));
-            ReportDocument report = (ReportDocument)Ui.Find<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
-            Assert.IsType<CrystalReport_doanhthu_nhanvien>(report);
-            Assert.Equal(290000.0, Convert.ToDouble(((DataTable)report.DataSource).Rows[0]["TongTienMat"]));
+            // frmMain.OpenStaffRevenuePrint (buttonItem55): the print in a tab.
+            using (frmdoanhthunhanvien_in form = StockTests.FromRibbon<frmdoanhthunhanvien_in>("buttonItem55", out List<Exception> failures))
+            {
+                Assert.Empty(failures);
+                Day(form, "dtpTuNgay", day);
+                Day(form, "dtpDenNgay", day.AddDays(1));
+                Assert.Empty(Ui.Click(form, "btnIn"));
+                ReportDocument report = (ReportDocument)Ui.Find<CrystalReportViewer>(form, "crystalReportViewer1").ReportSource;
+                Assert.IsType<CrystalReport_doanhthu_nhanvien>(report);
+                Assert.Equal(290000.0, Convert.ToDouble(((DataTable)report.DataSource).Rows[0]["TongTienMat"]));
+            }
         }
 
         [Fact]

@@ -215,23 +215,47 @@ namespace PellaLio.Tests
         }
 
         // frmMain.OpenWorkHours: new frmgiolamviec, frmgiolamviec_taikhoan, EmployeeId, ID_CHUCNANG, in a tab.
-        // frmsuagiolamviec and frmthemphucapthem read and write through hidden SQL: they open, filled from the list.
+        static frmgiolamviec WorkHours() => Ui.InTab(new frmgiolamviec { frmgiolamviec_taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" });
+
+        // frmsuagiolamviec reads and writes through hidden SQL: it opens, filled from the list.
         [Fact]
-        public void WorkHoursOpenTheirEditAndAllowanceDialogs()
+        public void WorkHoursOpenTheirEditDialogFilledFromTheRow()
         {
             string department = "WH" + Key();
             Run("INSERT INTO GIOLAMVIEC (BOPHAN, GIOVAO, GIORA, NUANGAY_TU, NUANGAY_DEN, CANGAY_TU, CANGAY_DEN) VALUES (@p0, '08:00 AM', '05:00 PM', '2', '4', '6', '8')", department);
             string dayFrom = null, dayTo = null;
-            bool allowance = false;
-            using (frmgiolamviec screen = Ui.InTab(new frmgiolamviec { frmgiolamviec_taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+            using (frmgiolamviec screen = WorkHours())
             {
                 Choose(screen, "dgvgiolamviec", "BOPHAN", department);
                 Ui.Click<frmsuagiolamviec>(screen, "btnsua", d => { dayFrom = d.txtcangay_tu.Text; dayTo = d.txtcangay_den.Text; });
-                Ui.Click<frmthemphucapthem>(screen, "btnphucap", d => allowance = true);
             }
             Assert.Equal("6", dayFrom);
             Assert.Equal("8", dayTo);
-            Assert.True(allowance);
+        }
+
+        // frmgiolamviec's allowance button opens frmthemphucapthem. Its Load lists the departments and their employees through
+        // hidden queries (a message each), so no employee is listed; its check of the chosen employees and its insert are
+        // hidden too: Save, with nobody listed, shows its hidden message (the check's hidden comparison) and writes nothing.
+        [Fact]
+        public void TheAllowanceDialogListsNoEmployeesThroughItsHiddenQueries()
+        {
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Phụ cấp')", "PC" + Key());
+            int listed = -1;
+            List<string> saving = null;
+            List<string> loading;
+            using (frmgiolamviec screen = WorkHours())
+                loading = Ui.Click<frmthemphucapthem>(screen, "btnphucap", d =>
+                {
+                    listed = Ui.Field<DataGridView>(d, "dgvEmployees").Rows.Count;
+                    using (DialogGuard guard = new DialogGuard(d))
+                    {
+                        Ui.Field<Button>(d, "btnSave").PerformClick();
+                        saving = guard.Captions;
+                    }
+                });
+            Assert.Equal(new[] { "", "" }, loading);
+            Assert.Equal(0, listed);
+            Assert.Equal(new[] { "" }, saving);
         }
 
         // frmMain.OnEmployeeFingerprintClick: EmployeeSalesViewFactory.lme(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
@@ -294,9 +318,6 @@ namespace PellaLio.Tests
             Assert.Equal("Tầng 1", Db.Rows("SELECT TEN FROM KHU_VUC WHERE MA = @p0", code).Rows[0][0]);
         }
 
-        // Jobs 1 and 2 wait for part booking: frmkhuvuc_them calls clsDataBase through EmberProbe and OnyxLedger, and
-        // AreaForm, frmquan, frmquan_them and frmquan_sua open it. When they join the build, drop this #if.
-
         // frmMain.OpenAreas: new AreaForm, IDNV, ID_CHUCNANG, in the tab "frmkhuvuc", then TAIKHOAN.
         static AreaForm Areas()
         {
@@ -342,14 +363,16 @@ namespace PellaLio.Tests
         }
 
         // frmkhuvuc_them builds its INSERT and its checks from hidden strings and constants: it opens, nothing more.
-        // frmMain.OpenDistricts: new frmquan, EmployeeId, ID_CHUCNANG, in a tab, then TAIKHOAN. Its buttons are
-        // enabled by the rights (CHUCNANG_NHOM) of the group EmployeeId on the function ID_CHUCNANG.
+        // frmMain.OpenDistricts (buttonItem28): frmquan in a tab with EmployeeId the signed-in employee's code and ID_CHUCNANG
+        // the item's Tag, then TAIKHOAN. Its buttons are enabled by the rights (CHUCNANG_NHOM) of the group EmployeeId on the
+        // function ID_CHUCNANG: the employee's code comes from a hidden query and the item has no Tag, so both are "".
         static frmquan Districts()
         {
-            string group = "G" + Key();
-            Run("INSERT INTO CHUCNANG_NHOM (MaChucNang, MaNhom, Quyen) VALUES (N'frmquan', @p0, N'btnthem,btnxoa,btnsua')", group);
-            frmquan screen = Ui.InTab(new frmquan { EmployeeId = group, ID_CHUCNANG = "frmquan" });
-            screen.TAIKHOAN = "admin";
+            Run("DELETE FROM CHUCNANG_NHOM WHERE MaChucNang = N'' AND MaNhom = N''");
+            Run("INSERT INTO CHUCNANG_NHOM (MaChucNang, MaNhom, Quyen) VALUES (N'', N'', N'btnthem,btnxoa,btnsua')");
+            frmquan screen = StockTests.FromRibbon<frmquan>("buttonItem28", out List<Exception> failures);
+            Assert.Empty(failures);
+            Assert.Equal("admin", screen.TAIKHOAN);
             return screen;
         }
 

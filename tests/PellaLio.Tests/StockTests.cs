@@ -26,6 +26,37 @@ namespace PellaLio.Tests
             return Ui.InTab(form, host, ("IDNV", "NV01"), ("ID_CHUCNANG", "1"));
         }
 
+        /// <summary>
+        /// The program's start, then a ribbon item: frmMain shown (its login answered with admin / admin, the other dialogs of
+        /// its start closed), the item clicked. Returns the screen its handler hosts in a tab (frmMain goes with it) and what
+        /// the screen's Load left to Application.ThreadException, which the program shows in a message box.
+        /// </summary>
+        internal static T FromRibbon<T>(string item, out List<Exception> failures) where T : Form
+        {
+            frmMain main = new frmMain();
+            Ui.Answering(main, main.Show, login =>
+            {
+                Ui.Type(login, "AccountBox", "admin");
+                Ui.Type(login, "txtmatkhau", "admin");
+                Ui.Find<Button>(login, "btndongy").PerformClick();
+            });
+            List<Exception> caught = failures = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler handler = (s, e) => caught.Add(e.Exception);
+            Application.ThreadException += handler;
+            try
+            {
+                using (new DialogGuard(main))
+                    Ui.Field<DevComponents.DotNetBar.ButtonItem>(main, item).PerformClick();
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+            T screen = Ui.Field<Control>(main, "superTabControl1").Controls.Cast<Control>().SelectMany(tab => tab.Controls.OfType<T>()).Single();
+            screen.Disposed += (s, e) => main.Dispose();
+            return screen;
+        }
+
         static string AddWarehouse(string name)
         {
             string ma = "K" + Key();
@@ -123,22 +154,46 @@ namespace PellaLio.Tests
             Assert.DoesNotContain(ma, Ui.Column(grid, "maKHohang"));
         }
 
-        // Job 2: the supplier dialogs, as frmnhacungcap's Add and Edit create them.
+        // Job 2: the supplier dialogs, as frmnhacungcap's Add and Edit create them (those buttons stay off: see below).
         static string AddSupplier(string name)
         {
             Run("INSERT INTO Tblnhacungcap (tennhacungcap, diachi, sodienthoai, sudung) VALUES (@p0, N'Chợ Lớn', '0281', 'True')", name);
             return Convert.ToString(Rows("SELECT mancc FROM Tblnhacungcap WHERE tennhacungcap = @p0", name).Rows[0][0]);
         }
 
+        // Job 2: frmMain.OnSupplierClick (btnSupplier) hosts frmnhacungcap in a tab. Its Load's rights check puts its SQL's
+        // parts into an array whose length and positions are hidden (0), so it stops at the first store; Add, Edit and Delete
+        // start off (hidden flags) and only that check turns them on, so the dialogs below can't be opened from the list.
+        // Refresh runs the list's query, whose text is hidden: the server's error in a message (caption hidden), no rows.
+        [Fact]
+        public void TheSupplierListOpensFromItsRibbonItemWithItsRightsAndListHidden()
+        {
+            AddSupplier("NCC " + Key());
+            using (frmnhacungcap list = FromRibbon<frmnhacungcap>("btnSupplier", out List<Exception> failures))
+            {
+                Assert.IsType<IndexOutOfRangeException>(Assert.Single(failures));
+                Assert.All(new[] { "btnAdd", "btnEdit", "btnDelete" }, button => Assert.False(Ui.Field<Control>(list, button).Enabled));
+                using (DialogGuard guard = new DialogGuard(list))
+                {
+                    Ui.Field<Button>(list, "btnAdd").PerformClick();
+                    Assert.Empty(guard.Captions);
+                    Ui.Field<Button>(list, "btnRefresh").PerformClick();
+                    Assert.Equal(new[] { "" }, guard.Captions);
+                }
+                Assert.Equal(0, Ui.Field<DataGridView>(list, "dgvSuppliers").Rows.Count);
+            }
+        }
+
         /// <summary>Shows the dialog modally over the tab host, as the list's handlers do, and drives it with <paramref name="answer"/>.</summary>
         List<string> ShowAnswering(Form dialog, Action<Form> answer) => Ui.Answering(host, () => dialog.ShowDialog(), answer);
 
-        // Job 2: frmnhacungcap.btnAdd_Click creates frmnhacungcap_them (Support.AddFormHolder), hands it the user and shows it.
+        // Job 2: frmnhacungcap.btnAdd_Click creates frmnhacungcap_them (Support.AddFormHolder), hands it the user (name and code
+        // joined by hidden separators, read as "") and shows it.
         [Fact]
         public void AddingASupplierWritesIt()
         {
             string name = "NCC " + Key();
-            List<string> messages = ShowAnswering(new frmnhacungcap_them { fullname = "Trần Kho (NV01)" }, dialog =>
+            List<string> messages = ShowAnswering(new frmnhacungcap_them { fullname = "Trần KhoNV01" }, dialog =>
             {
                 Ui.Type(dialog, "txttenncc", name);
                 Ui.Type(dialog, "txtdiachi", "12 Lê Lợi");
@@ -151,7 +206,7 @@ namespace PellaLio.Tests
             Assert.Equal("12 Lê Lợi", row["diachi"]);
             Assert.Equal("ncc@example.com", row["email"]);
             Assert.Equal("True", row["sudung"]);
-            Assert.Equal("Trần Kho (NV01)", row["nguoituy"]);
+            Assert.Equal("Trần KhoNV01", row["nguoituy"]);
         }
 
         [Fact]
@@ -173,7 +228,7 @@ namespace PellaLio.Tests
         public void EditingASupplierChangesIt()
         {
             string name = "NCC " + Key(), mancc = AddSupplier(name);
-            frmnhacungcap_sua sua = new frmnhacungcap_sua { fullname = "Trần Kho (NV01)" };
+            frmnhacungcap_sua sua = new frmnhacungcap_sua { fullname = "Trần KhoNV01" };
             sua.txtmancc.Text = mancc;
             sua.txttenncc.Text = name;
             sua.txtdiachi.Text = "Chợ Lớn";
@@ -295,6 +350,56 @@ namespace PellaLio.Tests
             });
             Assert.Equal(new[] { "Thông báo" }, messages);
             Assert.Equal(DBNull.Value, Rows("SELECT nguoisua FROM muahang WHERE maphieu = @p0", maphieu).Rows[0][0]);
+        }
+
+        // Job 3: frmmuahang's add opens the quick purchase entry frmmuahang_them with the user's code and name. Its Load's two
+        // date lists are hidden queries (a message each); the key that opens the supplier picker from the supplier's name and
+        // the one that writes the voucher's header from the goods search are hidden (Keys.None), so Enter does neither; the
+        // header's, lines' and save's SQL is hidden too.
+        [Fact]
+        public void TheQuickPurchaseEntryOpensWithTheUserButItsListsAndKeysAreHidden()
+        {
+            string supplier = "NCC nhanh " + Key();
+            AddSupplier(supplier);
+            int purchases = Rows("SELECT * FROM muahang").Rows.Count;
+            frmmuahang list = InTab(new frmmuahang());
+            List<string> entering = null;
+            List<string> loading = Ui.Click<frmmuahang_them>(list, "btnAdd", entry =>
+            {
+                Assert.Equal("NV01", entry.txtmanv.Text);
+                Assert.Equal("Trần Kho", entry.txttennv.Text);
+                using (DialogGuard guard = new DialogGuard(entry))
+                {
+                    Control tenncc = Ui.Field<Control>(entry, "txttenncc");
+                    tenncc.Text = supplier;
+                    Enter(tenncc);
+                    Enter(Ui.Find<Control>(entry, "cb_manghanghoa"));
+                    entering = guard.Captions;
+                }
+                Assert.Equal("", Ui.Field<Control>(entry, "txtmancc").Text);
+            });
+            Assert.Equal(new[] { "", "" }, loading);
+            Assert.Empty(entering);
+            Assert.Equal(purchases, Rows("SELECT * FROM muahang").Rows.Count);
+        }
+
+        [Fact]
+        public void AQuickPurchaseIsNotSavedBeforeItsHeader()
+        {
+            int purchases = Rows("SELECT * FROM muahang").Rows.Count;
+            frmmuahang list = InTab(new frmmuahang());
+            List<string> saving = null;
+            Ui.Click<frmmuahang_them>(list, "btnAdd", entry =>
+            {
+                using (DialogGuard guard = new DialogGuard(entry))
+                {
+                    Ui.Field<Button>(entry, "btnluu").PerformClick();
+                    saving = guard.Captions;
+                }
+                Assert.True(entry.Visible);
+            });
+            Assert.Single(saving);
+            Assert.Equal(purchases, Rows("SELECT * FROM muahang").Rows.Count);
         }
 
         // Job 3: frmmuahang's delete asks, and on Yes removes the purchase with its lines and its debt.

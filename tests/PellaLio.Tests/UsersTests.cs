@@ -312,6 +312,51 @@ namespace PellaLio.Tests
 
         // ---- 5. Promotion codes: frmmasokhuyenmai with frmmasokhuyenmai_them ----
 
+        // frmMain.OpenPromotionCodes (buttonItem24) hosts frmmasokhuyenmai in a tab with the signed-in account. Its Load's
+        // rights check puts its SQL's parts into an array whose length and positions are hidden (0), so it stops at the
+        // first store; add and delete start off (hidden flags) and only that check turns them on, so the add dialog can't be
+        // opened from the list; its lists' queries are hidden: nothing is listed.
+        [Fact]
+        public void ThePromotionCodeListOpensFromItsRibbonItemWithItsRightsAndListsHidden()
+        {
+            Run("INSERT INTO CauHinhVoucher_Mathe (Mathe) VALUES (@p0)", "KM" + Key());
+            using (JalteZo.Admin.frmmasokhuyenmai list = StockTests.FromRibbon<JalteZo.Admin.frmmasokhuyenmai>("buttonItem24", out List<Exception> failures))
+            {
+                Assert.IsType<IndexOutOfRangeException>(Assert.Single(failures));
+                Assert.Equal("admin", list.TAIKHOAN);
+                Assert.False(Ui.Field<Control>(list, "btn_capnhat").Enabled);
+                Assert.False(Ui.Field<Control>(list, "btn_xoa").Enabled);
+                using (DialogGuard guard = new DialogGuard(list))
+                {
+                    Ui.Field<Button>(list, "btn_capnhat").PerformClick();
+                    Assert.Empty(guard.Captions);
+                }
+                Assert.Equal(0, Ui.Field<DataGridView>(list, "dgv_khuyenmai").Rows.Count);
+            }
+        }
+
+        // frmmasokhuyenmai's add (btn_them_Click) opens frmmasokhuyenmai_them with new and ShowDialog. Its duplicate check is
+        // plain SQL; its insert is built from hidden strings, so "In RA" (wired to the save) shows the server's error, stores
+        // nothing and leaves the dialog open.
+        [Fact]
+        public void ANewPromotionCodeIsNotStoredByItsHiddenInsert()
+        {
+            string code = "KM" + Key();
+            List<string> messages = null;
+            bool open = false;
+            using (JalteZo.Admin.frmmasokhuyenmai_them add = new JalteZo.Admin.frmmasokhuyenmai_them())
+                Ui.While<JalteZo.Admin.frmmasokhuyenmai_them>(() => add.ShowDialog(), dialog =>
+                {
+                    Ui.Type(dialog, "tb_noidung", code);
+                    Ui.Type(dialog, "txtSoluong", "50000");
+                    messages = Ui.Click(dialog, "btnInRaa");
+                    open = dialog.Visible;
+                });
+            Assert.Single(messages);
+            Assert.True(open);
+            Assert.Empty(Rows("SELECT * FROM CauHinhVoucher_Mathe WHERE Mathe = @p0", code).Rows);
+        }
+
         [Fact]
         public void APromotionCodeAlreadyStoredIsRefused()
         {
@@ -330,6 +375,35 @@ namespace PellaLio.Tests
                 Assert.Contains("Mã thẻ " + code + " đã tồn tại", texts[0]);
                 Assert.True(dialog.Visible);
             }
+        }
+
+        // ---- 6. Permissions: frmphanquyen (nothing opens it) ----
+
+        // Its Load lists the permission types through a hidden query, then selects the type at a hidden index (0) of that
+        // empty list, which the combo box refuses: the Load stops there, before the users are listed. The groups follow the
+        // chosen type and the areas the chosen group, so nothing is listed.
+        [Fact]
+        public void ThePermissionScreenStopsAtItsHiddenTypeIndex()
+        {
+            AddAccount();
+            List<Exception> failures = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler handler = (s, e) => failures.Add(e.Exception);
+            Application.ThreadException += handler;
+            try
+            {
+                using (frmphanquyen form = new frmphanquyen { TAIKHOAN = "admin" })
+                using (DialogGuard guard = new DialogGuard(form))
+                {
+                    form.Show();
+                    Assert.Equal(new[] { "" }, guard.Captions);
+                    Assert.All(new[] { "dgv_GroupManager", "dgv_UserManager", "dgv_AreaManager" }, grid => Assert.Equal(0, Ui.Field<DataGridView>(form, grid).Rows.Count));
+                }
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+            Assert.Equal("SelectedIndex", Assert.IsType<ArgumentOutOfRangeException>(Assert.Single(failures)).ParamName);
         }
     }
 }
