@@ -380,7 +380,16 @@ namespace DevComponents.DotNetBar
         public SuperTabControl()
         {
             Tabs = new SubItemsCollection();
-            Tabs.Removing = i => { if (i is SuperTabItem t) TabPages.Remove(t.Page); };
+            Tabs.Removing = i =>
+            {
+                if (!(i is SuperTabItem t))
+                    return;
+                // Mono's TabControl, losing the page that holds the form's active control, lets the form enter it
+                // while it still selects that page, and fails: the active control leaves the page first.
+                if (GetContainerControl() is ContainerControl form && form.ActiveControl != null && t.Page.Contains(form.ActiveControl))
+                    form.ActiveControl = this;
+                TabPages.Remove(t.Page);
+            };
         }
         public SubItemsCollection Tabs { get; }
         public SuperTabControlBox ControlBox { get; } = new SuperTabControlBox();

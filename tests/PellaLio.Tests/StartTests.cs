@@ -173,17 +173,23 @@ namespace PellaLio.Tests
             }
         }
 
-        // Main window job 3: the logout item (buttonItem3, HandleFormLoad) clears the account; its permissions step
-        // then turns the login item off (hidden constant 132960), so the ribbon offers no second login.
+        // Main window job 3: the logout item (buttonItem3, HandleFormLoad) closes the open tabs (its loop's start
+        // and steps are hidden, 0: it removes the first tab until none is left) and clears the account; its
+        // permissions step then turns the login item off (hidden constant 132960), so the ribbon offers no second
+        // login, and its exit flag (133304 against 133324) keeps the program running.
         [Fact]
         public void TheLogoutClearsTheAccount()
         {
             using (frmMain main = Start("admin", "admin", new List<string>()))
             {
+                var tabs = Ui.Field<DevComponents.DotNetBar.SuperTabControl>(main, "superTabControl1");
+                Item(main, "buttonItem4").PerformClick();
+                Assert.Equal(1, tabs.Tabs.Count);
                 Item(main, "buttonItem3").PerformClick();
+                Assert.Empty(tabs.Tabs);
                 Assert.Equal("", Account(main));
                 Assert.False(Item(main, "buttonItem2").Enabled);
-                Assert.False(main.IsDisposed);
+                Assert.True(main.Visible);
             }
         }
 
