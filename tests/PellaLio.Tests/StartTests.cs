@@ -173,7 +173,7 @@ namespace PellaLio.Tests
             }
         }
 
-        // Main window job 3: the logout item (buttonItem3, HandleFormLoad) closes the open tabs (its loop's start
+        // Main window job 3: the logout item (buttonItem3, HandleFormLoad) closes the open tab (its loop's start
         // and steps are hidden, 0: it removes the first tab until none is left) and clears the account; its
         // permissions step then turns the login item off (hidden constant 132960), so the ribbon offers no second
         // login, and its exit flag (133304 against 133324) keeps the program running.
@@ -184,7 +184,9 @@ namespace PellaLio.Tests
             {
                 var tabs = Ui.Field<DevComponents.DotNetBar.SuperTabControl>(main, "superTabControl1");
                 Item(main, "buttonItem4").PerformClick();
-                Assert.Equal(1, tabs.Tabs.Count);
+                // Every tab's title is hidden (""), so ActivateTabIfOpen finds the open tab for any other item.
+                Item(main, "buttonItem10").PerformClick();
+                Assert.Equal(new[] { "frmbanlamviec" }, tabs.Tabs.Cast<DevComponents.DotNetBar.SuperTabItem>().Select(t => t.AttachedControl.Controls[0].GetType().Name));
                 Item(main, "buttonItem3").PerformClick();
                 Assert.Empty(tabs.Tabs);
                 Assert.Equal("", Account(main));
