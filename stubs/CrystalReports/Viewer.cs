@@ -1,5 +1,6 @@
 // Stand-in for the Crystal Reports WinForms viewer (a renderer, not served by any registry): it shows the
-// data of the report it is given in a read-only grid.
+// data of the report it is given in a read-only grid, without row headers (Mono's grid throws while painting one
+// narrower than its row headers that has no columns, as a viewer whose size is hidden is before its first report).
 using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
@@ -16,7 +17,8 @@ namespace CrystalDecisions.Windows.Forms
             Dock = DockStyle.Fill,
             ReadOnly = true,
             AllowUserToAddRows = false,
-            AllowUserToDeleteRows = false
+            AllowUserToDeleteRows = false,
+            RowHeadersVisible = false
         };
         object reportSource;
 

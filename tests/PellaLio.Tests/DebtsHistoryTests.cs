@@ -1,14 +1,12 @@
-// Waiting: rename to DebtsHistoryTests.cs when frmxem_khachang_no, frmxem_lichsu_solan and frmxem_lichsu_tien join the
-// build (they wait for frmtimkhachang_booking, part reserv). Run against those files and reserv's picker: 3 passed.
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 
 namespace PellaLio.Tests
 {
     /// <summary>
-    /// The history screens of part debts, which pick their customer with frmtimkhachang_booking (part reserv):
-    /// created as frmMain's handlers create them (new, hosted in a tab: TopLevel off, shown), the customer handed
-    /// in through the picker's callback (GetValue).
+    /// The history screens of part debts, which pick their customer with frmtimkhachang_booking (part reserv): the
+    /// customer debts list opened through its ribbon item, the others as frmMain's handlers create them (new, hosted in
+    /// a tab: TopLevel off, shown); the customer handed in through the picker's callback (GetValue).
     /// </summary>
     [Collection("Database")]
     public class DebtsHistoryTests
@@ -59,6 +57,7 @@ namespace PellaLio.Tests
             }
         }
 
+        // Job 6: frmMain.OpenCustomerDebtHistory (buttonItem42) hosts frmxem_khachang_no in a tab.
         [Fact]
         public void TheCustomerDebtHistoryShowsTheCustomersDebt()
         {
@@ -66,10 +65,14 @@ namespace PellaLio.Tests
             ConnectionSettings.Run("INSERT INTO THANH_VIEN (Ma_TV, Ten_TV) VALUES ('TV" + key + "', N'Nhân viên')");
             ConnectionSettings.Run("INSERT INTO KHACHHANG (MA_KH, TEN_KH, DUNO, MA_NVKD) VALUES ('" + key + "', N'Khách " + key + "', 300000, 'TV" + key + "')");
             ConnectionSettings.Run("INSERT INTO PHIEU_BAN_HANG (MaBK, Ma_KH, NgayBan) VALUES ('BK" + key + "', '" + key + "', GETDATE())");
-            using (frmxem_khachang_no form = new frmxem_khachang_no { TopLevel = false })
+            using (MainWindow main = new MainWindow())
             {
-                using (new Dialogs())
-                    form.Show();
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    main.Click("buttonItem42");
+                    Assert.Empty(dialogs.Captions);
+                }
+                frmxem_khachang_no form = main.Tab<frmxem_khachang_no>();
                 form.GetValue(key, "", "");
                 Ui.Field<CheckBox>(form, "checkBoxX7").Checked = true;
                 Ui.Field<CheckBox>(form, "checkBoxX8").Checked = true;

@@ -4,8 +4,9 @@ using CrystalDecisions.Windows.Forms;
 namespace PellaLio.Tests
 {
     /// <summary>
-    /// Debt collection and customer history (part debts). Each screen is created as its frmMain handler
-    /// does (new, the fields it sets, shown); the pickers open from their opener's own handler.
+    /// Debt collection and customer history (part debts). The screens that frmMain opens are opened through its ribbon
+    /// items; the others are created as their opener creates them (new, the fields it sets, shown); the pickers open
+    /// from their opener's own handler.
     /// </summary>
     [Collection("Database")]
     public class DebtsTests
@@ -26,37 +27,92 @@ namespace PellaLio.Tests
 
         static void SelectRow(DataGridView grid, Func<DataGridViewRow, bool> which) => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(which).Cells[0];
 
-        /// <summary>
-        /// The customer debt picker, made as frmthuno_khachhang.txtmakh_DoubleClick makes it, hands the row back in
-        /// GetValue_tien's order.
-        /// </summary>
-        [Fact]
-        public void TheCustomerDebtPickerHandsBackTheCustomerAndDebt()
+        static string CustomerInDebt()
         {
             string key = Key("D");
             Run("INSERT INTO bangloaisukien (sukienid, sukienthanhtoan) SELECT 8, N'Thu nợ' WHERE NOT EXISTS (SELECT 1 FROM bangloaisukien WHERE sukienid = 8)");
-            Run("INSERT INTO bangkhachhang (khachhangid, tenkh, dienthoai, dtnokh) VALUES ('" + key + "', N'Khách " + key + "', '0901', 500000)");
-            Run("INSERT INTO bangsukienxayra (sukienid, makh, ngaysukienxayra) VALUES (8, '" + key + "', GETDATE())");
-            string[] got = null;
-            int found = -1;
-            using (frmtim_khachhang_thunokh f = new frmtim_khachhang_thunokh())
+            Run("INSERT INTO bangkhachhang (khachhangid, tenkh, dienthoai, dtnokh) VALUES (@p0, @p1, '0901', 500000)", key, "Khách " + key);
+            Run("INSERT INTO bangsukienxayra (sukienid, makh, ngaysukienxayra) VALUES (8, @p0, GETDATE())", key);
+            Run("INSERT INTO tb_man_hinhchinh (taikhoan) SELECT 'admin' WHERE NOT EXISTS (SELECT 1 FROM tb_man_hinhchinh WHERE taikhoan = 'admin')");
+            // The printer that frmthuno_khachhang's Load reads (HKCU\WindowsFormsApplication1): its name, copies.
+            using (Microsoft.Win32.RegistryKey printer = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("WindowsFormsApplication1"))
             {
-                f.LAYDL = new frmtim_khachhang_thunokh.GetString((id, makh, tenkh, sdtkh, sotien) => got = new[] { id, makh, tenkh, sdtkh, sotien });
-                using (new Dialogs().On<frmtim_khachhang_thunokh>(picker =>
-                {
-                    // The day search, narrowed by the typed name.
-                    Ui.Field<CheckBox>(picker, "checkBoxX1").Checked = true;
-                    Ui.Type(picker, "txttimtenkh", key);
-                    DataGridView grid = Ui.Field<DataGridView>(picker, "dataGridViewX1");
-                    found = grid.Rows.Count;
-                    SelectRow(grid, r => Convert.ToString(r.Cells["makh"].Value) == key);
-                    Call(picker, "dataGridViewX1_DoubleClick");
-                }))
-                    f.ShowDialog();
+                printer.SetValue("device_name", "");
+                printer.SetValue("soluong_in", "1");
             }
-            Assert.Equal(1, found);
-            Assert.Equal(new[] { key, key, "Khách " + key, "0901" }, got.Take(4));
-            Assert.Equal(500000m, decimal.Parse(got[4], System.Globalization.CultureInfo.InvariantCulture));
+            return key;
+        }
+
+        /// <summary>The errors of that type that frmthuno_khachhang's save has logged.</summary>
+        static int SaveErrors(string type) => Rows("SELECT * FROM NhatKyLoi WHERE NoiDung LIKE @p0", "%" + type + "%frmthuno_khachhang.them_Click%").Rows.Count;
+
+        /// <summary>
+        /// frmMain.OpenCustomerDebtCollection (buttonItem46) shows frmthuno_khachhang for the account: the double-click
+        /// on the customer code opens frmtim_khachhang_thunokh, the amount paid types in, and <paramref name="save"/>
+        /// (the dialog) runs. Returns the messages shown from the collection's Load on, the picker's aside.
+        /// </summary>
+        static List<string> Collect(string key, string paid, Action<frmthuno_khachhang> save)
+        {
+            using (MainWindow main = new MainWindow())
+                return Ui.While<frmthuno_khachhang>(() => main.Click("buttonItem46"), form =>
+                {
+                    Ui.While<frmtim_khachhang_thunokh>(() => Ui.Raise(form.CodeTextBox, "OnDoubleClick", EventArgs.Empty), picker =>
+                    {
+                        // The day search, narrowed by the typed name.
+                        Ui.Field<CheckBox>(picker, "checkBoxX1").Checked = true;
+                        Ui.Type(picker, "txttimtenkh", key);
+                        SelectRow(Ui.Field<DataGridView>(picker, "dataGridViewX1"), r => Convert.ToString(r.Cells["makh"].Value) == key);
+                        Call(picker, "dataGridViewX1_DoubleClick");
+                    });
+                    Ui.Field<TextBox>(form, "txttienthu").Text = paid;
+                    save(form);
+                });
+        }
+
+        // Job 4. The debt left follows the amount paid; the save's statements are hidden strings: the server refuses the
+        // first, the error is shown and logged, the transaction is rolled back and the debt stays.
+        [Fact]
+        public void CollectingACustomerDebtReachesItsHiddenSave()
+        {
+            string key = CustomerInDebt();
+            int errors = SaveErrors("SqlException");
+            string[] shown = null;
+            List<string> saved = null;
+            List<string> messages = Collect(key, "200000", form =>
+            {
+                shown = new[] { form.txtthungan.Text, form.CodeTextBox.Text, form.NameTextBox.Text, form.txtsodienthoaikh.Text, Ui.Field<TextBox>(form, "txttienno").Text };
+                using (DialogGuard guard = new DialogGuard(form))
+                {
+                    Ui.Field<Button>(form, "btnthem").PerformClick();
+                    saved = guard.Captions;
+                }
+            });
+            Assert.Empty(messages);
+            Assert.Equal(new[] { "admin", key, "Khách " + key, "0901", "300000" }, shown);
+            Assert.Single(saved);
+            Assert.Equal(errors + 1, SaveErrors("SqlException"));
+            Assert.Equal(500000m, Value("SELECT dtnokh FROM bangkhachhang WHERE khachhangid = @p0", key));
+        }
+
+        // The amount check's messages are hidden strings, read as "", and an empty message passes it: an empty amount goes
+        // on to the save, which can't read it, shows the error and writes nothing.
+        [Fact]
+        public void AnEmptyAmountPassesTheHiddenCheckAndStopsTheSave()
+        {
+            string key = CustomerInDebt();
+            int errors = SaveErrors("FormatException");
+            List<string> saved = null;
+            Collect(key, "", form =>
+            {
+                using (DialogGuard guard = new DialogGuard(form))
+                {
+                    Ui.Field<Button>(form, "btnthem").PerformClick();
+                    saved = guard.Captions;
+                }
+            });
+            Assert.Single(saved);
+            Assert.Equal(errors + 1, SaveErrors("FormatException"));
+            Assert.Equal(500000m, Value("SELECT dtnokh FROM bangkhachhang WHERE khachhangid = @p0", key));
         }
 
         [Fact]
@@ -202,6 +258,37 @@ namespace PellaLio.Tests
             Assert.Equal("", cashier);
         }
 
+        // Job 5: frmMain.OpenCustomerReturns (buttonItem48) hosts frmxem_khachhang_tra in a tab. Its department list and
+        // every report query are hidden strings: its Load shows the server's error, and so does a period's report, which
+        // then gets no data.
+        [Fact]
+        public void TheCustomerReturnsReportReachesItsHiddenQueries()
+        {
+            using (MainWindow main = new MainWindow())
+            {
+                List<string> loaded, answered;
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    main.Click("buttonItem48");
+                    loaded = dialogs.Captions;
+                }
+                frmxem_khachhang_tra form = main.Tab<frmxem_khachhang_tra>();
+                // Painted as the user sees it, its viewer at the size its hidden layout gives it.
+                Application.DoEvents();
+                Ui.Field<CheckBox>(form, "CheckBoxX1").Checked = true;
+                Ui.Field<DateTimePicker>(form, "DateTimeInput2_Time_From").Value = DateTime.Today.AddDays(-1);
+                Ui.Field<DateTimePicker>(form, "DateTimeInput_Time_To_SoDT").Value = DateTime.Today.AddDays(1);
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Ui.Field<Button>(form, "ButtonX_answer").PerformClick();
+                    answered = dialogs.Captions;
+                }
+                Assert.False(form.IsDisposed);
+                Assert.Single(loaded);
+                Assert.Single(answered);
+                Assert.Null(Ui.Field<CrystalReportViewer>(form, "CrystalReportViewer1").ReportSource);
+            }
+        }
     }
 
     /// <summary>
@@ -262,5 +349,28 @@ namespace PellaLio.Tests
             if (failure != null)
                 throw new InvalidOperationException("A dialog step failed; dialogs: " + string.Join(" | ", Captions), failure);
         }
+    }
+
+    /// <summary>
+    /// The main window as the start shows it, logged in with the first account (admin / admin; its Load then shows the
+    /// server dialog, the menu-rights query being hidden: it is closed). Ribbon items are clicked as the user clicks them.
+    /// </summary>
+    sealed class MainWindow : IDisposable
+    {
+        readonly PellaLio.frmMain main = new PellaLio.frmMain();
+
+        public MainWindow() => Ui.While<frmdangnhap>(() => main.Show(), login =>
+        {
+            Ui.Type(login, "AccountBox", "admin");
+            Ui.Type(login, "txtmatkhau", "admin");
+            Ui.Click(login, "btndongy");
+        });
+
+        public void Click(string item) => Ui.Field<DevComponents.DotNetBar.ButtonItem>(main, item).PerformClick();
+
+        /// <summary>The screen hosted in the last tab.</summary>
+        public T Tab<T>() where T : Form => Ui.Field<TabControl>(main, "superTabControl1").TabPages.Cast<TabPage>().Last().Controls.OfType<T>().Single();
+
+        public void Dispose() => main.Dispose();
     }
 }
