@@ -132,6 +132,65 @@ namespace PellaLio.Tests
             }
         }
 
+        // Job 3 (VIP cards): frmkhachhang_the's edit opens frmkhachhang_thevip_sua filled from the chosen card; its save runs
+        // SP_KH_SUA_THEVIP. Its type list ends up as SP_THEVIP_LOAD_COMBOBOX_TIM's, which it reloads whenever a type is
+        // chosen, so the first type offered is the one saved.
+        [Fact]
+        public void AVipCardIsEditedFromTheList()
+        {
+            string mathe = Key("TV"), makh = Key("KH"), loai = Key("LT");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES (@p0, N'Khách VIP', '0911')", makh);
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien) VALUES (@p0, @p1, '3')", loai, "Bạch kim " + loai);
+            Run("INSERT INTO TheVIP VALUES (@p0, @p1, 'VIP', 'SO-1', '2026-01-02', '6')", mathe, makh);
+            frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
+            using (Ui.InTab(list))
+            {
+                DataGridView grid = Ui.Find<DataGridView>(list, "dgvthe");
+                Ui.Select(grid, "MaThe", mathe);
+                string[] shown = null;
+                List<string> opened = Answer(() => Click(list, "btnsua"), dialog =>
+                {
+                    if (!(dialog is frmkhachhang_thevip_sua sua))
+                        return;
+                    shown = new[] { sua.txtmakh_the.Text, sua.txtmakh.Text, sua.txttenkh.Text, sua.txtsodienthoaikh.Text, sua.txtmasothe.Text, sua.txtthoihan.Text, sua.dt_ngaykichhoat.Value.ToString("yyyy-MM-dd") };
+                    sua.txtmasothe.Text = "SO-2";
+                    sua.txtthoihan.Text = "12";
+                    sua.cmbloaithe.SelectedValue = loai;
+                    Assert.Equal(0, sua.cmbloaithe.SelectedIndex);
+                    Ui.Field<Button>(sua, "buttonX7").PerformClick();
+                });
+                // The dialog alone: no message.
+                Assert.Single(opened);
+                Assert.Equal(new[] { mathe, makh, "Khách VIP", "0911", "SO-1", "6", "2026-01-02" }, shown);
+                DataRow card = Rows("SELECT MaSoThe, ThoiHan, LoaiThe FROM TheVIP WHERE MaThe = @p0", mathe).Rows[0];
+                Assert.Equal(new[] { "SO-2", "12", Value("SELECT TOP 1 loaithe FROM Ma_Card_VIP ORDER BY Ma_Card") }, card.ItemArray);
+                Assert.Equal("SO-2", Convert.ToString(grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["MaThe"].Value) == mathe).Cells["MaSoThe"].Value));
+            }
+        }
+
+        [Fact]
+        public void AnEditedVipCardNeedsItsCardNumber()
+        {
+            string mathe = Key("TV"), makh = Key("KH");
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH) VALUES (@p0, N'Khách VIP')", makh);
+            Run("INSERT INTO TheVIP VALUES (@p0, @p1, 'VIP', 'SO-1', '2026-01-02', '6')", mathe, makh);
+            frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
+            using (Ui.InTab(list))
+            {
+                Ui.Select(Ui.Find<DataGridView>(list, "dgvthe"), "MaThe", mathe);
+                List<string> shown = Answer(() => Click(list, "btnsua"), dialog =>
+                {
+                    if (dialog is frmkhachhang_thevip_sua sua)
+                    {
+                        sua.txtmasothe.Text = "";
+                        Ui.Field<Button>(sua, "buttonX7").PerformClick();
+                    }
+                });
+                Assert.Equal(new[] { "", "Thông báo" }, shown);
+            }
+            Assert.Equal("SO-1", Value("SELECT MaSoThe FROM TheVIP WHERE MaThe = @p0", mathe));
+        }
+
         // Job 3: the edit dialog of a VIP card type, as frmloaithevip opens it (the list waits for frmloaithevip_them).
         [Fact]
         public void AVipCardTypeIsEdited()
@@ -215,6 +274,7 @@ namespace PellaLio.Tests
             Assert.Equal(5, Convert.ToInt32(Rows("SELECT SONGAY_SINHNHAT FROM CONSTANT").Rows[0][0]));
         }
 
+        // Job 6 (birthdays): frmMain.OpenCustomerBirthdays (buttonItem30) hosts frmkhachhang_ds_sinhnhat in a tab.
         [Fact]
         public void TheBirthdayListShowsTheCustomersWhoseBirthdayIsWithinTheDays()
         {
@@ -222,9 +282,10 @@ namespace PellaLio.Tests
             Run("UPDATE CONSTANT SET SONGAY_SINHNHAT = 10");
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, NGAYSINH) VALUES ('" + near + "', N'Sắp sinh nhật', '" + DateTime.Today.AddDays(3).AddYears(-30).ToString("yyyy-MM-dd") + "')");
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, NGAYSINH) VALUES ('" + far + "', N'Còn xa', '" + DateTime.Today.AddDays(40).AddYears(-25).ToString("yyyy-MM-dd") + "')");
-            frmkhachhang_ds_sinhnhat list = new frmkhachhang_ds_sinhnhat();
-            using (Ui.InTab(list))
+            using (MainWindow main = new MainWindow())
             {
+                main.Click("buttonItem30");
+                frmkhachhang_ds_sinhnhat list = main.Tab<frmkhachhang_ds_sinhnhat>();
                 List<string> codes = Ui.Find<DataGridView>(list, "dgvsinhnhat").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MAKH"].Value)).ToList();
                 Assert.Contains(near, codes);
                 Assert.DoesNotContain(far, codes);
@@ -398,6 +459,65 @@ namespace PellaLio.Tests
                 Assert.Equal(new[] { "Thông báo" }, Answer(() => Click(them, "btndongy")));
             }
             Assert.Equal(0, Rows("SELECT * FROM TTKH WHERE DT = '" + manv + "'").Rows.Count);
+        }
+
+        /// <summary>
+        /// A customer of the employee, listed with edit rights; frmkhachhang's edit opens frmkhachhang_sua, handed to
+        /// <paramref name="edit"/>. Returns the texts of the messages shown (MessageBoxEx) in the order they opened.
+        /// </summary>
+        static List<string> EditCustomer(string manv, Action<frmkhachhang_sua> edit)
+        {
+            string idnv = Key("ID");
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Phạm Chăm Sóc')", manv);
+            Run("INSERT INTO TTKH (ID_CHUCNANG, IDNV, MACN, QUYEN) VALUES ('29', @p0, '0', 'sua')", idnv);
+            Run("INSERT INTO TTKH (IDKH, MAKH, TENDHV, DIACHI, DT, NGHENGHIEP, LUONG, HANGKH, DMTT) VALUES (@p0, 'KHB', N'Trần B', N'3 Hai Bà Trưng', '0904', N'Kỹ sư', 15000000, 4, '0')", manv);
+            List<string> texts = new List<string>();
+            frmkhachhang list = CustomerList(idnv);
+            using (Ui.InTab(list))
+            {
+                ChooseEmployee(list, manv);
+                Answer(() => Click(list, "btn_sua"), dialog =>
+                {
+                    if (dialog is frmkhachhang_sua sua)
+                        edit(sua);
+                    else
+                        texts.Add(Ui.Find<Label>(dialog, "Message").Text);
+                });
+            }
+            return texts;
+        }
+
+        // Job 2 (edit): frmkhachhang's edit opens PellaLio.Admin.frmkhachhang_sua filled from the chosen row (its code box
+        // gets the row's IDKH, the employee's code). Its Load's district query is a hidden string completed with that code,
+        // which the server refuses; so is its save's UPDATE: the server's error is shown and the row stays.
+        [Fact]
+        public void ACustomerIsEditedFromTheList()
+        {
+            string manv = Key("NV");
+            string[] shown = null;
+            List<string> messages = EditCustomer(manv, sua =>
+            {
+                shown = new[] { sua.txtmakh.Text, sua.txttenkh.Text, sua.txtdiachikh.Text, sua.txtsodienthoai.Text, sua.txtnghenghiep.Text, sua.txtluong.Text, sua.ratingStar1.Rating.ToString() };
+                sua.txttenkh.Text = "Trần Bình";
+                Click(sua, "btnluu_them");
+            });
+            Assert.Equal(new[] { manv, "Trần B", "3 Hai Bà Trưng", "0904", "Kỹ sư", "15000000", "4" }, shown);
+            Assert.Equal(2, messages.Count);
+            Assert.All(messages, m => Assert.StartsWith("Unclosed quotation mark", m));
+            Assert.Equal("Trần B", Value("SELECT TENDHV FROM TTKH WHERE IDKH = @p0 AND MAKH = 'KHB'", manv));
+        }
+
+        [Fact]
+        public void AnEditedCustomerNeedsAName()
+        {
+            string manv = Key("NV");
+            List<string> messages = EditCustomer(manv, sua =>
+            {
+                sua.txttenkh.Text = "";
+                Click(sua, "btnluu_them");
+            });
+            Assert.Equal("Nhập tên khách hàng\n\r", messages.Last());
+            Assert.Equal("Trần B", Value("SELECT TENDHV FROM TTKH WHERE IDKH = @p0 AND MAKH = 'KHB'", manv));
         }
 
         [Fact]

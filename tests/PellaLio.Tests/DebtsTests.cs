@@ -283,7 +283,7 @@ namespace PellaLio.Tests
                     Ui.Field<Button>(form, "ButtonX_answer").PerformClick();
                     answered = dialogs.Captions;
                 }
-                Assert.False(form.IsDisposed);
+                Assert.Empty(main.Escaped);
                 Assert.Single(loaded);
                 Assert.Single(answered);
                 Assert.Null(Ui.Field<CrystalReportViewer>(form, "CrystalReportViewer1").ReportSource);
@@ -354,23 +354,36 @@ namespace PellaLio.Tests
     /// <summary>
     /// The main window as the start shows it, logged in with the first account (admin / admin; its Load then shows the
     /// server dialog, the menu-rights query being hidden: it is closed). Ribbon items are clicked as the user clicks them.
+    /// As the start does, it takes the exceptions that the screens' handlers leave (Application.ThreadException): here
+    /// into Escaped.
     /// </summary>
     sealed class MainWindow : IDisposable
     {
+        public readonly List<Exception> Escaped = new List<Exception>();
         readonly PellaLio.frmMain main = new PellaLio.frmMain();
 
-        public MainWindow() => Ui.While<frmdangnhap>(() => main.Show(), login =>
+        public MainWindow()
         {
-            Ui.Type(login, "AccountBox", "admin");
-            Ui.Type(login, "txtmatkhau", "admin");
-            Ui.Click(login, "btndongy");
-        });
+            Application.ThreadException += Escape;
+            Ui.While<frmdangnhap>(() => main.Show(), login =>
+            {
+                Ui.Type(login, "AccountBox", "admin");
+                Ui.Type(login, "txtmatkhau", "admin");
+                Ui.Click(login, "btndongy");
+            });
+        }
+
+        void Escape(object sender, System.Threading.ThreadExceptionEventArgs e) => Escaped.Add(e.Exception);
 
         public void Click(string item) => Ui.Field<DevComponents.DotNetBar.ButtonItem>(main, item).PerformClick();
 
         /// <summary>The screen hosted in the last tab.</summary>
         public T Tab<T>() where T : Form => Ui.Field<TabControl>(main, "superTabControl1").TabPages.Cast<TabPage>().Last().Controls.OfType<T>().Single();
 
-        public void Dispose() => main.Dispose();
+        public void Dispose()
+        {
+            main.Dispose();
+            Application.ThreadException -= Escape;
+        }
     }
 }

@@ -3,8 +3,9 @@ using DevComponents.DotNetBar.Controls;
 namespace PellaLio.Tests
 {
     /// <summary>
-    /// Reservations: each screen is created as its opener creates it (frmBookingban's handlers for its dialogs, the
-    /// frmMain handlers for the tab screens), filled, clicked, and read back from the stand-in's database.
+    /// Reservations: each screen is created as its opener creates it (the booking list through frmMain's ribbon item, its
+    /// dialogs as frmBookingban's handlers create them, the frmMain handlers for the other tab screens), filled, clicked,
+    /// and read back from the stand-in's database.
     /// </summary>
     [Collection("Database")]
     public class ReservTests
@@ -41,43 +42,64 @@ namespace PellaLio.Tests
             return "BK" + k;
         }
 
-        // Job 1: frmBookingban.bn_addKhuVuc_Click opens frmbookingban_them with the user; a key in the employee's
-        // name box opens frmtimnhanvien_baolanh, a click on the customer code opens frmtimkhachang_booking.
+        // Job 1: frmMain.OpenBookingForm (buttonItem20) hosts frmBookingban in a tab for the user. Its rights query is a hidden
+        // string that the server refuses in its Load: the add, edit and delete buttons stay off and the day's list is not
+        // asked for (its queries are hidden too). The add button's Click, what it runs once the rights enable it, opens
+        // frmbookingban_them with the user: a key in the employee's name box opens frmtimnhanvien_baolanh, a click on the
+        // customer code frmtimkhachang_booking; the booking is written and the list's hidden query shows its error.
         [Fact]
-        public void AddingABookingWritesItWithTheChosenCustomerAndEmployee()
+        public void TheBookingListOpensAndItsAddWritesABooking()
         {
             string k = Key();
             Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Vũ Bảo Lãnh')", "NV" + k);
             Run("INSERT INTO tbluserkhachhang (Column2, Column3, Column13, TenKhachHang) VALUES (@p0, @p1, '0966', @p0)", "Khách " + k, "KH" + k);
-            using (frmbookingban_them form = new frmbookingban_them())
+            string mabk = null;
+            DateTime arrival = default(DateTime);
+            using (MainWindow main = new MainWindow())
             {
-                form.USER_booking = "admin";
-                using (new DialogGuard(form))
-                    form.Show();
-                Ui.While<frmtimnhanvien_baolanh>(() => Ui.Raise(form.txthotennv, "OnKeyPress", new KeyPressEventArgs('a')),
-                    d => PickRow(Ui.Find<DataGridViewX>(d, "dgvnhanvien"), "MANV", "NV" + k));
-                Assert.Empty(Ui.While<frmtimkhachang_booking>(() => Ui.Raise(form.txtmakh, "OnClick", EventArgs.Empty), d =>
+                main.Click("buttonItem20");
+                frmBookingban list = main.Tab<frmBookingban>();
+                Assert.IsType<System.Data.SqlClient.SqlException>(main.Escaped.Single());
+                Assert.Equal(0, Ui.Field<DataGridView>(list, "dgvBookings").Rows.Count);
+                Assert.All(new[] { "bn_addKhuVuc", "bn_editKhuVuc", "bn_deleteKhuVuc" }, b => Assert.False(Ui.Field<Button>(list, b).Enabled));
+                List<string> reloaded = Ui.While<frmbookingban_them>(() => Ui.Raise(Ui.Field<Button>(list, "bn_addKhuVuc"), "OnClick", EventArgs.Empty), form =>
                 {
-                    Ui.Type(d, "txt_tukhoatennhanvien", "Khách " + k);
-                    DataGridView grid = Ui.Find<DataGridViewX>(d, "dtdanhsachnhanvientim");
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Column3"].Value) == "KH" + k).Cells[0];
-                    // The grid's DoubleClick handler: the picker disposes itself in it, and Mono's OnDoubleClick then
-                    // reads the disposed grid's handle.
-                    d.GetType().GetMethod("dtdanhsach_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { grid, EventArgs.Empty });
-                }));
-                Assert.Equal("Vũ Bảo Lãnh", form.txthotennv.Text);
-                Assert.Equal("Khách " + k, form.txttenkh.Text);
-                // Mono re-enables a modal dialog's owner only when the dialog closes, and this picker disposes itself.
-                form.Enabled = true;
-                string mabk = form.txtmabk.Text;
-                DateTime arrival = form.dt_server.AddMinutes(60);
-                form.txtsonguoi.Text = "4";
-                form.dt_tgianden.Value = arrival;
-                Assert.Empty(Ui.Click(form, "btnthêmbk"));
-                DataRow row = Rows("SELECT MA_KH, MANV, SONGUOI, SDT, TGIAN_DEN FROM BOOKING_DATDUM WHERE MA_BK = @p0", mabk).Rows[0];
-                Assert.Equal(new object[] { "KH" + k, "NV" + k, 4, "0966" }, new[] { row[0], row[1], Convert.ToInt32(row[2]), row[3] });
-                Assert.Equal(arrival, Convert.ToDateTime(row[4]), TimeSpan.FromSeconds(1));
+                    Assert.Equal("admin", form.USER_booking);
+                    Ui.While<frmtimnhanvien_baolanh>(() => Ui.Raise(form.txthotennv, "OnKeyPress", new KeyPressEventArgs('a')),
+                        d => PickRow(Ui.Find<DataGridViewX>(d, "dgvnhanvien"), "MANV", "NV" + k));
+                    Assert.Empty(Ui.While<frmtimkhachang_booking>(() => Ui.Raise(form.txtmakh, "OnClick", EventArgs.Empty), d =>
+                    {
+                        Ui.Type(d, "txt_tukhoatennhanvien", "Khách " + k);
+                        DataGridView grid = Ui.Find<DataGridViewX>(d, "dtdanhsachnhanvientim");
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Column3"].Value) == "KH" + k).Cells[0];
+                        // The grid's DoubleClick handler: the picker disposes itself in it, and Mono's OnDoubleClick then
+                        // reads the disposed grid's handle.
+                        d.GetType().GetMethod("dtdanhsach_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { grid, EventArgs.Empty });
+                    }));
+                    Assert.Equal("Vũ Bảo Lãnh", form.txthotennv.Text);
+                    Assert.Equal("Khách " + k, form.txttenkh.Text);
+                    // Mono re-enables a modal dialog's owner only when the dialog closes, and this picker disposes itself.
+                    form.Enabled = true;
+                    mabk = form.txtmabk.Text;
+                    arrival = form.dt_server.AddMinutes(60);
+                    form.txtsonguoi.Text = "4";
+                    form.dt_tgianden.Value = arrival;
+                    Assert.Empty(Ui.Click(form, "btnthêmbk"));
+                });
+                Assert.Equal(2, reloaded.Count);
+                // With the list empty, the edit button's Click shows its error (no current row) instead of frmbookingban_sua.
+                using (DialogGuard guard = new DialogGuard(list))
+                {
+                    Ui.Raise(Ui.Field<Button>(list, "bn_editKhuVuc"), "OnClick", EventArgs.Empty);
+                    Assert.Single(guard.Captions);
+                }
+                // Painted as the user sees it, its grid at the size its hidden layout gives it: nothing else escapes.
+                Application.DoEvents();
+                Assert.Single(main.Escaped);
             }
+            DataRow row = Rows("SELECT MA_KH, MANV, SONGUOI, SDT, TGIAN_DEN FROM BOOKING_DATDUM WHERE MA_BK = @p0", mabk).Rows[0];
+            Assert.Equal(new object[] { "KH" + k, "NV" + k, 4, "0966" }, new[] { row[0], row[1], Convert.ToInt32(row[2]), row[3] });
+            Assert.Equal(arrival, Convert.ToDateTime(row[4]), TimeSpan.FromSeconds(1));
         }
 
         [Fact]
@@ -98,7 +120,8 @@ namespace PellaLio.Tests
             }
         }
 
-        // Job 1: frmBookingban.bn_editKhuVuc_Click opens frmbookingban_sua with the booking code and the user.
+        // Job 1: frmBookingban.bn_editKhuVuc_Click opens frmbookingban_sua with the booking code and the user (the list,
+        // filled by hidden queries, never holds the row it reads the code from).
         [Fact]
         public void EditingABookingChangesItsPartySize()
         {
@@ -132,7 +155,8 @@ namespace PellaLio.Tests
             Assert.Equal(3, Convert.ToInt32(Rows("SELECT SONGUOI FROM BOOKINGBAN WHERE MABK = @p0", mabk).Rows[0][0]));
         }
 
-        // Job 1: frmBookingban.tsmchitiet_Click opens frmbookingban_chitiet with the row's booking, staff, table and customer.
+        // Job 1: frmBookingban.tsmchitiet_Click, the context menu of a list row (never there: the list's queries are hidden),
+        // opens frmbookingban_chitiet with the row's booking, staff, table and customer.
         [Fact]
         public void TheDetailShowsTheBookingsDishesAndNote()
         {
