@@ -46,7 +46,8 @@ namespace PellaLio.Tests
         // string that the server refuses in its Load: the add, edit and delete buttons stay off and the day's list is not
         // asked for (its queries are hidden too). The add button's Click, what it runs once the rights enable it, opens
         // frmbookingban_them with the user: a key in the employee's name box opens frmtimnhanvien_baolanh, a click on the
-        // customer code frmtimkhachang_booking; the booking is written and the list's hidden query shows its error.
+        // customer code frmtimkhachang_booking; the booking is written, and the list's reload (by the status box's handler, then
+        // by the add itself) shows its hidden query's error twice.
         [Fact]
         public void TheBookingListOpensAndItsAddWritesABooking()
         {
