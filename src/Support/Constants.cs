@@ -40,9 +40,10 @@ namespace Support
 			{ 42064, 41 },
 			// Grid columns' Width, 100 (the WinForms default; below the column's MinimumWidth is refused): frmmuahang_them.Designer.cs
 			{ 29724, 100 }, { 29756, 100 }, { 29824, 100 }, { 29896, 100 }, { 29948, 100 }, { 30148, 100 },
-			// Grids' Size, 240 x 150 (a DataGridView's default; Mono's paint of an empty 0 x 0 grid throws, sizing a scroll bar by a first column it lacks): frmhoadon_dieuchinh.cs, frmbaocao_hangban_ketoan.cs, frmdatban_thevoucher.cs, frmnhacungcap.Designer.cs, JalteZo/Admin/frmmasokhuyenmai.cs, frmmuahang_them.Designer.cs
+			// Grids' Size, 240 x 150 (a DataGridView's default; Mono's paint of an empty 0 x 0 grid throws, sizing a scroll bar by a first column it lacks): frmhoadon_dieuchinh.cs, frmbaocao_hangban_ketoan.cs, frmdatban_thevoucher.cs, frmnhacungcap.Designer.cs, JalteZo/Admin/frmmasokhuyenmai.cs, frmmuahang_them.Designer.cs, frmBookingban.cs
 			{ 192624, 240 }, { 192628, 150 }, { 175736, 240 }, { 175740, 150 }, { 20636, 240 }, { 20640, 150 },
 			{ 173964, 240 }, { 173968, 150 }, { 172328, 240 }, { 172332, 150 }, { 30136, 240 }, { 30140, 150 },
+			{ 42072, 240 }, { 42076, 150 },
 			// Steps of loops whose counter moves by nothing else, 1: frmMain.3.cs, frmmasokhuyenmai.cs, frmnhacungcap.Designer.cs, frmhoadon_dieuchinh_sua.3.cs, .4.cs and .5.cs, frmthemphucapthem.Designer.cs, frmphanquyen.cs, frminlaihoadon.cs, frmdatban_thevoucher.cs, frmhoadon_dieuchinh_thanhtoan.2.Designer.cs
 			{ 133300, 1 }, { 172444, 1 }, { 172480, 1 }, { 174088, 1 }, { 174128, 1 }, { 78788, 1 }, { 120564, 1 },
 			{ 120600, 1 }, { 120644, 1 }, { 120680, 1 }, { 92044, 1 }, { 92148, 1 }, { 92256, 1 }, { 92368, 1 }, { 92424, 1 },

@@ -252,9 +252,6 @@ namespace DevComponents.DotNetBar.Controls
         public bool HighlightSelectedColumnHeaders { get; set; }
         // Designers set AutoSizeColumnsMode from a hidden constant, which reads 0 (no such mode): that keeps the current mode.
         public new DataGridViewAutoSizeColumnsMode AutoSizeColumnsMode { get => base.AutoSizeColumnsMode; set { if (value != 0) base.AutoSizeColumnsMode = value; } }
-        // Mono's grid throws while painting one narrower than its row headers that has no columns (a grid whose size is
-        // hidden, before its data comes): such a grid paints nothing.
-        protected override void OnPaint(PaintEventArgs e) { if (ColumnCount > 0 || !RowHeadersVisible || Width >= RowHeadersWidth) base.OnPaint(e); }
     }
 
     // A titled panel: the caption and the border lie outside the client area, as in the designer's layout.
