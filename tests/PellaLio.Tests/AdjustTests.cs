@@ -24,7 +24,7 @@ namespace PellaLio.Tests
         [Fact]
         public void TheInvoiceListOpensFromItsItemButItsDaySearchIsHidden()
         {
-            using (PellaLio.frmMain main = MainWindow())
+            using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 Ui.Field<ButtonItem>(main, "buttonItem65").PerformClick();
                 frmhoadon_dieuchinh list = InTab<frmhoadon_dieuchinh>(main);
@@ -204,22 +204,6 @@ namespace PellaLio.Tests
         }
 
         #region helpers
-        /// <summary>
-        /// The main window as Program.cs starts it, shown: its Load clicks the login item and admin / admin logs in; the
-        /// account's menu query is hidden and fails, so the Load's catch opens the server settings (closed here).
-        /// </summary>
-        internal static PellaLio.frmMain MainWindow()
-        {
-            PellaLio.frmMain main = new PellaLio.frmMain();
-            Ui.While<frmdangnhap>(() => main.Show(), login =>
-            {
-                Ui.Type(login, "AccountBox", "admin");
-                Ui.Type(login, "txtmatkhau", "admin");
-                Assert.Empty(Ui.Click(login, "btndongy"));
-            });
-            return main;
-        }
-
         /// <summary>The screen that the main window's selected tab hosts, shown.</summary>
         internal static T InTab<T>(PellaLio.frmMain main) where T : Form
         {

@@ -360,17 +360,12 @@ namespace PellaLio.Tests
     sealed class MainWindow : IDisposable
     {
         public readonly List<Exception> Escaped = new List<Exception>();
-        readonly PellaLio.frmMain main = new PellaLio.frmMain();
+        readonly PellaLio.frmMain main;
 
         public MainWindow()
         {
             Application.ThreadException += Escape;
-            Ui.While<frmdangnhap>(() => main.Show(), login =>
-            {
-                Ui.Type(login, "AccountBox", "admin");
-                Ui.Type(login, "txtmatkhau", "admin");
-                Ui.Click(login, "btndongy");
-            });
+            main = Ui.MainWindow();
         }
 
         void Escape(object sender, System.Threading.ThreadExceptionEventArgs e) => Escaped.Add(e.Exception);

@@ -25,7 +25,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO company (id) VALUES (@p0)", int.Parse(table));
             Run("INSERT INTO tblBan (so_ban, ten, id_company) VALUES (@p0, N'Bàn', @p1)", table, int.Parse(table));
             Run("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES (@p0, 0)", table);
-            using (PellaLio.frmMain main = MainWindow())
+            using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
                 Assert.Equal("admin", grid.taikhoan_danhsachban);
@@ -50,7 +50,7 @@ namespace PellaLio.Tests
             // look up, has an open booking.
             Run("INSERT INTO Ban (maban, Soban) VALUES (@p0, '')", "E" + id);
             Run("INSERT INTO DB_DATBAN (MADATBAN, MABAN, ISDELETE) VALUES (@p0, @p1, '0')", "D" + id, "E" + id);
-            using (PellaLio.frmMain main = MainWindow())
+            using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
                 Redraw(grid);
@@ -72,7 +72,7 @@ namespace PellaLio.Tests
         [Fact]
         public void TheMoveAndMergeKeysWaitForTheRedraw()
         {
-            using (PellaLio.frmMain main = MainWindow())
+            using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
                 // The first redraw holds the buttons disabled: Q (move) and W (merge) open nothing.
@@ -94,7 +94,7 @@ namespace PellaLio.Tests
         public void MovingFromTheGridChecksBothTablesButItsStatementsAreHidden()
         {
             Run("INSERT INTO HD_SALES_TABLE (TABLE_ID, STATUS) VALUES ('S" + id + "', 'O'), ('T" + id + "', 'O')");
-            using (PellaLio.frmMain main = MainWindow())
+            using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
                 Redraw(grid);
@@ -141,7 +141,7 @@ namespace PellaLio.Tests
         public void MergingFromTheGridMovesTheSecondTablesBookingsToTheFirst()
         {
             SeedMerge();
-            using (PellaLio.frmMain main = MainWindow())
+            using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
                 Redraw(grid);
@@ -191,7 +191,7 @@ namespace PellaLio.Tests
             Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + id);
             try
             {
-                using (PellaLio.frmMain main = MainWindow())
+                using (PellaLio.frmMain main = Ui.MainWindow())
                 {
                     frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
                     Redraw(grid);
@@ -278,7 +278,7 @@ namespace PellaLio.Tests
             ConnectionSettings.Run("INSERT INTO CTCONGTRUNH (CONGTRUNH, ThangNam) VALUES (@a, @now), (@b, @now), (@a, @before)",
                 new System.Data.SqlClient.SqlParameter("@a", "A" + id), new System.Data.SqlClient.SqlParameter("@b", "B" + id),
                 new System.Data.SqlClient.SqlParameter("@now", now), new System.Data.SqlClient.SqlParameter("@before", now.AddMonths(-1)));
-            using (PellaLio.frmMain main = MainWindow())
+            using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 frmbanlamviec form = OpenTab<frmbanlamviec>(main, "buttonItem4");
                 // The month of the server's day; the project picked, then another, then all of them.
@@ -296,19 +296,6 @@ namespace PellaLio.Tests
             .Select(r => Convert.ToString(r["CONGTRUNH"])).Where(p => p.EndsWith(id)).OrderBy(p => p).ToArray();
 
         // ---- driving the screens ----
-
-        /// <summary>frmMain as the program starts it: shown, its login answered with the first account; the other dialogs of its start are closed.</summary>
-        static PellaLio.frmMain MainWindow()
-        {
-            PellaLio.frmMain main = new PellaLio.frmMain();
-            Ui.While<frmdangnhap>(main.Show, login =>
-            {
-                Ui.Type(login, "AccountBox", "admin");
-                Ui.Type(login, "txtmatkhau", "admin");
-                Ui.Click(login, "btndongy");
-            });
-            return main;
-        }
 
         /// <summary>Clicks the main window's ribbon item; returns the screen it put in a tab.</summary>
         static T OpenTab<T>(PellaLio.frmMain main, string item) where T : Form

@@ -166,7 +166,7 @@ namespace PellaLio.Tests
         [Fact]
         public void TableSalesReportOpensFromItsItemButItsRangesQueriesAreHidden()
         {
-            using (PellaLio.frmMain main = AdjustTests.MainWindow())
+            using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 Ui.Field<ButtonItem>(main, "buttonItem57").PerformClick();
                 frmbaocao_hangban_ketoan form = AdjustTests.InTab<frmbaocao_hangban_ketoan>(main);
@@ -189,7 +189,7 @@ namespace PellaLio.Tests
             List<string> loading = null;
             List<Exception> unhandled = Unhandled(() =>
             {
-                using (PellaLio.frmMain main = AdjustTests.MainWindow())
+                using (PellaLio.frmMain main = Ui.MainWindow())
                     loading = Ui.While<frmbaocao_quay_cashier>(() => Ui.Field<ButtonItem>(main, "buttonItem40").PerformClick(), form =>
                     {
                         Assert.Equal("admin", form.USER);

@@ -110,29 +110,6 @@ namespace PellaLio.Tests
 
         // ---- The main window, as Program.cs starts it ----
 
-        /// <summary>
-        /// Program.cs: a new main window in PellaLio.main.frmmain, shown. Its Load (OnFormLoadConnect) connects and
-        /// clicks the login item (ChucNang.NhanVien_DangNhap); the login form is answered with the account, every
-        /// other dialog closed and its type added to <paramref name="others"/>.
-        /// </summary>
-        static frmMain Start(string account, string password, List<string> others)
-        {
-            frmMain main = new frmMain();
-            PellaLio.main.frmmain = main;
-            Ui.While<Form>(() => main.Show(), dialog =>
-            {
-                if (dialog is frmdangnhap login)
-                {
-                    Ui.Type(login, "AccountBox", account);
-                    Ui.Type(login, "txtmatkhau", password);
-                    Ui.Click(login, "btndongy");
-                }
-                else
-                    others.Add(dialog.GetType().Name);
-            });
-            return main;
-        }
-
         static DevComponents.DotNetBar.ButtonItem Item(frmMain main, string name) => Ui.Field<DevComponents.DotNetBar.ButtonItem>(main, name);
 
         static string Account(frmMain main) => Ui.Field<DevComponents.DotNetBar.LabelItem>(main, "accountLabel").Text;
@@ -143,7 +120,7 @@ namespace PellaLio.Tests
         public void TheStartLogsInAndTheWindowShowsTheAccount()
         {
             List<string> others = new List<string>();
-            using (frmMain main = Start("admin", "admin", others))
+            using (frmMain main = Ui.MainWindow(others: others))
             {
                 Assert.Equal("admin", Account(main));
                 Assert.Equal(new[] { "frmCauHinhSerVer" }, others);
@@ -161,7 +138,7 @@ namespace PellaLio.Tests
             try
             {
                 List<string> others = new List<string>();
-                using (frmMain main = Start("admin", "admin", others))
+                using (frmMain main = Ui.MainWindow(others: others))
                 {
                     Assert.Equal(new[] { "frmCauHinhSerVer" }, others);
                     Assert.Equal("", Account(main));
@@ -180,7 +157,7 @@ namespace PellaLio.Tests
         [Fact]
         public void TheLogoutClearsTheAccount()
         {
-            using (frmMain main = Start("admin", "admin", new List<string>()))
+            using (frmMain main = Ui.MainWindow())
             {
                 var tabs = Ui.Field<DevComponents.DotNetBar.SuperTabControl>(main, "superTabControl1");
                 Item(main, "buttonItem4").PerformClick();
@@ -203,12 +180,12 @@ namespace PellaLio.Tests
             string file = (Application.StartupPath + "\\MauSac.xml").Replace('\\', System.IO.Path.DirectorySeparatorChar);
             try
             {
-                using (frmMain main = Start("admin", "admin", new List<string>()))
+                using (frmMain main = Ui.MainWindow())
                     Item(main, "buttonItem87").PerformClick();
                 Assert.Equal(DevComponents.DotNetBar.eOffice2007ColorScheme.Black, DevComponents.DotNetBar.RibbonPredefinedColorSchemes.ColorScheme);
                 Assert.Contains("Office2007Black", System.IO.File.ReadAllText(file));
                 DevComponents.DotNetBar.RibbonPredefinedColorSchemes.ChangeWindows7ColorTable(null, DevComponents.DotNetBar.eWindows7ColorScheme.Blue);
-                using (frmMain next = Start("admin", "admin", new List<string>()))
+                using (frmMain next = Ui.MainWindow())
                     Assert.Equal(DevComponents.DotNetBar.eOffice2007ColorScheme.Black, DevComponents.DotNetBar.RibbonPredefinedColorSchemes.ColorScheme);
             }
             finally
@@ -229,7 +206,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO NHANVIEN (MANV, TENNHANVIEN, TRANGTHAI) VALUES (@p0, N'Lê Tạm Ứng', 1)", Key("NV"));
             Run("INSERT INTO Luong (tennhansu, ngay, thang, nam) VALUES (@p0, @p1, @p2, @p3)", Key("Lương "), today.Day, today.Month, today.Year);
             Run("INSERT INTO NgayNghi (ngaythang) VALUES (@p0)", today.Date);
-            using (frmMain main = Start("admin", "admin", new List<string>()))
+            using (frmMain main = Ui.MainWindow())
             {
                 var gates = new[] { ("timer1", "buttonItem30", "notifyIcon1"), ("timer3", "buttonItem51", "notifyIcon2"), ("timer4", "buttonItem21", "notifyIcon3") };
                 List<bool> Tick()
@@ -254,7 +231,7 @@ namespace PellaLio.Tests
         [Fact]
         public void TheExitItemAsks()
         {
-            using (frmMain main = Start("admin", "admin", new List<string>()))
+            using (frmMain main = Ui.MainWindow())
             {
                 List<string> asked = new List<string>();
                 Ui.While<Form>(() => Item(main, "buttonItem7").PerformClick(), dialog => asked.Add(dialog.GetType().Name));
@@ -321,7 +298,7 @@ namespace PellaLio.Tests
             Application.ThreadException += shown;
             try
             {
-                using (frmMain main = Start("admin", "admin", new List<string>()))
+                using (frmMain main = Ui.MainWindow())
                 {
                     var tabs = Ui.Field<DevComponents.DotNetBar.SuperTabControl>(main, "superTabControl1");
                     FieldInfo click = typeof(DevComponents.DotNetBar.BaseItem).GetField("Click", BindingFlags.Instance | BindingFlags.NonPublic);

@@ -33,13 +33,7 @@ namespace PellaLio.Tests
         /// </summary>
         internal static T FromRibbon<T>(string item, out List<Exception> failures) where T : Form
         {
-            frmMain main = new frmMain();
-            Ui.Answering(main, main.Show, login =>
-            {
-                Ui.Type(login, "AccountBox", "admin");
-                Ui.Type(login, "txtmatkhau", "admin");
-                Ui.Find<Button>(login, "btndongy").PerformClick();
-            });
+            frmMain main = Ui.MainWindow();
             List<Exception> caught = failures = new List<Exception>();
             System.Threading.ThreadExceptionEventHandler handler = (s, e) => caught.Add(e.Exception);
             Application.ThreadException += handler;

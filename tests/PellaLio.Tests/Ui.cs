@@ -184,6 +184,30 @@ namespace PellaLio.Tests
         }
 
         /// <summary>
+        /// The main window as Program.cs starts it: a new frmMain in PellaLio.main.frmmain, shown. Its Load connects and
+        /// clicks the login item; the login form is answered with the account, every other dialog of the start is closed
+        /// and its type added to <paramref name="others"/> (after admin's login: the server settings, which the Load's catch
+        /// opens when the account's hidden menu query fails).
+        /// </summary>
+        public static frmMain MainWindow(string account = "admin", string password = "admin", List<string> others = null)
+        {
+            frmMain main = new frmMain();
+            PellaLio.main.frmmain = main;
+            While<Form>(() => main.Show(), dialog =>
+            {
+                if (dialog is frmdangnhap login)
+                {
+                    Type(login, "AccountBox", account);
+                    Type(login, "txtmatkhau", password);
+                    Click(login, "btndongy");
+                }
+                else
+                    others?.Add(dialog.GetType().Name);
+            });
+            return main;
+        }
+
+        /// <summary>
         /// Hosts the screen as frmMain puts it in a tab: the named public fields set first, then not top-level, docked in
         /// <paramref name="host"/> (by default a new form, disposed with the screen), both shown.
         /// </summary>
