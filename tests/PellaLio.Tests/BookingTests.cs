@@ -162,19 +162,12 @@ namespace PellaLio.Tests
         static (string[] Handed, List<Exception> Escaped) ShowVoucherCard(Action<frmdatban_thevoucher> act)
         {
             string[] handed = null;
-            List<Exception> escaped = new List<Exception>();
-            System.Threading.ThreadExceptionEventHandler onError = (s, e) => escaped.Add(e.Exception);
-            Application.ThreadException += onError;
-            try
+            List<Exception> escaped = Ui.Escaping(() =>
             {
                 frmdatban_thevoucher card = new frmdatban_thevoucher();
                 card.Getthevoucher = (code, amount, employee) => handed = new[] { code, amount, employee };
                 Ui.While<frmdatban_thevoucher>(() => card.ShowDialog(), act);
-            }
-            finally
-            {
-                Application.ThreadException -= onError;
-            }
+            });
             return (handed, escaped);
         }
 

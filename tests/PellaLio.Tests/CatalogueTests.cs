@@ -20,26 +20,6 @@ namespace PellaLio.Tests
 
         public void Dispose() => host.Dispose();
 
-        /// <summary>
-        /// Runs the action and returns the exceptions that escape the screens' event handlers (a Load that fails on a
-        /// hidden value), which WinForms hands to Application.ThreadException.
-        /// </summary>
-        static List<Exception> Escaping(Action action)
-        {
-            List<Exception> escaped = new List<Exception>();
-            System.Threading.ThreadExceptionEventHandler handler = (s, e) => escaped.Add(e.Exception);
-            Application.ThreadException += handler;
-            try
-            {
-                action();
-            }
-            finally
-            {
-                Application.ThreadException -= handler;
-            }
-            return escaped;
-        }
-
         static List<string> Click(Form form, string button, params (string Form, Action<Form> Answer)[] answers) =>
             Drive(() => Ui.Find<Button>(form, button).PerformClick(), answers);
 
@@ -281,7 +261,7 @@ namespace PellaLio.Tests
             frmloaimathang list = TypeList(key);
             int before = Convert.ToInt32(Value("SELECT COUNT(*) FROM Q7_LOAIHANG"));
             List<string> messages = null;
-            List<Exception> escaped = Escaping(() => messages = Click(list, "btnXuat", ("frmloaimathang_them", dialog =>
+            List<Exception> escaped = Ui.Escaping(() => messages = Click(list, "btnXuat", ("frmloaimathang_them", dialog =>
             {
                 Assert.Same(dialog, frmloaimathang_them.GetInstance());
                 Assert.Equal("", Ui.Field<TextBox>(dialog, "txtMaLoai").Text);
@@ -540,7 +520,7 @@ namespace PellaLio.Tests
         {
             frmquycach list = new frmquycach();
             list.TAIKHOAN = "admin";
-            Assert.IsType<SqlException>(Assert.Single(Escaping(() => Ui.InTab(list, host, ("EmployeeId", "NV01"), ("ID_CHUCNANG", "1")))));
+            Assert.IsType<SqlException>(Assert.Single(Ui.Escaping(() => Ui.InTab(list, host, ("EmployeeId", "NV01"), ("ID_CHUCNANG", "1")))));
             Assert.True(list.Visible);
             Assert.Equal(0, Ui.Find<DataGridView>(list, "dataGridViewX1").Rows.Count);
             Assert.False(Ui.Find<Button>(list, "btnxadd").Enabled);

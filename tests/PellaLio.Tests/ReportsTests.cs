@@ -187,7 +187,7 @@ namespace PellaLio.Tests
         public void CounterReportOpensFromItsItemButItsQueriesAreHidden()
         {
             List<string> loading = null;
-            List<Exception> unhandled = Unhandled(() =>
+            List<Exception> unhandled = Ui.Escaping(() =>
             {
                 using (PellaLio.frmMain main = Ui.MainWindow())
                     loading = Ui.While<frmbaocao_quay_cashier>(() => Ui.Field<ButtonItem>(main, "buttonItem40").PerformClick(), form =>
@@ -212,7 +212,7 @@ namespace PellaLio.Tests
             frmbaocao_quay_cashier report = new frmbaocao_quay_cashier { USER = "admin" };
             KeyPressEventArgs letter = new KeyPressEventArgs('a'), digit = new KeyPressEventArgs('5');
             List<string> refused = null;
-            Unhandled(() => Ui.While<frmbaocao_quay_cashier>(() => report.ShowDialog(), form =>
+            Ui.Escaping(() => Ui.While<frmbaocao_quay_cashier>(() => report.ShowDialog(), form =>
             {
                 using (DialogGuard guard = new DialogGuard(form))
                 {
@@ -224,23 +224,6 @@ namespace PellaLio.Tests
             Assert.Equal(new[] { "" }, refused);
             Assert.True(letter.Handled);
             Assert.False(digit.Handled);
-        }
-
-        /// <summary>Runs the steps; returns the exceptions that reached Application.ThreadException meanwhile (Program.cs shows them).</summary>
-        static List<Exception> Unhandled(Action steps)
-        {
-            List<Exception> unhandled = new List<Exception>();
-            System.Threading.ThreadExceptionEventHandler note = (s, e) => unhandled.Add(e.Exception);
-            Application.ThreadException += note;
-            try
-            {
-                steps();
-            }
-            finally
-            {
-                Application.ThreadException -= note;
-            }
-            return unhandled;
         }
 
         [Fact]

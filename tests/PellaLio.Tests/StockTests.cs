@@ -34,18 +34,11 @@ namespace PellaLio.Tests
         internal static T FromRibbon<T>(string item, out List<Exception> failures) where T : Form
         {
             frmMain main = Ui.MainWindow();
-            List<Exception> caught = failures = new List<Exception>();
-            System.Threading.ThreadExceptionEventHandler handler = (s, e) => caught.Add(e.Exception);
-            Application.ThreadException += handler;
-            try
+            failures = Ui.Escaping(() =>
             {
                 using (new DialogGuard(main))
                     Ui.Field<DevComponents.DotNetBar.ButtonItem>(main, item).PerformClick();
-            }
-            finally
-            {
-                Application.ThreadException -= handler;
-            }
+            });
             T screen = Ui.Field<Control>(main, "superTabControl1").Controls.Cast<Control>().SelectMany(tab => tab.Controls.OfType<T>()).Single();
             screen.Disposed += (s, e) => main.Dispose();
             return screen;

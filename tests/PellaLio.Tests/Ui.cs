@@ -184,6 +184,26 @@ namespace PellaLio.Tests
         }
 
         /// <summary>
+        /// Runs the action; returns the exceptions that escaped the screens' event handlers meanwhile (a Load that fails on
+        /// a hidden value), which WinForms hands to Application.ThreadException (Program.cs shows them).
+        /// </summary>
+        public static List<Exception> Escaping(Action action)
+        {
+            List<Exception> escaped = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler handler = (s, e) => escaped.Add(e.Exception);
+            Application.ThreadException += handler;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Application.ThreadException -= handler;
+            }
+            return escaped;
+        }
+
+        /// <summary>
         /// The main window as Program.cs starts it: a new frmMain in PellaLio.main.frmmain, shown. Its Load connects and
         /// clicks the login item; the login form is answered with the account, every other dialog of the start is closed
         /// and its type added to <paramref name="others"/> (after admin's login: the server settings, which the Load's catch

@@ -386,10 +386,7 @@ namespace PellaLio.Tests
         public void ThePermissionScreenStopsAtItsHiddenTypeIndex()
         {
             AddAccount();
-            List<Exception> failures = new List<Exception>();
-            System.Threading.ThreadExceptionEventHandler handler = (s, e) => failures.Add(e.Exception);
-            Application.ThreadException += handler;
-            try
+            List<Exception> failures = Ui.Escaping(() =>
             {
                 using (frmphanquyen form = new frmphanquyen { TAIKHOAN = "admin" })
                 using (DialogGuard guard = new DialogGuard(form))
@@ -398,11 +395,7 @@ namespace PellaLio.Tests
                     Assert.Equal(new[] { "" }, guard.Captions);
                     Assert.All(new[] { "dgv_GroupManager", "dgv_UserManager", "dgv_AreaManager" }, grid => Assert.Equal(0, Ui.Field<DataGridView>(form, grid).Rows.Count));
                 }
-            }
-            finally
-            {
-                Application.ThreadException -= handler;
-            }
+            });
             Assert.Equal("SelectedIndex", Assert.IsType<ArgumentOutOfRangeException>(Assert.Single(failures)).ParamName);
         }
     }
