@@ -33,13 +33,13 @@ namespace PellaLio.Tests
         /// </summary>
         internal static T FromRibbon<T>(string item, out List<Exception> failures) where T : Form
         {
-            frmMain main = Ui.MainWindow();
+            MainWindow main = new MainWindow();
             failures = Ui.Escaping(() =>
             {
-                using (new DialogGuard(main))
-                    Ui.Field<DevComponents.DotNetBar.ButtonItem>(main, item).PerformClick();
+                using (new DialogGuard(main.Window))
+                    main.Click(item);
             });
-            T screen = Ui.Field<Control>(main, "superTabControl1").Controls.Cast<Control>().SelectMany(tab => tab.Controls.OfType<T>()).Single();
+            T screen = main.Tab<T>();
             screen.Disposed += (s, e) => main.Dispose();
             return screen;
         }

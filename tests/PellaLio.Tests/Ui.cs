@@ -281,4 +281,35 @@ namespace PellaLio.Tests
             timer.Dispose();
         }
     }
+
+    /// <summary>
+    /// The main window as the start shows it, logged in with the first account (admin / admin; its Load then shows the
+    /// server dialog, the menu-rights query being hidden: it is closed). Ribbon items are clicked as the user clicks them.
+    /// As the start does, it takes the exceptions that the screens' handlers leave (Application.ThreadException): here
+    /// into Escaped.
+    /// </summary>
+    sealed class MainWindow : IDisposable
+    {
+        public readonly List<Exception> Escaped = new List<Exception>();
+        public readonly frmMain Window;
+
+        public MainWindow()
+        {
+            Application.ThreadException += Escape;
+            Window = Ui.MainWindow();
+        }
+
+        void Escape(object sender, System.Threading.ThreadExceptionEventArgs e) => Escaped.Add(e.Exception);
+
+        public void Click(string item) => Ui.Field<DevComponents.DotNetBar.ButtonItem>(Window, item).PerformClick();
+
+        /// <summary>The screen hosted in the last tab.</summary>
+        public T Tab<T>() where T : Form => Ui.Field<TabControl>(Window, "superTabControl1").TabPages.Cast<TabPage>().Last().Controls.OfType<T>().Single();
+
+        public void Dispose()
+        {
+            Window.Dispose();
+            Application.ThreadException -= Escape;
+        }
+    }
 }
