@@ -34,8 +34,9 @@ namespace Support
 			{ 110392, 1 }, { 174800, 1 }, { 174804, 1 }, { 174808, 1 }, { 174952, 1 }, { 174956, 1 }, { 174960, 1 },
 			{ 175232, 1 }, { 175236, 1 }, { 175240, 1 }, { 175384, 1 }, { 175388, 1 }, { 175392, 1 }, { 175536, 1 },
 			{ 175540, 1 }, { 175544, 1 }, { 28592, 1 }, { 28596, 1 }, { 28600, 1 }, { 28744, 1 }, { 28748, 1 }, { 28752, 1 },
-			// Grids' AutoSizeColumnsMode, None (1): frmnhacungcap.Designer.cs, JalteZo/Admin/frmmasokhuyenmai.cs
-			{ 173848, 1 }, { 172212, 1 },
+			// Grids' AutoSizeColumnsMode, None (1): frmnhacungcap.Designer.cs, JalteZo/Admin/frmmasokhuyenmai.cs, frmBookingban.cs, frmgioihankymoi_them.cs, frmhoadon_dieuchinh.cs, frmthemphucapthem.Designer.cs, frmgioihanchi_them.cs, frmdatban_thevoucher.cs, frmgioihanghino_them.cs, frmbaocao_hangban_ketoan.cs, frmmuahang_them.Designer.cs
+			{ 173848, 1 }, { 172212, 1 }, { 41948, 1 }, { 254864, 1 }, { 192508, 1 }, { 120756, 1 }, { 155380, 1 }, { 20572, 1 },
+			{ 124844, 1 }, { 175620, 1 }, { 30068, 1 },
 			// Grids' RowHeadersWidth, 41 (the WinForms default; below 4 is refused): frmBookingban.cs
 			{ 42064, 41 },
 			// Grid columns' Width, 100 (the WinForms default; below the column's MinimumWidth is refused): frmmuahang_them.Designer.cs

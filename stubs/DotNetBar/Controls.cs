@@ -250,8 +250,6 @@ namespace DevComponents.DotNetBar.Controls
     public class DataGridViewX : DataGridView
     {
         public bool HighlightSelectedColumnHeaders { get; set; }
-        // Designers set AutoSizeColumnsMode from a hidden constant, which reads 0 (no such mode): that keeps the current mode.
-        public new DataGridViewAutoSizeColumnsMode AutoSizeColumnsMode { get => base.AutoSizeColumnsMode; set { if (value != 0) base.AutoSizeColumnsMode = value; } }
     }
 
     // A titled panel: the caption and the border lie outside the client area, as in the designer's layout.

@@ -27,7 +27,7 @@ namespace PellaLio.Tests
             using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 Ui.Field<ButtonItem>(main, "buttonItem65").PerformClick();
-                frmhoadon_dieuchinh list = InTab<frmhoadon_dieuchinh>(main);
+                frmhoadon_dieuchinh list = Ui.Tab<frmhoadon_dieuchinh>(main);
                 Assert.Equal("admin", list.TAIKHOAN);
                 Ui.Field<CheckBox>(list, "chk_ngay").Checked = true;
                 Ui.Field<DateTimeInput>(list, "dtpickerngay").Value = new DateTime(2031, 5, 6);
@@ -204,14 +204,6 @@ namespace PellaLio.Tests
         }
 
         #region helpers
-        /// <summary>The screen that the main window's selected tab hosts, shown.</summary>
-        internal static T InTab<T>(PellaLio.frmMain main) where T : Form
-        {
-            T screen = Assert.IsType<T>(Ui.Field<SuperTabControl>(main, "superTabControl1").SelectedTab.Controls.Cast<Control>().Single());
-            Assert.True(screen.Visible);
-            return screen;
-        }
-
         /// <summary>Clicks the button the screen keeps in that field (its name is hidden); returns the captions of the dialogs it opened.</summary>
         internal static List<string> Press(Form form, string field)
         {

@@ -114,7 +114,7 @@ namespace PellaLio.Tests
                 Assert.Equal("Lẩu " + id, grid.Rows[0].Cells["TENMON"].Value);
                 // Delete asks first; answered OK, the dish leaves the booking.
                 grid.CurrentCell = grid.Rows[0].Cells["MA"];
-                Answer<Form>(() => Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)), dialog => Press(dialog, "OK"));
+                Answer<Form>(() => Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete)), dialog => Ui.Press(dialog, "OK"));
             }
             Assert.Equal(0, Rows("SELECT * FROM DM_CTBAN_T WHERE MADATBAN = 'D" + id + "'").Rows.Count);
         }
@@ -231,23 +231,6 @@ namespace PellaLio.Tests
                 Ui.Raise(grid, how, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
             else
                 Ui.Raise(grid, how, EventArgs.Empty);
-        }
-
-        /// <summary>Clicks the dialog's button that shows this text (a message box's OK, Yes, ...).</summary>
-        static void Press(Form dialog, string text)
-        {
-            IEnumerable<Button> buttons = Descendants(dialog).OfType<Button>();
-            buttons.First(b => b.Text.Replace("&", "") == text).PerformClick();
-        }
-
-        static IEnumerable<Control> Descendants(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandchild in Descendants(child))
-                    yield return grandchild;
-            }
         }
 
         /// <summary>The last open screen of that kind (a picker its opener shows modeless).</summary>

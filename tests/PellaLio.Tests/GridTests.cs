@@ -301,17 +301,7 @@ namespace PellaLio.Tests
         static T OpenTab<T>(PellaLio.frmMain main, string item) where T : Form
         {
             Ui.Field<DevComponents.DotNetBar.ButtonItem>(main, item).PerformClick();
-            return Descendants(main).OfType<T>().Single();
-        }
-
-        static IEnumerable<Control> Descendants(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in Descendants(child))
-                    yield return inner;
-            }
+            return Ui.Tab<T>(main);
         }
 
         /// <summary>Lets the grid's redraw (its background worker) run to its end; returns the captions of the boxes it showed.</summary>

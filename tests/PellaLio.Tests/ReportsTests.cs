@@ -169,7 +169,7 @@ namespace PellaLio.Tests
             using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 Ui.Field<ButtonItem>(main, "buttonItem57").PerformClick();
-                frmbaocao_hangban_ketoan form = AdjustTests.InTab<frmbaocao_hangban_ketoan>(main);
+                frmbaocao_hangban_ketoan form = Ui.Tab<frmbaocao_hangban_ketoan>(main);
                 Assert.Equal("admin", form.TAIKHOAN);
                 Assert.Equal(DateTime.Today, Ui.Field<DateTimeInput>(form, "dtpStartDate_KT").Value);
                 foreach (string range in new[] { "checkBox3", "checkBox2", "checkBox1", "chkAll" })

@@ -227,6 +227,14 @@ namespace PellaLio.Tests
             return main;
         }
 
+        /// <summary>The screen that the main window's selected tab hosts, shown.</summary>
+        public static T Tab<T>(frmMain main) where T : Form
+        {
+            T screen = Assert.IsType<T>(Field<TabControl>(main, "superTabControl1").SelectedTab.Controls.Cast<Control>().Single());
+            Assert.True(screen.Visible);
+            return screen;
+        }
+
         /// <summary>
         /// Hosts the screen as frmMain puts it in a tab: the named public fields set first, then not top-level, docked in
         /// <paramref name="host"/> (by default a new form, disposed with the screen), both shown.
@@ -303,8 +311,8 @@ namespace PellaLio.Tests
 
         public void Click(string item) => Ui.Field<DevComponents.DotNetBar.ButtonItem>(Window, item).PerformClick();
 
-        /// <summary>The screen hosted in the last tab.</summary>
-        public T Tab<T>() where T : Form => Ui.Field<TabControl>(Window, "superTabControl1").TabPages.Cast<TabPage>().Last().Controls.OfType<T>().Single();
+        /// <summary>The screen that the selected tab hosts, shown.</summary>
+        public T Tab<T>() where T : Form => Ui.Tab<T>(Window);
 
         public void Dispose()
         {
