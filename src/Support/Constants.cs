@@ -6,8 +6,9 @@
 // Whole numbers whose receiver refuses 0 while a screen is created, shown or loaded (a timer's Interval, a date's
 // year, month and day, a grid's AutoSizeColumnsMode, RowHeadersWidth or column Width throw; a loop stepping by 0
 // never ends; a 0 x 0 tab area overflows Mono's layout; an empty 0 x 0 grid fails Mono's paint) read as that
-// receiver's own default value, never the hidden one: ReceiverDefaults holds those ids, grouped by kind. Every other
-// id reads 0.
+// receiver's own default value, never the hidden one; the length and slots of an array that a designer fills line by
+// line before AddRange read as the number of those lines and each line's place in the order written. ReceiverDefaults
+// holds those ids, grouped by kind. Every other id reads 0.
 // Files that import both Support and Microsoft.VisualBasic mean this class by Constants (vbCrLf included).
 global using Constants = Support.Constants;
 
@@ -39,8 +40,11 @@ namespace Support
 			{ 124844, 1 }, { 175620, 1 }, { 30068, 1 },
 			// Grids' RowHeadersWidth, 41 (the WinForms default; below 4 is refused): frmBookingban.cs
 			{ 42064, 41 },
-			// Grid columns' Width, 100 (the WinForms default; below the column's MinimumWidth is refused): frmmuahang_them.Designer.cs
+			// Grid columns' Width, 100 (the WinForms default; below the column's MinimumWidth is refused): frmmuahang_them.Designer.cs, frmdatban_cashier_sua.5.cs, frmhoadon_dieuchinh_sua.2.cs
 			{ 29724, 100 }, { 29756, 100 }, { 29824, 100 }, { 29896, 100 }, { 29948, 100 }, { 30148, 100 },
+			{ 17804, 100 }, { 17816, 100 }, { 17828, 100 }, { 17840, 100 }, { 17860, 100 }, { 17876, 100 }, { 17928, 100 },
+			{ 17964, 100 }, { 78344, 100 }, { 78356, 100 }, { 78368, 100 }, { 78380, 100 }, { 78400, 100 }, { 78416, 100 },
+			{ 78468, 100 }, { 78504, 100 },
 			// Grids' Size, 240 x 150 (a DataGridView's default; Mono's paint of an empty 0 x 0 grid throws, sizing a scroll bar by a first column it lacks): frmhoadon_dieuchinh.cs, frmbaocao_hangban_ketoan.cs, frmdatban_thevoucher.cs, frmnhacungcap.Designer.cs, JalteZo/Admin/frmmasokhuyenmai.cs, frmmuahang_them.Designer.cs, frmBookingban.cs
 			{ 192624, 240 }, { 192628, 150 }, { 175736, 240 }, { 175740, 150 }, { 20636, 240 }, { 20640, 150 },
 			{ 173964, 240 }, { 173968, 150 }, { 172328, 240 }, { 172332, 150 }, { 30136, 240 }, { 30140, 150 },
@@ -50,6 +54,14 @@ namespace Support
 			{ 120600, 1 }, { 120644, 1 }, { 120680, 1 }, { 92044, 1 }, { 92148, 1 }, { 92256, 1 }, { 92368, 1 }, { 92424, 1 },
 			{ 196420, 1 }, { 196552, 1 }, { 20336, 1 }, { 230112, 1 }, { 230372, 1 }, { 230716, 1 }, { 230976, 1 },
 			{ 231408, 1 }, { 231752, 1 }, { 232268, 1 }, { 232612, 1 }, { 81120, 1 }, { 80336, 1 }, { 196512, 1 },
+			// Arrays a designer fills line by line before AddRange (an empty slot is refused): the length, as many slots as lines
+			// fill it, and each line's slot, its place in the order written: frmdatban_cashier_sua.5.cs, frmhoadon_dieuchinh_sua.2.cs
+			{ 17652, 13 }, { 17656, 0 }, { 17660, 1 }, { 17664, 2 }, { 17668, 3 }, { 17672, 4 }, { 17676, 5 }, { 17680, 6 },
+			{ 17684, 7 }, { 17688, 8 }, { 17692, 9 }, { 17696, 10 }, { 17700, 11 }, { 17704, 12 },
+			{ 18016, 4 }, { 18020, 0 }, { 18024, 1 }, { 18028, 2 }, { 18032, 3 },
+			{ 78192, 13 }, { 78196, 0 }, { 78200, 1 }, { 78204, 2 }, { 78208, 3 }, { 78212, 4 }, { 78216, 5 }, { 78220, 6 },
+			{ 78224, 7 }, { 78228, 8 }, { 78232, 9 }, { 78236, 10 }, { 78240, 11 }, { 78244, 12 },
+			{ 78556, 4 }, { 78560, 0 }, { 78564, 1 }, { 78568, 2 }, { 78572, 3 },
 			// Sizes that Mono can't lay out at 0, the receiver's default size: the main window's tab area, 200 x 100 (a TabControl's
 			// default; a screen filling a 0 x 0 tab recurses until the stack overflows): frmMain.Designer.cs
 			{ 131736, 200 }, { 131740, 100 },

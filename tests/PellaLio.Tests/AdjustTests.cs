@@ -6,7 +6,7 @@ namespace PellaLio.Tests
 {
     /// <summary>
     /// Invoice adjustment. frmMain's item opens the list (frmhoadon_dieuchinh) in a tab; its edit button opens
-    /// frmhoadon_dieuchinh_sua, which can't be created (its hidden column positions). The edit opens the pickers,
+    /// frmhoadon_dieuchinh_sua. The edit opens the pickers,
     /// the cancel dialog, the payment dialog and the fingerprint confirmation, each with new, the fields it fills
     /// and Show or ShowDialog; the tests do the same.
     /// </summary>
@@ -183,23 +183,22 @@ namespace PellaLio.Tests
                 });
         }
 
-        // The edit dialog's designer puts the order grid's columns into an array whose length and positions are hidden
-        // constants (read as 0): the first store is out of the array's bounds, so the list's edit button can't create it
-        // (the program's handler of unhandled errors gets the exception), and nothing it opens can be reached from it.
+        // The list's edit button opens the edit dialog for the account on the chosen invoice.
         [Fact]
-        public void TheInvoiceEditCannotBeCreatedWithItsHiddenColumnPositions()
+        public void TheListsEditButtonOpensTheInvoiceEdit()
         {
             // OnInvoiceAdjustmentClick: new, the account, in a tab. The list's query is hidden, so the invoice row the edit
             // button needs is bound here in its place.
             frmhoadon_dieuchinh list = new frmhoadon_dieuchinh { TAIKHOAN = "admin" };
             using (Ui.InTab(list))
             {
-                DataTable invoices = new DataTable();
-                invoices.Columns.Add("");
+                DataGridView invoices = Ui.Field<DataGridView>(list, "dataGridView1");
+                invoices.Columns.Add(new DataGridViewTextBoxColumn { Name = "" });
                 invoices.Rows.Add("HD" + Key());
-                Ui.Field<DataGridView>(list, "dataGridView1").DataSource = invoices;
-                Assert.Throws<IndexOutOfRangeException>(() => Ui.Field<Button>(list, "btn_sua").PerformClick());
-                Assert.Empty(Application.OpenForms.OfType<frmhoadon_dieuchinh_sua>());
+                string[] edit = null;
+                Ui.While<frmhoadon_dieuchinh_sua>(() => Ui.Field<Button>(list, "btn_sua").PerformClick(),
+                    form => edit = new[] { form.USER, form.txtmadatban.Text });
+                Assert.Equal(new[] { "admin", invoices.Rows[0].Cells[0].Value }, edit);
             }
         }
 

@@ -144,14 +144,6 @@ namespace PellaLio.Tests
             }
         }
 
-        [Fact]
-        public void TheBookingEditScreenCannotBeBuiltWithItsHiddenColumnPositions()
-        {
-            // The grid's new frmdatban_cashier_sua(): its designer puts the dish grid's columns into an array whose
-            // length and positions are hidden constants, read as 0, and the first store is out of the array's bounds.
-            Assert.Throws<IndexOutOfRangeException>(() => new frmdatban_cashier_sua());
-        }
-
         // ---- Job 3: the voucher card ----
 
         /// <summary>

@@ -61,9 +61,11 @@ namespace PellaLio.Tests
                 Ui.While<frmdatban_cashier_them>(() => Ui.Field<Button>(grid, "TableButton1").PerformClick(),
                     form => add = new[] { form.USER, form.cmbban.Text, form.txtmanv.Text });
                 Assert.Equal(new[] { "admin", "", "TN" + id }, add);
-                // TableButton44 finds the open booking and creates the booking edit, which its hidden column
-                // positions stop (BookingTests.TheBookingEditScreenCannotBeBuiltWithItsHiddenColumnPositions).
-                Assert.Throws<IndexOutOfRangeException>(() => Ui.Field<Button>(grid, "TableButton44").PerformClick());
+                // TableButton44 finds the open booking and opens the booking edit for the cashier, on that table.
+                string[] edit = null;
+                Ui.While<frmdatban_cashier_sua>(() => Ui.Field<Button>(grid, "TableButton44").PerformClick(),
+                    form => edit = new[] { form.USER, form.soban });
+                Assert.Equal(new[] { "admin", "E" + id }, edit);
                 // TableButton13's lookup is a hidden query, read as "": it stops there.
                 Assert.Throws<InvalidOperationException>(() => Ui.Field<Button>(grid, "TableButton13").PerformClick());
             }
