@@ -6,9 +6,9 @@ namespace PellaLio.Tests
 {
     /// <summary>
     /// Invoice adjustment. frmMain's item opens the list (frmhoadon_dieuchinh) in a tab; its edit button opens
-    /// frmhoadon_dieuchinh_sua. The edit opens the pickers,
-    /// the cancel dialog, the payment dialog and the fingerprint confirmation, each with new, the fields it fills
-    /// and Show or ShowDialog; the tests do the same.
+    /// frmhoadon_dieuchinh_sua, whose buttons and row menu open the pickers, the voucher card, the cancel dialog and the
+    /// fingerprint confirmation; the tests press them. The payment dialog is opened only after the add and remove buttons'
+    /// hidden lookup, so its tests open it as the edit would, with new, the fields it fills and ShowDialog.
     /// </summary>
     [Collection("Database")]
     public class AdjustTests
@@ -38,99 +38,190 @@ namespace PellaLio.Tests
             }
         }
 
-        // Job 2: the customer and VIP-card pickers, as the edit's OpenCustomerSearch (Show, GetData) and OpenVipCardDialog
-        // (ShowDialog, GetThe) open them, hand back what the edit's Getkhachhang_hd and Getthevip put on the invoice.
+        // Job 2: the list's edit button creates the edit for the chosen invoice (new, USER, txtmadatban and cmbban from the row,
+        // ShowDialog). Its Load shows the server's date; the rest is hidden: the employee, minutes, minutes-rule and order-line
+        // queries, the payment state's character list (hidden length) and the printer settings file's name each show their
+        // error and leave their fields empty.
         [Fact]
-        public void TheEditsPickersHandBackTheCustomerAndTheVipDiscount()
+        public void TheListsEditButtonOpensTheInvoiceButItsLoadQueriesAreHidden()
         {
-            string key = Key(), customer = "KH" + key;
-            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (@p0, @p1, '0908', @p2)", customer, "Khách " + key, "CS" + key);
-            Run("INSERT INTO BOOKINGBAN (MABK, MAKH) VALUES (@p0, @p1)", "BK" + key, customer);
-            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, phantram_giamgia) VALUES (@p0, @p1, 15)", "MC" + key, "Vàng " + key);
-            Run("INSERT INTO TheVIP (MaThe, MaKhachHang, LoaiThe, MaSoThe) VALUES (@p0, @p1, @p2, @p3)", "TV" + key, customer, "Vàng " + key, "SO" + key);
-            string[] handed = null;
-            using (frmtimkhachhang_suadatban search = new frmtimkhachhang_suadatban())
+            string booking = Key("DB");
+            string[] shown = null;
+            DateTime date = default(DateTime);
+            int lines = -1;
+            List<string> boxes = Edit(booking, edit =>
             {
-                search.GetData += (makh, tenkh, sdt, manv, mabk) => handed = new[] { makh, tenkh, sdt, manv, mabk };
-                search.Show();
-                Pick(search, "txttimkiem", customer, "dgvkhachhang");
-                Assert.False(search.Visible);
-            }
-            Assert.Equal(new[] { customer, "Khách " + key, "0908", "CS" + key, "BK" + key }, handed);
-
-            string discount = null;
-            frmdatban_thevip vip = new frmdatban_thevip();
-            vip.GetThe += giamgia => discount = giamgia;
-            Ui.While<frmdatban_thevip>(() => vip.ShowDialog(), dialog => Pick(dialog, "txttimkiem", "SO" + key, "dgvthevip"));
-            Assert.Equal("15", discount);
+                shown = new[] { edit.USER, edit.txtmadatban.Text, edit.cmbban.Text, edit.txtmanv.Text, edit.txtmakh.Text, edit.txttongtien_chuavat.Text };
+                date = edit.dt_ngaylap.Value;
+                lines = Ui.Field<DataGridView>(edit, "dgvOrderItems").RowCount;
+            });
+            Assert.Equal(new[] { "admin", booking, booking, "", "", "" }, shown);
+            Assert.InRange(date, DateTime.Now.AddMinutes(-1), DateTime.Now);
+            Assert.Equal(0, lines);
+            Assert.Equal(Enumerable.Repeat("", 6), boxes);
         }
 
+        // Job 3: double-clicking the customer code opens the customer search (modeless); the chosen customer, his care staff
+        // and booking come back (Getkhachhang_hd); the care staff's name and the booking's guest are then looked up.
         [Fact]
-        public void CancellingAnInvoiceMarksItItsLinesAndItsTableCancelled()
+        public void TheCustomerSearchPutsTheCustomerHisCareStaffAndBookingGuestOnTheInvoice()
         {
-            string key = Key(), bill = "HD" + key, table = "T" + key, manager = "QL" + key;
-            Run($"INSERT INTO HoaDonBan (Mahoadon, Soban, Ngayban) VALUES (N'{bill}', N'{table}', N'2024-05-01')");
-            Run($"INSERT INTO ChitietHoadon (Mahoadon, Status) VALUES (N'{bill}', N'Done')");
-            Run($"INSERT INTO Ban (maban, Soban, Status) VALUES (N'{table}', N'{table}', N'Busy')");
-            Run($"INSERT INTO NHANVIEN (MANV, TENNV) VALUES (N'{manager}', N'Quản lý {key}')");
-            using (frmhoadon_dieuchinh_huybill hb = CancelDialog(bill, table, key))
-                Modal(hb, () =>
+            string key = Key(), customer = "KH" + key, staff = "CS" + key, booking = "BK" + key;
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (@p0, @p1, '0908', @p2)", customer, "Khach " + key, staff);
+            Run("INSERT INTO BOOKINGBAN (MABK, MAKH) VALUES (@p0, @p1)", booking, customer);
+            Run("INSERT INTO Categorys_labors (Manhanvien, Hoten, Stt) VALUES (@p0, @p1, '1')", staff, "Nhan vien " + key);
+            Run("INSERT INTO messages_sendings (guid, channels, status, message_to, Stt) VALUES (@p0, 'GuestRoom', '9', @p1, '1')", booking, "0912" + key);
+            string[] shown = null;
+            Edit(Key("DB"), edit =>
+            {
+                using (DialogGuard guard = new DialogGuard(edit))
                 {
+                    Ui.Raise(edit.txtmakh, "OnDoubleClick", EventArgs.Empty);
+                    frmtimkhachhang_suadatban search = Application.OpenForms.OfType<frmtimkhachhang_suadatban>().Single();
+                    Pick(search, "txttimkiem", customer, "dgvkhachhang");
+                    Assert.False(search.Visible);
+                    Assert.Empty(guard.Captions);
+                }
+                shown = new[] { edit.txtmakh.Text, edit.txttenkh.Text, edit.txtsodienthoaikh.Text, edit.txtnhanvien_cs.Text, edit.txthotennvcs.Text }
+                    .Concat(new[] { "textBoxCustomerCode2", "textBoxVoucherCode2", "textBoxCustomerPhone2", "textBoxCustomerName2" }.Select(f => Ui.Field<Control>(edit, f).Text))
+                    .ToArray();
+            });
+            Assert.Equal(new[] { customer, "Khach " + key, "0908", staff, "Nhan vien " + key, booking, "0912" + key, "0912" + key, "0912" + key }, shown);
+        }
+
+        // Job 4: the VIP card button (OpenVipCardDialog) opens the VIP picker; the chosen card's discount becomes the invoice's
+        // percentage, and the discounted total is worked out from the total with VAT and service.
+        [Fact]
+        public void TheVipCardsDiscountIsTakenOffTheTotal()
+        {
+            string key = Key(), customer = "KH" + key;
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, phantram_giamgia) VALUES (@p0, @p1, 15)", "MC" + key, "Vang " + key);
+            Run("INSERT INTO TheVIP (MaThe, MaKhachHang, LoaiThe, MaSoThe) VALUES (@p0, @p1, @p2, @p3)", "TV" + key, customer, "Vang " + key, "SO" + key);
+            string[] shown = null;
+            Edit(Key("DB"), edit =>
+            {
+                // The Load's totals are hidden: the total is typed in its box.
+                edit.txttongtien_vat_pv.Text = "1000000";
+                Assert.Empty(Ui.While<frmdatban_thevip>(() => Ui.Field<Button>(edit, "buttonReload").PerformClick(), vip => Pick(vip, "txttimkiem", "SO" + key, "dgvthevip")));
+                shown = new[] { edit.txtphantram_giamgia.Text, edit.txtthanhtien_dagiamgia.Text };
+            });
+            Assert.Equal(new[] { "15", string.Format("{0:n}", 850000d) }, shown);
+        }
+
+        // Job 5: the voucher button (OpenVoucherDialog) opens the voucher card, whose reader lookup, voucher search and check
+        // are hidden (its Load's error reaches the program's handler), so it hands no voucher back. The check-out button
+        // (CheckBookingVoucher) looks the booking up in datbans, then either save stops at its permission check, whose
+        // deciding value is hidden: a message, nothing written.
+        [Fact]
+        public void TheVoucherCardHandsNothingBackAndTheCheckOutStopsAtItsHiddenPermission()
+        {
+            string booking = Key("DB");
+            Run("INSERT INTO datbans (madatban, Stt, mathevoucher) VALUES (@p0, '1', @p1)", booking, "V" + booking);
+            string[] shown = null;
+            List<string> checkout = null;
+            List<Exception> escaped = new List<Exception>();
+            bool opened = false;
+            Edit(booking, edit =>
+            {
+                Ui.While<frmdatban_thevoucher>(() => Ui.Field<Button>(edit, "buttonLookup").PerformClick(), card => opened = true);
+                shown = new[] { "TxtOrderNote", "TxtPaymentNote" }.Select(f => Ui.Field<Control>(edit, f).Text).Concat(new[] { edit.txtvoucher.Text }).ToArray();
+                checkout = Press(edit, "buttonCancel");
+            }, escaped);
+            Assert.True(opened);
+            Assert.IsType<System.Data.SqlClient.SqlException>(Assert.Single(escaped));
+            Assert.Equal(new[] { "", "", "" }, shown);
+            Assert.Equal(new[] { "" }, checkout);
+            Assert.Equal(DBNull.Value, Value("SELECT trangthai FROM datbans WHERE madatban = @p0", booking));
+            Assert.Equal(0, Rows("SELECT * FROM thevoucher_sudung WHERE madatban = @p0", booking).Rows.Count);
+        }
+
+        // Job 6: the cancel button (OpenCancelBillForm) opens the bill cancel for the invoice on screen (employee, invoice
+        // code, table and booking), then closes the edit. The manager is chosen with the employee picker.
+        [Fact]
+        public void CancellingFromTheEditMarksTheInvoiceItsLinesAndItsTableCancelled()
+        {
+            string key = Key(), booking = "DB" + key, bill = "HD" + key, manager = "QL" + key;
+            Run("INSERT INTO HoaDonBan (Mahoadon, Soban, Ngayban) VALUES (@p0, @p1, '2024-05-01')", bill, booking);
+            Run("INSERT INTO ChitietHoadon (Mahoadon, Status) VALUES (@p0, 'Done')", bill);
+            // The list hands the same cell (named "") as booking and table: the table is the booking's code.
+            Run("INSERT INTO Ban (maban, Soban, Status) VALUES (@p0, @p0, 'Busy')", booking);
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, @p1)", manager, "Quản lý " + key);
+            bool closed = false;
+            Edit(booking, edit =>
+            {
+                // The Load's invoice lookup is hidden: the invoice code is typed in its box.
+                Ui.Field<Control>(edit, "invoiceCodeBox").Text = bill;
+                Ui.While<frmhoadon_dieuchinh_huybill>(() => edit.btnhuybill.PerformClick(), hb =>
+                {
+                    Assert.Equal(new[] { "", bill, booking, booking }, new[] { hb.txtmanv.Text, hb.txtmahoadon.Text, hb.txtsoban.Text, hb.txtdatban.Text });
                     Ui.Raise(hb.txtmaql, "OnDoubleClick", EventArgs.Empty);
                     Pick<frmtimnhanvien_baolanh>("txttimkiem", manager, "dgvnhanvien");
                     Assert.Equal("Quản lý " + key, hb.txthotenql.Text);
                     Ui.Type(hb, "txtpx", "Khách đổi ý");
                     Assert.Empty(Ui.Click(hb, "btoke"));
                 });
-            DataRow invoice = Rows($"SELECT Statusban, lyduchinh FROM HoaDonBan WHERE Mahoadon = N'{bill}'").Rows[0];
+                closed = !edit.Visible;
+            });
+            Assert.True(closed);
+            DataRow invoice = Rows("SELECT Statusban, lyduchinh FROM HoaDonBan WHERE Mahoadon = @p0", bill).Rows[0];
             Assert.Equal("Cancel", invoice["Statusban"]);
-            Assert.StartsWith("NV01/Khách đổi ý/", (string)invoice["lyduchinh"]);
+            // The employee code comes from the Load's hidden employee lookup: empty.
+            Assert.StartsWith("/Khách đổi ý/", (string)invoice["lyduchinh"]);
             Assert.EndsWith("/" + manager, (string)invoice["lyduchinh"]);
-            Assert.Equal("Cancel", Rows($"SELECT Status FROM ChitietHoadon WHERE Mahoadon = N'{bill}'").Rows[0][0]);
-            Assert.Equal("Cancel", Rows($"SELECT Status FROM Ban WHERE maban = N'{table}'").Rows[0][0]);
+            Assert.Equal("Cancel", Value("SELECT Status FROM ChitietHoadon WHERE Mahoadon = @p0", bill));
+            Assert.Equal("Cancel", Value("SELECT Status FROM Ban WHERE maban = @p0", booking));
         }
 
         [Fact]
         public void CancellingAnInvoiceNeedsTheManagerCode()
         {
-            string key = Key(), bill = "HD" + key;
-            Run($"INSERT INTO HoaDonBan (Mahoadon, Soban) VALUES (N'{bill}', N'T{key}')");
-            using (frmhoadon_dieuchinh_huybill hb = CancelDialog(bill, "T" + key, key))
-                Modal(hb, () =>
+            string key = Key(), booking = "DB" + key, bill = "HD" + key;
+            Run("INSERT INTO HoaDonBan (Mahoadon, Soban) VALUES (@p0, @p1)", bill, booking);
+            List<string> refused = null;
+            Edit(booking, edit =>
+            {
+                Ui.Field<Control>(edit, "invoiceCodeBox").Text = bill;
+                Ui.While<frmhoadon_dieuchinh_huybill>(() => edit.btnhuybill.PerformClick(), hb =>
                 {
                     Ui.Type(hb, "txtpx", "Khách đổi ý");
-                    Assert.Equal(new[] { "Xư lý nhập" }, Ui.Click(hb, "btoke"));
+                    refused = Ui.Click(hb, "btoke");
                 });
-            Assert.Equal(DBNull.Value, Rows($"SELECT Statusban FROM HoaDonBan WHERE Mahoadon = N'{bill}'").Rows[0][0]);
+            });
+            Assert.Equal(new[] { "Xư lý nhập" }, refused);
+            Assert.Equal(DBNull.Value, Value("SELECT Statusban FROM HoaDonBan WHERE Mahoadon = @p0", bill));
         }
 
+        // Job 7: the row menu's confirmation item (OpenStaffConfirmDialog) opens the staff confirmation for the edit's booking;
+        // a finger on the reader names the staff member who confirms the ticked registrations. The order lines are reloaded
+        // afterwards (hidden: its error).
         [Fact]
         public void AFingerprintConfirmsTheTickedRegistrations()
         {
             string key = Key(), booking = "DB" + key, finger = "finger-" + key;
             int tag = new Random().Next(100000, 999999);
-            Run($"INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (N'{booking}', N'Q1-{key}', N'kh{key}', N'Phòng 2')");
-            Run($"INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES (N'QT{key}', N'0901', N'nv{key}', N'Q1', N'u{key}', N'PL', N'', N'{tag}')");
-            Run($"INSERT INTO quantri_vantay (quantri_ma) VALUES (N'QT{key}')");
-            Run($"INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES ({tag}, N'{finger}', 1, 0)");
-            Run($"INSERT INTO NHANVIEN (username, DIACHI) VALUES (N'u{key}', N'Q1-{key}')");
+            Run("INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (@p0, @p1, @p2, N'Phòng 2')", booking, "Q1-" + key, "kh" + key);
+            Run("INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES (@p0, '0901', @p1, 'Q1', @p2, 'PL', '', @p3)", "QT" + key, "nv" + key, "u" + key, tag.ToString());
+            Run("INSERT INTO quantri_vantay (quantri_ma) VALUES (@p0)", "QT" + key);
+            Run("INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES (@p0, @p1, 1, 0)", tag, finger);
+            Run("INSERT INTO NHANVIEN (username, DIACHI) VALUES (@p0, @p1)", "u" + key, "Q1-" + key);
             Environment.SetEnvironmentVariable("PELLALIO_FINGER", finger);
+            List<string> after = null;
             try
             {
-                using (frmnhanvien_xacnhankymoi frm = StaffConfirmation(booking))
-                    Modal(frm, () =>
-                    {
-                        WaitFor(frm, () => Ui.Find<Control>(frm, "textbox_tenquantri").Text == "u" + key);
-                        Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
-                        Ui.Type(frm, "textbox_noidung", "Đã ký");
-                        Assert.Empty(Ui.Click(frm, "buttonX6"));
-                    });
+                Edit(booking, edit => after = StaffConfirmation(edit, frm =>
+                {
+                    WaitFor(frm, () => Ui.Find<Control>(frm, "textbox_tenquantri").Text == "u" + key);
+                    Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
+                    Ui.Type(frm, "textbox_noidung", "Đã ký");
+                    Assert.Empty(Ui.Click(frm, "buttonX6"));
+                }));
             }
             finally
             {
                 Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
             }
-            DataRow row = Rows($"SELECT username, ghichu, email, chondulieu FROM quantri_dangky WHERE madangky = N'{booking}'").Rows[0];
+            Assert.Equal(new[] { "" }, after);
+            DataRow row = Rows("SELECT username, ghichu, email, chondulieu FROM quantri_dangky WHERE madangky = @p0", booking).Rows[0];
             Assert.Equal(new object[] { "u" + key, "Đã ký", "nv" + key, "Phòng 2" }, row.ItemArray);
         }
 
@@ -138,14 +229,105 @@ namespace PellaLio.Tests
         public void ConfirmingNeedsAFingerprint()
         {
             string key = Key(), booking = "DB" + key;
-            Run($"INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (N'{booking}', N'Q1', N'kh{key}', N'Phòng 2')");
-            using (frmnhanvien_xacnhankymoi frm = StaffConfirmation(booking))
-                Modal(frm, () =>
+            Run("INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (@p0, 'Q1', @p1, N'Phòng 2')", booking, "kh" + key);
+            List<string> refused = null;
+            Edit(booking, edit => StaffConfirmation(edit, frm =>
+            {
+                Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
+                refused = Ui.Click(frm, "buttonX6");
+            }));
+            Assert.Equal(new[] { "Thông báo" }, refused);
+            Assert.Equal(DBNull.Value, Value("SELECT username FROM quantri_dangky WHERE madangky = @p0", booking));
+        }
+
+        // Job 8: editing a line's cell runs SaveAdjustedDetails. The order lines come from the Load's hidden query, so the
+        // line is put in the grid here. Mono's DataGridView never reports the current row dirty (and the UPDATE is hidden
+        // too): the handler opens its connection and closes it again, nothing recalculated, nothing saved, no message.
+        [Fact]
+        public void EditingALineSavesNothingAsMonosGridNeverReportsItDirty()
+        {
+            object cell = null;
+            System.Data.SqlClient.SqlConnection connection = null;
+            List<string> messages = null;
+            Edit(Key("DB"), edit =>
+            {
+                DataGridView lines = Ui.Field<DataGridView>(edit, "dgvOrderItems");
+                lines.Rows.Add();
+                lines.CurrentCell = lines.Rows[0].Cells[0];
+                using (DialogGuard guard = new DialogGuard(edit))
                 {
-                    Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
-                    Assert.Equal(new[] { "Thông báo" }, Ui.Click(frm, "buttonX6"));
-                });
-            Assert.Equal(DBNull.Value, Rows($"SELECT username FROM quantri_dangky WHERE madangky = N'{booking}'").Rows[0][0]);
+                    lines.BeginEdit(true);
+                    lines.EditingControl.Text = "12";
+                    lines.EndEdit();
+                    messages = guard.Captions;
+                }
+                cell = lines.Rows[0].Cells[0].Value;
+                connection = Ui.Field<System.Data.SqlClient.SqlConnection>(edit, "connectionPrice");
+            });
+            Assert.Empty(messages);
+            Assert.Equal("12", cell);
+            Assert.Equal(ConnectionState.Closed, connection.State);
+        }
+
+        // Job 9: the add and remove buttons (ToggleAddOrEditMode, ToggleRemoveMode) first look the booking up with a hidden
+        // query: the server refuses it and the error reaches the program's handler, so neither the saves and prints nor the
+        // payment dialog (frmhoadon_dieuchinh_thanhtoan) are reached.
+        [Fact]
+        public void TheAddAndRemoveButtonsStopAtTheirHiddenLookup()
+        {
+            string booking = Key("DB");
+            List<Type> refused = new List<Type>();
+            Edit(booking, edit =>
+            {
+                foreach (string button in new[] { "buttonAddLine", "buttonRemoveLine" })
+                    refused.Add(Record.Exception(() => Ui.Field<Button>(edit, button).PerformClick())?.GetType());
+                Assert.Empty(Application.OpenForms.OfType<frmhoadon_dieuchinh_thanhtoan>());
+            });
+            Assert.Equal(new[] { typeof(System.Data.SqlClient.SqlException), typeof(System.Data.SqlClient.SqlException) }, refused);
+        }
+
+        // Job 10: the printer list fills from WMI when it drops down (LoadPrinters), which Mono does not implement: the error
+        // reaches the program's handler and nothing is listed. Enter in the copies box saves the printer settings to a file
+        // whose name is hidden (the program's folder itself): refused with its message.
+        [Fact]
+        public void ThePrinterListNeedsWmiAndItsSettingsFileNameIsHidden()
+        {
+            Exception listing = null;
+            int printers = -1;
+            List<string> saving = null;
+            Edit(Key("DB"), edit =>
+            {
+                ComboBox list = Ui.Field<ComboBox>(edit, "cboPrinter");
+                listing = Record.Exception(() => Ui.Raise(list, "OnDropDown", EventArgs.Empty));
+                printers = list.Items.Count;
+                using (DialogGuard guard = new DialogGuard(edit))
+                {
+                    Ui.Raise(Ui.Field<Control>(edit, "textBoxRemark"), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    saving = guard.Captions;
+                }
+            });
+            Assert.IsType<NotImplementedException>(listing);
+            Assert.Equal(0, printers);
+            Assert.Equal(new[] { "Loi cau hinh may in" }, saving);
+        }
+
+        // The guest count's key check (ConfirmPeopleKeyPress): the value that decides whether a letter is refused is hidden,
+        // so a letter passes, with no message.
+        [Fact]
+        public void TheGuestCountLetsALetterThroughItsCheckBeingHidden()
+        {
+            KeyPressEventArgs letter = new KeyPressEventArgs('a');
+            List<string> messages = null;
+            Edit(Key("DB"), edit =>
+            {
+                using (DialogGuard guard = new DialogGuard(edit))
+                {
+                    Ui.Raise(edit.txtsonguoi, "OnKeyPress", letter);
+                    messages = guard.Captions;
+                }
+            });
+            Assert.Empty(messages);
+            Assert.False(letter.Handled);
         }
 
         [Fact]
@@ -183,25 +365,6 @@ namespace PellaLio.Tests
                 });
         }
 
-        // The list's edit button opens the edit dialog for the account on the chosen invoice.
-        [Fact]
-        public void TheListsEditButtonOpensTheInvoiceEdit()
-        {
-            // OnInvoiceAdjustmentClick: new, the account, in a tab. The list's query is hidden, so the invoice row the edit
-            // button needs is bound here in its place.
-            frmhoadon_dieuchinh list = new frmhoadon_dieuchinh { TAIKHOAN = "admin" };
-            using (Ui.InTab(list))
-            {
-                DataGridView invoices = Ui.Field<DataGridView>(list, "dataGridView1");
-                invoices.Columns.Add(new DataGridViewTextBoxColumn { Name = "" });
-                invoices.Rows.Add("HD" + Key());
-                string[] edit = null;
-                Ui.While<frmhoadon_dieuchinh_sua>(() => Ui.Field<Button>(list, "btn_sua").PerformClick(),
-                    form => edit = new[] { form.USER, form.txtmadatban.Text });
-                Assert.Equal(new[] { "admin", invoices.Rows[0].Cells[0].Value }, edit);
-            }
-        }
-
         #region helpers
         /// <summary>Clicks the button the screen keeps in that field (its name is hidden); returns the captions of the dialogs it opened.</summary>
         internal static List<string> Press(Form form, string field)
@@ -213,25 +376,39 @@ namespace PellaLio.Tests
             }
         }
 
-        /// <summary>As frmhoadon_dieuchinh_sua.OpenCancelBillForm fills it from the invoice on screen.</summary>
-        static frmhoadon_dieuchinh_huybill CancelDialog(string bill, string table, string key)
+        /// <summary>
+        /// Opens the invoice edit as the list's edit button does (frmhoadon_dieuchinh.btn_sua_Click) for the invoice whose
+        /// booking is <paramref name="booking"/>: the list in a tab for admin; its searches are hidden, so the row the button
+        /// reads (its cells are named by hidden strings, "") is put in the list's grid here; the button creates the edit
+        /// (USER, txtmadatban and cmbban from that row) and shows it with ShowDialog. <paramref name="steps"/> run once it is
+        /// up, then it is closed. Returns the captions of the other dialogs (its Load's messages). The errors that reach the
+        /// program's handler meanwhile go to <paramref name="escaped"/> (none allowed without it), bar Mono's paint of a
+        /// column header whose style has no font (.NET takes the grid's).
+        /// </summary>
+        static List<string> Edit(string booking, Action<frmhoadon_dieuchinh_sua> steps, List<Exception> escaped = null)
         {
-            frmhoadon_dieuchinh_huybill hb = new frmhoadon_dieuchinh_huybill();
-            Library.SetValueToControls(hb.txtmanv, "NV01");
-            Library.SetValueToControls(hb.txthotennv, "Thu ngân");
-            Library.SetValueToControls(hb.txtmahoadon, bill);
-            Library.SetValueToControls(hb.txtsoban, table);
-            Library.SetValueToControls(hb.txtdatban, "DB" + key);
-            return hb;
+            List<string> captions = null;
+            frmhoadon_dieuchinh list = new frmhoadon_dieuchinh { TAIKHOAN = "admin" };
+            List<Exception> left = Ui.Escaping(() =>
+            {
+                using (Ui.InTab(list))
+                {
+                    DataGridView invoices = Ui.Field<DataGridView>(list, "dataGridView1");
+                    invoices.Columns.Add(new DataGridViewTextBoxColumn { Name = "" });
+                    invoices.Rows.Add(booking);
+                    captions = Ui.While(() => Ui.Field<Button>(list, "btn_sua").PerformClick(), steps);
+                }
+            }).Where(e => !(e is ArgumentNullException && e.StackTrace.Contains("DataGridViewColumnHeaderCell.Paint"))).ToList();
+            if (escaped != null)
+                escaped.AddRange(left);
+            else
+                Assert.Empty(left);
+            return captions;
         }
 
-        /// <summary>As frmhoadon_dieuchinh_sua.OpenStaffConfirmDialog fills it.</summary>
-        static frmnhanvien_xacnhankymoi StaffConfirmation(string booking)
-        {
-            frmnhanvien_xacnhankymoi frm = new frmnhanvien_xacnhankymoi();
-            Library.SetValueToControls(frm.txtmadatban, booking);
-            return frm;
-        }
+        /// <summary>Opens the staff confirmation from the edit's row menu and hands it to <paramref name="steps"/>; returns the captions of the messages shown after it.</summary>
+        static List<string> StaffConfirmation(frmhoadon_dieuchinh_sua edit, Action<frmnhanvien_xacnhankymoi> steps) =>
+            Ui.While(() => Ui.Field<ToolStripMenuItem>(edit, "menuItemPrint").PerformClick(), steps);
 
         /// <summary>As frmhoadon_dieuchinh_sua.SaveAdjustedInvoice fills it: the amount due in all three amount boxes.</summary>
         static frmhoadon_dieuchinh_thanhtoan PaymentDialog(string key, string due)

@@ -260,7 +260,8 @@ namespace PellaLio.Tests
     /// <summary>
     /// Answers every dialog (message box or other modal form) that opens while it lives: a timer
     /// on the test's thread, which keeps ticking inside the dialog's modal loop, closes each one and
-    /// notes its caption. So a test never hangs on a modal dialog.
+    /// notes its caption. So a test never hangs on a modal dialog. The dialogs already open when it starts
+    /// (those the test runs inside) stay open.
     /// </summary>
     sealed class DialogGuard : IDisposable
     {
@@ -271,10 +272,11 @@ namespace PellaLio.Tests
         public DialogGuard(Form owner)
         {
             this.owner = owner;
+            HashSet<Form> inside = new HashSet<Form>(Application.OpenForms.Cast<Form>().Where(f => f.Modal));
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (open != owner && open.Modal)
+                    if (open != owner && open.Modal && !inside.Contains(open))
                     {
                         Captions.Add(open.Text);
                         open.Close();
