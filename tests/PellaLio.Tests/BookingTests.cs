@@ -2,8 +2,8 @@ namespace PellaLio.Tests
 {
     /// <summary>
     /// Cashier booking: the table grid (frmdanhsachban_new) opens frmdatban_cashier_them for a free table and
-    /// frmdatban_cashier_sua for a booked one, each with new, USER, the table number and ShowDialog; the pickers
-    /// and dialogs open from those screens' own handlers; the voucher card as the booking edit's voucher button opens it.
+    /// frmdatban_cashier_sua for a booked one, each with new, USER, the table and ShowDialog; the pickers and dialogs
+    /// open from those screens' own buttons and menus.
     /// </summary>
     [Collection("Database")]
     public class BookingTests
@@ -144,23 +144,74 @@ namespace PellaLio.Tests
             }
         }
 
-        // ---- Job 3: the voucher card ----
+        // ---- Job 3: the booking edit (frmdatban_cashier_sua) ----
+        // Its Load, from the grid's button, is GridTests.TheTableButtonsOpenTheBookingAddForAFreeTableAndTheEditForABookedOne.
 
         /// <summary>
-        /// Shows the voucher card as the booking edit's voucher button (OpenVoucherForm) creates it: new, its Getthevoucher
-        /// delegate, ShowDialog; <paramref name="act"/> acts on it once open. Returns what it handed back (null: nothing)
-        /// and the exceptions that escaped its handlers.
+        /// A booked table of this test: the cashier's printer, the table (its number its code), the cashier of the account,
+        /// and the booking row whose code is the table's (the edit looks the booking up by the table it is given): bill
+        /// HD..., customer K..., 4 guests, 10 %, a voucher of 50,000; and its visit summary row.
         /// </summary>
-        static (string[] Handed, List<Exception> Escaped) ShowVoucherCard(Action<frmdatban_thevoucher> act)
+        void SeedEdit()
         {
-            string[] handed = null;
-            List<Exception> escaped = Ui.Escaping(() =>
+            Ui.CashierPrinter();
+            Run("INSERT INTO Ban (maban, Soban) VALUES (@p0, @p0)", "E" + id);
+            Run("INSERT INTO tbl_nhanvien (id, Manhanvien, Hotennhanvien) VALUES (@p0, @p1, N'Thu ngân')", "u" + id, "TN" + id);
+            Run("INSERT INTO tbl_datban (Madatban, Makhachhang, Tenkhachhang, songuoi, Mahoadon, Voucher, Phantramgiamgia) "
+                + "VALUES (@p0, @p1, N'Khách', '4', @p2, 50000, 10)", "E" + id, "K" + id, "HD" + id);
+            Run("INSERT INTO tb_datban (madatban) VALUES (@p0)", "E" + id);
+        }
+
+        /// <summary>
+        /// The booking edit as the table grid's buttons create it for a table with an open booking (frmdanhsachban_new.5.cs:
+        /// new, USER, soban, fc_hienthi_combobanan, ShowDialog); <paramref name="act"/> acts on it once loaded. Returns the
+        /// captions of the other dialogs (the Load's box: its totals read dish columns that the grid lacks).
+        /// </summary>
+        List<string> Edit(Action<frmdatban_cashier_sua> act)
+        {
+            using (frmdatban_cashier_sua edit = new frmdatban_cashier_sua())
             {
-                frmdatban_thevoucher card = new frmdatban_thevoucher();
-                card.Getthevoucher = (code, amount, employee) => handed = new[] { code, amount, employee };
-                Ui.While<frmdatban_thevoucher>(() => card.ShowDialog(), act);
+                edit.USER = "u" + id;
+                edit.soban = "E" + id;
+                functions.fc_hienthi_combobanan(edit.cmbban, "E" + id);
+                return Ui.While<frmdatban_cashier_sua>(() => edit.ShowDialog(), act);
+            }
+        }
+
+        [Fact]
+        public void TheEditsVipButtonPutsTheCardsDiscountOnTheBooking()
+        {
+            SeedEdit();
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, phantram_giamgia) VALUES (@p0, @p1, 15)", "MC" + id, "Vàng " + id);
+            Run("INSERT INTO TheVIP (MaThe, MaKhachHang, LoaiThe, MaSoThe) VALUES (@p0, @p1, @p2, @p3)", "TV" + id, "K" + id, "Vàng " + id, "SO" + id);
+            string discount = null;
+            Edit(edit =>
+            {
+                Ui.While<frmdatban_thevip>(() => Ui.Field<Button>(edit, "ButtonCancel").PerformClick(), card =>
+                {
+                    Ui.Type(card, "txttimkiem", "SO" + id);
+                    PickRow(Ui.Find<DataGridView>(card, "dgvthevip"), "MaSoThe", "SO" + id);
+                });
+                discount = edit.txtphantram_giamgia.Text;
             });
-            return (handed, escaped);
+            Assert.Equal("15", discount);
+        }
+
+        /// <summary>
+        /// Opens the voucher card from the booking edit's voucher button (OpenVoucherForm: new, its Getthevoucher delegate,
+        /// ShowDialog); <paramref name="act"/> acts on it once open. Returns the edit's voucher boxes afterwards (the card's
+        /// code, the amount) and the exceptions that escaped the card's handlers.
+        /// </summary>
+        (string[] Voucher, List<Exception> Escaped) ShowVoucherCard(Action<frmdatban_thevoucher> act)
+        {
+            SeedEdit();
+            string[] voucher = null;
+            List<Exception> escaped = Ui.Escaping(() => Edit(edit =>
+            {
+                Ui.While<frmdatban_thevoucher>(() => Ui.Field<Button>(edit, "ButtonRefresh").PerformClick(), act);
+                voucher = new[] { Ui.Field<Control>(edit, "FirstOptionalBox").Text, edit.txtvoucher.Text };
+            }));
+            return (voucher, escaped);
         }
 
         [Fact]
@@ -169,7 +220,7 @@ namespace PellaLio.Tests
             Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + id);
             try
             {
-                var (handed, escaped) = ShowVoucherCard(card =>
+                var (voucher, escaped) = ShowVoucherCard(card =>
                 {
                     // The reader is listed, but the lookup of its settings is a hidden query: the Load stops there,
                     // before identifying starts, so the finger on the reader names no employee.
@@ -181,15 +232,13 @@ namespace PellaLio.Tests
                     }
                     Assert.Equal("", Ui.Field<Control>(card, "txtmavancay").Text);
                     // The voucher search is a hidden query too: the server refuses it and the card shows why.
-                    using (DialogGuard guard = new DialogGuard(card))
-                    {
-                        Ui.Field<Control>(card, "txttimkiem").Text = "V" + id;
-                        Assert.Equal(new[] { "" }, guard.Captions);
-                    }
+                    List<string> boxes = new List<string>();
+                    Ui.While<Form>(() => Ui.Field<Control>(card, "txttimkiem").Text = "V" + id, box => boxes.Add(box.Text));
+                    Assert.Equal(new[] { "" }, boxes);
                     Assert.Null(Ui.Field<DataGridView>(card, "dataaddviewthevoucher").DataSource);
                 });
                 Assert.IsType<System.Data.SqlClient.SqlException>(Assert.Single(escaped));
-                Assert.Null(handed);
+                Assert.Equal(new[] { "", "50000" }, voucher);
             }
             finally
             {
@@ -200,16 +249,208 @@ namespace PellaLio.Tests
         [Fact]
         public void TheVoucherCardRefusesAVoucherWithoutAConfirmedEmployee()
         {
-            var (handed, _) = ShowVoucherCard(card =>
+            var (voucher, _) = ShowVoucherCard(card =>
             {
-                using (DialogGuard guard = new DialogGuard(card))
-                {
-                    Ui.Raise(Ui.Field<DataGridView>(card, "dataaddviewthevoucher"), "OnDoubleClick", EventArgs.Empty);
-                    Assert.Equal(new[] { "" }, guard.Captions);
-                }
+                List<string> boxes = new List<string>();
+                Ui.While<Form>(() => Ui.Raise(Ui.Field<DataGridView>(card, "dataaddviewthevoucher"), "OnDoubleClick", EventArgs.Empty),
+                    box => boxes.Add(box.Text));
+                Assert.Equal(new[] { "" }, boxes);
                 Assert.True(card.Visible);
             });
-            Assert.Null(handed);
+            Assert.Equal(new[] { "", "50000" }, voucher);
+        }
+
+        [Fact]
+        public void TheEditsDiscountPaymentAndBillButtonsStopAtAHiddenQuery()
+        {
+            SeedEdit();
+            // Discount (OnDiscountButtonClick, whose save would open the payment, frmdatban_thanhtoan_cashier), payment
+            // (OnPaymentButtonClick) and bill (LoadBookingState) first look the booking up by a hidden query, read as "":
+            // the server refuses the bare code before any save, and nothing else opens.
+            List<string> boxes = Edit(edit =>
+            {
+                foreach (string button in new[] { "ButtonExport", "ButtonOpenDrawer", "ButtonConfirm" })
+                    Assert.IsType<System.Data.SqlClient.SqlException>(Record.Exception(() => Ui.Field<Button>(edit, button).PerformClick()));
+            });
+            Assert.Equal(new[] { "Thông Báo !" }, boxes);
+            Assert.Equal(DBNull.Value, Value("SELECT Tongtien_chuavat FROM tbl_datban WHERE Madatban = @p0", "E" + id));
+        }
+
+        [Fact]
+        public void TheEditsBillCancelCancelsTheBookingsBillAndClosesTheEdit()
+        {
+            SeedEdit();
+            Run("INSERT INTO HoaDonBan (Mahoadon, Soban) VALUES (@p0, @p1)", "HD" + id, "E" + id);
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Quản lý')", "QL" + id);
+            string[] handed = null;
+            bool open = true;
+            Edit(edit =>
+            {
+                Ui.While<frmhoadon_dieuchinh_huybill>(() => edit.btnhuybill.PerformClick(), cancel =>
+                {
+                    handed = new[] { cancel.txtmanv.Text, cancel.txtmahoadon.Text, cancel.txtsoban.Text, cancel.txtdatban.Text };
+                    // The manager from the staff search, the reason, then accept.
+                    Ui.Raise(cancel.txtmaql, "OnDoubleClick", EventArgs.Empty);
+                    frmtimnhanvien_baolanh search = Opened<frmtimnhanvien_baolanh>();
+                    Ui.Type(search, "txttimkiem", "QL" + id);
+                    PickRow(Ui.Find<DataGridView>(search, "dgvnhanvien"), "MANV", "QL" + id);
+                    Ui.Type(cancel, "txtpx", "Khách đổi ý");
+                    Assert.Empty(Ui.Click(cancel, "btoke"));
+                });
+                open = edit.Visible;
+            });
+            Assert.Equal(new[] { "TN" + id, "HD" + id, "E" + id, "E" + id }, handed);
+            Assert.False(open);
+            DataRow bill = Rows("SELECT Statusban, lyduchinh FROM HoaDonBan WHERE Mahoadon = @p0", "HD" + id).Rows[0];
+            Assert.Equal("Cancel", bill["Statusban"]);
+            Assert.StartsWith("TN" + id + "/Khách đổi ý/", (string)bill["lyduchinh"]);
+            Assert.EndsWith("/QL" + id, (string)bill["lyduchinh"]);
+            Assert.Equal("Cancel", Value("SELECT Status FROM Ban WHERE maban = @p0", "E" + id));
+        }
+
+        /// <summary>Right-clicks the edit's dish grid on its row (the booking's) and clicks the item of the menu it shows.</summary>
+        static void Menu(frmdatban_cashier_sua edit, string item)
+        {
+            DataGridView grid = Ui.Field<DataGridView>(edit, "DishGrid");
+            Ui.Raise(grid, "OnCellMouseDown", new DataGridViewCellMouseEventArgs(grid.Columns["Madatban"].Index, 0, 1, 1,
+                new MouseEventArgs(MouseButtons.Right, 1, 1, 1, 0)));
+            Assert.True(Ui.Field<ContextMenuStrip>(edit, "GridContextMenu").Visible);
+            Ui.Field<ToolStripMenuItem>(edit, item).PerformClick();
+        }
+
+        [Fact]
+        public void TheEditsGridMenuOpensTheDishEditorOfTheBooking()
+        {
+            SeedBooking();
+            SeedEdit();
+            List<string> reload = null;
+            Edit(edit => reload = Ui.While<frmdatban_chitiet_them>(() => Menu(edit, "ContextMenuItem"), dishes =>
+            {
+                Answer<frmthucdon_timkiem>(() => Ui.Raise(dishes.txtmamonan, "OnClick", EventArgs.Empty),
+                    picker => PickRow(Ui.Field<DataGridView>(picker, "dgvthucdon"), "MAMON", "M" + id));
+                dishes.txtsoluong.Text = "2";
+                Assert.Empty(Ui.Click(dishes, "btmnext"));
+            }));
+            Assert.Equal(2d, Value("SELECT SOLUONG FROM DM_CTBAN_T WHERE MADATBAN = @p0 AND MA = @p1", "E" + id, "M" + id));
+            // Then the edit reloads its grid, and its totals' box again.
+            Assert.Equal(new[] { "Thông Báo !" }, reload);
+        }
+
+        [Fact]
+        public void TheEditsGridMenuDeleteHasTheStaffConfirmByFinger()
+        {
+            SeedEdit();
+            int tag = new Random().Next(100000, 999999);
+            Run("INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (@p0, @p1, @p2, N'Phòng 2')", "E" + id, "Q1-" + id, "kh" + id);
+            Run("INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES "
+                + "(@p0, '0901', @p1, 'Q1', @p2, 'PL', '', @p3)", "QT" + id, "nv" + id, "u" + id, tag.ToString());
+            Run("INSERT INTO quantri_vantay (quantri_ma) VALUES (@p0)", "QT" + id);
+            Run("INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES (@p0, @p1, 1, 0)", tag, "finger-" + id);
+            Run("INSERT INTO NHANVIEN (username, DIACHI) VALUES (@p0, @p1)", "u" + id, "Q1-" + id);
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + id);
+            try
+            {
+                Edit(edit => Ui.While<frmnhanvien_xacnhankymoi>(() => Menu(edit, "MenuItemDelete"), confirm =>
+                {
+                    // The reader presents the finger once the dialog has loaded: its employee shows.
+                    Control staff = Ui.Find<Control>(confirm, "textbox_tenquantri");
+                    for (int i = 0; i < 200 && staff.Text == ""; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(10);
+                    }
+                    Ui.Find<DataGridView>(confirm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
+                    Ui.Type(confirm, "textbox_noidung", "Đã ký");
+                    Assert.Empty(Ui.Click(confirm, "buttonX6"));
+                }));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+            }
+            DataRow row = Rows("SELECT username, ghichu, email, chondulieu FROM quantri_dangky WHERE madangky = @p0", "E" + id).Rows[0];
+            Assert.Equal(new object[] { "u" + id, "Đã ký", "nv" + id, "Phòng 2" }, row.ItemArray);
+        }
+
+        [Fact]
+        public void ClearingTheBookingSavesItsVisitSummary()
+        {
+            SeedEdit();
+            List<string> boxes = null;
+            string state = null;
+            Edit(edit =>
+            {
+                using (DialogGuard guard = new DialogGuard(edit))
+                {
+                    Ui.Field<Button>(edit, "PrintButton").PerformClick();
+                    boxes = guard.Captions;
+                }
+                state = Ui.Field<Control>(edit, "LabelTotals").Text;
+            });
+            Assert.Empty(boxes);
+            Assert.Equal("Thành công", state);
+            // No use times on screen: the summary takes the minutes since the booking (none: no booking day).
+            Assert.Equal(" Bàn số: K" + id + " , Mã NV:  , Số phút rảnh: 0.Chúc mừng bạn tham giami. Trân Thành!Biên lai:  , số khách: 4Mã óc: ",
+                Value("SELECT nd_gui_ketqua FROM tb_datban WHERE madatban = @p0", "E" + id));
+        }
+
+        [Fact]
+        public void TheEditsRowEditAndKeySaveReachNoDishColumn()
+        {
+            SeedEdit();
+            Run("INSERT INTO trx_trasua (masp, madatban) VALUES (@p0, @p1)", "M" + id, "E" + id);
+            List<string> edited = null, saved = null;
+            string asked = null;
+            Edit(edit =>
+            {
+                DataGridView grid = Ui.Field<DataGridView>(edit, "DishGrid");
+                // Editing a row (CellEndEdit: RecalculateRow) recalculates only a row that the grid reports changed, which
+                // Mono's grid never does: nothing, silently.
+                grid.CurrentCell = grid.Rows[0].Cells["Voucher"];
+                using (DialogGuard guard = new DialogGuard(edit))
+                {
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "7";
+                    grid.EndEdit();
+                    edited = guard.Captions;
+                }
+                // F5 asks first; answered OK, the save reads the dish's code from a column named masp, which the grid lacks
+                // (its dish columns' names are hidden): the error in a box, nothing deleted.
+                saved = Ui.Answering(edit, () => Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.F5)), confirm =>
+                {
+                    asked = confirm.Text;
+                    Ui.Press(confirm, "OK");
+                });
+                // Its catch leaves its connection open in its transaction, which the stand-in holds against every other
+                // writer (SQLite locks the whole file from BEGIN; SQL Server's empty transaction would block no one): ended here.
+                Ui.Field<System.Data.SqlClient.SqlConnection>(edit, "BackupConnection").Dispose();
+            });
+            Assert.Empty(edited);
+            Assert.Equal("Xác nhận", asked);
+            Assert.Equal(new[] { "" }, saved);
+            Assert.Equal(1, Rows("SELECT * FROM trx_trasua WHERE madatban = @p0", "E" + id).Rows.Count);
+        }
+
+        [Fact]
+        public void TheGuestCountRefusesASecondLeadingZero()
+        {
+            SeedEdit();
+            KeyPressEventArgs zero = new KeyPressEventArgs('0'), letter = new KeyPressEventArgs('a');
+            List<string> boxes = null;
+            Edit(edit =>
+            {
+                edit.txtsonguoi.Text = "0";
+                using (DialogGuard guard = new DialogGuard(edit))
+                {
+                    Ui.Raise(edit.txtsonguoi, "OnKeyPress", zero);
+                    Ui.Raise(edit.txtsonguoi, "OnKeyPress", letter);
+                    boxes = guard.Captions;
+                }
+            });
+            Assert.Equal(new[] { "Nhắc nhở" }, boxes);
+            Assert.True(zero.Handled);
+            // A letter is not among the keys it checks: it goes into the box.
+            Assert.False(letter.Handled);
         }
 
         // ---- driving the screens ----

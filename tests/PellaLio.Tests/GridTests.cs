@@ -47,9 +47,17 @@ namespace PellaLio.Tests
             Run("INSERT INTO DB_NHANVIEN (MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT, MATAIKHOAN, BOPHAN) VALUES "
                 + "(@p0, N'Thu ngân', '01/01/1990', '0901', 'admin', N'Quầy')", "TN" + id);
             // The table whose number (Soban) is "", the hidden caption that the buttons of frmdanhsachban_new.5.cs
-            // look up, has an open booking.
-            Run("INSERT INTO Ban (maban, Soban) VALUES (@p0, '')", "E" + id);
-            Run("INSERT INTO DB_DATBAN (MADATBAN, MABAN, ISDELETE) VALUES (@p0, @p1, '0')", "D" + id, "E" + id);
+            // look up, has an open booking; it is booked on the floor (its code numeric, as the refresh's lookup
+            // needs). The booking edit reads the cashier of the account and the booking row whose code is the table's.
+            string table = new Random().Next(100000, 999999).ToString();
+            Run("INSERT INTO Ban (maban, Soban) VALUES (@p0, '')", table);
+            Run("INSERT INTO DB_DATBAN (MADATBAN, MABAN, ISDELETE) VALUES (@p0, @p1, '0')", "D" + id, table);
+            Run("INSERT INTO tblBan (so_ban, ten) VALUES (@p0, N'Bàn')", table);
+            Run("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES (@p0, 2)", table);
+            Ui.CashierPrinter();
+            Run("INSERT INTO tbl_nhanvien (id, Manhanvien, Hotennhanvien) VALUES ('admin', @p0, N'Thu ngân')", "TN" + id);
+            Run("INSERT INTO tbl_datban (Madatban, Makhachhang, Tenkhachhang, songuoi, Mahoadon, Voucher, Phantramgiamgia) "
+                + "VALUES (@p0, @p1, N'Khách', '4', @p2, 50000, 10)", table, "K" + id, "HD" + id);
             using (PellaLio.frmMain main = Ui.MainWindow())
             {
                 frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
@@ -61,11 +69,20 @@ namespace PellaLio.Tests
                 Ui.While<frmdatban_cashier_them>(() => Ui.Field<Button>(grid, "TableButton1").PerformClick(),
                     form => add = new[] { form.USER, form.cmbban.Text, form.txtmanv.Text });
                 Assert.Equal(new[] { "admin", "", "TN" + id }, add);
-                // TableButton44 finds the open booking and opens the booking edit for the cashier, on that table.
+                // TableButton44 finds the open booking and opens the booking edit for the cashier, on that table. Its
+                // Load shows the booking, its cashier and its dish grid (bound to the booking row); the totals read
+                // the dish columns by names that the grid lacks (the designer's are hidden): a box, no totals.
                 string[] edit = null;
-                Ui.While<frmdatban_cashier_sua>(() => Ui.Field<Button>(grid, "TableButton44").PerformClick(),
-                    form => edit = new[] { form.USER, form.soban });
-                Assert.Equal(new[] { "admin", "E" + id }, edit);
+                Button button = Ui.Field<Button>(grid, "TableButton44");
+                Assert.NotEqual(DefineObjectColor.dalanay, button.BackColor);
+                List<string> boxes = Ui.While<frmdatban_cashier_sua>(() => button.PerformClick(), form => edit = new[] {
+                    form.USER, form.soban, form.txtmadatban.Text, form.txtmanv.Text, form.txtmakh.Text, form.txtsonguoi.Text,
+                    Ui.Field<Control>(form, "txtBillCode").Text, form.txtphantram_giamgia.Text, form.txtvoucher.Text,
+                    string.Join(",", Ui.Column(Ui.Field<DataGridView>(form, "DishGrid"), "Madatban")), form.txttongtien_chuavat.Text });
+                Assert.Equal(new[] { "admin", table, table, "TN" + id, "K" + id, "4", "HD" + id, "10", "50000", table, "" }, edit);
+                Assert.Equal(new[] { "Thông Báo !" }, boxes);
+                // Once it is closed the grid refreshes that button from the table's state: booked.
+                Assert.Equal(DefineObjectColor.dalanay, button.BackColor);
                 // TableButton13's lookup is a hidden query, read as "": it stops there.
                 Assert.Throws<InvalidOperationException>(() => Ui.Field<Button>(grid, "TableButton13").PerformClick());
             }

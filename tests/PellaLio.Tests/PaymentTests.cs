@@ -8,7 +8,8 @@ namespace PellaLio.Tests
 {
     /// <summary>
     /// The cashier payment frmdatban_thanhtoan_cashier, created as frmdatban_cashier_sua creates it for a booking
-    /// (new, its boxes filled from the booking, then shown), and the dialogs it opens.
+    /// (new, its boxes filled from the booking, then shown), and the dialogs it opens. The edit's button that leads there
+    /// (OnDiscountButtonClick) first stops at a hidden query (BookingTests.TheEditsDiscountPaymentAndBillButtonsStopAtAHiddenQuery).
     /// </summary>
     [Collection("Database")]
     public class PaymentTests : IDisposable

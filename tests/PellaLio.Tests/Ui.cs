@@ -227,6 +227,16 @@ namespace PellaLio.Tests
             return main;
         }
 
+        /// <summary>The cashier's printer settings that the booking edit reads at load (frmdatban_cashier_sua.LoadPrinterSettings): a printer, one bill.</summary>
+        public static void CashierPrinter()
+        {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\TORRATEC\Connect_Cashier"))
+            {
+                key.SetValue("selectPrinterName", "");
+                key.SetValue("numberBill", "1");
+            }
+        }
+
         /// <summary>The screen that the main window's selected tab hosts, shown.</summary>
         public static T Tab<T>(frmMain main) where T : Form
         {
