@@ -197,6 +197,25 @@ namespace PellaLio.Tests
             Assert.Equal("15", discount);
         }
 
+        [Fact]
+        public void TheEditsCustomerSearchPutsTheCustomerHisCareStaffAndBookingOnTheBooking()
+        {
+            SeedEdit();
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT, MA_NVKD) VALUES (@p0, @p1, '0908', @p2)", "KH" + id, "Khách " + id, "CS" + id);
+            Run("INSERT INTO BOOKINGBAN (MABK, MAKH) VALUES (@p0, @p1)", "BK" + id, "KH" + id);
+            string[] shown = null;
+            Edit(edit =>
+            {
+                // Double-clicking the customer code opens the search (modeless); the chosen row comes back through GetData.
+                Ui.Raise(edit.txtmakh, "OnDoubleClick", EventArgs.Empty);
+                frmtimkhachhang_suadatban search = Opened<frmtimkhachhang_suadatban>();
+                Ui.Type(search, "txttimkiem", "KH" + id);
+                PickRow(Ui.Find<DataGridView>(search, "dgvkhachhang"), "MAKH", "KH" + id);
+                shown = new[] { edit.txtmakh.Text, edit.txttenkh.Text, edit.txtsodienthoaikh.Text, edit.txtnhanvien_cs.Text, Ui.Field<Control>(edit, "bookingCodeBox").Text };
+            });
+            Assert.Equal(new[] { "KH" + id, "Khách " + id, "0908", "CS" + id, "BK" + id }, shown);
+        }
+
         /// <summary>
         /// Opens the voucher card from the booking edit's voucher button (OpenVoucherForm: new, its Getthevoucher delegate,
         /// ShowDialog); <paramref name="act"/> acts on it once open. Returns the edit's voucher boxes afterwards (the card's
