@@ -38,8 +38,8 @@ namespace PellaLio.Tests
             }
         }
 
-        // Job 2: the list's edit button creates the edit for the chosen invoice (new, USER, txtmadatban and cmbban from the row,
-        // ShowDialog). Its Load shows the server's date; the rest is hidden: the employee, minutes, minutes-rule and order-line
+        // Job 2: from the main window's item, the list's edit button creates the edit for the chosen invoice (new, USER,
+        // txtmadatban and cmbban from the row, ShowDialog). Its Load shows the server's date; the rest is hidden: the employee, minutes, minutes-rule and order-line
         // queries, the payment state's character list (hidden length) and the printer settings file's name each show their
         // error and leave their fields empty.
         [Fact]
@@ -49,12 +49,17 @@ namespace PellaLio.Tests
             string[] shown = null;
             DateTime date = default(DateTime);
             int lines = -1;
-            List<string> boxes = Edit(booking, edit =>
+            List<string> boxes;
+            using (MainWindow main = new MainWindow())
             {
-                shown = new[] { edit.USER, edit.txtmadatban.Text, edit.cmbban.Text, edit.txtmanv.Text, edit.txtmakh.Text, edit.txttongtien_chuavat.Text };
-                date = edit.dt_ngaylap.Value;
-                lines = Ui.Field<DataGridView>(edit, "dgvOrderItems").RowCount;
-            });
+                main.Click("buttonItem65");
+                boxes = Edit(booking, edit =>
+                {
+                    shown = new[] { edit.USER, edit.txtmadatban.Text, edit.cmbban.Text, edit.txtmanv.Text, edit.txtmakh.Text, edit.txttongtien_chuavat.Text };
+                    date = edit.dt_ngaylap.Value;
+                    lines = Ui.Field<DataGridView>(edit, "dgvOrderItems").RowCount;
+                }, list: main.Tab<frmhoadon_dieuchinh>());
+            }
             Assert.Equal(new[] { "admin", booking, booking, "", "", "" }, shown);
             Assert.InRange(date, DateTime.Now.AddMinutes(-1), DateTime.Now);
             Assert.Equal(0, lines);
@@ -197,24 +202,12 @@ namespace PellaLio.Tests
         [Fact]
         public void AFingerprintConfirmsTheTickedRegistrations()
         {
-            string key = Key(), booking = "DB" + key, finger = "finger-" + key;
-            int tag = new Random().Next(100000, 999999);
-            Run("INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (@p0, @p1, @p2, N'Phòng 2')", booking, "Q1-" + key, "kh" + key);
-            Run("INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES (@p0, '0901', @p1, 'Q1', @p2, 'PL', '', @p3)", "QT" + key, "nv" + key, "u" + key, tag.ToString());
-            Run("INSERT INTO quantri_vantay (quantri_ma) VALUES (@p0)", "QT" + key);
-            Run("INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES (@p0, @p1, 1, 0)", tag, finger);
-            Run("INSERT INTO NHANVIEN (username, DIACHI) VALUES (@p0, @p1)", "u" + key, "Q1-" + key);
-            Environment.SetEnvironmentVariable("PELLALIO_FINGER", finger);
+            string key = Key(), booking = "DB" + key;
+            FingerOnReader(key, booking);
             List<string> after = null;
             try
             {
-                Edit(booking, edit => after = StaffConfirmation(edit, frm =>
-                {
-                    WaitFor(frm, () => Ui.Find<Control>(frm, "textbox_tenquantri").Text == "u" + key);
-                    Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
-                    Ui.Type(frm, "textbox_noidung", "Đã ký");
-                    Assert.Empty(Ui.Click(frm, "buttonX6"));
-                }));
+                Edit(booking, edit => after = StaffConfirmation(edit, frm => ConfirmWithFinger(frm, key)));
             }
             finally
             {
@@ -383,27 +376,58 @@ namespace PellaLio.Tests
         /// (USER, txtmadatban and cmbban from that row) and shows it with ShowDialog. <paramref name="steps"/> run once it is
         /// up, then it is closed. Returns the captions of the other dialogs (its Load's messages). The errors that reach the
         /// program's handler meanwhile go to <paramref name="escaped"/> (none allowed without it), bar Mono's paint of a
-        /// column header whose style has no font (.NET takes the grid's).
+        /// column header whose style has no font (.NET takes the grid's). <paramref name="list"/>: the list that the main
+        /// window's item opened (by default one made as OnInvoiceAdjustmentClick makes it: new, the account, in a tab).
         /// </summary>
-        static List<string> Edit(string booking, Action<frmhoadon_dieuchinh_sua> steps, List<Exception> escaped = null)
+        static List<string> Edit(string booking, Action<frmhoadon_dieuchinh_sua> steps, List<Exception> escaped = null, frmhoadon_dieuchinh list = null)
         {
             List<string> captions = null;
-            frmhoadon_dieuchinh list = new frmhoadon_dieuchinh { TAIKHOAN = "admin" };
+            bool own = list == null;
+            list = list ?? Ui.InTab(new frmhoadon_dieuchinh { TAIKHOAN = "admin" });
             List<Exception> left = Ui.Escaping(() =>
             {
-                using (Ui.InTab(list))
+                try
                 {
                     DataGridView invoices = Ui.Field<DataGridView>(list, "dataGridView1");
                     invoices.Columns.Add(new DataGridViewTextBoxColumn { Name = "" });
                     invoices.Rows.Add(booking);
                     captions = Ui.While(() => Ui.Field<Button>(list, "btn_sua").PerformClick(), steps);
                 }
-            }).Where(e => !(e is ArgumentNullException && e.StackTrace.Contains("DataGridViewColumnHeaderCell.Paint"))).ToList();
+                finally
+                {
+                    if (own)
+                        list.Dispose();
+                }
+            }).Where(e => !HeaderPaint(e)).ToList();
             if (escaped != null)
                 escaped.AddRange(left);
             else
                 Assert.Empty(left);
             return captions;
+        }
+
+        /// <summary>
+        /// A registration of <paramref name="booking"/> (room "Phòng 2") and the staff member u{key} (email nv{key}) whose
+        /// enrolled finger is the one on the reader: PELLALIO_FINGER is set here, the caller clears it.
+        /// </summary>
+        internal static void FingerOnReader(string key, string booking)
+        {
+            int tag = new Random().Next(100000, 999999);
+            Run("INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (@p0, @p1, @p2, N'Phòng 2')", booking, "Q1-" + key, "kh" + key);
+            Run("INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES (@p0, '0901', @p1, 'Q1', @p2, 'PL', '', @p3)", "QT" + key, "nv" + key, "u" + key, tag.ToString());
+            Run("INSERT INTO quantri_vantay (quantri_ma) VALUES (@p0)", "QT" + key);
+            Run("INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES (@p0, @p1, 1, 0)", tag, "finger-" + key);
+            Run("INSERT INTO NHANVIEN (username, DIACHI) VALUES (@p0, @p1)", "u" + key, "Q1-" + key);
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + key);
+        }
+
+        /// <summary>In the staff confirmation: waits until the reader's finger names u{key}, ticks the first registration, writes the note and confirms.</summary>
+        internal static void ConfirmWithFinger(frmnhanvien_xacnhankymoi frm, string key)
+        {
+            WaitFor(frm, () => Ui.Find<Control>(frm, "textbox_tenquantri").Text == "u" + key);
+            Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
+            Ui.Type(frm, "textbox_noidung", "Đã ký");
+            Assert.Empty(Ui.Click(frm, "buttonX6"));
         }
 
         /// <summary>Opens the staff confirmation from the edit's row menu and hands it to <paramref name="steps"/>; returns the captions of the messages shown after it.</summary>
@@ -439,7 +463,7 @@ namespace PellaLio.Tests
             Exception failure = null;
             System.Threading.ThreadExceptionEventHandler onError = (s, e) =>
             {
-                if (!(e.Exception is ArgumentNullException && e.Exception.StackTrace.Contains("DataGridViewColumnHeaderCell.Paint")))
+                if (!HeaderPaint(e.Exception))
                     failure = failure ?? e.Exception;
             };
             Application.ThreadException += onError;
@@ -471,6 +495,9 @@ namespace PellaLio.Tests
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
         }
+
+        /// <summary>Mono's paint of a column header whose style has no font (.NET takes the grid's).</summary>
+        static bool HeaderPaint(Exception e) => e is ArgumentNullException && e.StackTrace.Contains("DataGridViewColumnHeaderCell.Paint");
 
         /// <summary>Chooses the row found for <paramref name="search"/> in the picker that is open, by double-click.</summary>
         static void Pick<T>(string searchBox, string search, string gridName) where T : Form =>

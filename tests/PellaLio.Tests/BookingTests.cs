@@ -359,29 +359,11 @@ namespace PellaLio.Tests
         public void TheEditsGridMenuDeleteHasTheStaffConfirmByFinger()
         {
             SeedEdit();
-            int tag = new Random().Next(100000, 999999);
-            Run("INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (@p0, @p1, @p2, N'Phòng 2')", "E" + id, "Q1-" + id, "kh" + id);
-            Run("INSERT INTO quantri (quantri_ma, dienthoai, email, diachi, username, congty, ghichu, type) VALUES "
-                + "(@p0, '0901', @p1, 'Q1', @p2, 'PL', '', @p3)", "QT" + id, "nv" + id, "u" + id, tag.ToString());
-            Run("INSERT INTO quantri_vantay (quantri_ma) VALUES (@p0)", "QT" + id);
-            Run("INSERT INTO chamcong_vantay (Tag, FingerData, FingerIndex, IndexingValue) VALUES (@p0, @p1, 1, 0)", tag, "finger-" + id);
-            Run("INSERT INTO NHANVIEN (username, DIACHI) VALUES (@p0, @p1)", "u" + id, "Q1-" + id);
-            Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + id);
+            AdjustTests.FingerOnReader(id, "E" + id);
             try
             {
-                Edit(edit => Ui.While<frmnhanvien_xacnhankymoi>(() => Menu(edit, "MenuItemDelete"), confirm =>
-                {
-                    // The reader presents the finger once the dialog has loaded: its employee shows.
-                    Control staff = Ui.Find<Control>(confirm, "textbox_tenquantri");
-                    for (int i = 0; i < 200 && staff.Text == ""; i++)
-                    {
-                        Application.DoEvents();
-                        System.Threading.Thread.Sleep(10);
-                    }
-                    Ui.Find<DataGridView>(confirm, "dataGridViewX_danhsach").Rows[0].Cells[0].Value = true;
-                    Ui.Type(confirm, "textbox_noidung", "Đã ký");
-                    Assert.Empty(Ui.Click(confirm, "buttonX6"));
-                }));
+                // The reader presents the finger once the dialog has loaded: its employee shows, then confirms.
+                Edit(edit => Ui.While<frmnhanvien_xacnhankymoi>(() => Menu(edit, "MenuItemDelete"), confirm => AdjustTests.ConfirmWithFinger(confirm, id)));
             }
             finally
             {
@@ -420,6 +402,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO trx_trasua (masp, madatban) VALUES (@p0, @p1)", "M" + id, "E" + id);
             List<string> edited = null, saved = null;
             string asked = null;
+            System.Data.SqlClient.SqlConnection recalculating = null;
             Edit(edit =>
             {
                 DataGridView grid = Ui.Field<DataGridView>(edit, "DishGrid");
@@ -433,6 +416,7 @@ namespace PellaLio.Tests
                     grid.EndEdit();
                     edited = guard.Captions;
                 }
+                recalculating = Ui.Field<System.Data.SqlClient.SqlConnection>(edit, "PrintConnection");
                 // F5 asks first; answered OK, the save reads the dish's code from a column named masp, which the grid lacks
                 // (its dish columns' names are hidden): the error in a box, nothing deleted.
                 saved = Ui.Answering(edit, () => Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.F5)), confirm =>
@@ -445,6 +429,9 @@ namespace PellaLio.Tests
                 Ui.Field<System.Data.SqlClient.SqlConnection>(edit, "BackupConnection").Dispose();
             });
             Assert.Empty(edited);
+            // It ran: it made its connection to the server, and closed it again.
+            Assert.NotEqual("", recalculating.ConnectionString);
+            Assert.Equal(ConnectionState.Closed, recalculating.State);
             Assert.Equal("Xác nhận", asked);
             Assert.Equal(new[] { "" }, saved);
             Assert.Equal(1, Rows("SELECT * FROM trx_trasua WHERE madatban = @p0", "E" + id).Rows.Count);
