@@ -505,7 +505,10 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult result = MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
-                transaction.Rollback();
+                if (transaction.Connection != null)
+                {
+                    transaction.Rollback();
+                }
                 InstanceHolder05.WriteError(connection, ex.Message);
             }
             finally
