@@ -282,32 +282,29 @@ namespace JalteZo.Admin
 
         private void DeleteSelectedCodes()
         {
-            cnn = FjordHolder.kcv(clsKetNoi_26_12);
-            MapleKey.nxw(cnn);
-            SqlTransaction transaction = TundraCell.leb(cnn);
             for (int i = Constants.ReadConstant(172456); i < SableToken.kjn(IrisGate.kkp(dgv_khuyenmai)); i += Constants.ReadConstant(172480))
             {
+                cnn = FjordHolder.kcv(clsKetNoi_26_12);
+                MapleKey.nxw(cnn);
+                SqlTransaction transaction = TundraCell.leb(cnn);
+                bool committed = false;
                 try
                 {
                     string cmdText = SableAnchor.kqx(ResourceStrings.ReadString(186064), LumenRelay.kub(UmberPin.okm(LumenCore.oqq(InstanceHolder03.owv(InstanceHolder18.pdb(IrisGate.kkp(dgv_khuyenmai), i)), Constants.ReadConstant(172460)))), ResourceStrings.ReadString(2662));
                     sqlcommand = OnyxProbe.lbv(cmdText, cnn, transaction);
                     AlphaProbe.lat(sqlcommand);
                     KestrelLedger.kzr(transaction);
+                    committed = true;
                     FjordPin.oeg(ResourceStrings.ReadString(8788));
                     KestrelBeacon.ksd(clsKetNoi_26_12, LumenRelay.kub(TAIKHOAN), ResourceStrings.ReadString(186149), ResourceStrings.ReadString(9075));
-                    if ((SableHolder.kdv(ck_daxoa) ? 1 : 0) != Constants.ReadConstant(172464))
-                    {
-                        LoadDeletedCodes();
-                    }
-                    else if ((SableHolder.kdv(ck_tinhtrang) ? 1 : 0) != Constants.ReadConstant(172468))
-                    {
-                        LoadActiveCodes();
-                    }
                 }
                 catch (Exception ex)
                 {
                     MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(2969));
-                    GaleMarker.kxl(transaction);
+                    if (!committed)
+                    {
+                        GaleMarker.kxl(transaction);
+                    }
                 }
                 finally
                 {
@@ -317,6 +314,14 @@ namespace JalteZo.Admin
                         MapleRelay.kud(sqlcommand);
                     }
                 }
+            }
+            if ((SableHolder.kdv(ck_daxoa) ? 1 : 0) != Constants.ReadConstant(172464))
+            {
+                LoadDeletedCodes();
+            }
+            else if ((SableHolder.kdv(ck_tinhtrang) ? 1 : 0) != Constants.ReadConstant(172468))
+            {
+                LoadActiveCodes();
             }
         }
 
