@@ -112,7 +112,7 @@ namespace PellaLio.Admin
         {
             try
             {
-                string aaa = "select * from KhuVuc where MaKhuVuc = '" + this.txtmakh.Text + "'";
+                string aaa = "select * from KhuVuc";
                 DataTable _datatable = Classlibrary_doanhnghiep.Class1.Read_Data(this.frm, aaa);
                 this.cmbkhuvuc.DataSource = _datatable;
                 this.cmbkhuvuc.DisplayMember = "MaKhuVuc";
@@ -265,8 +265,8 @@ namespace PellaLio.Admin
                 {
                     values = Constants.ReadDouble(115600);
                 }
-                string value = string.Concat(new string[] { ResourceStrings.ReadString(130849), this.txttenkh.Text, ResourceStrings.ReadString(104854), this.dt_ngaysinh.Value.ToString(ResourceStrings.ReadString(14410)), ResourceStrings.ReadString(104881), objects, ResourceStrings.ReadString(14431) });
-                this.mySqlCommand = new SqlCommand(string.Concat(new object[] { value, ResourceStrings.ReadString(130914), this.txtdiachikh.Text, ResourceStrings.ReadString(6214), this.txtsodienthoai.Text, ResourceStrings.ReadString(130939), this.txtnghenghiep.Text, ResourceStrings.ReadString(130970), values, ResourceStrings.ReadString(130995), this.cmbnhanvien.SelectedValue, ResourceStrings.ReadString(131022), DateTime.Now.ToString(ResourceStrings.ReadString(14410)), ResourceStrings.ReadString(131049), this.ratingStar1.Rating, ResourceStrings.ReadString(131064), this.cmbkhuvuc.SelectedValue, ResourceStrings.ReadString(131085), this.cmbquan.SelectedValue, ResourceStrings.ReadString(6231), this.txtmakh.Text, "'" }), this.mySqlConnection, transaction);
+                string value = string.Concat(new string[] { ResourceStrings.ReadString(130849), this.txttenkh.Text.Replace("'", "''"), ResourceStrings.ReadString(104854), this.dt_ngaysinh.Value.ToString(ResourceStrings.ReadString(14410)), ResourceStrings.ReadString(104881), objects, ResourceStrings.ReadString(14431) });
+                this.mySqlCommand = new SqlCommand(string.Concat(new object[] { value, ResourceStrings.ReadString(130914), this.txtdiachikh.Text.Replace("'", "''"), ResourceStrings.ReadString(6214), this.txtsodienthoai.Text.Replace("'", "''"), ResourceStrings.ReadString(130939), this.txtnghenghiep.Text.Replace("'", "''"), ResourceStrings.ReadString(130970), values, ResourceStrings.ReadString(130995), this.cmbnhanvien.SelectedValue, ResourceStrings.ReadString(131022), DateTime.Now.ToString(ResourceStrings.ReadString(14410)), ResourceStrings.ReadString(131049), this.ratingStar1.Rating, ResourceStrings.ReadString(131064), this.cmbkhuvuc.SelectedValue, ResourceStrings.ReadString(131085), this.cmbquan.SelectedValue, ResourceStrings.ReadString(6231), this.txtmakh.Text, "'" }), this.mySqlConnection, transaction);
                 this.mySqlCommand.ExecuteNonQuery();
                 transaction.Commit();
                 this.lblThongBao.Text = ResourceStrings.ReadString(3170);
@@ -315,8 +315,8 @@ namespace PellaLio.Admin
                 {
                     values = Constants.ReadDouble(115764);
                 }
-                string value = string.Concat(new string[] { ResourceStrings.ReadString(130849), this.txttenkh.Text, ResourceStrings.ReadString(104854), this.dt_ngaysinh.Value.ToString(ResourceStrings.ReadString(14410)), ResourceStrings.ReadString(104881), objects, ResourceStrings.ReadString(14431) });
-                this.mySqlCommand1 = new SqlCommand(string.Concat(new object[] { value, ResourceStrings.ReadString(130914), this.txtdiachikh.Text, ResourceStrings.ReadString(6214), this.txtsodienthoai.Text, ResourceStrings.ReadString(130939), this.txtnghenghiep.Text, ResourceStrings.ReadString(130970), values, ResourceStrings.ReadString(130995), this.cmbnhanvien.SelectedValue, ResourceStrings.ReadString(131022), DateTime.Now.ToString(ResourceStrings.ReadString(14410)), ResourceStrings.ReadString(131049), this.ratingStar1.Rating, ResourceStrings.ReadString(131064), this.cmbkhuvuc.SelectedValue, ResourceStrings.ReadString(131085), this.cmbquan.SelectedValue, ResourceStrings.ReadString(6231), this.txtmakh.Text, "'" }), this.mySqlConnection1, transaction);
+                string value = string.Concat(new string[] { ResourceStrings.ReadString(130849), this.txttenkh.Text.Replace("'", "''"), ResourceStrings.ReadString(104854), this.dt_ngaysinh.Value.ToString(ResourceStrings.ReadString(14410)), ResourceStrings.ReadString(104881), objects, ResourceStrings.ReadString(14431) });
+                this.mySqlCommand1 = new SqlCommand(string.Concat(new object[] { value, ResourceStrings.ReadString(130914), this.txtdiachikh.Text.Replace("'", "''"), ResourceStrings.ReadString(6214), this.txtsodienthoai.Text.Replace("'", "''"), ResourceStrings.ReadString(130939), this.txtnghenghiep.Text.Replace("'", "''"), ResourceStrings.ReadString(130970), values, ResourceStrings.ReadString(130995), this.cmbnhanvien.SelectedValue, ResourceStrings.ReadString(131022), DateTime.Now.ToString(ResourceStrings.ReadString(14410)), ResourceStrings.ReadString(131049), this.ratingStar1.Rating, ResourceStrings.ReadString(131064), this.cmbkhuvuc.SelectedValue, ResourceStrings.ReadString(131085), this.cmbquan.SelectedValue, ResourceStrings.ReadString(6231), this.txtmakh.Text, "'" }), this.mySqlConnection1, transaction);
                 this.mySqlCommand1.ExecuteNonQuery();
                 transaction.Commit();
             }
