@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Data.SqlClient;
+using System.Globalization;
 
 namespace PellaLio
 {
@@ -1143,12 +1144,12 @@ namespace PellaLio
 
         /// <summary>
         /// Queries the report for the range cbodayfrom_TH to cboDayto_TH. Each DateTime is turned
-        /// into text by string.Concat, so its format follows the current culture.
+        /// into ISO 8601 text with the invariant culture, so its format does not depend on the machine.
         /// </summary>
         private void ShowDoanhThu()
         {
             string sql = "spr_BaoCaoDoanhThu";
-            sql = string.Concat(new object[] { sql, " '", cbodayfrom_TH.Value, "','", cboDayto_TH.Value, "'" });
+            sql = string.Concat(new object[] { sql, " '", cbodayfrom_TH.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture), "','", cboDayto_TH.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture), "'" });
             var data = DataAccess.DataProvider.RunDataTable(connect, sql);
             HienThiKetQua(data);
         }
