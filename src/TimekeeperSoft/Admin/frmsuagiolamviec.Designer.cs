@@ -50,6 +50,7 @@ namespace TimekeeperSoft.Admin
         // Do not modify it using the code editor.
         private System.ComponentModel.IContainer components = null;
         ConnectionSettings kn = new ConnectionSettings();
+        private bool dangnapbophan = false;
         private void InitializeComponent()
         {
             this.cmbbophan = new ComboBoxEx();
@@ -283,6 +284,7 @@ namespace TimekeeperSoft.Admin
                 DataTable dt = kn.GetData(sql);
                 if (dt.Rows.Count > 0)
                 {
+                    dangnapbophan = true;
                     cmbbophan.DataSource = dt;
                     cmbbophan.DisplayMember = ResourceStrings.ReadString(9467);
                     cmbbophan.ValueMember = ResourceStrings.ReadString(9478);
@@ -292,6 +294,10 @@ namespace TimekeeperSoft.Admin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, ResourceStrings.ReadString(132943));
+            }
+            finally
+            {
+                dangnapbophan = false;
             }
         }
 
@@ -373,6 +379,7 @@ namespace TimekeeperSoft.Admin
             {
                 string sql = ResourceStrings.ReadString(9388);
                 DataTable dt = kn.GetData(sql);
+                dangnapbophan = true;
                 cmbbophan.DataSource = dt;
                 cmbbophan.DisplayMember = ResourceStrings.ReadString(9467);
                 cmbbophan.ValueMember = ResourceStrings.ReadString(9478);
@@ -381,10 +388,18 @@ namespace TimekeeperSoft.Admin
             {
                 MessageBox.Show(ex.Message, ResourceStrings.ReadString(9487));
             }
+            finally
+            {
+                dangnapbophan = false;
+            }
         }
 
         private void cmbbophan_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (dangnapbophan)
+            {
+                return;
+            }
             LoadDepartments();
         }
     }
