@@ -652,12 +652,12 @@ namespace PellaLio.Admin
 
         /// <summary>
         /// Runs for both txttimkiem and txttongtien, because the designer wires both to this
-        /// handler. It always reads txttimkiem. While txttimkiem is non-empty, a total update
-        /// reruns the search query.
+        /// handler. It always reads txttimkiem. A total update is ignored and does not rerun the
+        /// search query.
         /// </summary>
         private void txttimkiem_TextChanged(object sender, EventArgs e)
         {
-            if (txttimkiem.Text.Length > 0)
+            if (sender != txttongtien && txttimkiem.Text.Length > 0)
             {
                 // chktimkiem is set just before it is tested, so the inner branch always runs.
                 // Clearing the search text does not reload the unfiltered list.
@@ -711,8 +711,8 @@ namespace PellaLio.Admin
             con1 = clsMainClass.ConnectForGUI(SerVer);
             con1.Open();
             // The connection and transaction are opened before the selection and the Yes/No answer
-            // are checked. If nothing is selected or the user answers No, the method returns with
-            // the connection still open and the transaction neither committed nor rolled back.
+            // are checked. If nothing is selected or the user answers No, the unused transaction
+            // is rolled back and the connection closed at the end of the method.
             SqlTransaction trans = con1.BeginTransaction();
             if (dgvBookings.SelectedRows.Count > 0)
             {
@@ -762,6 +762,11 @@ namespace PellaLio.Admin
                         }
                     }
                 }
+            }
+            if (con1.State != ConnectionState.Closed)
+            {
+                trans.Rollback();
+                con1.Close();
             }
         }
 
