@@ -58,7 +58,7 @@ namespace PellaLio.Admin
         }
         private void dataGridViewX1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dataGridViewX1.CurrentRow == null)
+            if (e.RowIndex < 0 || dataGridViewX1.CurrentRow == null)
             {
                 return;
             }
