@@ -416,7 +416,7 @@ namespace PellaLio.Admin
             // 
             // 
             this.chkAll.BackgroundStyle.Class = "";
-            this.chkAll.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.RadioButton;
+            this.chkAll.CheckBoxStyle = DevComponents.DotNetBar.eCheckBoxStyle.CheckBox;
             this.chkAll.CheckSignColor = DevComponents.DotNetBar.eButtonColor.Magenta;
             this.chkAll.CheckSignSize = new System.Drawing.Size(13, 13);
             this.chkAll.DrawFocusRectangle = false;
