@@ -228,7 +228,7 @@ namespace PellaLio.Admin
                  + " from hosonhanvien as a inner join nhanvien as b on a.ma_hosonhanvien=b.id_hosonhanvien"
                  + " inner join quyetdinhthuviec as c on c.id_nhanvien=b.id_nhanvien"
                  + " where a.ngaynhanviec"
-                 + " BETWEEN '" + dateTimeInput_tcc_batdau.Value + "' and '" + dateTimeInput_tcc_ketthuc.Value + "'"
+                 + " BETWEEN '" + dateTimeInput_tcc_batdau.Value.Date.ToString("s") + "' and '" + dateTimeInput_tcc_ketthuc.Value.ToString("s") + "'"
                  + " order by c.ngaybatdauthuviec desc";
                 System.Data.DataTable dt = m_cls.Run_Query_table(sql);
                 if (dt.Rows.Count > 0)
@@ -254,7 +254,7 @@ namespace PellaLio.Admin
                  + " from hosonhanvien as a inner join nhanvien as b on a.ma_hosonhanvien=b.id_hosonhanvien "
                  + " inner join quyetdinhthuviec as c on c.id_nhanvien=b.id_nhanvien"
                  + " where a.ngaynhanviec"
-                 + " BETWEEN '" + dateTimeInput_tcc_batdau.Value + "' and '" + dateTimeInput_tcc_ketthuc.Value + "' "
+                 + " BETWEEN '" + dateTimeInput_tcc_batdau.Value.Date.ToString("s") + "' and '" + dateTimeInput_tcc_ketthuc.Value.ToString("s") + "' "
                  + " order by c.ngaybatdauthuviec desc";
                 System.Data.DataTable dt = m_cls.Run_Query_table(sql);
                 if (dt.Rows.Count > 0)
