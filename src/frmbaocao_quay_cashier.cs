@@ -1442,7 +1442,7 @@ namespace PellaLio.Admin
         (object) ResourceStrings.ReadString(182096),
         (object) ngay.Day,
         (object) ResourceStrings.ReadString(182141),
-        (object) this.txtmanv.Text,
+        (object) this.txtmanv.Text.Replace("'", "''"),
         (object) ResourceStrings.ReadString(2662)
       });
       DataTable DataTable = JuniperLedger.kzp(this.clsKetNoi1, sql);
@@ -1547,7 +1547,7 @@ namespace PellaLio.Admin
             ResourceStrings.ReadString(14401),
             this.accDate.ToString(ResourceStrings.ReadString(8695)),
             ResourceStrings.ReadString(14401),
-            this.TxtThongTin.Text,
+            this.TxtThongTin.Text.Replace("'", "''"),
             ResourceStrings.ReadString(11466)
           });
           this.cmd = new SqlCommand(sqlInsert, this.conn, transaction);
@@ -1631,7 +1631,8 @@ namespace PellaLio.Admin
         catch (Exception ex)
         {
           MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
-          transaction.Rollback();
+          if (transaction.Connection != null)
+            transaction.Rollback();
         }
       }
       finally
