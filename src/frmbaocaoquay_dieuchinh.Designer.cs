@@ -124,6 +124,7 @@ namespace PellaLio.Admin
             this.dieuchinh.Style = DevComponents.DotNetBar.eDotNetBarStyle.Windows7;
             this.dieuchinh.TabIndex = 97;
             this.dieuchinh.Text = "Tạo điều chỉnh";
+            this.dieuchinh.Click += new System.EventHandler(this.dieuchinh_Click);
             // 
             // T1
             // 
@@ -137,7 +138,7 @@ namespace PellaLio.Admin
             this.T1.CustomFormat = "dd/MM/yyyy hh:mm tt";
             this.T1.Format = DevComponents.Editors.eDateTimePickerFormat.Custom;
             this.T1.IsPopupCalendarOpen = false;
-            this.T1.Location = new System.Drawing.Point(80, 37);
+            this.T1.Location = new System.Drawing.Point(562, 37);
             // 
             // 
             // 
