@@ -41,8 +41,8 @@ namespace PellaLio.Admin
             {
                 string sqlq = "select ID 'ID_DIEUCHINH',SOCHUNGTU 'CHUNGTU',XB.MAKH,TENKH,DIENGIAI,ISNULL(NT,0) 'TIEN_NT',ISNULL(TG,0) 'TG',ISNULL(SD,0) 'TIENQUAY'," +
                               " CONVERT(VARCHAR(10),NGAY,103) +' - '+CONVERT(VARCHAR(5),GIO,108) As NGAY_GIO from XUATBANVE XB WHERE"
-                              + "  CONVERT(DATE,XB.NGAY,105)>=CONVERT(DATE,'" + T0.Value + "',105)"
-                             + "  AND CONVERT(DATE,XB.NGAY,105)<=CONVERT(DATE,'" + T1.Value + "',105)"
+                              + "  CONVERT(DATE,XB.NGAY,105)>=CONVERT(DATE,'" + T0.Value.ToString("dd-MM-yyyy") + "',105)"
+                             + "  AND CONVERT(DATE,XB.NGAY,105)<=CONVERT(DATE,'" + T1.Value.ToString("dd-MM-yyyy") + "',105)"
                              + " AND ISNULL(XB.XOA,0)=0";
                 // The column aliases become the grid column names, and dieuchinh_Click reads the
                 // CHUNGTU column by that name.
@@ -86,23 +86,21 @@ namespace PellaLio.Admin
                         {
                             // Quotes are doubled so the voucher number stays one SQL string
                             // literal.
-                            string sqll = "select ID from LICHSUKH WHERE CHUNGTU='" + dataGridViewX1.CurrentRow.Cells["CHUNGTU"].Value.ToString().Replace("'", "''") + "'";
+                            string sqll = "select ID from LICHSUKH WHERE CHUNGTU='" + dataGridViewX1.Rows[i].Cells["CHUNGTU"].Value.ToString().Replace("'", "''") + "'";
                             DataTable smg = ketNoi.KetNoi_SQL(sqll);
                             if (smg.Rows.Count > 0)
                             {
                                 // Ledger rows are removed before the voucher is marked. If this
                                 // delete throws, XOA is never set and the voucher stays listed.
-                                string sqld = "DELETE FROM LICHSUKH WHERE CHUNGTU='" + dataGridViewX1.CurrentRow.Cells["CHUNGTU"].Value.ToString().Replace("'", "''") + "'";
+                                string sqld = "DELETE FROM LICHSUKH WHERE CHUNGTU='" + dataGridViewX1.Rows[i].Cells["CHUNGTU"].Value.ToString().Replace("'", "''") + "'";
                                 ketNoi.KetNoi_SQLNonquery(sqld);
                             }
-                            string sqls = "UPDATE XUATBANVE SET XOA='1' WHERE SOCHUNGTU='" + dataGridViewX1.CurrentRow.Cells["CHUNGTU"].Value.ToString().Replace("'", "''") + "'";
+                            string sqls = "UPDATE XUATBANVE SET XOA='1' WHERE SOCHUNGTU='" + dataGridViewX1.Rows[i].Cells["CHUNGTU"].Value.ToString().Replace("'", "''") + "'";
                             ketNoi.KetNoi_SQLNonquery(sqls);
                             // TAIKHOAN must be set by the caller. A null value throws here, after
                             // the voucher update has already run.
                             ketNoi.KetNoi_Ghinhatkyhethong(TAIKHOAN.ToString(), "CMS_DIEUCHINHVITIENKHACHHANG_VEAIRLINE", "Tạo điều chỉnh");
-                            // Reloading shrinks the grid as vouchers are marked, and Rows.Count is
-                            // read again on each pass.
-                            load_d2();
+                            // The list is reloaded once, after every row has been processed.
                         }
                         catch (Exception err)
                         {
@@ -110,6 +108,7 @@ namespace PellaLio.Admin
                             DialogResult smg = MessageBox.Show(err.Message, "Thông báo");
                         }
                     }
+                    load_d2();
                 }
             }
         }
