@@ -405,7 +405,7 @@ namespace PellaLio.Admin
                         {
                             try
                             {
-                                String sql = "update booking_plan set status = @trangthai WHERE ID = @id";
+                                String sql = "update booking_plan set status = @trangthai WHERE ID = (SELECT id_plan FROM booking_date WHERE ID = @id)";
 
                                 CapNhat_ThamSo(sql, new SqlParameter("@trangthai", txtTrangThai.Text), new SqlParameter("@id", id_booking));
                             }
