@@ -332,7 +332,14 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult result = MessageBox.Show(ex.Message, "Kết nối không thành công hoặc bị gián đoạn đường truyền yêu cầu đóng/mở lại chương trình phần mềm!");
-                tran.Rollback();
+                try
+                {
+                    tran.Rollback();
+                }
+                catch (Exception)
+                {
+                    // The connection is already unusable; the server discards the open transaction.
+                }
             }
             finally
             {
