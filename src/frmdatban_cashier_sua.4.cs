@@ -60,7 +60,7 @@ namespace PellaLio.Admin
         //code lấy thông tin trả voucher
         private void LoadCustomerBalance()
         {
-            string qry_voucher = string.Format(Properties.Resources.str_tra_coc + "'{0}'" + "  and status_drop = 0 ", Convert.ToString(bookingCodeBox.Text.Trim()));
+            string qry_voucher = string.Format(Properties.Resources.str_tra_coc + "'{0}'" + "  and status_drop = 0 ", Convert.ToString(bookingCodeBox.Text.Trim()).Replace("'", "''"));
             DataTable db_voucher = clsData.ReturnDataSet(ConnectionSettings, qry_voucher);
             if (!(db_voucher.Rows.Count <= 0))
             {
@@ -72,7 +72,7 @@ namespace PellaLio.Admin
         {
             try
             {
-                string qry_tv = string.Format(Properties.Resources.str_lay_thong_tin_the_thanh_vien + "'{0}'" + " and active = 0 ", bookingCodeBox.Text);
+                string qry_tv = string.Format(Properties.Resources.str_lay_thong_tin_the_thanh_vien + "'{0}'" + " and active = 0 ", bookingCodeBox.Text.Replace("'", "''"));
                 DataTable db_tv = clsData.ReturnDataSet(ConnectionSettings, qry_tv);
                 if (!(db_tv.Rows.Count <= 0))
                 {
@@ -253,7 +253,7 @@ namespace PellaLio.Admin
                     {
                         if (DishGrid.Rows.Count > 0)
                         {
-                            string qry = string.Format(Properties.Resources.str_tra_coc + "'{0}'" + " and (type_row = 1 or type_row = 2 or type_row= 4 or type_row= 6)", txtmadatban.Text);
+                            string qry = string.Format(Properties.Resources.str_tra_coc + "'{0}'" + " and (type_row = 1 or type_row = 2 or type_row= 4 or type_row= 6)", txtmadatban.Text.Replace("'", "''"));
                             DataTable dt = clsData.ReturnDataSet(ConnectionSettings, qry);
                             if (!(dt.Rows.Count <= 0))
                             {
@@ -263,11 +263,11 @@ namespace PellaLio.Admin
                                 string soluong = Convert.ToString(DishGrid.Rows[DishGrid.CurrentCell.RowIndex].Cells[Properties.Resources.bep_sl_name].Value);
                                 string dongia = Convert.ToString(DishGrid.Rows[DishGrid.CurrentCell.RowIndex].Cells[Properties.Resources.bep_dongia_name].Value);
 
-                                string qry_upd = ResourceStrings.ReadString(24120) + ResourceStrings.ReadString(14380) + mabep
-                                    + ResourceStrings.ReadString(14401) + tensp
-                                    + ResourceStrings.ReadString(14401) + soluong
-                                    + ResourceStrings.ReadString(14401) + dongia
-                                    + ResourceStrings.ReadString(14401) + txtmanv.Text + ResourceStrings.ReadString(11466);
+                                string qry_upd = ResourceStrings.ReadString(24120) + ResourceStrings.ReadString(14380) + mabep.Replace("'", "''")
+                                    + ResourceStrings.ReadString(14401) + tensp.Replace("'", "''")
+                                    + ResourceStrings.ReadString(14401) + soluong.Replace("'", "''")
+                                    + ResourceStrings.ReadString(14401) + dongia.Replace("'", "''")
+                                    + ResourceStrings.ReadString(14401) + txtmanv.Text.Replace("'", "''") + ResourceStrings.ReadString(11466);
                                 BackupCommand = new SqlCommand(qry_upd, BackupConnection, tran);
                                 int reps_upd = BackupCommand.ExecuteNonQuery();
 
@@ -294,7 +294,15 @@ namespace PellaLio.Admin
                     }
                     catch (Exception ex)
                     {
+                        clsData.RollbackTransaction(tran);
                         DialogResult dlr = MessageBoxEx.Show(ex.ToString());
+                    }
+                    finally
+                    {
+                        if (BackupConnection.State == ConnectionState.Open)
+                        {
+                            BackupConnection.Close();
+                        }
                     }
                 }
             }
@@ -367,7 +375,7 @@ namespace PellaLio.Admin
                     }
                     else
                     {
-                        string strR = s.Substring(indexDot + 1, 2);
+                        string strR = s.Substring(indexDot + 1, Math.Min(2, s.Length - indexDot - 1));
                         if (!clsData.IsNumeric(strR))
                         {
                         }
@@ -404,7 +412,7 @@ namespace PellaLio.Admin
                     }
                     else
                     {
-                        string strt = input.Substring(indexDot + 1, 2);
+                        string strt = input.Substring(indexDot + 1, Math.Min(2, input.Length - indexDot - 1));
                         if (!clsData.IsNumeric(strt))
                         {
                         }
@@ -457,7 +465,7 @@ namespace PellaLio.Admin
         }
         private void OnPaymentButtonClick(object sender, EventArgs e)
         {
-            string qry = ResourceStrings.ReadString(20981) + txtmadatban.Text + "'";
+            string qry = ResourceStrings.ReadString(20981) + txtmadatban.Text.Replace("'", "''") + "'";
             DataTable dt = clsData.ReturnDataSet(ConnectionSettings, qry);
             if (dt.Rows.Count > 0)
             {
@@ -470,7 +478,7 @@ namespace PellaLio.Admin
         }
         private void OnDiscountButtonClick(object sender, EventArgs e)
         {
-            string qry = ResourceStrings.ReadString(20981) + txtmadatban.Text + "'";
+            string qry = ResourceStrings.ReadString(20981) + txtmadatban.Text.Replace("'", "''") + "'";
             DataTable dt = clsData.ReturnDataSet(ConnectionSettings, qry);
             if (dt.Rows.Count > 0)
             {
