@@ -229,9 +229,9 @@ namespace PellaLio.Admin
         }
         /// <summary>
         /// Order matters here. dt_server is fetched first because mahodon_new and the date box use
-        /// it. Staff and time loads come before LoadOrderDetails, and ShowInvoicedStatus comes
-        /// after it. Setting txtmadatban there is what fills the bill code that ShowInvoicedStatus
-        /// reads. Printer settings are read last, so a missing registry key only warns after the
+        /// it. Staff and time-policy loads come before LoadOrderDetails; the elapsed-minute load and
+        /// ShowInvoicedStatus come after it. Setting txtmadatban there is what fills the booking
+        /// and bill codes they read. Printer settings are read last, so a missing registry key only warns after the
         /// booking is shown.
         /// </summary>
         private void OnFormLoad(object sender, EventArgs e)
@@ -239,9 +239,9 @@ namespace PellaLio.Admin
             dt_server = ConnectionSettings.get_datetime();
             dt_ngaylap.Value = dt_server;
             LoadStaffInfo();
-            LoadTimeLimit();
             LoadTimeLimitPolicy();
             LoadOrderDetails();
+            LoadTimeLimit();
             UpdateRemainingPayment();
             ShowInvoicedStatus();
             LoadPrinterSettings();
