@@ -119,7 +119,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 						ResourceStrings.ReadString(19645),
 						FjordAnchor.kpx(ref dt_server, ResourceStrings.ReadString(8695)),
 						ResourceStrings.ReadString(19666),
-						LumenRelay.kub(JuniperHolder.kdd(InstanceHolder01.owr(can))),
+						LumenRelay.kub(JuniperHolder.kdd(InstanceHolder01.owr(can))).Replace("'", "''"),
 						ResourceStrings.ReadString(2662)
 					});
 					ReserveCommand = OnyxProbe.lbv(text5, ReserveConnection, transaction);
@@ -133,7 +133,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 							ResourceStrings.ReadString(19855),
 							InstanceHolder01.owr(txtmadatban),
 							ResourceStrings.ReadString(14401),
-							InstanceHolder01.owr(SecondOptionalBox),
+							InstanceHolder01.owr(SecondOptionalBox).Replace("'", "''"),
 							ResourceStrings.ReadString(14443),
 							PinePort.kmz(ref gg),
 							ResourceStrings.ReadString(14431)
@@ -146,7 +146,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 							ResourceStrings.ReadString(14401),
 							FjordAnchor.kpx(ref dt_server, ResourceStrings.ReadString(8695)),
 							ResourceStrings.ReadString(14401),
-							InstanceHolder01.owr(can),
+							InstanceHolder01.owr(can).Replace("'", "''"),
 							ResourceStrings.ReadString(11466)
 						});
 						ReserveCommand = OnyxProbe.lbv(sql, ReserveConnection, transaction);
@@ -301,7 +301,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 							ResourceStrings.ReadString(19855),
 							InstanceHolder01.owr(txtmadatban),
 							ResourceStrings.ReadString(14401),
-							InstanceHolder01.owr(SecondOptionalBox),
+							InstanceHolder01.owr(SecondOptionalBox).Replace("'", "''"),
 							ResourceStrings.ReadString(14443),
 							PinePort.kmz(ref gg),
 							ResourceStrings.ReadString(14431)
@@ -525,7 +525,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 	{
 		try
 		{
-			string sql = SableAnchor.kqx(ResourceStrings.ReadString(14504), LumenRelay.kub(JuniperHolder.kdd(InstanceHolder01.owr(txtnhanvien_cs))), ResourceStrings.ReadString(2662));
+			string sql = SableAnchor.kqx(ResourceStrings.ReadString(14504), LumenRelay.kub(JuniperHolder.kdd(InstanceHolder01.owr(txtnhanvien_cs))).Replace("'", "''"), ResourceStrings.ReadString(2662));
 			DataTable dataTable = JuniperLedger.kzp(ConnectionSettings, sql);
 			if ((TundraMarker.kyn(FjordMarker.kxi(dataTable)) > Constants.ReadConstant(14284) ? 1 : 0) != Constants.ReadConstant(14288))
 			{
