@@ -254,7 +254,7 @@ namespace PellaLio.Admin
                     string scw = dataGridViewX1["MA", s.RowIndex].Value.ToString();
                     string scn = dataGridViewX1["CHECKTHUE", s.RowIndex].Value.ToString();
                     double sci = Convert.ToDouble(dataGridViewX1["SOLUONG", s.RowIndex].Value.ToString());
-                    double scs = Convert.ToDouble(dataGridViewX1["VAT", s.RowIndex].Value.ToString());
+                    double scs = Convert.ToDouble(dataGridViewX1["DONGIA", s.RowIndex].Value.ToString());
                     double scv = Convert.ToDouble(dataGridViewX1["TINHVAT", s.RowIndex].Value.ToString());
                     double scz = Convert.ToDouble(dataGridViewX1["TINH_PV", s.RowIndex].Value.ToString());
                     // The order matters. PHANTRAM_PV feeds THANHTIEN_PV, and both feed GIAM. Each
