@@ -60,9 +60,8 @@ namespace PellaLio.Admin
         }
         private void Gettenphong()
         {
-            string cmd = "select  *  from tb_b10_khachsan_phong where b10_ksp_ma='" +
-                         Convert.ToString(Convert.ToInt64(txtmabooking.Text)) + "'";
-            DataTable dt = clsKetNoi.ReturnDataTable(cmd);
+            string cmd = "select  *  from tb_b10_khachsan_phong where b10_ksp_ma=@ma";
+            DataTable dt = LayDuLieu(cmd, "@ma", txtmabooking.Text);
             if (dt.Rows.Count > 0)
             {
                 txttenphong.Text = Convert.ToString(dt.Rows[0][0]);
