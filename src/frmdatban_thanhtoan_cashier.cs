@@ -402,8 +402,8 @@ namespace PellaLio.Admin
 
             rpt_khachhang.PrintOptions.ApplyPageMargins(pagemargin);
             rpt_khachhang.PrintOptions.PrinterName = print_name;
-            // The copy count here comes from EditLang.Zero rather than print_number, as written.
-            rpt_khachhang.PrintToPrinter(EditLang.Zero, false, EditLang.Zero, EditLang.Zero);
+            // Prints one copy, as the staff version does; the callers repeat it print_number times.
+            rpt_khachhang.PrintToPrinter(1, false, EditLang.Zero, EditLang.Zero);
         }
         #endregion
 
