@@ -394,13 +394,28 @@ namespace PellaLio.Admin
 
         protected override void Dispose(bool disposing)
         {
-            // components holds only designer-created items. The fingerprint handle and the
-            // connection are not released here.
+            // components holds only designer-created items. The reader is released when the form
+            // closes; the connection is not released here.
             if (disposing && components != null)
             {
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// The openers show this form with ShowDialog and never dispose it, so identification is
+        /// stopped, the sensor unregistered and its events released when it closes.
+        /// </summary>
+        private void frmdatban_thevoucher_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            clsIDWorks.IdiIdentEvent -= new IdiWrapper.IdentReceiveDataEventHandler(Identify);
+            clsIDWorks.IdiImageCaptureEvent -= new IdiWrapper.ImageCaptureEventHandler(ImageCaptureHandler);
+            if (Constants.ReadConstant(20356) != (int)idhandle)
+            {
+                IdiResultTypes result_stop = clsIDWorks.IdiStop(idhandle);
+                IdiResultTypes result_unreg = clsIDWorks.IdiUnRegisterSensor(idhandle, cboloaithietbi.Text);
+            }
         }
 
         private void InitializeComponent()
@@ -706,6 +721,7 @@ namespace PellaLio.Admin
             this.StartPosition = (System.Windows.Forms.FormStartPosition)Constants.ReadConstant(21260);
             this.Text = ResourceStrings.ReadString(30738);
             this.Load += new System.EventHandler(this.frmthevoucher_datban_Load);
+            this.FormClosed += new FormClosedEventHandler(this.frmdatban_thevoucher_FormClosed);
             this.groupPanel1.ResumeLayout(Constants.ReadConstant(21264) != 0);
             ((System.ComponentModel.ISupportInitialize)(this.dataaddviewthevoucher)).EndInit();
             this.groupPanel2.ResumeLayout(Constants.ReadConstant(21268) != 0);
