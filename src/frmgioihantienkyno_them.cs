@@ -19,6 +19,8 @@ public partial class frmgioihantienkyno_them : OfficeForm
 
 	public bool _fSetText;
 
+	private bool _fDangChonNV;
+
 	public frmgioihantienkyno_them()
 	{
 		_fSetText = false;
@@ -28,6 +30,11 @@ public partial class frmgioihantienkyno_them : OfficeForm
 
 	private void txtmaql_TextChanged(object sender, EventArgs e)
 	{
+		if (_fDangChonNV)
+		{
+			return;
+		}
+		_fDangChonNV = true;
 		try
 		{
 			frmtimnhanvien_baolanh frmtimnhanvien_baolanh = new frmtimnhanvien_baolanh();
@@ -38,11 +45,18 @@ public partial class frmgioihantienkyno_them : OfficeForm
 		{
 			DialogResult dialogResult = MessageBox.Show(ex.ToString(), "QUẢN LÝ SAMPLECO");
 		}
+		finally
+		{
+			_fDangChonNV = false;
+		}
 	}
 
 	public void GetValue_ql(string manv, string tennv, string bophan)
 	{
+		bool fDangChon = _fDangChonNV;
+		_fDangChonNV = true;
 		txtmaql.Text = manv;
+		_fDangChonNV = fDangChon;
 		txthotenql.Text = tennv;
 		txtbophanql.Text = bophan;
 	}
