@@ -134,15 +134,15 @@ namespace PellaLio.Admin
                         // Single quotes in the code are doubled before it is put into the query
                         // text.
                         string strMa = (strKiemTra ?? "").Replace("'", "''");
-                        string strSQL = "Select * from POS_PhanQuyenKhuMuaHang where PhaiQuayTreo_NV1 !='"+ strMa +"' or" +
-                                        " PhaiQuayTreo_NV2 !='" + strMa +
-                                        "' or PhaiQuayTreo_NV3 !='" + strMa +
-                                        "' or PhaiQuayTreo_NV3 !='" + strMa +
-                                        "' or PhaiQuayTreo_NV4 !='" + strMa +
-                                        "' or PhaiQuayTreo_KM !='" + strMa +
-                                        "' or PhaiQuayTreo_HuyHoaDon !='" + strMa +
-                                        "' or PhaiQuayTreo_BangKPI !='" + strMa +
-                                        "' or PhaiQuayTreo_LichSuBH !='" + strMa + "'";
+                        string strSQL = "Select * from POS_PhanQuyenKhuMuaHang where PhaiQuayTreo_NV1 ='"+ strMa +"' or" +
+                                        " PhaiQuayTreo_NV2 ='" + strMa +
+                                        "' or PhaiQuayTreo_NV3 ='" + strMa +
+                                        "' or PhaiQuayTreo_NV3 ='" + strMa +
+                                        "' or PhaiQuayTreo_NV4 ='" + strMa +
+                                        "' or PhaiQuayTreo_KM ='" + strMa +
+                                        "' or PhaiQuayTreo_HuyHoaDon ='" + strMa +
+                                        "' or PhaiQuayTreo_BangKPI ='" + strMa +
+                                        "' or PhaiQuayTreo_LichSuBH ='" + strMa + "'";
                         DataTable dtbData = p_kn.LayDuLieu(strSQL);
                         // Only an empty result counts as a failure, and the text of the failure is
                         // the same for every row.

@@ -248,8 +248,8 @@ namespace PellaLio.Tests
         public void AVoucherLimitBrokenDownToKpiIsMarkedAndListed()
         {
             Run("INSERT INTO POS_GioiHanVoucher (POS_MaHanhDong, pos_NhanVien, PhanRaKPI, PhanRaSuBaoHanh) VALUES (@p0, @p1, 0, 0)", "V" + id, "NV" + id);
-            // A purchase-area rights row, which the dialog's check asks for before it runs anything.
-            Run("INSERT INTO POS_PhanQuyenKhuMuaHang (PhaiQuayTreo_NV1, PhaiQuayTreo_BangKPI) VALUES (@p0, @p0)", "NV" + id);
+            // A purchase-area rights row naming the limit's code, which the dialog's check asks for before it runs anything.
+            Run("INSERT INTO POS_PhanQuyenKhuMuaHang (PhaiQuayTreo_BangKPI) VALUES (@p0)", "V" + id);
             using (frmgioihanvoucher screen = Ui.InTab(new frmgioihanvoucher { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
             {
                 Assert.True(Shows(screen, "POS_MaHanhDong", "V" + id));
