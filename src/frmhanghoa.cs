@@ -425,15 +425,15 @@ namespace PellaLio.Admin
             }
         }
         /// <summary>
-        /// Runs once for every unit row. Each pass replaces the goods grid's data source, so the
-        /// goods left on screen come from the last unit row processed.
+        /// Runs for the selected unit row only and replaces the goods grid's data source, so the
+        /// goods left on screen come from that unit row.
         /// </summary>
         void LOADDATA_HANGHOA()
         {
             try
             {
-                int i = 0;
-                while (i < dgvNhomHangHoa.Rows.Count)
+                int i = dgvNhomHangHoa.CurrentRow != null ? dgvNhomHangHoa.CurrentRow.Index : 0;
+                if (i < dgvNhomHangHoa.Rows.Count)
                 {
                     string id = Convert.ToString(dgvNhomHangHoa.Rows[i].Cells[0].Value);
                     string sql;
@@ -704,7 +704,7 @@ namespace PellaLio.Admin
             }
         }
         /// <summary>
-        /// Reloads on every keystroke, so each character typed runs one query per unit row.
+        /// Reloads on every keystroke, so each character typed runs one query for the selected unit row.
         /// </summary>
         private void txtTimKiem_TextChanged(object sender, System.EventArgs e)
         {

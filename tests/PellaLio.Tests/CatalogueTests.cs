@@ -30,11 +30,11 @@ namespace PellaLio.Tests
 
         /// <summary>
         /// A unit, a group of it and one goods item with a type, a specification and a warehouse. The list shows the
-        /// goods of its last unit (by code), so the unit's code is the time: each new one comes last.
+        /// goods of the unit chosen in its unit list (ChooseUnit).
         /// </summary>
         static (string Id, string Type, string Spec, string Store) AddGoods(string key, string name)
         {
-            string unit = "ZZ" + DateTime.UtcNow.Ticks;
+            string unit = "U" + key;
             Run("INSERT INTO DONVI (MA, TEN) VALUES (@p0, N'Thùng')", unit);
             Run("INSERT INTO NHOMHANGHOA (MA, IDDONVI) SELECT @p0, ID FROM DONVI WHERE MA = @p1", "N" + key, unit);
             Run("INSERT INTO Q7_LOAIHANG (MALOAI, TENLOAI) VALUES (@p0, @p1)", "L" + key, "Loại " + key);
@@ -57,6 +57,12 @@ namespace PellaLio.Tests
             return Ui.InTab(list, host, ("IDNV", "NV" + key), ("ID_CHUCNANG", "HH" + key));
         }
 
+        /// <summary>
+        /// Chooses the unit of AddGoods(key) in the list's unit grid, as the user clicks it. (A unit with no goods empties
+        /// the goods grid, which Mono's paint then fails on while a dialog is up.)
+        /// </summary>
+        static void ChooseUnit(frmhanghoa list, string key) => Ui.Select(Ui.Find<DataGridView>(list, "dgvNhomHangHoa"), "MA", "U" + key);
+
         // Job 1: the list shows the goods of the units; Edit opens frmhanghoa_sua on the chosen item (its own type,
         // specification and warehouse), which saves through sp_update_hanghoa; the list and the action log show it.
         [Fact]
@@ -65,6 +71,7 @@ namespace PellaLio.Tests
             string key = Key();
             var goods = AddGoods(key, "Nước suối");
             frmhanghoa list = ProductList(key);
+            ChooseUnit(list, key);
             DataGridView grid = Ui.Find<DataGridView>(list, "dgvHangHoa");
             Ui.Select(grid, "ID", goods.Id);
             List<string> messages = Click(list, "btnSua", ("frmhanghoa_sua", dialog =>
@@ -96,6 +103,7 @@ namespace PellaLio.Tests
             string key = Key();
             var goods = AddGoods(key, "Sữa");
             frmhanghoa list = ProductList(key);
+            ChooseUnit(list, key);
             Ui.Select(Ui.Find<DataGridView>(list, "dgvHangHoa"), "ID", goods.Id);
             List<string> specs = null;
             List<string> messages = Click(list, "btnSua",
@@ -122,7 +130,9 @@ namespace PellaLio.Tests
         public void AddingGoodsCannotFitTheListsTable()
         {
             string key = Key();
+            AddGoods(key, "Trà");
             frmhanghoa list = ProductList(key);
+            ChooseUnit(list, key);
             int before = Convert.ToInt32(Value("SELECT COUNT(*) FROM HANGHOA"));
             List<string> messages = Click(list, "btnThem", ("frmhanghoa_them", dialog =>
             {
@@ -137,7 +147,10 @@ namespace PellaLio.Tests
         [Fact]
         public void GoodsNeedTheirCode()
         {
-            frmhanghoa list = ProductList(Key());
+            string key = Key();
+            AddGoods(key, "Cà phê");
+            frmhanghoa list = ProductList(key);
+            ChooseUnit(list, key);
             List<string> messages = Click(list, "btnThem", ("frmhanghoa_them", dialog => Ui.Find<Button>(dialog, "btngan").PerformClick()));
             Assert.Equal(new[] { "Thông báo " }, messages);
         }
@@ -148,6 +161,7 @@ namespace PellaLio.Tests
             string key = Key();
             var goods = AddGoods(key, "Bánh");
             frmhanghoa list = ProductList(key);
+            ChooseUnit(list, key);
             Ui.Select(Ui.Find<DataGridView>(list, "dgvHangHoa"), "ID", goods.Id);
             List<string> messages = Click(list, "btnSua", ("frmhanghoa_sua", dialog =>
             {
@@ -165,6 +179,7 @@ namespace PellaLio.Tests
             string key = Key();
             var goods = AddGoods(key, "Kẹo");
             frmhanghoa list = ProductList(key);
+            ChooseUnit(list, key);
             Assert.Equal(new[] { "Thông báo - Cảnh báo" }, ClickReplying(list, "btnXoa", DialogResult.OK));
             DataRow row = Rows("SELECT * FROM das_HANGHOA_LICHSU WHERE HANGHOAID = @p0", goods.Id).Rows[0];
             Assert.Equal("admin", row["TAIKHOANDANGNHAP"]);
