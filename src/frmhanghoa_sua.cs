@@ -458,12 +458,13 @@ namespace PellaLio.Admin
 
         private void luuhanghoa()
         {
-            this.getcon = this.clsconnect.getcon();
-            // The connection has to be open before BeginTransaction can be called on it.
-            this.getcon.Open();
-            SqlTransaction getdbtransaction = this.getcon.BeginTransaction();
+            SqlTransaction getdbtransaction = null;
             try
             {
+                this.getcon = this.clsconnect.getcon();
+                // The connection has to be open before BeginTransaction can be called on it.
+                this.getcon.Open();
+                getdbtransaction = this.getcon.BeginTransaction();
                 string smtht;
                 // The stock flag is sent as the string "0" or "1", not as a bool.
                 if (!this.chk_tonkho.Checked)
@@ -500,16 +501,22 @@ namespace PellaLio.Admin
                 DialogResult result = MessageBox.Show(exception1.Message, "Thông báo");
                 // The error message is shown first and the update is rolled back after the user
                 // dismisses it.
-                getdbtransaction.Rollback();
+                if (getdbtransaction != null)
+                {
+                    getdbtransaction.Rollback();
+                }
             }
             finally
             {
                 // The connection is closed whether the save succeeded or failed, so each save
                 // opens a fresh one from getcon().
-                if (this.getcon.State != ConnectionState.Closed)
+                if (this.getcon != null && this.getcon.State != ConnectionState.Closed)
                 {
                     this.getcon.Close();
-                    this.getcommand.Dispose();
+                    if (this.getcommand != null)
+                    {
+                        this.getcommand.Dispose();
+                    }
                 }
             }
         }
