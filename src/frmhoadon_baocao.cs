@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using DevComponents.DotNetBar;
@@ -645,8 +646,9 @@ namespace PellaLio.Admin
         /// <summary>
         /// Both ends of the range are inclusive and keep the time of day the pickers hold. Since
         /// Load sets them to DateTime.Now, invoices made later on the end day fall outside until
-        /// dtpdenn is changed. The values are written with DateTime's default ToString for the
-        /// current culture, so the server has to read dates in that form.
+        /// dtpdenn is changed. The values are written in the fixed ISO 8601 form
+        /// yyyy-MM-ddTHH:mm:ss.fff, so the server reads them the same way whatever the local date
+        /// format is.
         /// </summary>
         private void chktatca_ngaylap()
         {
@@ -654,7 +656,7 @@ namespace PellaLio.Admin
             {
                 var empty
                     = "SELECT * FROM dbo.hoadon WHERE tinhtrangxoa=0 ";
-                empty += "  and ngaylap >= '" + this.dttungayn.Value + "' and ngaylap <= '" + this.dtpdenn.Value + "'  ";
+                empty += "  and ngaylap >= '" + this.dttungayn.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "' and ngaylap <= '" + this.dtpdenn.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'  ";
                 DataTable dataTable = this.Connect.GetTable(empty);
                 this.dataGridViewX1.DataSource = ((dataTable.Rows.Count > 0) ? this.Connect.GetTable(empty) : null);
             }
@@ -670,7 +672,7 @@ namespace PellaLio.Admin
             {
                 var empty
                     = "SELECT * FROM dbo.hoadon WHERE tinhtrangxoa=0 ";
-                empty += "  and ngaylap >= '" + this.dttungayn.Value + "' and ngaylap <= '" + this.dtpdenn.Value + "'  ";
+                empty += "  and ngaylap >= '" + this.dttungayn.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "' and ngaylap <= '" + this.dtpdenn.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) + "'  ";
                 empty += " and mahd like N'%" + this.txttieuchi.Text.Replace("'", "''") + "%' ";
                 DataTable dataTable = this.Connect.GetTable(empty);
                 this.dataGridViewX1.DataSource = ((dataTable.Rows.Count > 0) ? this.Connect.GetTable(empty) : null);
