@@ -481,13 +481,13 @@ namespace PellaLio.Admin
                         sqlComd.Parameters.AddWithValue("@lyduchinh", this.txtpx.Text + "/" + this.txtmanv.Text);
                         sqlComd.Parameters.AddWithValue("@mahoadon", this.txtmahoadon.Text);
                         int tt02 = sqlComd.ExecuteNonQuery();
-                        // This cancels every 'Ban Online', 'Delivery' and 'Take Out' bill whose
-                        // Ngayban equals txtdatban, not only the bill in txtmahoadon. It runs
-                        // whether or not that bill was found.
-                        String sql03 = "Update  HoaDonBan  set Statusban ='Cancel',lyduchinh =@lyduchinh WHERE (Soban ='Ban Online' OR  Soban = 'Delivery' OR  Soban = 'Take Out') AND Ngayban =@ngayban";
+                        // This cancels the bill in txtmahoadon when it is a 'Ban Online', 'Delivery'
+                        // or 'Take Out' bill whose Ngayban equals txtdatban.
+                        String sql03 = "Update  HoaDonBan  set Statusban ='Cancel',lyduchinh =@lyduchinh WHERE (Soban ='Ban Online' OR  Soban = 'Delivery' OR  Soban = 'Take Out') AND Ngayban =@ngayban AND Mahoadon =@mahoadon";
                         sqlComd = new SqlCommand(sql03, sqlcon, tran);
                         sqlComd.Parameters.AddWithValue("@lyduchinh", this.txtpx.Text + "/" + this.txtmanv.Text);
                         sqlComd.Parameters.AddWithValue("@ngayban", this.txtdatban.Text);
+                        sqlComd.Parameters.AddWithValue("@mahoadon", this.txtmahoadon.Text);
                         int tt03 = sqlComd.ExecuteNonQuery();
                         // The row in Ban matching txtsoban gets Status 'Cancel'. An empty or
                         // unknown table number matches no row without raising an error.
