@@ -3,6 +3,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using Support;
 using System;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace PellaLio.Admin
@@ -39,9 +40,9 @@ namespace PellaLio.Admin
 					discountValue += Math.Round(totalWithVatFee * discountPercent / Constants.ReadDouble(79616), Constants.ReadConstant(79624));
 					formName = this.Name;
 					sql = ResourceStrings.ReadString(18995) + ResourceStrings.ReadString(95772);
-					sql = sql + ResourceStrings.ReadString(19457) + LumenRelay.ToSqlText(formName) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + subtotal.ToString() + ResourceStrings.ReadString(14401) + vatAmount.ToString() + ResourceStrings.ReadString(14401) + serviceFee.ToString() + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(14436) + totalWithVatFee.ToString() + ResourceStrings.ReadString(14401) + discountPercent.ToString() + ResourceStrings.ReadString(14401) + discountValue.ToString() + ResourceStrings.ReadString(14401) + discountedAmount.ToString() + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(14436) + voucherAmount.ToString() + ResourceStrings.ReadString(19480) + amountPaid.ToString() + ResourceStrings.ReadString(19480) + amountPaid.ToString() + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(19457) + LumenRelay.ToSqlText(formName) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + subtotal.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + vatAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + serviceFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(14436) + totalWithVatFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountPercent.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountValue.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountedAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(14436) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(19480) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(19480) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 					sql = sql + ResourceStrings.ReadString(14436) + dt_ngaylap.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmanv.Text) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(11466);
 					CommandMain = new SqlCommand(sql, ConnectionMain, transaction);
 					CommandMain.ExecuteNonQuery();
@@ -56,7 +57,7 @@ namespace PellaLio.Admin
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString() + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 							voucherSql = voucherSql + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandMain = new SqlCommand(voucherSql, ConnectionMain, transaction);
 							CommandMain.ExecuteNonQuery();
@@ -152,7 +153,8 @@ namespace PellaLio.Admin
 				catch (Exception ex)
 				{
 					InstanceHolder21.WriteErrorLog(ConnectionConfig, ex.Message, LumenRelay.ToSqlText(ex.ToString()));
-					transaction.Rollback();
+					if (transaction.Connection != null)
+						transaction.Rollback();
 					MessageBoxEx.Show(ex.Message, ResourceStrings.ReadString(19876));
 				}
 				finally
