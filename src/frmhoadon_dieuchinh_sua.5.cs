@@ -23,6 +23,7 @@ namespace PellaLio.Admin
 			this.connectionSync = Support.FjordHolder.kcv(this.ConnectionConfig);
 			Support.MapleKey.nxw(this.connectionSync);
 			SqlTransaction sqlTransaction = Support.TundraCell.leb(this.connectionSync);
+			bool committed = false;
 
 			try
 			{
@@ -102,7 +103,7 @@ namespace PellaLio.Admin
 					{
 						text12, Support.ResourceStrings.ReadString(19645),
 						Support.FjordAnchor.kpx(ref this.dt_server, Support.ResourceStrings.ReadString(8695)), Support.ResourceStrings.ReadString(19666),
-						Support.LumenRelay.kub(Support.JuniperHolder.kdd(Support.InstanceHolder01.owr(this.TxtOrderNote))), Support.ResourceStrings.ReadString(2662)
+						ChuanHoaChuoi(Support.LumenRelay.kub(Support.JuniperHolder.kdd(Support.InstanceHolder01.owr(this.TxtOrderNote)))), Support.ResourceStrings.ReadString(2662)
 					});
 					this.commandSync = Support.OnyxProbe.lbv(text11, this.connectionSync, sqlTransaction);
 					int num11 = Support.AlphaProbe.lat(this.commandSync);
@@ -113,7 +114,7 @@ namespace PellaLio.Admin
 						{
 							text13, Support.ResourceStrings.ReadString(19855),
 							Support.InstanceHolder01.owr(this.txtmadatban), Support.ResourceStrings.ReadString(14401),
-							Support.InstanceHolder01.owr(this.TxtPaymentNote), Support.ResourceStrings.ReadString(14443),
+							ChuanHoaChuoi(Support.InstanceHolder01.owr(this.TxtPaymentNote)), Support.ResourceStrings.ReadString(14443),
 							Support.PinePort.kmz(ref num7), Support.ResourceStrings.ReadString(14431)
 						});
 						text13 = text11;
@@ -122,7 +123,7 @@ namespace PellaLio.Admin
 							text13, Support.ResourceStrings.ReadString(20208),
 							Support.FjordAnchor.kpx(ref this.dt_server, Support.ResourceStrings.ReadString(14410)), Support.ResourceStrings.ReadString(14443),
 							Support.FjordAnchor.kpx(ref this.dt_server, Support.ResourceStrings.ReadString(8695)), Support.ResourceStrings.ReadString(14401),
-							Support.InstanceHolder01.owr(this.TxtOrderNote), Support.ResourceStrings.ReadString(11466)
+							ChuanHoaChuoi(Support.InstanceHolder01.owr(this.TxtOrderNote)), Support.ResourceStrings.ReadString(11466)
 						});
 						this.commandSync = Support.OnyxProbe.lbv(text11, this.connectionSync, sqlTransaction);
 						int num12 = Support.AlphaProbe.lat(this.commandSync);
@@ -132,6 +133,7 @@ namespace PellaLio.Admin
 				this.commandSync = Support.OnyxProbe.lbv(text14, this.connectionSync, sqlTransaction);
 				int num13 = Support.AlphaProbe.lat(this.commandSync);
 				Support.KestrelLedger.kzr(sqlTransaction);
+				committed = true;
 				this.LoadDiscountInfo();
 				int num14 = Support.Constants.ReadConstant(81116);
 				while (num14 < this.solanin)
@@ -143,7 +145,10 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				Support.InstanceHolder21.pdh(this.ConnectionConfig, Support.CedarToken.kif(ex), Support.LumenRelay.kub(Support.BravoPort.klx(ex)));
-				Support.GaleMarker.kxl(sqlTransaction);
+				if (!committed)
+				{
+					Support.GaleMarker.kxl(sqlTransaction);
+				}
 				DialogResult dialogResult2 = Support.MapleSlot.khb(Support.CedarToken.kif(ex), Support.ResourceStrings.ReadString(19876));
 			}
 			finally
