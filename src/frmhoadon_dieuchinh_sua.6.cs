@@ -567,12 +567,12 @@ namespace PellaLio.Admin
         private void RenderReport(LocalReport report)
         {
             Warning[] warnings;
-            // The bill is rendered as JPG pages of 8.5 by 11 inches, with 0.25 inch margins on
+            // The bill is rendered as EMF pages of 8.5 by 11 inches, with 0.25 inch margins on
             // every side.
-            string deviceInfo = "<DeviceInfo>" + "  <OutputFormat>JPG</OutputFormat>" + "  <PageWidth>8.5in</PageWidth>" + "  <PageHeight>11in</PageHeight>" + "  <MarginTop>0.25in</MarginTop>" + "  <MarginLeft>0.25in</MarginLeft>" + "  <MarginRight>0.25in</MarginRight>" + "  <MarginBottom>0.25in</MarginBottom>" + "</DeviceInfo>";
+            string deviceInfo = "<DeviceInfo>" + "  <OutputFormat>EMF</OutputFormat>" + "  <PageWidth>8.5in</PageWidth>" + "  <PageHeight>11in</PageHeight>" + "  <MarginTop>0.25in</MarginTop>" + "  <MarginLeft>0.25in</MarginLeft>" + "  <MarginRight>0.25in</MarginRight>" + "  <MarginBottom>0.25in</MarginBottom>" + "</DeviceInfo>";
             // A new list is made for each render, so only this render's pages get printed.
             tempStreams = new List<Stream>();
-            report.Render("GuestCheckReport", deviceInfo, CreateReportStream, out warnings);
+            report.Render("Image", deviceInfo, CreateReportStream, out warnings);
             foreach (Stream stream in tempStreams)
                 stream.Position = 0;
         }
