@@ -148,7 +148,18 @@ namespace PellaLio.Admin
                     }
                     catch (Exception ex)
                     {
+                        if (thamchieu.Connection != null)
+                        {
+                            thamchieu.Rollback();
+                        }
                         MessageBox.Show(Convert.ToString(ex));
+                    }
+                    finally
+                    {
+                        if (ConnectionMain.State != ConnectionState.Closed)
+                        {
+                            ConnectionMain.Close();
+                        }
                     }
                 }
             }
