@@ -287,7 +287,10 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(3203));
-                GaleMarker.Rollback(transaction);
+                if (transaction.Connection != null)
+                {
+                    GaleMarker.Rollback(transaction);
+                }
                 InstanceHolder05.LogError(Connection, CedarToken.GetMessage(ex));
             }
             finally
@@ -379,13 +382,13 @@ namespace PellaLio.Admin
             text = BuildText(thirdId,
                 text,
                 ResourceStrings.ReadString(196188),
-                InstanceHolder01.GetText(remarkBox),
+                EscapeSqlValue(InstanceHolder01.GetText(remarkBox)),
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(creditBox),
+                EscapeSqlValue(InstanceHolder01.GetText(creditBox)),
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(extraBox),
+                EscapeSqlValue(InstanceHolder01.GetText(extraBox)),
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(debtBox),
+                EscapeSqlValue(InstanceHolder01.GetText(debtBox)),
                 ResourceStrings.ReadString(14401),
                 InstanceHolder01.GetText(txtmanv_baolanh_kh),
                 ResourceStrings.ReadString(11466));
