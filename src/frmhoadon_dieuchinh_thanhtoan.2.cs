@@ -267,7 +267,6 @@ namespace PellaLio.Admin
             {
                 if (!extraCheck2.Checked)
                 {
-                    extraCheck1.Checked = false;
                     extraPanel.Enabled = false;
                     detailPanel.Enabled = false;
                 }
@@ -601,7 +600,6 @@ namespace PellaLio.Admin
             {
                 if (!ChkShowDebtPanel.Checked)
                 {
-                    ChkHideSections.Checked = false;
                     GrpDebtDetails.Visible = false;
                     GrpPaymentDetails.Visible = true;
                 }
