@@ -19,7 +19,8 @@ namespace PellaLio.Admin
                 if (_tientiepkhach)
                 {
                     _tientiepkhach = false;
-                    txttientiepkhach.Select(txttientiepkhach.TextLength, 0);
+                    int decimalPos = txttientiepkhach.Text.LastIndexOf(System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator);
+                    txttientiepkhach.Select(decimalPos >= 0 ? decimalPos : txttientiepkhach.TextLength, 0);
                 }
                 else
                 {
