@@ -69,10 +69,9 @@ namespace PellaLio.Admin
                             }
                             else
                             {
-                                // This reads the three characters after the first '.'. If fewer
-                                // than three follow, Substring throws and the catch shows the
-                                // message. A "USD" suffix leaves the text as typed.
-                                string frag = strTenHang.Substring(pos + 1, 3);
+                                // This reads up to three characters after the first '.'.
+                                // A "USD" suffix leaves the text as typed.
+                                string frag = strTenHang.Substring(pos + 1, Math.Min(3, strTenHang.Length - pos - 1));
                                 if (frag == "USD")
                                     return;
 
