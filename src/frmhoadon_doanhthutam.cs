@@ -142,10 +142,10 @@ namespace PellaLio.Admin
                 string chuoilenh = "SELECT ngayban, sum(conlai) conlai";
                 chuoilenh += " from hoadon";
                 DataTable chuoi;
-                // DateTime values are concatenated using the current culture's ToString and
-                // include the time of day, so the range bounds carry the time the pickers hold,
-                // not midnight.
-                chuoilenh += " where ngayban between '" + dateTimePickerTu.Value + "' and '" + dateTimePickerDen.Value + "'";
+                // Date bounds are written as yyyyMMdd independent of the current culture, and
+                // cover whole days: from midnight of the start day up to, but not including,
+                // midnight after the end day.
+                chuoilenh += " where ngayban >= '" + dateTimePickerTu.Value.Date.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "' and ngayban < '" + dateTimePickerDen.Value.Date.AddDays(1).ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 chuoilenh += " group by ngayban order by ngayban desc";
                 chuoi = clsKetNoi.ExecuteReturnDataSetCommand(chuoilenh);
                 if (chuoi.Rows.Count > 0)
