@@ -95,7 +95,7 @@ namespace PellaLio.Admin
 				string text = "SELECT * FROM View_Khachhang";
 				DataTable data_Table = connection.GetDataTable(text);
 				cmbquatang.DataSource = data_Table;
-				cmbquatang.DisplayMember = "";
+				cmbquatang.DisplayMember = "tenqt";
 				cmbquatang.ValueMember = "makh";
 			}
 			catch (Exception ex)
@@ -251,11 +251,11 @@ namespace PellaLio.Admin
 					int num = text.IndexOf('.');
 					if (num != -1)
 					{
-						string fraction = text.Substring(num + 1, 3);
+						string fraction = text.Substring(num + 1);
 					}
 					double num3 = Convert.ToDouble(txttrigia.Text.Trim('\n'));
 					_tienmat = false;
-					txttrigia.Text = num3.ToString(" đ");
+					txttrigia.Text = num3.ToString();
 				}
 				else
 				{
@@ -308,7 +308,7 @@ namespace PellaLio.Admin
 					}
 					double num3 = Convert.ToDouble(txtthanhtien.Text.Trim('\n'));
 					_Billno = false;
-					txtthanhtien.Text = num3.ToString(" đ");
+					txtthanhtien.Text = num3.ToString();
 				}
 				else
 				{
