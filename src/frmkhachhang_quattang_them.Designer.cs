@@ -91,6 +91,11 @@ namespace PellaLio.Admin
 			if (char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) {
 				return;
 			}
+			if(e.KeyChar != dau)
+			{
+				e.Handled = true;
+				return;
+			}
 			if(e.KeyChar == dau && txtsoluong.Text.IndexOf(dau.ToString()) != -1)
 			{
 				DialogResult ok = System.Windows.Forms.MessageBox.Show("Ký tự: \".\" không được có 2 ký tự giống nhau trong ", "Thông báo", MessageBoxButtons.OK);
@@ -152,8 +157,8 @@ namespace PellaLio.Admin
 						+ "'" + gia_double.ToString() + "',"
 						+ "'" + txtsoluong.Text.Replace("'", "''") + "',"
 						+ "'" + phuthu_doi_double.ToString() + "',"
-						+ "'" + dt_ngaytang.Value.ToString("dd/MM/yyyy hh:mm:ss") + "',"
-						+ "'" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss") + "'"
+						+ "'" + dt_ngaytang.Value.ToString("dd/MM/yyyy HH:mm:ss") + "',"
+						+ "'" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "'"
 						+")";
 					clsKetNoi.ThucThiKhongCoTraVe(noidung);
 					lbthongbao.Text = "Thông báo: đã lưu";
@@ -243,8 +248,8 @@ namespace PellaLio.Admin
 						+ "'" + gia_double.ToString() + "',"
 						+ "'" + txtsoluong.Text.Replace("'", "''") + "',"
 						+ "'" + phuthu_doi_double.ToString() + "',"
-						+ "'" + dt_ngaytang.Value.ToString("dd/MM/yyyy hh:mm:ss") + "',"
-						+ "'" + DateTime.Now.ToString("dd/MM/yyyy hh:mm:ss") + "'"
+						+ "'" + dt_ngaytang.Value.ToString("dd/MM/yyyy HH:mm:ss") + "',"
+						+ "'" + DateTime.Now.ToString("dd/MM/yyyy HH:mm:ss") + "'"
 						+")";
 					clsKetNoi.ThucThiKhongCoTraVe(noidung);
 					lbthongbao.Text = "Thông báo: đã lưu";
@@ -262,6 +267,11 @@ namespace PellaLio.Admin
 		{
 			char dau = '.';
 			if (char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar)) {
+				return;
+			}
+			if(e.KeyChar != dau)
+			{
+				e.Handled = true;
 				return;
 			}
 			if(e.KeyChar == dau && txtsotienvoucher.Text.IndexOf(dau.ToString()) != -1)
