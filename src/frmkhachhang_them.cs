@@ -88,9 +88,9 @@ namespace PellaLio.Admin
 
 			load_cmbkhuvuc();
 			load_cmbquan();
-			// SelectedIndex = 0 throws if either table came back empty.
-			cmbkhuvuc.SelectedIndex = 0;
-			cmbquan.SelectedIndex = 0;
+			// The first entry is selected only when the list has items.
+			if (cmbkhuvuc.Items.Count > 0) cmbkhuvuc.SelectedIndex = 0;
+			if (cmbquan.Items.Count > 0) cmbquan.SelectedIndex = 0;
 		}
 		string CheckValue()
 		{
@@ -262,7 +262,7 @@ namespace PellaLio.Admin
 			{
 				// The staff code is matched against the first 15 characters of the name plus the
 				// last 4 of the birth date; with no match the name box is cleared.
-				string sql = "Select ht + ', NS. ' + Convert(nvarchar(10), ngaysinh,103) from nhansu where Left(ht,15) + RIGHT(ngaysinh,4) = '" + txtmanhanvien.Text.Replace("'", "''") + "'";
+				string sql = "Select ht + ', NS. ' + Convert(nvarchar(10), ngaysinh,103) from nhansu where Left(ht,15) + RIGHT(ngaysinh,4) = N'" + txtmanhanvien.Text.Replace("'", "''") + "'";
 				DataTable drt = mySqlConnect.GetTable(sql);
 
 				if (drt.Rows.Count > 0)
