@@ -429,7 +429,11 @@ namespace PellaLio.Admin
         /// </summary>
         private void cmbloaithe_SelectedIndexChanged(object sender, EventArgs e)
         {
+            cmbloaithe.SelectedIndexChanged -= cmbloaithe_SelectedIndexChanged;
+            object chon = cmbloaithe.SelectedValue;
             nhatkythe_masothe();
+            if (chon != null) cmbloaithe.SelectedValue = chon;
+            cmbloaithe.SelectedIndexChanged += cmbloaithe_SelectedIndexChanged;
         }
         /// <summary>
         /// Returns "OK" when customer code, card number and validity are all non-empty. Otherwise
@@ -465,8 +469,8 @@ namespace PellaLio.Admin
                 {
                     // The check only runs when the card code is non-empty. Exceptions are
                     // swallowed, so a failed check does not interrupt typing.
-                    System.Data.SqlClient.SqlDataReader dt = cls_KetNoi.Laydulieu_SqlRead(
-                    "EXEC SP_CHECK_THAY_THE_THEVIP '" + txtmakh_the.Text.Replace("'", "''") + "'", dt_ngaykichhoat.Value, 23);
+                    using (System.Data.SqlClient.SqlDataReader dt = cls_KetNoi.Laydulieu_SqlRead(
+                    "EXEC SP_CHECK_THAY_THE_THEVIP '" + txtmakh_the.Text.Replace("'", "''") + "'", dt_ngaykichhoat.Value, 23)) { }
                 }
                 catch (Exception ex)
                 {
@@ -508,9 +512,20 @@ namespace PellaLio.Admin
         {
             // This uses the same transaction pattern as capnhat, but on the online connection. The
             // form stays open afterwards so that capnhat can run.
-            conn_tudong = cls_KetNoi.KET_NOI_ONLINE();
-            conn_tudong.Open();
-            SqlTransaction tran = conn_tudong.BeginTransaction();
+            SqlTransaction tran;
+            try
+            {
+                conn_tudong = cls_KetNoi.KET_NOI_ONLINE();
+                conn_tudong.Open();
+                tran = conn_tudong.BeginTransaction();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Thông báo");
+                if (conn_tudong != null)
+                    conn_tudong.Dispose();
+                return;
+            }
             try
             {
                 String chuoi = "EXEC [SP_KH_SUA_THEVIP] @makh, @loaithe, @masothe, @ngaykichhoat, @thoihan, @makh_the";

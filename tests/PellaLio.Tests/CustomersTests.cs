@@ -134,13 +134,15 @@ namespace PellaLio.Tests
 
         // Job 3 (VIP cards): frmkhachhang_the's edit opens frmkhachhang_thevip_sua filled from the chosen card; its save runs
         // SP_KH_SUA_THEVIP. Its type list ends up as SP_THEVIP_LOAD_COMBOBOX_TIM's, which it reloads whenever a type is
-        // chosen, so the first type offered is the one saved.
+        // chosen, keeping the chosen type, which is the one saved.
         [Fact]
         public void AVipCardIsEditedFromTheList()
         {
             string mathe = Key("TV"), makh = Key("KH"), loai = Key("LT");
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES (@p0, N'Khách VIP', '0911')", makh);
             Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien) VALUES (@p0, @p1, '3')", loai, "Bạch kim " + loai);
+            // A type listed before it, so the chosen one is not the first offered.
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien) VALUES (@p0, N'Bạc', '1')", Key("A"));
             Run("INSERT INTO TheVIP VALUES (@p0, @p1, 'VIP', 'SO-1', '2026-01-02', '6')", mathe, makh);
             frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
             using (Ui.InTab(list))
@@ -156,14 +158,14 @@ namespace PellaLio.Tests
                     sua.txtmasothe.Text = "SO-2";
                     sua.txtthoihan.Text = "12";
                     sua.cmbloaithe.SelectedValue = loai;
-                    Assert.Equal(0, sua.cmbloaithe.SelectedIndex);
+                    Assert.Equal(loai, sua.cmbloaithe.SelectedValue);
                     Ui.Field<Button>(sua, "buttonX7").PerformClick();
                 });
                 // The dialog alone: no message.
                 Assert.Single(opened);
                 Assert.Equal(new[] { mathe, makh, "Khách VIP", "0911", "SO-1", "6", "2026-01-02" }, shown);
                 DataRow card = Rows("SELECT MaSoThe, ThoiHan, LoaiThe FROM TheVIP WHERE MaThe = @p0", mathe).Rows[0];
-                Assert.Equal(new[] { "SO-2", "12", Value("SELECT TOP 1 loaithe FROM Ma_Card_VIP ORDER BY Ma_Card") }, card.ItemArray);
+                Assert.Equal(new object[] { "SO-2", "12", "Bạch kim " + loai }, card.ItemArray);
                 Assert.Equal("SO-2", Convert.ToString(grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["MaThe"].Value) == mathe).Cells["MaSoThe"].Value));
             }
         }
@@ -189,6 +191,30 @@ namespace PellaLio.Tests
                 Assert.Equal(new[] { "", "Thông báo" }, shown);
             }
             Assert.Equal("SO-1", Value("SELECT MaSoThe FROM TheVIP WHERE MaThe = @p0", mathe));
+        }
+
+        // A card whose customer the server does not know is written to the online server first; with none reachable
+        // the error is shown and the card is still saved here.
+        [Fact]
+        public void AVipCardIsSavedWhenTheOnlineServerFails()
+        {
+            string mathe = Key("TV"), makh = Key("KH");
+            Run("INSERT INTO TheVIP VALUES (@p0, @p1, 'VIP', 'SO-1', '2026-01-02', '6')", mathe, makh);
+            frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
+            using (Ui.InTab(list))
+            {
+                Ui.Select(Ui.Find<DataGridView>(list, "dgvthe"), "MaThe", mathe);
+                List<string> shown = Answer(() => Click(list, "btnsua"), dialog =>
+                {
+                    if (dialog is frmkhachhang_thevip_sua sua)
+                    {
+                        sua.txtmasothe.Text = "SO-3";
+                        Ui.Field<Button>(sua, "buttonX7").PerformClick();
+                    }
+                });
+                Assert.Equal(new[] { "", "Thông báo" }, shown);
+            }
+            Assert.Equal("SO-3", Value("SELECT MaSoThe FROM TheVIP WHERE MaThe = @p0", mathe));
         }
 
         // Job 3: the edit dialog of a VIP card type, as frmloaithevip opens it (the list waits for frmloaithevip_them).
