@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using CauHinhSerVer_version2;
@@ -21,7 +22,7 @@ namespace PellaLio.Admin
         private void frmkiemtrahoadon_ketoan_Load(object sender, EventArgs e)
         {
             // Each picker starts at the time returned by Laydatetimesql, so a range search
-            // launched right away covers that single moment.
+            // launched right away covers that whole day.
             CauHinhSerVer_version2.ConnectionSettings.hienthingaythang_ran(txtngaylap2, CauHinhSerVer_version2.ConnectionSettings.Laydatetimesql());
             CauHinhSerVer_version2.ConnectionSettings.hienthingaythang_ran(txtngaylap, CauHinhSerVer_version2.ConnectionSettings.Laydatetimesql());
             CauHinhSerVer_version2.ConnectionSettings.hienthingaythang_ran(txtngay, CauHinhSerVer_version2.ConnectionSettings.Laydatetimesql());
@@ -83,12 +84,11 @@ namespace PellaLio.Admin
                 strSQL += " AND ISNULL([sohoadon_muaban],'')<>'' ";
                 strSQL += " AND ISNULL([mahoadon_muaban],'')<>'' ";
                 strSQL += " AND LEFT([sohoadon_muaban],1)='0' ";
-                // The DateTime values are turned into text by the client's current culture and
-                // quoted as literals, so SQL Server must parse that text format. Both values keep
-                // their time of day, so rows on the end date later than the picker's time fall
-                // outside BETWEEN. The start date comes from txtngaylap2 and the end date from
-                // txtngaylap.
-                strSQL = strSQL + " AND a.ngaythangphatsinh BETWEEN '" + txtngaylap2.Value + "' AND '" + txtngaylap.Value + "' ";
+                // The dates are written as yyyyMMdd literals, which SQL Server reads the same way
+                // under any language setting. Only the date part is used and the end bound is the
+                // next midnight, so the whole end day is included. The start date comes from
+                // txtngaylap2 and the end date from txtngaylap.
+                strSQL = strSQL + " AND a.ngaythangphatsinh >= '" + txtngaylap2.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND a.ngaythangphatsinh < '" + txtngaylap.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' ";
                 DataTable mtbl = all_bl_chucnang.ctDataTable(strSQL);
                 if (mtbl.Rows.Count > 0)
                 {
@@ -152,7 +152,7 @@ namespace PellaLio.Admin
                 strSQL += " AND ISNULL([sohoadon_muaban],'')<>'' ";
                 strSQL += " AND ISNULL([mahoadon_muaban],'')<>'' ";
                 strSQL = strSQL + " AND [sohoadon_muaban] LIKE N'%" + txt_hoadon_kemtheo.Text.Replace("'", "''") + "%' ";
-                strSQL = strSQL + " AND a.ngaythangphatsinh BETWEEN '" + txtngaylap2.Value + "' AND '" + txtngaylap.Value + "' ";
+                strSQL = strSQL + " AND a.ngaythangphatsinh >= '" + txtngaylap2.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND a.ngaythangphatsinh < '" + txtngaylap.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' ";
                 System.Data.DataTable dt = all_bl_chucnang.ctDataTable(strSQL);
                 if (dt.Rows.Count > 0)
                 {
