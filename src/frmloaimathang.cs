@@ -205,7 +205,7 @@ namespace PellaLio.Admin
 		{
 			// Builds one comma-joined rights string from the four columns; single quotes in both
 			// ids are doubled so they stay inside the SQL literals.
-			string strSQL = " SELECT TRIM(VIEWS) || ',' || TRIM(EDITS) || ',' || TRIM(PRINTS) || ',' || TRIM(EMAILS) as QUYEN FROM Q7_CHUCNANG_QUYEN where ID_QUYEN='" + (ID_CHUCNANG ?? "").Replace("'", "''") + "' and IDNV='" + (EmployeeId ?? "").Replace("'", "''") + "'";
+			string strSQL = " SELECT LTRIM(RTRIM(VIEWS)) + ',' + LTRIM(RTRIM(EDITS)) + ',' + LTRIM(RTRIM(PRINTS)) + ',' + LTRIM(RTRIM(EMAILS)) as QUYEN FROM Q7_CHUCNANG_QUYEN where ID_QUYEN='" + (ID_CHUCNANG ?? "").Replace("'", "''") + "' and IDNV='" + (EmployeeId ?? "").Replace("'", "''") + "'";
 			DataTable dtb = CauHinh.LayDuLieu(strSQL);
 			// With no rights row, Xuat, Xoa and Sua keep the disabled state set in
 			// InitializeComponent.
@@ -313,30 +313,32 @@ namespace PellaLio.Admin
 			conn = CauHinh.open();
 			conn.Open();
 			SqlTransaction trans = conn.BeginTransaction();
-			for (int i = 0; i < dgrKho.SelectedRows.Count; i++)
+			try
 			{
-				try
+				for (int i = 0; i < dgrKho.SelectedRows.Count; i++)
 				{
 					string sql = "Delete from Q7_LOAIHANG where ID_LOAI = @ID_LOAI";
 					cmd = new SqlCommand(sql, conn, trans);
 					// Each row is deleted by the value in cell 0.
 					cmd.Parameters.AddWithValue("@ID_LOAI", Conversions.ToString(dgrKho.SelectedRows[i].Cells[0].Value));
 					int t = cmd.ExecuteNonQuery();
-					// Commit runs inside the loop, and the finally block closes the connection
-					// after the first pass.
-					trans.Commit();
-					DialogResult rs2 = MessageBox.Show("Đã xóa !");
 				}
-				catch (Exception ex)
+				// Commit runs once after all selected rows are deleted.
+				trans.Commit();
+				DialogResult rs2 = MessageBox.Show("Đã xóa !");
+			}
+			catch (Exception ex)
+			{
+				DialogResult rs = MessageBox.Show(ex.Message, "Thông báo");
+				trans.Rollback();
+			}
+			finally
+			{
+				if (conn.State != ConnectionState.Closed)
 				{
-					DialogResult rs = MessageBox.Show(ex.Message, "Thông báo");
-					trans.Rollback();
-				}
-				finally
-				{
-					if (conn.State != ConnectionState.Closed)
+					conn.Close();
+					if (cmd != null)
 					{
-						conn.Close();
 						cmd.Dispose();
 					}
 				}
