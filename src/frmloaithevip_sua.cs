@@ -45,12 +45,21 @@ namespace PellaLio.Admin
         /// </summary>
         private void CapNhat()
         {
-            conn_sua = clsKetNoi.KetNoi();
-            // Open and BeginTransaction are outside the try, so a failure here reaches
-            // btnsua_Click instead of the message box below.
-            conn_sua.Open();
+            // A failure while connecting or starting the transaction is shown in a message box.
             SqlTransaction myTransaction;
-            myTransaction = conn_sua.BeginTransaction();
+            try
+            {
+                conn_sua = clsKetNoi.KetNoi();
+                conn_sua.Open();
+                myTransaction = conn_sua.BeginTransaction();
+            }
+            catch (Exception ex)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show(ex.ToString(), "Report");
+                if (conn_sua != null)
+                    conn_sua.Dispose();
+                return;
+            }
             try
             {
                 string strCMD;
