@@ -375,7 +375,7 @@ namespace PellaLio.Admin
             // The editor is recorded as "name (code)".
             string nhanvien = txttennv.Text + " (" + txtmanv.Text + ")";
             string strsql_phieumua = "UPDATE muahang SET vat = @vat, mancc = @mancc, makho = @makho, manv = @manv,";
-            strsql_phieumua = strsql_phieumua + " daumem = @daumem, ngayhantratien = @ngayhantratien, ghichu = @ghichu, nguoisua = @nguoisua,";
+            strsql_phieumua = strsql_phieumua + " daumem = @daumem, ngaynhap = @ngaynhap, ngayhantratien = @ngayhantratien, ghichu = @ghichu, nguoisua = @nguoisua,";
             strsql_phieumua = strsql_phieumua + " ngaysua = @ngaysua WHERE maphieu = @maphieu";
             SqlCommand command = new SqlCommand(strsql_phieumua, connection, tran);
             command.Parameters.AddWithValue("@vat", txtthue.Text);
@@ -385,6 +385,7 @@ namespace PellaLio.Admin
             command.Parameters.AddWithValue("@daumem", txtdaumem.Text);
             // Dates are sent as "yyyy-MM-dd" strings, so the server converts them rather than
             // receiving DateTime values.
+            command.Parameters.AddWithValue("@ngaynhap", dt_ngaynhap.Value.ToString("yyyy-MM-dd"));
             command.Parameters.AddWithValue("@ngayhantratien", dt_hantratien.Value.ToString("yyyy-MM-dd"));
             command.Parameters.AddWithValue("@ghichu", txtghichu.Text);
             command.Parameters.AddWithValue("@nguoisua", nhanvien);
@@ -766,7 +767,7 @@ namespace PellaLio.Admin
                         strsql_congno = strsql_congno + " khachtra = @khachtra, nolai = @nolai WHERE macongno = @macongno";
                         loCommand_Update = new SqlCommand(strsql_congno, loConnection_Update, tran);
                         loCommand_Update.Parameters.AddWithValue("@tongtien", lttongtien);
-                        loCommand_Update.Parameters.AddWithValue("@ngaylap", txtngaylap.Text);
+                        loCommand_Update.Parameters.AddWithValue("@ngaylap", dt_congno.Rows[0]["ngaylap"]);
                         loCommand_Update.Parameters.AddWithValue("@khachtra", ltkhachtra);
                         loCommand_Update.Parameters.AddWithValue("@nolai", ltnolai);
                         loCommand_Update.Parameters.AddWithValue("@macongno", macongno);
