@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Support;
@@ -402,6 +403,7 @@ namespace PellaLio.Admin
                 int dong = grb_chitiet.CurrentCell.RowIndex;
                 int cot = grb_chitiet.CurrentCell.ColumnIndex;
                 string tencot = grb_chitiet.Columns[cot].Name;
+                e.Handled = tencot == "cldongia" || tencot == "clphuphi" || tencot == "clchuphi" || tencot == "cltdongia" || tencot == "cltdcp";
                 if (tencot == "cldongia")
                     grb_chitiet.CurrentCell = grb_chitiet.Rows[dong].Cells["clphuphi"];
                 else if (tencot == "clphuphi")
@@ -444,20 +446,19 @@ namespace PellaLio.Admin
                     double tdphu = Convert.ToDouble(Convert.ToString(grb_chitiet["cltdphu", e.RowIndex].Value));
                     grb_chitiet.CurrentRow.Cells["cltdcp"].Value = tile + tdphu;
                     double tdcp = Convert.ToDouble(Convert.ToString(grb_chitiet["cltdcp", e.RowIndex].Value));
-                    // Doubles are joined into the SQL with ToString() under the current culture;
-                    // the statement only parses if that culture writes a decimal point the server
-                    // accepts.
-                    string sql = ResourceStrings.ReadString(44712) + dongia.ToString()
-                        + ResourceStrings.ReadString(44779) + phuphi
-                        + ResourceStrings.ReadString(44794) + tilephi
+                    // Doubles are joined into the SQL with the invariant culture, so the decimal
+                    // point is always one the server accepts.
+                    string sql = ResourceStrings.ReadString(44712) + dongia.ToString(CultureInfo.InvariantCulture)
+                        + ResourceStrings.ReadString(44779) + phuphi.ToString(CultureInfo.InvariantCulture)
+                        + ResourceStrings.ReadString(44794) + tilephi.ToString(CultureInfo.InvariantCulture)
                         + ResourceStrings.ReadString(14431);
-                    sql = sql + ResourceStrings.ReadString(44833) + chuphi.ToString()
-                        + ResourceStrings.ReadString(44856) + tiendg.ToString()
-                        + ResourceStrings.ReadString(44889) + tile.ToString()
+                    sql = sql + ResourceStrings.ReadString(44833) + chuphi.ToString(CultureInfo.InvariantCulture)
+                        + ResourceStrings.ReadString(44856) + tiendg.ToString(CultureInfo.InvariantCulture)
+                        + ResourceStrings.ReadString(44889) + tile.ToString(CultureInfo.InvariantCulture)
                         + ResourceStrings.ReadString(14431);
-                    sql = sql + ResourceStrings.ReadString(44924) + tdongia.ToString()
-                        + ResourceStrings.ReadString(24560) + tdphu.ToString()
-                        + ResourceStrings.ReadString(44939) + tdcp.ToString()
+                    sql = sql + ResourceStrings.ReadString(44924) + tdongia.ToString(CultureInfo.InvariantCulture)
+                        + ResourceStrings.ReadString(24560) + tdphu.ToString(CultureInfo.InvariantCulture)
+                        + ResourceStrings.ReadString(44939) + tdcp.ToString(CultureInfo.InvariantCulture)
                         + ResourceStrings.ReadString(44968) + SqlText(mahang)
                         + ResourceStrings.ReadString(2662);
                     kn.ExecuteNonQuery(sql);
