@@ -120,10 +120,9 @@ namespace PellaLio.Admin
             if (Conversions.ToInteger(gridngoaite.RowCount) > 0) {
                 DialogResult result = MessageBoxEx.Show("Bạn có chắc chắn muốn xóa ngoại tệ này không...", "Xóa ngoại tệ này", MessageBoxButtons.YesNo);
                 if (result == DialogResult.Yes) {
-                    // Runs from the last row index down to 0. Each pass sends its own exec, shows
-                    // its own message, writes its own log entry and reloads the grid. A failure is
-                    // shown and the loop continues.
-                    for (int i = this.gridngoaite.RowCount - 1; i >= 0; i += -1)
+                    // Deletes only the current row. It sends one exec, shows a message, writes a
+                    // log entry and reloads the grid. A failure is shown.
+                    int i = this.gridngoaite.CurrentRow.Index;
                     {
                         try {
                             string sql = "exec spNGOAITE_XOA '" + EscapeSql(Conversions.ToString(this.gridngoaite[0, i].Value)) + "'";
