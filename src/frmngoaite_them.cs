@@ -88,10 +88,11 @@ namespace PellaLio.Admin
 		private void ThucHien() // Thuc hien them ngoai te........
 		{
 			cnn = new SqlConnection(objclsKetNoi._Connect);
-			cnn.Open();
-			SqlTransaction trans = cnn.BeginTransaction();
+			SqlTransaction trans = null;
 			try
 			{
+				cnn.Open();
+				trans = cnn.BeginTransaction();
 				double s;
 				// The text still holds group separators from the live formatting and is parsed
 				// with the current culture.
@@ -114,7 +115,7 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{              
                 DialogResult result = MessageBox.Show(ex.ToString(), "Thông Báo!");                
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
 			}
 			finally
 			{
