@@ -71,7 +71,7 @@ namespace PellaLio.Admin
                 string str1 = "select NhomNguoiDungID,Ten from CM_NhomNguoiDung where  1=1 ";
                 DataTable cs_combobox = ctaikt.Get_DataTable(str1);
                 clsGanData.GanCombobox(cmbnhomnguoidung, cs_combobox);
-                cmbnhomnguoidung.DisplayMember = "Dịch vụ";
+                cmbnhomnguoidung.DisplayMember = "Ten";
                 clsGanData.cboSelected(cmbnhomnguoidung, "NhomNguoiDungID");
                 clsGanData.LoadAllComBo(cmbnhomnguoidung, 0);
                
@@ -95,6 +95,7 @@ namespace PellaLio.Admin
             {
                 DevComponents.AdvTree.Node nodecha = new DevComponents.AdvTree.Node();
                 nodecha.Expanded = true;
+                nodecha.CheckBoxVisible = true;
                 nodecha.Text = Cstr.ToString(item["tenmenu"]);
                 nodecha.DataKey = Cstr.ToString(item["MenuID"]);
                 this.advTree1.Nodes.Add(nodecha);
@@ -125,9 +126,8 @@ namespace PellaLio.Admin
             {
                 foreach (DevComponents.AdvTree.Node node in this.advTree1.Nodes)
                 {
-                    // Rights are read by user group and menu, while saving keys rows by staff
-                    // member and menu.
-                    string strquyen = "select Them,Xoa,Sua,Xem,Nhap,Xuat from CM_NhomNguoiDung_Menu where NhomNguoiDungID='" + SqlText(cmbnhomnguoidung.SelectedValue) + "'  and MenuID='" + SqlText(node.DataKey) + "'";
+                    // Rights are read by staff member and menu, the same key saving uses.
+                    string strquyen = "select Them,Xoa,Sua,Xem,Nhap,Xuat from CM_NhomNguoiDung_Menu where NguoiDungID=N'" + SqlText(this.txtmanv.Text) + "'  and MenuID='" + SqlText(node.DataKey) + "'";
                     DataTable dt = ctaikt.Get_DataTable(strquyen);
                     if (dt.Rows.Count > 0)
                     {
@@ -141,7 +141,7 @@ namespace PellaLio.Admin
                         }
                     }
 
-                    string strmenucon = "select MenuCon from CM_NhomNguoiDung_Menu where NhomNguoiDungID='" + SqlText(cmbnhomnguoidung.SelectedValue) + "'  and MenuID='" + SqlText(node.DataKey) + "'";
+                    string strmenucon = "select MenuCon from CM_NhomNguoiDung_Menu where NguoiDungID=N'" + SqlText(this.txtmanv.Text) + "'  and MenuID='" + SqlText(node.DataKey) + "'";
                     DataTable dtcon = ctaikt.Get_DataTable(strmenucon);
                     if (dtcon.Rows.Count > 0)
                     {
