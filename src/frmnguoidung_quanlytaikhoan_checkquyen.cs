@@ -17,7 +17,7 @@ namespace PellaLio.Admin
             return value == null ? "" : value.Replace("'", "''");
         }
         /// <summary>
-        /// Builds one top-level node per phanquyen_nhom row of the group, and under each a checkbox
+        /// Builds one top-level node per distinct idmenu in the group's phanquyen_nhom rows, and under each a checkbox
         /// cell for every active menu row with that idmenu.
         /// </summary>
         private void LoadMenu()
@@ -26,8 +26,13 @@ namespace PellaLio.Admin
             DataTable dataTable = new DataTable();
             string str3 = "SELECT * From phanquyen_nhom where idnhom='" + SqlText(txtidnhom.Text) + "'";
             datatable = cls_KetNoi.Get_DataTable(str3);
+            var addedMenus = new HashSet<string>();
             foreach (DataRow row in datatable.Rows)
             {
+                if (!addedMenus.Add(Convert.ToString(row["idmenu"])))
+                {
+                    continue;
+                }
                 var node2 = new DevComponents.AdvTree.Node();
                 node2.Expanded = true;
                 node2.Name = Convert.ToString(row["idmenu"]);
@@ -179,9 +184,9 @@ namespace PellaLio.Admin
             {
                 foreach (DevComponents.AdvTree.Node node in tvwMenu_access.Nodes)
                 {
-                    // This lookup is by idmenu alone, so any row with phanquyen=1 for the menu
-                    // ticks the node.
-                    string Query_menu = "select idmenu from phanquyen_nhom where phanquyen=1 and idmenu='" + SqlText(node.Name) + "'";
+                    // This lookup is by idmenu and manv, so only the current person's row with
+                    // phanquyen=1 for the menu ticks the node.
+                    string Query_menu = "select idmenu from phanquyen_nhom where phanquyen=1 and idmenu='" + SqlText(node.Name) + "' and manv='" + SqlText(txtmanv.Text) + "'";
                     DataTable dt_menu = cls_KetNoi.Get_DataTable(Query_menu);
                     if (dt_menu.Rows.Count > 0)
                     {
