@@ -567,6 +567,7 @@ namespace PellaLio.Admin
             this.Controls.Add(this.lbt_nguoiDaiDien);
             this.Controls.Add(this.lbt_tenncc);
             this.Controls.Add(this.lbt_mastncc);
+            this.groupPanel1.SendToBack();
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Margin = new System.Windows.Forms.Padding(2);
