@@ -289,6 +289,7 @@ namespace PellaLio.Admin
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "NHÂN VIÊN - TẢI VÂN TAY";
             this.Load += new System.EventHandler(this.frmnhanvien_taivantay_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmnhanvien_huybill_FormClosed);
             this.groupBox1.ResumeLayout(false);
             (( System.ComponentModel.ISupportInitialize ) (this.picANH)).EndInit();
             this.ResumeLayout(false);

@@ -17,6 +17,13 @@ namespace PellaLio.Admin
             ContructUI();
         }
 
+        // The reader's static events are released when the form closes, so a closed form gets none.
+        private void frmnhanvien_huybill_FormClosed( object sender, FormClosedEventArgs e )
+        {
+            IdiWrapper.IdentReceiveData -= new IdiWrapper.IdentReceiveDataEventHandler( idi_Indentifed );
+            IdiWrapper.ImageCapture -= new IdiWrapper.ImageCaptureEventHandler( idi_CaptureImage );
+        }
+
         protected override void Dispose( bool disposing )
         {
             if (disposing && ( components != null ))
@@ -39,10 +46,10 @@ namespace PellaLio.Admin
             }
             if (txtNhomGD.Text != "") {
                 // Single quotes are doubled so the value stays inside the SQL string literal.
-                string sSql = "SELECT * FROM CS_NS003 WHERE NGAYTHOIVIEC IS NOT NULL AND SHD='"
+                string sSql = "SELECT * FROM CS_NS003 WHERE NGAYTHOIVIEC IS NULL AND SHD='"
                     + txtNhomGD.Text.Trim().Replace("'", "''") + "'";
                 DataTable dtKIEMTRA = ketNoi.DataTable(sSql);
-                // The message is appended when no CS_NS003 row has this SHD with NGAYTHOIVIEC set.
+                // The message is appended when no CS_NS003 row has this SHD with NGAYTHOIVIEC unset.
                 if (!(dtKIEMTRA.Rows.Count > 0)) {
                     sKiemTra += "+ Mã nhân viên này đã nghỉ không thể tác nghiệp!\n";
                 }
