@@ -448,6 +448,17 @@ namespace PellaLio.Admin
             base.Dispose(disposing);
         }
 
+        /// <summary>
+        /// The openers show this form with ShowDialog and never dispose it, so the reader's static
+        /// events and the open device are released when it closes.
+        /// </summary>
+        private void frmnhanvien_xacnhankymoi_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Itworks.Idworks.IdiWrapper.IdentReceiveData -= new Itworks.Idworks.IdiWrapper.IdentReceiveDataEventHandler(_Idenet_nhandulieu);
+            Itworks.Idworks.IdiWrapper.ImageCapture -= new Itworks.Idworks.IdiWrapper.ImageCaptureEventHandler(_Image_nhandulieu);
+            _batsukien();
+        }
+
         
         /// <summary>
         /// timf tìm kiếm thông tin nhân
@@ -814,6 +825,7 @@ namespace PellaLio.Admin
             this.Name = "frmnhanvien_xacnhankymoi";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Load += new EventHandler(this.frmnhanvien_5_6_Load);
+            this.FormClosed += new FormClosedEventHandler(this.frmnhanvien_xacnhankymoi_FormClosed);
             this.groupBox1.ResumeLayout(false);
             ((ISupportInitialize)this.pbAnh).EndInit();
             this.groupBox2.ResumeLayout(false);
