@@ -168,11 +168,12 @@ namespace PellaLio.Admin
                             int result = cmd.ExecuteNonQuery();
 
                         }
-                        st.Commit();
                     }
+                    st.Commit();
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             catch (Exception ex)
@@ -185,7 +186,7 @@ namespace PellaLio.Admin
                 if (con.State == ConnectionState.Open)
                 {
                     con.Close();
-                    cmd.Dispose();
+                    if (cmd != null) cmd.Dispose();
                 }
             }
         }
@@ -222,11 +223,12 @@ namespace PellaLio.Admin
                             int result = cmd1.ExecuteNonQuery();
 
                         }
-                        st.Commit();
                     }
+                    st.Commit();
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             catch (Exception ex)
@@ -300,13 +302,14 @@ namespace PellaLio.Admin
                         sqlUpdate = ResourceStrings.ReadString(39451) + teksglgender + ResourceStrings.ReadString(106452) + malango + ResourceStrings.ReadString(2662);
                         cmd2 = new SqlCommand(sqlUpdate, con, st);
                         int result = cmd2.ExecuteNonQuery();
-                        st.Commit();
                         dgv_AreaManager.Rows.Remove(dgv_AreaManager.Rows[i]);
 
                     }
+                    st.Commit();
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             catch (Exception ex)
@@ -320,7 +323,7 @@ namespace PellaLio.Admin
                 if (con.State == ConnectionState.Open)
                 {
                     con.Close();
-                    cmd2.Dispose();
+                    if (cmd2 != null) cmd2.Dispose();
                 }
 
             }
@@ -346,11 +349,12 @@ namespace PellaLio.Admin
                         sqlUpdate = ResourceStrings.ReadString(39451) + teksglgender + ResourceStrings.ReadString(106452) + malango + ResourceStrings.ReadString(2662);
                         cmdDelete = new SqlCommand(sqlUpdate, con1, st);
                         int result = cmdDelete.ExecuteNonQuery();
-                        st.Commit();
                     }
+                    st.Commit();
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             catch (Exception ex)
@@ -364,7 +368,7 @@ namespace PellaLio.Admin
                 if (con1.State == ConnectionState.Open)
                 {
                     con1.Close();
-                    cmdDelete.Dispose();
+                    if (cmdDelete != null) cmdDelete.Dispose();
                 }
 
             }
