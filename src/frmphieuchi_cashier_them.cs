@@ -1238,9 +1238,9 @@ namespace PellaLio.Admin
 				if (_fSetText == true)
 				{
 					string strText = txtsotien.Text;
-					// Partial input such as "" or "." is left as typed until it parses as a
-					// number.
-					if (Information.IsNumeric(strText) == false)
+					// Partial input such as "", "." or "12." (or a fraction still ending in 0) is
+					// left as typed until it parses as a number.
+					if (Information.IsNumeric(strText) == false || (strText.IndexOf('.') >= 0 && (strText.EndsWith(".") || strText.EndsWith("0"))))
 						return;
 
 					double dbMoney = Convert.ToDouble(txtsotien.Text.Trim(','));
