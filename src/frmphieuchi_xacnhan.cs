@@ -391,6 +391,16 @@ namespace PellaLio.Admin
 
         }
 
+        private void frmphieuchi_xacnhan_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            IdiWrapper.IdentReceiveData -= new IdiWrapper.IdentReceiveDataEventHandler(this.ProcessIdentMessage);
+            IdiWrapper.ImageCapture -= new IdiWrapper.ImageCaptureEventHandler(this.ProcessCaptureEvent);
+            if (hWnd != 0)
+            {
+                DisableDevice();
+            }
+        }
+
         #region Windows Form Designer generated code
     
 		/// <summary>
@@ -634,6 +644,7 @@ namespace PellaLio.Admin
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = ResourceStrings.ReadString(35344);
             this.Load += new System.EventHandler(this.frmDanhmuctruong_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmphieuchi_xacnhan_FormClosed);
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.imgFingerImage)).EndInit();
             this.ResumeLayout(false);
