@@ -282,7 +282,8 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dlr = MessageBox.Show(ex.Message, "Có lỗi.");
-                trans.Rollback();
+                if (trans.Connection != null)
+                    trans.Rollback();
             }
             finally
             {
