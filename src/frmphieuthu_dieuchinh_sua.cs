@@ -513,7 +513,7 @@ namespace PellaLio.Admin
         {
             try
             {
-                this.cmb_loaithu.DataSource = this.ketNoi.getAll(" SELECT t.*,l.mota FROM PHIEUTHU t,tbl_loaithu l where t.nguyennhanthu like l.madoituong and a = 'la' ");
+                this.cmb_loaithu.DataSource = this.ketNoi.getAll("SELECT * FROM tbl_loaithu where a = 'la' ");
                 this.cmb_loaithu.DisplayMember = "tenloaithu";
                 this.cmb_loaithu.ValueMember = "maloaithu";
             }
@@ -525,11 +525,17 @@ namespace PellaLio.Admin
 
         private void cmb_quay_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DataRowView chon = this.cmb_quay.SelectedItem as DataRowView;
+            object maquay = (chon == null) ? null : chon["maquay"];
             try
             {
                 this.cmb_quay.DataSource = this.ketNoi.getAll("SELECT * FROM tbl_quaygiaodich where a = 'la' ");
                 this.cmb_quay.DisplayMember = "tenquay";
                 this.cmb_quay.ValueMember = "maquay";
+                if (maquay != null)
+                {
+                    this.cmb_quay.SelectedValue = maquay;
+                }
             }
             catch (Exception ex)
             {
