@@ -173,7 +173,13 @@ namespace PellaLio.Admin
                 cmd = new SqlCommand(mark, connection, thu);
                 var so_thu = cmd.ExecuteNonQuery();
                 thu.Commit();
-                clsHistoryHandle.f_hethong(iom, Convert.ToString(USER), clsCsDbConstants.Info_QuanLyThu, clsCsDbConstants.Feature_Add);
+                try
+                {
+                    clsHistoryHandle.f_hethong(iom, Convert.ToString(USER), clsCsDbConstants.Info_QuanLyThu, clsCsDbConstants.Feature_Add);
+                }
+                catch (Exception)
+                {
+                }
                 this.Close();
             }
             catch (Exception er)
