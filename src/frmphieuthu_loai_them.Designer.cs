@@ -99,6 +99,8 @@ namespace PellaLio.Admin
 
         private void btnxout_Click(object sender, EventArgs e)
         {
+            this.Close();
+            return;
             string str;
             str = Kiemtra_input();
             if (str != ResourceStrings.ReadString(3041))
