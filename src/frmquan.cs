@@ -58,8 +58,8 @@ namespace PellaLio.Admin
         }
         private void Load_Menu()
         {
-            int i = 0;
-            while (i < dgvnhom.Rows.Count)
+            int i = dgvnhom.CurrentRow != null ? dgvnhom.CurrentRow.Index : dgvnhom.Rows.Count;
+            if (i < dgvnhom.Rows.Count)
             {
                 try
                 {
@@ -125,8 +125,8 @@ namespace PellaLio.Admin
         }
         private void Tim_Menu()
         {
-            int i = 0;
-            while (i < dgvnhom.Rows.Count)
+            int i = dgvnhom.CurrentRow != null ? dgvnhom.CurrentRow.Index : dgvnhom.Rows.Count;
+            if (i < dgvnhom.Rows.Count)
             {
                 try
                 {

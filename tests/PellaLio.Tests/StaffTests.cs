@@ -377,18 +377,24 @@ namespace PellaLio.Tests
         }
 
         /// <summary>
-        /// A role group and a menu function that frmquan lists: it lists the functions whose code is the code of its
-        /// last group (MENU.MaChucNang = the group's MaNhom), so the group sorts last and the function has its code.
+        /// A role group and a menu function that frmquan lists: it lists the functions whose code is the code of the
+        /// chosen group (MENU.MaChucNang = the group's MaNhom), so the function has the group's code; another group
+        /// follows it.
         /// </summary>
         static string Function()
         {
             string group = "Z" + DateTime.Now.Ticks, function = group;
             Run("INSERT INTO NhomChucVu (MaNhom, TenNhom) VALUES (@p0, N'Thu ngân')", group);
+            Run("INSERT INTO NhomChucVu (MaNhom, TenNhom) VALUES (@p0, N'Phục vụ')", group + "b");
             Run("INSERT INTO MENU_NHAN (MaNhan, TenNhan) VALUES (@p0, N'Quận')", "N" + function);
             Run("INSERT INTO MENU (MaChucNang, MaNhan) VALUES (@p0, @p1)", function, "N" + function);
             Run("INSERT INTO CHUCNANG_NHOM (MaChucNang, MaNhom, Quyen, Them, Xoa, Sua, Xem) VALUES (@p0, @p1, N'', 1, 1, 1, 1)", function, group);
             return function;
         }
+
+        /// <summary>Chooses the group in frmquan's group list (at its name: the code column is hidden).</summary>
+        static void ChooseGroup(frmquan screen, string group) =>
+            Ui.Find<DataGridView>(screen, "dgvnhom").CurrentCell = Rows(screen, "dgvnhom").First(r => Convert.ToString(r.Cells["MaNhom"].Value) == group).Cells["TenNhom"];
 
         [Fact]
         public void ADistrictAddedFromTheListIsSavedUnderItsArea()
@@ -430,7 +436,10 @@ namespace PellaLio.Tests
         {
             string function = Function(), code = null;
             using (frmquan screen = Districts())
+            {
+                ChooseGroup(screen, function);
                 Ui.Click<frmquan_sua>(screen, "btnsua", d => code = d.txtCode.Text);
+            }
             Assert.Equal(function, code);
         }
 
@@ -440,6 +449,7 @@ namespace PellaLio.Tests
             string function = Function();
             using (frmquan screen = Districts())
             {
+                ChooseGroup(screen, function);
                 Assert.True(Shows(screen, "dgvmenu", "MaChucNang", function));
                 Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "OK"));
                 Assert.False(Shows(screen, "dgvmenu", "MaChucNang", function));
