@@ -37,10 +37,10 @@ namespace PellaLio.Admin
                     if (!Microsoft.VisualBasic.Information.IsNumeric(sThanhTien))
                         return;
 
-                    // Dots are stripped before parsing, then commas are added back as group
+                    // Dots and commas are stripped before parsing, then commas are added back as group
                     // separators. For example "1.500.000" becomes 1500000 and is shown as
                     // "1,500,000".
-                    sThanhTien = txtPrice.Text.Replace(".", "");
+                    sThanhTien = txtPrice.Text.Replace(".", "").Replace(",", "");
                     double dAmount = Microsoft.VisualBasic.Conversion.Val(sThanhTien);
 
                     _fSetText = true;
@@ -175,7 +175,10 @@ namespace PellaLio.Admin
         #region [cmbUnit_DropDown]
         private void cmbUnit_DropDown(object sender, EventArgs e)
         {
+            object oldUnit = cmbUnit.SelectedValue;
             load_cmbdmddvt_say();
+            if (oldUnit != null)
+                cmbUnit.SelectedValue = oldUnit;
         }
         #endregion
         #region [btnAddDVT_Click]
