@@ -125,7 +125,7 @@ namespace PellaLio.Admin {
                 string thoigian = PellaLio.ControlTools.TrimStringQT(txtDonGia);
                 double xmlthoigian;
                 xmlthoigian = PellaLio.ConvertValue.ConvertChuoiToDouble(PellaLio.aSwitchNumber.ChangeNumberToNormal(thoigian, new char[] { ',' }));
-                string sql = "INSERT INTO nhomkydinhtt (kydinh, kyqui, tenkydinh, ghichu, mkyd, phi_trigiado" +
+                string sql = "INSERT INTO nhomkydinhtt (kydinh, tenkydinh, kyqui, phi_trigiado, ghichu" +
                     ")VALUES" +
                     "('" + SqlText(PellaLio.ControlTools.TrimStringQT(txtMaHang)) + "'" +
                     ",'" + SqlText(PellaLio.ControlTools.TrimStringQT(txtdonv)) + "'" +
@@ -157,7 +157,7 @@ namespace PellaLio.Admin {
                 string thoigian = PellaLio.ControlTools.TrimStringQT(txtDonGia);
                 double xmlthoigian;
                 xmlthoigian = PellaLio.ConvertValue.ConvertChuoiToDouble(PellaLio.aSwitchNumber.ChangeNumberToNormal(thoigian, new char[] { ',' }));
-                string sql = "INSERT INTO nhomkydinhtt (kydinh, kyqui, tenkydinh, ghichu, mkyd, phi_trigiado" +
+                string sql = "INSERT INTO nhomkydinhtt (kydinh, tenkydinh, kyqui, phi_trigiado, ghichu" +
                     ")VALUES" +
                     "('" + SqlText(PellaLio.ControlTools.TrimStringQT(txtMaHang)) + "'" +
                     ",'" + SqlText(PellaLio.ControlTools.TrimStringQT(txtdonv)) + "'" +
