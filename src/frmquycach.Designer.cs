@@ -285,7 +285,7 @@ namespace PellaLio.Admin
             SqlTransaction transaction;
             transaction = cnn.BeginTransaction();
             int row = default(int);
-            for (row = 0; row < dataGridViewX1.Rows.Count; row += 1)
+            for (row = dataGridViewX1.CurrentRow.Index; row <= dataGridViewX1.CurrentRow.Index; row += 1)
             {
                 try
                 {
