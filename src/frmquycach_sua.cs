@@ -145,11 +145,12 @@ namespace PellaLio.Admin
 
         private void SaveChanges()
         {
-            connection = connectionSettings.TaoKetNoi();
-            connection.Open();
-            SqlTransaction sqlTransaction = connection.BeginTransaction();
+            SqlTransaction sqlTransaction = null;
             try
             {
+                connection = connectionSettings.TaoKetNoi();
+                connection.Open();
+                sqlTransaction = connection.BeginTransaction();
                 string text = "UPDATE QUYCACH SET DESCRIPTION_QUYCACH = @description,NOTE_QUYCACH= @note WHERE ID_QUYCACH = @id";
                 command = new SqlCommand(text, connection, sqlTransaction);
                 command.Parameters.AddWithValue("@description", txttenquycach.Text);
@@ -165,15 +166,15 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "Lỗi");
-                sqlTransaction.Rollback();
+                sqlTransaction?.Rollback();
             }
             finally
             {
-                bool flag = connection.State != ConnectionState.Closed;
+                bool flag = connection != null && connection.State != ConnectionState.Closed;
                 if (flag)
                 {
                     connection.Close();
-                    command.Dispose();
+                    command?.Dispose();
                 }
             }
         }
