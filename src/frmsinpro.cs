@@ -172,8 +172,9 @@ namespace PellaLio.Admin
             {
                 UserSettings Settings = LoadSettings(FileName);
 
-                // Shows the stored value on opening; the text box itself is not filled, so
-                // pressing confirm with it empty overwrites the saved value with an empty string.
+                // Shows the stored value on opening and fills the text box with it, so
+                // pressing confirm without retyping keeps the saved value.
+                textBoxX1.Text = Settings.sinpro;
                 DialogResult hoi = MessageBox.Show(Settings.sinpro);
             }
         }
