@@ -32,8 +32,8 @@ namespace PellaLio.Admin
         /// </summary>
         private void frmthietlaphethongin_Load(object sender, EventArgs e)
         {
-            // Only the stored printer name and code are filled in here. The combo item lists stay
-            // empty until a selection change triggers a printer query.
+            // The stored printer name and code are filled in first, then each combo item list is
+            // filled from the printer query.
             loadhethong();
             loadthietbiin();
             loadMoTaThietBi();
@@ -43,6 +43,22 @@ namespace PellaLio.Admin
             loadPostScaleLeft();
             loadPostScaleRight();
             loadPostTopHeight();
+            try
+            {
+                loadCongMayTinh();
+                loadThietBiIn();
+                loadMayInMoTaThietBi();
+                loadMayInKieuIn();
+                loadKieuInDaNang();
+                loadMayInMoTaThietBiDaNang();
+                loadMayInPostScaleLeft();
+                loadMayInPostScaleRight();
+                loadMayInPostTopHeight();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -73,14 +89,15 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Clearing first means the list holds only the current query result. It also drops the
-        /// item that was just selected, so the combo's selection state changes inside its own
-        /// handler.
+        /// The list is queried only while it is empty, so the item that was just selected stays
+        /// in place and the selection is not changed inside this handler.
         /// </summary>
         private void cbhethong_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cbhethong.Items.Clear();
-            loadCongMayTinh();
+            if (cbhethong.Items.Count == 0)
+            {
+                loadCongMayTinh();
+            }
         }
 
         /// <summary>
