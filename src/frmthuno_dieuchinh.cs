@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Drawing;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
@@ -49,7 +50,7 @@ namespace PellaLio.Admin
 			ThongTinLoc += " from dari_aptd_approot_rq ";
 			ThongTinLoc += " where ";
 			ThongTinLoc += " SoTien_YctToancuaDcs <> SoTien_YctToancua ";
-			ThongTinLoc += "and NgayThucThu>='"+dtTuNgay.Value+"' and NgayThucThu<='"+dtDenNgay.Value+"'";
+			ThongTinLoc += "and NgayThucThu>='"+dtTuNgay.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture)+"' and NgayThucThu<'"+dtDenNgay.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture)+"'";
 			
 			DataTable dt;
 			dt = KNS.LayDuLieu(ThongTinLoc);
