@@ -245,12 +245,13 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Handled is set only in the branch below. Every other key is left to the text box.
+        /// Keys other than digits, control keys and the separator are blocked, as is a second
+        /// separator. Every other key is left to the text box.
         /// </summary>
         private void txttienthu_KeyPress(object sender, KeyPressEventArgs e)
         {
             char c = (char)Constants.ReadConstant(109512);
-            if ((char.IsNumber(e.KeyChar) == false) && (char.IsControl(e.KeyChar) == false)) return;
+            if ((char.IsNumber(e.KeyChar) == false) && (char.IsControl(e.KeyChar) == false) && e.KeyChar != c) { e.Handled = true; return; }
             if (e.KeyChar == c && txttienthu.Text.IndexOf(c.ToString()) != -1)
             {
                 DialogResult result3 = MessageBox.Show(ResourceStrings.ReadString(6424), ResourceStrings.ReadString(6459), (MessageBoxButtons)(Constants.ReadConstant(109536)));
@@ -474,6 +475,7 @@ namespace PellaLio.Admin
 
             double TienNo, TienThu;
             string lisst;
+            bool committed = false;
 
             // The checkbox picks which resource text is written into the last statement of the
             // transaction.
@@ -578,6 +580,7 @@ namespace PellaLio.Admin
                         // Commit comes before logging and printing, so the action is logged and
                         // the receipt printed only after the entries are stored.
                         transaction.Commit();
+                        committed = true;
 
                         FuncConnect.Lichsu_Thaotac_Phanmem(c, taikhoan.ToString(), ResourceStrings.ReadString(124122), ResourceStrings.ReadString(8897));
 
@@ -594,7 +597,10 @@ namespace PellaLio.Admin
                 {
                     DialogResult result3 = MessageBox.Show(ex.ToString(), ResourceStrings.ReadString(3203));
 
-                    transaction.Rollback();
+                    if (!committed)
+                    {
+                        transaction.Rollback();
+                    }
 
                     SaveFunction.writeToLogFile_Create_database(c, ex.ToString());
 
