@@ -623,9 +623,9 @@ namespace PellaLio.Admin
                     var tam = "SELECT txtten,txtsodienthoai FROM dm_khachhang WHERE matext = '" + vl.trimOne(customerCodeTextBox.Text.Trim()).Replace("'", "''") + "'";
                     System.Data.DataTable tabel = class_duong.LoadDt(tam);
                     if (tabel.Rows.Count > 0)
-                        txtN.Text = vl.trimOne(tabel.Rows[0][1]);
+                        txtsodienthoaikh.Text = vl.trimOne(tabel.Rows[0][1]);
                     else
-                        txtN.Text = "Không";
+                        txtsodienthoaikh.Text = "Không";
                 }
                 catch (Exception ex)
                 {
@@ -761,6 +761,7 @@ namespace PellaLio.Admin
             con = class_duong.Connect();
             con.Open();
             SqlTransaction sqlTran = con.BeginTransaction();
+            bool committed = false;
             try
             {
                 try
@@ -833,6 +834,7 @@ namespace PellaLio.Admin
                     // The log entry and the printing run only after a successful commit, so only
                     // payments that were saved get logged and printed.
                     sqlTran.Commit();
+                    committed = true;
                     class_duong.Insert_nhatky(vl.trimOne(taikhoan), "Thu nợ khách hàng", "Thêm");
 
                     // print_number is the copy count from the registry, or 1 by default. Each pass
@@ -845,7 +847,8 @@ namespace PellaLio.Admin
                 catch (Exception ex)
                 {
                     DialogResult lol = MessageBox.Show(ex.Message, "Cảnh báo");
-                    sqlTran.Rollback();
+                    if (!committed)
+                        sqlTran.Rollback();
                     class_duong.Insert_loi(ex.Message);
                 }
             }
