@@ -377,16 +377,16 @@ namespace PellaLio.Admin
             {
                 for (int iRow = dataGridViewX1.RowCount - 1; iRow >= 0; iRow--)
                 {
-                    // Colours rows by the text of column 5: "0" gives white and "1" gives
+                    // Colours rows by the text of column 2: "0" gives white and "1" gives
                     // YellowGreen. Any other value keeps its current colour. The whole grid is
                     // recoloured on each row paint.
-                    if (dataGridViewX1.Rows[iRow].Cells[5].Value.ToString() == "0")
+                    if (dataGridViewX1.Rows[iRow].Cells[2].Value.ToString() == "0")
                     {
                         dataGridViewX1.Rows[iRow].DefaultCellStyle.BackColor = System.Drawing.Color.White;
                     }
                     else
                     {
-                        if (dataGridViewX1.Rows[iRow].Cells[5].Value.ToString() == "1")
+                        if (dataGridViewX1.Rows[iRow].Cells[2].Value.ToString() == "1")
                         {
                             dataGridViewX1.Rows[iRow].DefaultCellStyle.BackColor = System.Drawing.Color.YellowGreen;
                         }
