@@ -345,13 +345,12 @@ namespace PellaLio.Admin
 		{
 			try
 			{
-				int num = 0;
-				// Each pass overwrites the right grid's DataSource, so only the query for the last
-				// left-hand row stays visible; zero rows in the left grid leaves the right grid
-				// untouched.
-				while (num < this.dtdanhsachnhanvienhienthi.RowCount)
+				int num = this.dtdanhsachnhanvienhienthi.CurrentRow != null ? this.dtdanhsachnhanvienhienthi.CurrentRow.Index : this.dtdanhsachnhanvienhienthi.RowCount;
+				// Only the current left-hand row is queried into the right grid; zero rows in the
+				// left grid leaves the right grid untouched.
+				if (num < this.dtdanhsachnhanvienhienthi.RowCount)
 				{
-					// Cells[0] of every row must hold a value; a null cell throws here and the
+					// Cells[0] of the current row must hold a value; a null cell throws here and the
 					// catch below shows the message.
 					string ngayday = LamSachChuoi(this.dtdanhsachnhanvienhienthi.Rows[num].Cells[0].Value.ToString());
 					string text = "SELECT top(10)* from tbluserkhachhang\r\n                                where NgayVaoLam='" + ngayday + "'";
@@ -480,9 +479,10 @@ namespace PellaLio.Admin
 		{
 			try
 			{
-				// NgayVaoLam is matched exactly against the top text box, while phone and name are
-				// substring matches; an empty top box matches only an empty NgayVaoLam.
-				string text = "SELECT top(10)* from tbluserkhachhang\r\n                                where NgayVaoLam='" + LamSachChuoi(this.txttimmanhanvien.Text) + "' and Sophonecaidat like '%" + LamSachChuoi(this.txt_tukhoasodienthoai.Text) + "%' and TenKhachHang like N'%" + LamSachChuoi(this.txt_tukhoatennhanvien.Text) + "%'";
+				// NgayVaoLam is matched exactly against the current left-hand row, while phone and name are
+				// substring matches; with no current row it matches only an empty NgayVaoLam.
+				string ngayday = this.dtdanhsachnhanvienhienthi.CurrentRow != null ? LamSachChuoi(this.dtdanhsachnhanvienhienthi.CurrentRow.Cells[0].Value.ToString()) : "";
+				string text = "SELECT top(10)* from tbluserkhachhang\r\n                                where NgayVaoLam='" + ngayday + "' and Sophonecaidat like '%" + LamSachChuoi(this.txt_tukhoasodienthoai.Text) + "%' and TenKhachHang like N'%" + LamSachChuoi(this.txt_tukhoatennhanvien.Text) + "%'";
 				DataTable dataTable = this.clsketnoi.ExecuteDataTable(text);
 				if (dataTable.Rows.Count > 0)
 				{
