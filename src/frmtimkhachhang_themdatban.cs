@@ -81,9 +81,9 @@ namespace PellaLio.Admin
                 sTruyvan = sTruyvan + " MALOAI, SODIENTHOAI, TENKHACHHANG, 'Email:' + EMAIL AS MORE_INFORMATION";
                 sTruyvan = sTruyvan + " FROM DULIEU_KHACHHANG";
                 // DATEDIFF against style 103 reads the stored day as dd/mm/yyyy; the filter keeps
-                // records whose day differs from the chosen day, unlike the load search, which
+                // records on the chosen day, unlike the load search, which
                 // matches text exactly.
-                sTruyvan = sTruyvan + " WHERE DATEDIFF(DAY,CONVERT(SMALLDATETIME,THOIGIAN_CHOTBANTIEC,103),"+"'" + dtngay.Value.ToShortDateString() + "')<>0";
+                sTruyvan = sTruyvan + " WHERE DATEDIFF(DAY,CONVERT(SMALLDATETIME,THOIGIAN_CHOTBANTIEC,103),"+"'" + dtngay.Value.ToShortDateString() + "')=0";
                 sTruyvan = sTruyvan + " AND THOIGIAN_BATDAUTIEC = '" + dtngay.Value.ToShortTimeString()
                           + "' AND THOIGIAN_KETTHUCTIEC = '" + dtngay.Value.ToLongTimeString() + "'";
                 // Doubling single quotes keeps a typed apostrophe from ending the SQL literal; the
