@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using CauHinhSerVer_version2;
 using CrystalDecisions.Windows.Forms;
@@ -610,8 +611,8 @@ namespace PellaLio.Admin
             // cmbDonggoi with the empty filter.
             cmbloaivv.SelectedIndex = -1;
             LoadExportBookings();
-            // Every date input starts at the current date and time. The range reports pass the
-            // full value, time of day included, into BETWEEN.
+            // Every date input starts at the current date and time. The range reports use only
+            // the date part, covering whole days.
             dateTimeInput4.Value = DateTime.Now;
             dateTimeInput5.Value = DateTime.Now;
             dateTimeInput1.Value = DateTime.Now;
@@ -634,6 +635,14 @@ namespace PellaLio.Admin
         private static string SqlText(object value)
         {
             return Convert.ToString(value).Replace("'", "''");
+        }
+
+        /// <summary>
+        /// Writes the date part as yyyyMMdd, which SQL Server reads the same in every culture.
+        /// </summary>
+        private static string SqlDate(DateTime value)
+        {
+            return value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -748,11 +757,9 @@ namespace PellaLio.Admin
             sSQL += " INNER JOIN KHACHHANG ON PHIEU_BAN_HANG.Ma_KH = KHACHHANG.MA_KH";
             sSQL += " INNER JOIN THANH_VIEN ON KHACHHANG.MA_NVKD = THANH_VIEN.Ma_TV";
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "'";
-            // The DateTime values are written with their default ToString text, so the current
-            // culture's date format decides how the server reads them. The values keep their time
-            // of day, so a range that starts and ends on the same day can cover only part of that
-            // day.
-            sSQL += " AND PHIEU_BAN_HANG.NgayBan BETWEEN  '" + dateTimeInput3.Value + "' AND '" + dateTimeInput2.Value + "'";
+            // The dates are written as yyyyMMdd, so the server reads them the same in every
+            // culture. Only the date part is used, so the range covers whole days.
+            sSQL += " AND PHIEU_BAN_HANG.NgayBan >= '" + SqlDate(dateTimeInput3.Value) + "' AND PHIEU_BAN_HANG.NgayBan < '" + SqlDate(dateTimeInput2.Value.Date.AddDays(1)) + "'";
             DataTable res = ketNoi.getData(sSQL);
             CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
@@ -876,7 +883,7 @@ namespace PellaLio.Admin
 
         /// <summary>
         /// Like ReportByStaffRange, also limited to the cmbDonggoi booking. The same
-        /// culture-dependent date text goes into BETWEEN.
+        /// whole-day date range is used.
         /// </summary>
         private void ReportByStaffBookingRange()
         {
@@ -895,7 +902,7 @@ namespace PellaLio.Admin
             sSQL += " INNER JOIN KHACHHANG ON PHIEU_BAN_HANG.Ma_KH = KHACHHANG.MA_KH";
             sSQL += " INNER JOIN THANH_VIEN ON KHACHHANG.MA_NVKD = THANH_VIEN.Ma_TV";
             sSQL += " WHERE THANH_VIEN.Ma_TV =  '" + SqlText(cmbloaivv.SelectedValue) + "' AND PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbDonggoi.SelectedValue) + "'";
-            sSQL += " AND PHIEU_BAN_HANG.NgayBan BETWEEN  '" + dateTimeInput3.Value + "' AND '" + dateTimeInput2.Value + "'";
+            sSQL += " AND PHIEU_BAN_HANG.NgayBan >= '" + SqlDate(dateTimeInput3.Value) + "' AND PHIEU_BAN_HANG.NgayBan < '" + SqlDate(dateTimeInput2.Value.Date.AddDays(1)) + "'";
             DataTable res = ketNoi.getData(sSQL);
             CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
@@ -1027,8 +1034,8 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Customer report for the inclusive range from dateTimeInput3 to dateTimeInput2, formatted
-        /// with the current culture.
+        /// Customer report for the inclusive range from dateTimeInput3 to dateTimeInput2, covering
+        /// whole days.
         /// </summary>
         private void ReportByCustomerRange()
         {
@@ -1047,7 +1054,7 @@ namespace PellaLio.Admin
             sSQL += " INNER JOIN KHACHHANG ON PHIEU_BAN_HANG.Ma_KH = KHACHHANG.MA_KH";
             sSQL += " INNER JOIN THANH_VIEN ON KHACHHANG.MA_NVKD = THANH_VIEN.Ma_TV";
             sSQL += " WHERE KHACHHANG.MA_KH =  '" + SqlText(cmbnhanvien.Text) + "'";
-            sSQL += " AND PHIEU_BAN_HANG.NgayBan BETWEEN  '" + dateTimeInput3.Value + "' AND '" + dateTimeInput2.Value + "'";
+            sSQL += " AND PHIEU_BAN_HANG.NgayBan >= '" + SqlDate(dateTimeInput3.Value) + "' AND PHIEU_BAN_HANG.NgayBan < '" + SqlDate(dateTimeInput2.Value.Date.AddDays(1)) + "'";
             DataTable res = ketNoi.getData(sSQL);
             CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
@@ -1189,7 +1196,7 @@ namespace PellaLio.Admin
             sSQL += " INNER JOIN KHACHHANG ON PHIEU_BAN_HANG.Ma_KH = KHACHHANG.MA_KH";
             sSQL += " INNER JOIN THANH_VIEN ON KHACHHANG.MA_NVKD = THANH_VIEN.Ma_TV";
             sSQL += " WHERE PHIEU_BAN_HANG.MaBK =  '" + SqlText(cmbdiachibk.SelectedValue) + "'";
-            sSQL += " AND PHIEU_BAN_HANG.NgayBan BETWEEN  '" + dateTimeInput3.Value + "' AND '" + dateTimeInput2.Value + "'";
+            sSQL += " AND PHIEU_BAN_HANG.NgayBan >= '" + SqlDate(dateTimeInput3.Value) + "' AND PHIEU_BAN_HANG.NgayBan < '" + SqlDate(dateTimeInput2.Value.Date.AddDays(1)) + "'";
             DataTable res = ketNoi.getData(sSQL);
             CrystalReport_lichsukh_no view_khachhang_no = new CrystalReport_lichsukh_no();
             view_khachhang_no.SetDataSource(res);
