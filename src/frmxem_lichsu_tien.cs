@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.IO;
+using System.Globalization;
 
 namespace PellaLio.Admin
 {
@@ -149,7 +150,7 @@ namespace PellaLio.Admin
             // Both bounds include the time of day from the pickers ("dd/MM/yyyy HH:mm"), and
             // between includes both ends. So 01/03 08:00 to 01/03 17:00 covers only those hours of
             // one day.
-            sql = sql + " and NGAYNAP between '" + dtptungay.Value + "' and '" + dtpdenngay.Value + "'";
+            sql = sql + " and NGAYNAP between '" + dtptungay.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + dtpdenngay.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "'";
             dt = ketnoi.GetDataTable(sql);
             rpt = new CrystalReport_lichsu();
             rpt.SetDataSource(dt);
@@ -230,7 +231,7 @@ namespace PellaLio.Admin
             // returned, unlike the day, month and year account queries.
             sql = sql + " and TAIKHOAN = '" + cbotaikhoan.Text.Replace("'", "''") + "'";
             CrystalReport_lichsu rpt;
-            sql = sql + " and NGAYNAP between '" + dtptungay.Value + "' and '" + dtpdenngay.Value + "'";
+            sql = sql + " and NGAYNAP between '" + dtptungay.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + dtpdenngay.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "'";
             dt = ketnoi.GetDataTable(sql);
             rpt = new CrystalReport_lichsu();
             rpt.SetDataSource(dt);
@@ -305,7 +306,7 @@ namespace PellaLio.Admin
             sql = sql + " where 1 = 1";
             CrystalReport_lichsu rpt;
             sql = sql + " and PHONGBANID = '" + cbophongban.SelectedValue + "'";
-            sql = sql + " and NGAYNAP between '" + dtptungay.Value + "' and '" + dtpdenngay.Value + "'";
+            sql = sql + " and NGAYNAP between '" + dtptungay.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "' and '" + dtpdenngay.Value.ToString("yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture) + "'";
             dt = ketnoi.GetDataTable(sql);
             rpt = new CrystalReport_lichsu();
             rpt.SetDataSource(dt);
