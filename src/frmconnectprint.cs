@@ -371,7 +371,14 @@ namespace PellaLio.Admin
                 // A failure on the local database is only reported. btnconfirm_Click still goes on
                 // to requestPriceServer afterwards.
                 DialogResult result = MessageBox.Show(ex.Message, "Kết nối dữ liệu máy bàn không thành công!");
-                sqltran.Rollback();
+                try
+                {
+                    sqltran.Rollback();
+                }
+                catch (Exception)
+                {
+                    // The connection is already unusable; the server discards the open transaction.
+                }
             }
             finally
             {
