@@ -184,12 +184,14 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Clears and re-queries, as the system-print row does.
+        /// Queries only while the list is empty, as the system-print row does.
         /// </summary>
         private void cbThietBiIn_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cbthietbiin.Items.Clear();
-            loadThietBiIn();
+            if (cbthietbiin.Items.Count == 0)
+            {
+                loadThietBiIn();
+            }
         }
 
         /// <summary>
@@ -265,12 +267,14 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Clears and re-queries, like the first two rows.
+        /// Queries only while the list is empty, like the first two rows.
         /// </summary>
         private void cbMoTaThietBi_SelectedIndexChanged(object sender, EventArgs e)
         {
-            cbMoTaThietBi.Items.Clear();
-            loadMayInMoTaThietBi();
+            if (cbMoTaThietBi.Items.Count == 0)
+            {
+                loadMayInMoTaThietBi();
+            }
         }
 
         /// <summary>
@@ -345,13 +349,14 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Unlike the first three rows, this one does not clear before querying. Each selection
-        /// change appends the full printer list again, so the item count grows by one query's worth
-        /// every time.
+        /// Queries only while the list is empty, like the first three rows.
         /// </summary>
         private void cbkieuin_SelectedIndexChanged(object sender, EventArgs e)
         {
-            loadMayInKieuIn();
+            if (cbkieuin.Items.Count == 0)
+            {
+                loadMayInKieuIn();
+            }
         }
 
         /// <summary>
@@ -427,11 +432,14 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Appends without clearing, like cbkieuin.
+        /// Queries only while the list is empty, like cbkieuin.
         /// </summary>
         private void cbkieuindanang_SelectedIndexChanged(object sender, EventArgs e)
         {
-            loadKieuInDaNang();
+            if (cbkieuindanang.Items.Count == 0)
+            {
+                loadKieuInDaNang();
+            }
         }
 
         /// <summary>
@@ -505,11 +513,14 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Appends without clearing.
+        /// Queries only while the list is empty.
         /// </summary>
         private void cbMoTaThietBiDaNang_SelectedIndexChanged(object sender, EventArgs e)
         {
-            loadMayInMoTaThietBiDaNang();
+            if (cbMoTaThietBiDaNang.Items.Count == 0)
+            {
+                loadMayInMoTaThietBiDaNang();
+            }
         }
 
         /// <summary>
@@ -583,11 +594,14 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Appends without clearing.
+        /// Queries only while the list is empty.
         /// </summary>
         private void cbPostScaleLeft_SelectedIndexChanged(object sender, EventArgs e)
         {
-            loadMayInPostScaleLeft();
+            if (cbPostScaleLeft.Items.Count == 0)
+            {
+                loadMayInPostScaleLeft();
+            }
         }
 
         /// <summary>
@@ -708,11 +722,14 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Appends without clearing.
+        /// Queries only while the list is empty.
         /// </summary>
         private void cbPostScaleRight_SelectedIndexChanged(object sender, EventArgs e)
         {
-            loadMayInPostScaleRight();
+            if (cbPostScaleRight.Items.Count == 0)
+            {
+                loadMayInPostScaleRight();
+            }
         }
 
         private void btnluuPostScaleRight_Click(object sender, EventArgs e)
@@ -740,11 +757,14 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// Appends without clearing.
+        /// Queries only while the list is empty.
         /// </summary>
         private void cbPostTopHeight_SelectedIndexChanged(object sender, EventArgs e)
         {
-            loadMayInPostTopHeight();
+            if (cbPostTopHeight.Items.Count == 0)
+            {
+                loadMayInPostTopHeight();
+            }
         }
 
         /// <summary>
