@@ -241,7 +241,7 @@ namespace PellaLio.Admin
                 if (con1.State == ConnectionState.Open)
                 {
                     con1.Close();
-                    cmd1.Dispose();
+                    if (cmd1 != null) cmd1.Dispose();
                 }
             }
         }
