@@ -295,11 +295,11 @@ namespace PellaLio.Admin
 
 		private void ACTION_btnxoa()
 		{
-			this.sqlconnect = this.cls.connect();
-			SqlConnection.ClearPool(this.sqlconnect);
-			SqlTransaction sqlTransaction = this.sqlconnect.BeginTransaction();
 			for (int num = 0; num < this.grvdanhsach.SelectedRows.Count; num++)
 			{
+				this.sqlconnect = this.cls.connect();
+				SqlConnection.ClearPool(this.sqlconnect);
+				SqlTransaction sqlTransaction = this.sqlconnect.BeginTransaction();
 				try
 				{
 					// Deletion only flags the row, so the group stays in the table and drops out
@@ -310,7 +310,6 @@ namespace PellaLio.Admin
 					int num2 = this.cmd.ExecuteNonQuery();
 					sqlTransaction.Commit();
 					DialogResult dialogResult = MessageBox.Show("Đã xóa xong !");
-					this.TAIDANHSACH();
 				}
 				catch (Exception ex)
 				{
@@ -326,6 +325,7 @@ namespace PellaLio.Admin
 					}
 				}
 			}
+			this.TAIDANHSACH();
 		}
 
 		private void btnxoa_Click(object sender, EventArgs e)
