@@ -115,6 +115,21 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void DeletingTwoSelectedGroupsMarksBoth()
+        {
+            string first = "Nhóm " + Key(), second = "Nhóm " + Key();
+            int id1 = AddGroup(first), id2 = AddGroup(second);
+            frmnhomnguoidung list = GroupList("btnthem,btnsua,btnxoa");
+            DataGridView grid = Ui.Find<DataGridView>(list, "grvdanhsach");
+            foreach (DataGridViewRow row in grid.Rows)
+                row.Selected = new[] { first, second }.Contains(Convert.ToString(row.Cells["TENNHOM"].Value));
+            Ui.Answer(list, () => Ui.Find<Button>(list, "btnxoa").PerformClick(), box => box.DialogResult = DialogResult.Yes);
+            Assert.Equal(2, Rows("SELECT * FROM nhom WHERE Manhom IN (@p0, @p1) AND TrangThai = 1", id1, id2).Rows.Count);
+            Assert.DoesNotContain(first, Ui.Column(grid, "TENNHOM"));
+            Assert.DoesNotContain(second, Ui.Column(grid, "TENNHOM"));
+        }
+
+        [Fact]
         public void WithoutRightsOnItsMenuItemTheGroupButtonsStayOff()
         {
             frmnhomnguoidung list = GroupList("btnsua");
@@ -262,6 +277,38 @@ namespace PellaLio.Tests
             DataRow row = Rows("SELECT MenuCon, NhomNguoiDungID FROM CM_NhomNguoiDung_Menu WHERE NguoiDungID = @p0 AND MenuID = @p1", manv, menu).Rows[0];
             Assert.Equal(sub + ";", row["MenuCon"]);
             Assert.Equal(idnhom, Convert.ToInt32(row["NhomNguoiDungID"]));
+        }
+
+        [Fact]
+        public void AMenuRightOfAnotherEmployeeIsNotGrantedToTheAccount()
+        {
+            var (account, manv, idnhom) = AddAccount();
+            int menu = Id();
+            Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Báo cáo', NULL, 1)", menu);
+            Run("INSERT INTO phanquyen_nhom (idmenu, tenmenu, idnhom, phanquyen) VALUES (@p0, N'Báo cáo', @p1, 0)", menu, idnhom);
+            Run("INSERT INTO phanquyen_nhom (manv, idmenu, chitiet, idnhom, phanquyen) VALUES (@p0, @p1, @p2, @p3, 1)", "NV" + Key(), menu, menu + ";", idnhom);
+            frmnguoidung_quanlytaikhoan list = AccountList();
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvtaikhoan"), "taikhoan", account);
+            Assert.Empty(Ui.ClickAnswering(list, "btncapquyen", dialog => Ui.Find<Button>(dialog, "btnthoat").PerformClick()));
+            Assert.Empty(Rows("SELECT * FROM phanquyen_nhom WHERE manv = @p0 AND phanquyen = 1", manv).Rows);
+        }
+
+        [Fact]
+        public void TheGroupsMenuRightsOfAnotherEmployeeAreNotCopiedToTheAccount()
+        {
+            var (account, manv, idnhom) = AddAccount();
+            int menu = Id(), sub = Id();
+            Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Kho', NULL, 1)", menu);
+            Run("INSERT INTO danhmuc_menu (idmenu, tenmenu, parent, active) VALUES (@p0, N'Nhập kho', @p1, 1)", sub, menu);
+            Run("INSERT INTO CM_NhomNguoiDung_Menu (NguoiDungID, MenuID, MenuCon, NhomNguoiDungID) VALUES (@p0, @p1, @p2, @p3)", "NV" + Key(), menu, sub + ";", idnhom);
+            frmnguoidung_quanlytaikhoan list = AccountList();
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvtaikhoan"), "taikhoan", account);
+            Assert.Empty(Ui.ClickAnswering(list, "btnphanquyen", dialog =>
+            {
+                Ui.Find<ComboBox>(dialog, "cmbnhomnguoidung").SelectedValue = idnhom;
+                Ui.Find<Button>(dialog, "btnphanquyen").PerformClick();
+            }));
+            Assert.Empty(Rows("SELECT * FROM CM_NhomNguoiDung_Menu WHERE NguoiDungID = @p0", manv).Rows);
         }
 
         // ---- 4. Change password: frmnguoidung_doimatkhau ----
