@@ -444,6 +444,18 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void SearchingTheDistrictListKeepsToTheChosenGroup()
+        {
+            string function = Function();
+            using (frmquan screen = Districts())
+            {
+                ChooseGroup(screen, function);
+                Ui.Type(screen, "txttimkiem", "Quận");
+                Assert.True(Shows(screen, "dgvmenu", "MaChucNang", function));
+            }
+        }
+
+        [Fact]
         public void DeletingFromTheDistrictListRemovesTheListedRights()
         {
             string function = Function();
