@@ -310,6 +310,27 @@ namespace PellaLio.Tests
             }
         }
 
+        [Fact]
+        public void TheWorkTableGoesBackFromAllProjectsToTheChosenOne()
+        {
+            DateTime now = ConnectionSettings.ServerNow();
+            Run("INSERT INTO CONGTRUNH (CONGTRUNH) VALUES (N'A" + id + "'), (N'B" + id + "')");
+            ConnectionSettings.Run("INSERT INTO CTCONGTRUNH (CONGTRUNH, ThangNam) VALUES (@a, @now), (@b, @now)",
+                new System.Data.SqlClient.SqlParameter("@a", "A" + id), new System.Data.SqlClient.SqlParameter("@b", "B" + id),
+                new System.Data.SqlClient.SqlParameter("@now", now));
+            using (PellaLio.frmMain main = Ui.MainWindow())
+            {
+                frmbanlamviec form = OpenTab<frmbanlamviec>(main, "buttonItem4");
+                Ui.Find<ComboBox>(form, "cbTimKiem").SelectedValue = "A" + id;
+                // "Show all" clicked on, then off again.
+                CheckBox all = Ui.Find<CheckBox>(form, "chkAll");
+                Ui.Raise(all, "OnClick", EventArgs.Empty);
+                Assert.Equal(new[] { "A" + id, "B" + id }, Projects(form));
+                Ui.Raise(all, "OnClick", EventArgs.Empty);
+                Assert.Equal(new[] { "A" + id }, Projects(form));
+            }
+        }
+
         /// <summary>The projects of this test on the work table's grid, one a line.</summary>
         string[] Projects(Form form) => ((DataTable)Ui.Find<DataGridView>(form, "dataGridView1").DataSource).Rows.Cast<DataRow>()
             .Select(r => Convert.ToString(r["CONGTRUNH"])).Where(p => p.EndsWith(id)).OrderBy(p => p).ToArray();
