@@ -271,7 +271,7 @@ namespace PellaLio.Admin
                                 BackupCommand = new SqlCommand(qry_upd, BackupConnection, tran);
                                 int reps_upd = BackupCommand.ExecuteNonQuery();
 
-                                string qry_del = string.Format(Properties.Resources.str_xoa_du_lieu_trong_trx_trasua + "'{0}'", masp);
+                                string qry_del = string.Format(Properties.Resources.str_xoa_du_lieu_trong_trx_trasua + "'{0}'", SqlText(masp));
                                 PrintCommand = new SqlCommand(qry_del, BackupConnection, tran);
                                 int reps_row = PrintCommand.ExecuteNonQuery();
                                 clsData.CommitTransaction(tran);
@@ -280,7 +280,7 @@ namespace PellaLio.Admin
                             else
                             {
                                 string masp = Convert.ToString(DishGrid.Rows[DishGrid.CurrentCell.RowIndex].Cells[Properties.Resources.bep_masp_name].Value);
-                                string qry_del = string.Format(Properties.Resources.str_xoa_du_lieu_trong_trx_trasua + "'{0}'", masp);
+                                string qry_del = string.Format(Properties.Resources.str_xoa_du_lieu_trong_trx_trasua + "'{0}'", SqlText(masp));
                                 PrintCommand = new SqlCommand(qry_del, BackupConnection, tran);
                                 int reps_row = PrintCommand.ExecuteNonQuery();
                                 clsData.CommitTransaction(tran);
@@ -339,7 +339,7 @@ namespace PellaLio.Admin
                         + ResourceStrings.ReadString(24606) + m_thanhtien.ToString() + ResourceStrings.ReadString(14431);
                     qry_upd = qry_upd + ResourceStrings.ReadString(24649) + m_thanhtien_tru_KM.ToString()
                         + ResourceStrings.ReadString(24682) + m_tong_ct.ToString()
-                        + ResourceStrings.ReadString(24735) + Convert.ToString(m_masp) + "'";
+                        + ResourceStrings.ReadString(24735) + SqlText(m_masp) + "'";
                     ReportCommand = new SqlCommand(qry_upd, PrintConnection, tran_noi_dung);
                     int reps_row = ReportCommand.ExecuteNonQuery();
                     clsData.CommitTransaction(tran_noi_dung);
