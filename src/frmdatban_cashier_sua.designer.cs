@@ -287,7 +287,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 						ResourceStrings.ReadString(19645),
 						FjordAnchor.kpx(ref dt_server, ResourceStrings.ReadString(8695)),
 						ResourceStrings.ReadString(19666),
-						LumenRelay.kub(JuniperHolder.kdd(InstanceHolder01.owr(can))),
+						LumenRelay.kub(JuniperHolder.kdd(InstanceHolder01.owr(can))).Replace("'", "''"),
 						ResourceStrings.ReadString(2662)
 					});
 					ExtraCommand = OnyxProbe.lbv(text5, ExtraConnection, transaction);
@@ -314,7 +314,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 							ResourceStrings.ReadString(14443),
 							FjordAnchor.kpx(ref dt_server, ResourceStrings.ReadString(8695)),
 							ResourceStrings.ReadString(14401),
-							InstanceHolder01.owr(can),
+							InstanceHolder01.owr(can).Replace("'", "''"),
 							ResourceStrings.ReadString(11466)
 						});
 						ExtraCommand = OnyxProbe.lbv(sql2, ExtraConnection, transaction);
@@ -357,7 +357,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 
 	private void LoadBookingState(object sender, EventArgs e)
 	{
-		string sql = SableAnchor.kqx(ResourceStrings.ReadString(20981), InstanceHolder01.owr(txtmadatban), ResourceStrings.ReadString(2662));
+		string sql = SableAnchor.kqx(ResourceStrings.ReadString(20981), InstanceHolder01.owr(txtmadatban).Replace("'", "''"), ResourceStrings.ReadString(2662));
 		DataTable dt = JuniperLedger.kzp(ConnectionSettings, sql);
 		if ((TundraMarker.kyn(FjordMarker.kxi(dt)) > Constants.ReadConstant(14076) ? 1 : 0) != Constants.ReadConstant(14080))
 		{
