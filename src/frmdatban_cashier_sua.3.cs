@@ -65,7 +65,7 @@ namespace PellaLio.Admin
 					string[] strArrays = new string[] { str2, ResourceStrings.ReadString(19645), null, null, null, null };
 					strArrays[2] = FjordAnchor.FormatDate(ref this.dt_server, ResourceStrings.ReadString(8695));
 					strArrays[3] = ResourceStrings.ReadString(19666);
-					strArrays[4] = LumenRelay.Prepare(JuniperHolder.Trim(InstanceHolder01.GetText(this.can)));
+					strArrays[4] = LumenRelay.Prepare(JuniperHolder.Trim(InstanceHolder01.GetText(this.can))).Replace("'", "''");
 					strArrays[5] = ResourceStrings.ReadString(2662);
 					str2 = JuniperBeacon.Join(strArrays);
 					this.AuxCommand = OnyxProbe.CreateCommand(str2, this.AuxConnection, sqlTransaction);
@@ -76,7 +76,7 @@ namespace PellaLio.Admin
 						string[] strArrays1 = new string[] { str3, ResourceStrings.ReadString(19855), null, null, null, null, null, null };
 						strArrays1[2] = LumenRelay.Prepare(InstanceHolder01.GetText(this.txtmadatban));
 						strArrays1[3] = ResourceStrings.ReadString(14401);
-						strArrays1[4] = LumenRelay.Prepare(InstanceHolder01.GetText(this.SecondOptionalBox));
+						strArrays1[4] = LumenRelay.Prepare(InstanceHolder01.GetText(this.SecondOptionalBox)).Replace("'", "''");
 						strArrays1[5] = ResourceStrings.ReadString(14443);
 						strArrays1[6] = PinePort.ToText(ref num6);
 						strArrays1[7] = ResourceStrings.ReadString(14431);
@@ -86,7 +86,7 @@ namespace PellaLio.Admin
 						strArrays2[3] = ResourceStrings.ReadString(14443);
 						strArrays2[4] = FjordAnchor.FormatDate(ref this.dt_server, ResourceStrings.ReadString(8695));
 						strArrays2[5] = ResourceStrings.ReadString(14401);
-						strArrays2[6] = LumenRelay.Prepare(InstanceHolder01.GetText(this.can));
+						strArrays2[6] = LumenRelay.Prepare(InstanceHolder01.GetText(this.can)).Replace("'", "''");
 						strArrays2[7] = ResourceStrings.ReadString(11466);
 						str3 = JuniperBeacon.Join(strArrays2);
 						this.AuxCommand = OnyxProbe.CreateCommand(str3, this.AuxConnection, sqlTransaction);
@@ -190,7 +190,7 @@ namespace PellaLio.Admin
 					string[] strArrays4 = new string[] { str2, ResourceStrings.ReadString(19645), null, null, null, null };
 					strArrays4[2] = FjordAnchor.FormatDate(ref this.dt_server, ResourceStrings.ReadString(8695));
 					strArrays4[3] = ResourceStrings.ReadString(19666);
-					strArrays4[4] = LumenRelay.Prepare(JuniperHolder.Trim(InstanceHolder01.GetText(this.can)));
+					strArrays4[4] = LumenRelay.Prepare(JuniperHolder.Trim(InstanceHolder01.GetText(this.can))).Replace("'", "''");
 					strArrays4[5] = ResourceStrings.ReadString(2662);
 					str2 = JuniperBeacon.Join(strArrays4);
 					this.TempCommand = OnyxProbe.CreateCommand(str2, this.TempConnection, sqlTransaction);
@@ -201,7 +201,7 @@ namespace PellaLio.Admin
 						string[] strArrays5 = new string[] { str3, ResourceStrings.ReadString(19855), null, null, null, null, null, null };
 						strArrays5[2] = LumenRelay.Prepare(InstanceHolder01.GetText(this.txtmadatban));
 						strArrays5[3] = ResourceStrings.ReadString(14401);
-						strArrays5[4] = LumenRelay.Prepare(InstanceHolder01.GetText(this.SecondOptionalBox));
+						strArrays5[4] = LumenRelay.Prepare(InstanceHolder01.GetText(this.SecondOptionalBox)).Replace("'", "''");
 						strArrays5[5] = ResourceStrings.ReadString(14443);
 						strArrays5[6] = PinePort.ToText(ref num6);
 						strArrays5[7] = ResourceStrings.ReadString(14431);
@@ -211,7 +211,7 @@ namespace PellaLio.Admin
 						strArrays6[3] = ResourceStrings.ReadString(14443);
 						strArrays6[4] = FjordAnchor.FormatDate(ref this.dt_server, ResourceStrings.ReadString(8695));
 						strArrays6[5] = ResourceStrings.ReadString(14401);
-						strArrays6[6] = LumenRelay.Prepare(InstanceHolder01.GetText(this.can));
+						strArrays6[6] = LumenRelay.Prepare(InstanceHolder01.GetText(this.can)).Replace("'", "''");
 						strArrays6[7] = ResourceStrings.ReadString(11466);
 						str3 = JuniperBeacon.Join(strArrays6);
 						this.TempCommand = OnyxProbe.CreateCommand(str3, this.TempConnection, sqlTransaction);
@@ -310,7 +310,7 @@ namespace PellaLio.Admin
 					string[] strArrays5 = new string[] { str2, ResourceStrings.ReadString(19645), null, null, null, null };
 					strArrays5[2] = FjordAnchor.FormatDate(ref this.dt_server, ResourceStrings.ReadString(8695));
 					strArrays5[3] = ResourceStrings.ReadString(19666);
-					strArrays5[4] = LumenRelay.Prepare(JuniperHolder.Trim(InstanceHolder01.GetText(this.can)));
+					strArrays5[4] = LumenRelay.Prepare(JuniperHolder.Trim(InstanceHolder01.GetText(this.can))).Replace("'", "''");
 					strArrays5[5] = ResourceStrings.ReadString(2662);
 					str2 = JuniperBeacon.Join(strArrays5);
 					this.SpareCommand = OnyxProbe.CreateCommand(str2, this.SpareConnection, sqlTransaction);
@@ -321,7 +321,7 @@ namespace PellaLio.Admin
 						string[] strArrays6 = new string[] { str3, ResourceStrings.ReadString(19855), null, null, null, null, null, null };
 						strArrays6[2] = LumenRelay.Prepare(InstanceHolder01.GetText(this.txtmadatban));
 						strArrays6[3] = ResourceStrings.ReadString(14401);
-						strArrays6[4] = LumenRelay.Prepare(InstanceHolder01.GetText(this.SecondOptionalBox));
+						strArrays6[4] = LumenRelay.Prepare(InstanceHolder01.GetText(this.SecondOptionalBox)).Replace("'", "''");
 						strArrays6[5] = ResourceStrings.ReadString(14443);
 						strArrays6[6] = PinePort.ToText(ref num6);
 						strArrays6[7] = ResourceStrings.ReadString(14431);
@@ -331,7 +331,7 @@ namespace PellaLio.Admin
 						strArrays7[3] = ResourceStrings.ReadString(14443);
 						strArrays7[4] = FjordAnchor.FormatDate(ref this.dt_server, ResourceStrings.ReadString(8695));
 						strArrays7[5] = ResourceStrings.ReadString(14401);
-						strArrays7[6] = LumenRelay.Prepare(InstanceHolder01.GetText(this.can));
+						strArrays7[6] = LumenRelay.Prepare(InstanceHolder01.GetText(this.can)).Replace("'", "''");
 						strArrays7[7] = ResourceStrings.ReadString(11466);
 						str3 = JuniperBeacon.Join(strArrays7);
 						this.SpareCommand = OnyxProbe.CreateCommand(str3, this.SpareConnection, sqlTransaction);
