@@ -275,6 +275,7 @@ namespace PellaLio.Admin
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Đăng ký mới";
             this.Load += new System.EventHandler(this.frmnhanvien_ghino_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmnhanvien_ghino_FormClosed);
             this.groupPanel3.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureImage)).EndInit();
             this.ResumeLayout(false);

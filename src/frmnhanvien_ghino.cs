@@ -41,6 +41,13 @@ namespace PellaLio.Admin
         #endregion
 
         #region load frm
+        // The reader's static events are released when the form closes, so a closed form gets none.
+        private void frmnhanvien_ghino_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Idworks.IdentReceiveData -= new Itworks.Idworks.IdiWrapper.IdentReceiveDataEventHandler(LvOnTagMessage);
+            Idworks.ImageCapture -= new Itworks.Idworks.IdiWrapper.ImageCaptureEventHandler(LvOnImageAvailable);
+        }
+
         private void frmnhanvien_ghino_Load(object sender, EventArgs e)
         {
             // The order matters. InitDevices opens con and fills customComboBox2 with sensor IDs.
