@@ -175,6 +175,7 @@ namespace PellaLio.Admin
 			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			Text = "Nhân viên tiếp khách";
 			Load += new System.EventHandler(frmnhanvien_tiepkhach_Load);
+			FormClosed += new System.Windows.Forms.FormClosedEventHandler(frmnhanvien_tiepkhach_FormClosed);
 			GroupBoxC1.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)ptbPhoto).EndInit();
 			ResumeLayout(false);

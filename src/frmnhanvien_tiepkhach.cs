@@ -242,6 +242,13 @@ namespace PellaLio.Admin
 			}
 		}
 
+		// The reader's static events are released when the form closes, so a closed form gets none.
+		private void frmnhanvien_tiepkhach_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+			IdiWrapper.IdentReceiveData -= IdiWrapper_IdentReceiveData;
+			IdiWrapper.ImageCapture -= IdiWrapper_ImageCapture;
+		}
+
 		private void frmnhanvien_tiepkhach_Load(object eventSender, System.EventArgs eventArgs)
 		{
 			// Order matters. GetSensor creates connectionToDb and fills ComboBoxEx1, and
