@@ -132,6 +132,25 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void TheDishEditorRecomputesAnEditedLineFromItsPrice()
+        {
+            SeedBooking();
+            Run("INSERT INTO DM_CTBAN_T (MADATBAN, MA, SOLUONG, DONGIA, CHECKTHUE, VAT, TINHVAT, PHANTRAM_PV, TINH_PV, THANHTIEN_PV, TONGTIEN, GIAM) "
+                + "VALUES (@p0, @p1, 3, 50000, '0', 10, 0, 0, 0, 0, 150000, 150000)", "F" + id, "M" + id);
+            using (frmdatban_chitiet_them form = new frmdatban_chitiet_them { madatban = "F" + id })
+            {
+                form.Show();
+                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridViewX1");
+                grid.CurrentCell = grid.Rows[0].Cells["SOLUONG"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "2";
+                grid.EndEdit();
+            }
+            DataTable line = Rows("SELECT SOLUONG, TONGTIEN, GIAM FROM DM_CTBAN_T WHERE MADATBAN = @p0", "F" + id);
+            Assert.Equal(new object[] { 2d, 100000d, 100000d }, line.Rows[0].ItemArray);
+        }
+
+        [Fact]
         public void TheMoneyChangerMultipliesTheAmountByTheRate()
         {
             // As frmdatban_cashier_sua's OpenChangeMoneyForm opens it: new and ShowDialog.
@@ -396,13 +415,23 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void TheEditShowsTheMinutesSinceTheBooking()
+        {
+            SeedEdit();
+            Run("UPDATE tbl_datban SET Ngaydatban = @p1 WHERE Madatban = @p0", "E" + id, DateTime.Now.AddMinutes(-30));
+            string minutes = null;
+            Edit(edit => minutes = edit.txtsophut.Text);
+            Assert.InRange(int.Parse(minutes), 29, 31);
+        }
+
+        [Fact]
         public void TheEditsRowEditAndKeySaveReachNoDishColumn()
         {
             SeedEdit();
             Run("INSERT INTO trx_trasua (masp, madatban) VALUES (@p0, @p1)", "M" + id, "E" + id);
             List<string> edited = null, saved = null;
             string asked = null;
-            System.Data.SqlClient.SqlConnection recalculating = null;
+            System.Data.SqlClient.SqlConnection recalculating = null, saving = null;
             Edit(edit =>
             {
                 DataGridView grid = Ui.Field<DataGridView>(edit, "DishGrid");
@@ -424,14 +453,14 @@ namespace PellaLio.Tests
                     asked = confirm.Text;
                     Ui.Press(confirm, "OK");
                 });
-                // Its catch leaves its connection open in its transaction, which the stand-in holds against every other
-                // writer (SQLite locks the whole file from BEGIN; SQL Server's empty transaction would block no one): ended here.
-                Ui.Field<System.Data.SqlClient.SqlConnection>(edit, "BackupConnection").Dispose();
+                saving = Ui.Field<System.Data.SqlClient.SqlConnection>(edit, "BackupConnection");
             });
             Assert.Empty(edited);
             // It ran: it made its connection to the server, and closed it again.
             Assert.NotEqual("", recalculating.ConnectionString);
             Assert.Equal(ConnectionState.Closed, recalculating.State);
+            // The failed save rolled back and closed its connection too, so it holds no lock against other writers.
+            Assert.Equal(ConnectionState.Closed, saving.State);
             Assert.Equal("Xác nhận", asked);
             Assert.Equal(new[] { "" }, saved);
             Assert.Equal(1, Rows("SELECT * FROM trx_trasua WHERE madatban = @p0", "E" + id).Rows.Count);
