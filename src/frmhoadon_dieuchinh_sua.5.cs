@@ -257,7 +257,7 @@ namespace PellaLio.Admin
 					{
 						text12, Support.ResourceStrings.ReadString(19645),
 						Support.FjordAnchor.kpx(ref this.dt_server, Support.ResourceStrings.ReadString(8695)), Support.ResourceStrings.ReadString(19666),
-						Support.LumenRelay.kub(Support.JuniperHolder.kdd(Support.InstanceHolder01.owr(this.TxtOrderNote))), Support.ResourceStrings.ReadString(2662)
+						ChuanHoaChuoi(Support.LumenRelay.kub(Support.JuniperHolder.kdd(Support.InstanceHolder01.owr(this.TxtOrderNote)))), Support.ResourceStrings.ReadString(2662)
 					});
 					this.commandArchive = Support.OnyxProbe.lbv(text11, this.connectionArchive, sqlTransaction);
 					int num11 = Support.AlphaProbe.lat(this.commandArchive);
@@ -268,7 +268,7 @@ namespace PellaLio.Admin
 						{
 							text13, Support.ResourceStrings.ReadString(19855),
 							Support.InstanceHolder01.owr(this.txtmadatban), Support.ResourceStrings.ReadString(14401),
-							Support.InstanceHolder01.owr(this.TxtPaymentNote), Support.ResourceStrings.ReadString(14443),
+							ChuanHoaChuoi(Support.InstanceHolder01.owr(this.TxtPaymentNote)), Support.ResourceStrings.ReadString(14443),
 							Support.PinePort.kmz(ref num7), Support.ResourceStrings.ReadString(14431)
 						});
 						text13 = text11;
@@ -277,7 +277,7 @@ namespace PellaLio.Admin
 							text13, Support.ResourceStrings.ReadString(14436),
 							Support.FjordAnchor.kpx(ref this.dt_server, Support.ResourceStrings.ReadString(14410)), Support.ResourceStrings.ReadString(14401),
 							Support.FjordAnchor.kpx(ref this.dt_server, Support.ResourceStrings.ReadString(8695)), Support.ResourceStrings.ReadString(14401),
-							Support.InstanceHolder01.owr(this.TxtOrderNote), Support.ResourceStrings.ReadString(11466)
+							ChuanHoaChuoi(Support.InstanceHolder01.owr(this.TxtOrderNote)), Support.ResourceStrings.ReadString(11466)
 						});
 						this.commandArchive = Support.OnyxProbe.lbv(text11, this.connectionArchive, sqlTransaction);
 						int num12 = Support.AlphaProbe.lat(this.commandArchive);
