@@ -65,31 +65,31 @@ namespace PellaLio.Admin
 				string text11 = Support.JuniperBeacon.ksb(new string[]
 				{
 					Support.ResourceStrings.ReadString(20346),
-					Support.PinePort.kmz(ref num), Support.ResourceStrings.ReadString(20437),
-					Support.PinePort.kmz(ref num2), Support.ResourceStrings.ReadString(20462),
-					Support.PinePort.kmz(ref num3), Support.ResourceStrings.ReadString(14431)
+					Library.Convertdouble2string(ref num), Support.ResourceStrings.ReadString(20437),
+					Library.Convertdouble2string(ref num2), Support.ResourceStrings.ReadString(20462),
+					Library.Convertdouble2string(ref num3), Support.ResourceStrings.ReadString(14431)
 				});
 				string item = text11;
 				text11 = Support.JuniperBeacon.ksb(new string[]
 				{
 					item, Support.ResourceStrings.ReadString(20493),
-					Support.PinePort.kmz(ref num4), Support.ResourceStrings.ReadString(20534),
-					Support.PinePort.kmz(ref num5), Support.ResourceStrings.ReadString(20567),
-					Support.PinePort.kmz(ref num9), Support.ResourceStrings.ReadString(14431)
+					Library.Convertdouble2string(ref num4), Support.ResourceStrings.ReadString(20534),
+					Library.Convertdouble2string(ref num5), Support.ResourceStrings.ReadString(20567),
+					Library.Convertdouble2string(ref num9), Support.ResourceStrings.ReadString(14431)
 				});
 				item = text11;
 				text11 = Support.JuniperBeacon.ksb(new string[]
 				{
 					item, Support.ResourceStrings.ReadString(20600),
-					Support.PinePort.kmz(ref num6), Support.ResourceStrings.ReadString(20643),
-					Support.PinePort.kmz(ref num7), Support.ResourceStrings.ReadString(20668),
-					Support.PinePort.kmz(ref num8), Support.ResourceStrings.ReadString(14431)
+					Library.Convertdouble2string(ref num6), Support.ResourceStrings.ReadString(20643),
+					Library.Convertdouble2string(ref num7), Support.ResourceStrings.ReadString(20668),
+					Library.Convertdouble2string(ref num8), Support.ResourceStrings.ReadString(14431)
 				});
 				item = text11;
 				text11 = Support.JuniperBeacon.ksb(new string[]
 				{
 					item, Support.ResourceStrings.ReadString(20725),
-					Support.PinePort.kmz(ref num8), Support.ResourceStrings.ReadString(20815),
+					Library.Convertdouble2string(ref num8), Support.ResourceStrings.ReadString(20815),
 					Support.FjordAnchor.kpx(ref this.dt_server, Support.ResourceStrings.ReadString(8695)), Support.ResourceStrings.ReadString(20840),
 					text10, Support.ResourceStrings.ReadString(14431)
 				});
@@ -115,7 +115,7 @@ namespace PellaLio.Admin
 							text13, Support.ResourceStrings.ReadString(19855),
 							Support.InstanceHolder01.owr(this.txtmadatban), Support.ResourceStrings.ReadString(14401),
 							ChuanHoaChuoi(Support.InstanceHolder01.owr(this.TxtPaymentNote)), Support.ResourceStrings.ReadString(14443),
-							Support.PinePort.kmz(ref num7), Support.ResourceStrings.ReadString(14431)
+							Library.Convertdouble2string(ref num7), Support.ResourceStrings.ReadString(14431)
 						});
 						text13 = text11;
 						text11 = Support.JuniperBeacon.ksb(new string[]
@@ -217,26 +217,26 @@ namespace PellaLio.Admin
 					text10, Support.ResourceStrings.ReadString(19457),
 					Support.LumenRelay.kub(items_nm), Support.ResourceStrings.ReadString(14401),
 					Support.InstanceHolder01.owr(this.txtmadatban), Support.ResourceStrings.ReadString(14401),
-					Support.PinePort.kmz(ref num), Support.ResourceStrings.ReadString(14401),
-					Support.PinePort.kmz(ref num2), Support.ResourceStrings.ReadString(14401),
-					Support.PinePort.kmz(ref num3), Support.ResourceStrings.ReadString(14431)
+					Library.Convertdouble2string(ref num), Support.ResourceStrings.ReadString(14401),
+					Library.Convertdouble2string(ref num2), Support.ResourceStrings.ReadString(14401),
+					Library.Convertdouble2string(ref num3), Support.ResourceStrings.ReadString(14431)
 				});
 				string item = text11;
 				text11 = Support.JuniperBeacon.ksb(new string[]
 				{
 					item, Support.ResourceStrings.ReadString(14436),
-					Support.PinePort.kmz(ref num4), Support.ResourceStrings.ReadString(14401),
-					Support.PinePort.kmz(ref num5), Support.ResourceStrings.ReadString(14401),
-					Support.PinePort.kmz(ref num9), Support.ResourceStrings.ReadString(14401),
-					Support.PinePort.kmz(ref num6), Support.ResourceStrings.ReadString(14431)
+					Library.Convertdouble2string(ref num4), Support.ResourceStrings.ReadString(14401),
+					Library.Convertdouble2string(ref num5), Support.ResourceStrings.ReadString(14401),
+					Library.Convertdouble2string(ref num9), Support.ResourceStrings.ReadString(14401),
+					Library.Convertdouble2string(ref num6), Support.ResourceStrings.ReadString(14431)
 				});
 				item = text11;
 				text11 = Support.JuniperBeacon.ksb(new string[]
 				{
 					item, Support.ResourceStrings.ReadString(14436),
-					Support.PinePort.kmz(ref num7), Support.ResourceStrings.ReadString(19480),
-					Support.PinePort.kmz(ref num8), Support.ResourceStrings.ReadString(19480),
-					Support.PinePort.kmz(ref num8), Support.ResourceStrings.ReadString(14431)
+					Library.Convertdouble2string(ref num7), Support.ResourceStrings.ReadString(19480),
+					Library.Convertdouble2string(ref num8), Support.ResourceStrings.ReadString(19480),
+					Library.Convertdouble2string(ref num8), Support.ResourceStrings.ReadString(14431)
 				});
 				item = text11;
 				DateTime ngaylap = Support.DeltaCell.lcv(this.dt_ngaylap);
@@ -269,7 +269,7 @@ namespace PellaLio.Admin
 							text13, Support.ResourceStrings.ReadString(19855),
 							Support.InstanceHolder01.owr(this.txtmadatban), Support.ResourceStrings.ReadString(14401),
 							ChuanHoaChuoi(Support.InstanceHolder01.owr(this.TxtPaymentNote)), Support.ResourceStrings.ReadString(14443),
-							Support.PinePort.kmz(ref num7), Support.ResourceStrings.ReadString(14431)
+							Library.Convertdouble2string(ref num7), Support.ResourceStrings.ReadString(14431)
 						});
 						text13 = text11;
 						text11 = Support.JuniperBeacon.ksb(new string[]
