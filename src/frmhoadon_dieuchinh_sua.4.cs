@@ -115,9 +115,9 @@ namespace PellaLio.Admin
 					discountValue += Math.Round(totalWithVatFee * discountPercent / Constants.ReadDouble(80036), Constants.ReadConstant(80044));
 					formName = this.Name;
 					sql = ResourceStrings.ReadString(18995) + ResourceStrings.ReadString(95990);
-					sql = sql + ResourceStrings.ReadString(19457) + LumenRelay.ToSqlText(formName) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + subtotal.ToString() + ResourceStrings.ReadString(14401) + vatAmount.ToString() + ResourceStrings.ReadString(14401) + serviceFee.ToString() + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(14436) + totalWithVatFee.ToString() + ResourceStrings.ReadString(14401) + discountPercent.ToString() + ResourceStrings.ReadString(14401) + discountValue.ToString() + ResourceStrings.ReadString(14401) + discountedAmount.ToString() + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(14436) + voucherAmount.ToString() + ResourceStrings.ReadString(19480) + amountPaid.ToString() + ResourceStrings.ReadString(19480) + amountPaid.ToString() + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(19457) + LumenRelay.ToSqlText(formName) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + subtotal.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + vatAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + serviceFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(14436) + totalWithVatFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountPercent.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountValue.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountedAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(14436) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(19480) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(19480) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 					sql = sql + ResourceStrings.ReadString(14436) + dt_ngaylap.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmanv.Text) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(96232);
 					CommandSecondary = new SqlCommand(sql, ConnectionSecondary, transaction);
 					CommandSecondary.ExecuteNonQuery();
@@ -132,7 +132,7 @@ namespace PellaLio.Admin
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString() + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 							voucherSql = voucherSql + ResourceStrings.ReadString(20208) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14443) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandSecondary = new SqlCommand(voucherSql, ConnectionSecondary, transaction);
 							CommandSecondary.ExecuteNonQuery();
@@ -198,10 +198,10 @@ namespace PellaLio.Admin
 					discountValue = Constants.ReadDouble(80456);
 					discountValue += Math.Round(totalWithVatFee * discountPercent / Constants.ReadDouble(80464), Constants.ReadConstant(80472));
 					staffName = LumenRelay.ToSqlText(txthotennv.Text) + ResourceStrings.ReadString(20338) + LumenRelay.ToSqlText(txtmanv.Text) + ResourceStrings.ReadString(20343);
-					sql = ResourceStrings.ReadString(20346) + subtotal.ToString() + ResourceStrings.ReadString(20437) + vatAmount.ToString() + ResourceStrings.ReadString(20462) + serviceFee.ToString() + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(20493) + totalWithVatFee.ToString() + ResourceStrings.ReadString(20534) + discountPercent.ToString() + ResourceStrings.ReadString(20567) + discountValue.ToString() + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(20600) + discountedAmount.ToString() + ResourceStrings.ReadString(20643) + voucherAmount.ToString() + ResourceStrings.ReadString(20668) + amountPaid.ToString() + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(20725) + amountPaid.ToString() + ResourceStrings.ReadString(20815) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(20840) + staffName + ResourceStrings.ReadString(20867) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(2662);
+					sql = ResourceStrings.ReadString(20346) + subtotal.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20437) + vatAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20462) + serviceFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(20493) + totalWithVatFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20534) + discountPercent.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20567) + discountValue.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(20600) + discountedAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20643) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20668) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(20725) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20815) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(20840) + staffName + ResourceStrings.ReadString(20867) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(2662);
 					CommandTertiary = new SqlCommand(sql, ConnectionTertiary, transaction);
 					CommandTertiary.ExecuteNonQuery();
 					canSave = (TxtOrderNote.Text == "" ? 1 : 0) == Constants.ReadConstant(80624);
@@ -215,7 +215,7 @@ namespace PellaLio.Admin
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString() + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 							voucherSql = voucherSql + ResourceStrings.ReadString(20208) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14443) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandTertiary = new SqlCommand(voucherSql, ConnectionTertiary, transaction);
 							CommandTertiary.ExecuteNonQuery();
