@@ -50,15 +50,15 @@ namespace PellaLio.Admin
 					if (!canSave)
 					{
 						statusSql = ResourceStrings.ReadString(19532) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431);
-						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + LumenRelay.ToSqlText(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
+						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
 						CommandMain = new SqlCommand(statusSql, ConnectionMain, transaction);
 						CommandMain.ExecuteNonQuery();
 						canSave = (TxtPaymentNote.Text == "" ? 1 : 0) == Constants.ReadConstant(79836);
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
-							voucherSql = voucherSql + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandMain = new SqlCommand(voucherSql, ConnectionMain, transaction);
 							CommandMain.ExecuteNonQuery();
 						}
@@ -125,15 +125,15 @@ namespace PellaLio.Admin
 					if (!canSave)
 					{
 						statusSql = ResourceStrings.ReadString(19532) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431);
-						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + LumenRelay.ToSqlText(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
+						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
 						CommandSecondary = new SqlCommand(statusSql, ConnectionSecondary, transaction);
 						CommandSecondary.ExecuteNonQuery();
 						canSave = (TxtPaymentNote.Text == "" ? 1 : 0) == Constants.ReadConstant(80256);
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
-							voucherSql = voucherSql + ResourceStrings.ReadString(20208) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14443) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(20208) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14443) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandSecondary = new SqlCommand(voucherSql, ConnectionSecondary, transaction);
 							CommandSecondary.ExecuteNonQuery();
 						}
@@ -208,15 +208,15 @@ namespace PellaLio.Admin
 					if (!canSave)
 					{
 						statusSql = ResourceStrings.ReadString(19532) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431);
-						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + LumenRelay.ToSqlText(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
+						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
 						CommandTertiary = new SqlCommand(statusSql, ConnectionTertiary, transaction);
 						CommandTertiary.ExecuteNonQuery();
 						canSave = (TxtPaymentNote.Text == "" ? 1 : 0) == Constants.ReadConstant(80656);
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
-							voucherSql = voucherSql + ResourceStrings.ReadString(20208) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14443) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(20208) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14443) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandTertiary = new SqlCommand(voucherSql, ConnectionTertiary, transaction);
 							CommandTertiary.ExecuteNonQuery();
 						}
