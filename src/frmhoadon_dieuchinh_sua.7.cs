@@ -195,13 +195,13 @@ namespace PellaLio.Admin
                     dgvOrderItems.CurrentRow.Cells[ResourceStrings.ReadString(15592)].Value = Math.Round(_soluong * _dongia + (_tien_tyle1 + _tien_tyle2), Constants.ReadConstant(82460));
                     double _tongcong = Convert.ToDouble(Convert.ToString(dgvOrderItems[ResourceStrings.ReadString(15592), e.RowIndex].Value));
 
-                    string sql7 = ResourceStrings.ReadString(24476) + _soluong.ToString()
+                    string sql7 = ResourceStrings.ReadString(24476) + Library.Convertdouble2string(ref _soluong)
                         + ResourceStrings.ReadString(24543) + ChuanHoaChuoi(_noidung)
-                        + ResourceStrings.ReadString(24560) + _tien_tyle1.ToString()
+                        + ResourceStrings.ReadString(24560) + Library.Convertdouble2string(ref _tien_tyle1)
                         + ResourceStrings.ReadString(14431);
-                    sql7 = sql7 + ResourceStrings.ReadString(24585) + _tien_tyle2.ToString()
-                        + ResourceStrings.ReadString(24606) + _thanhtien.ToString()
-                        + ResourceStrings.ReadString(97387) + _tongcong.ToString()
+                    sql7 = sql7 + ResourceStrings.ReadString(24585) + Library.Convertdouble2string(ref _tien_tyle2)
+                        + ResourceStrings.ReadString(24606) + Library.Convertdouble2string(ref _thanhtien)
+                        + ResourceStrings.ReadString(97387) + Library.Convertdouble2string(ref _tongcong)
                         + ResourceStrings.ReadString(24735) + ChuanHoaChuoi(Convert.ToString(_ma))
                         + "";
                     commandTax = new SqlCommand(sql7, connectionPrice, thamchieu);
