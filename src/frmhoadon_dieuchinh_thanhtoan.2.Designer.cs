@@ -361,7 +361,7 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(14436),
                 InstanceHolder01.GetText(txtmahoadon),
                 ResourceStrings.ReadString(195402),
-                InstanceHolder01.GetText(detailBoxTwo),
+                EscapeSqlValue(InstanceHolder01.GetText(detailBoxTwo)),
                 ResourceStrings.ReadString(11466));
             RunCommand(text, transaction);
         }
