@@ -330,7 +330,7 @@ namespace PellaLio.Admin
         private string BuildDebtHeader(int lengthId, string prefix, ref double debt)
         {
             string customer = InstanceHolder01.GetText(txtmakh);
-            string debtText = PinePort.FormatNumber(ref debt);
+            string debtText = Library.Convertdouble2string(ref debt);
             DateTime debtDate = DeltaCell.ToDate(dt_ngayghino);
             return BuildText(lengthId,
                 prefix,
@@ -404,7 +404,7 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(14401),
                 FjordAnchor.Format(ref dt_server, ResourceStrings.ReadString(14410)),
                 ResourceStrings.ReadString(14401),
-                PinePort.FormatNumber(ref paid),
+                Library.Convertdouble2string(ref paid),
                 ResourceStrings.ReadString(14431));
             text = BuildText(secondId,
                 text,
@@ -420,9 +420,9 @@ namespace PellaLio.Admin
         {
             string text = BuildText(lengthId,
                 ResourceStrings.ReadString(195581),
-                PinePort.FormatNumber(ref customerPaid),
+                Library.Convertdouble2string(ref customerPaid),
                 ResourceStrings.ReadString(45574),
-                PinePort.FormatNumber(ref debt),
+                Library.Convertdouble2string(ref debt),
                 ResourceStrings.ReadString(14431));
             text = VioletMarker.Concat(text, ResourceStrings.ReadString(conditionId), InstanceHolder01.GetText(txtmahoadon), ResourceStrings.ReadString(2662));
             RunCommand(text, transaction);
@@ -451,9 +451,9 @@ namespace PellaLio.Admin
             return BuildText(lengthId,
                 prefix,
                 ResourceStrings.ReadString(196716),
-                PinePort.FormatNumber(ref amount),
+                Library.Convertdouble2string(ref amount),
                 ResourceStrings.ReadString(196735),
-                PinePort.FormatNumber(ref discount),
+                Library.Convertdouble2string(ref discount),
                 ResourceStrings.ReadString(34249),
                 InstanceHolder01.GetText(txtmahoadon),
                 ResourceStrings.ReadString(2662));
@@ -464,16 +464,16 @@ namespace PellaLio.Admin
         {
             string text = BuildText(firstId,
                 ResourceStrings.ReadString(195581),
-                PinePort.FormatNumber(ref total),
+                Library.Convertdouble2string(ref total),
                 ResourceStrings.ReadString(45574),
-                PinePort.FormatNumber(ref change),
+                Library.Convertdouble2string(ref change),
                 ResourceStrings.ReadString(2662));
             text = BuildText(secondId,
                 text,
                 ResourceStrings.ReadString(noteId),
                 InstanceHolder01.GetText(noteBox),
                 ResourceStrings.ReadString(196675),
-                PinePort.FormatNumber(ref detailValue),
+                Library.Convertdouble2string(ref detailValue),
                 ResourceStrings.ReadString(14431));
             text = BuildAmountDetail(thirdId, text, ref amount, ref discount);
             RunCommand(text, transaction);
@@ -486,7 +486,7 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(noteId),
                 InstanceHolder01.GetText(noteBox),
                 ResourceStrings.ReadString(196675),
-                PinePort.FormatNumber(ref detailValue),
+                Library.Convertdouble2string(ref detailValue),
                 ResourceStrings.ReadString(14431));
             text = BuildAmountDetail(secondId, text, ref amount, ref discount);
             RunCommand(text, transaction);
