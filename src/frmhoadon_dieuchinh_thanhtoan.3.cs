@@ -195,7 +195,10 @@ namespace PellaLio.Admin
             {
                 dt.get_error(Connection, dt.get_msg_error(eAdd), nn.get_text(dt.l_getErr(eAdd)));
                 DialogResult rs = nh.get_connect(dt.get_msg_error(eAdd), ResourceStrings.ReadString(19876));
-                objtran.Rollback();
+                if (objtran.Connection != null)
+                {
+                    objtran.Rollback();
+                }
             }
             finally
             {
