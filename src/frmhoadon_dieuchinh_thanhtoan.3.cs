@@ -34,7 +34,7 @@ namespace PellaLio.Admin
                         {
                             string sqlIn;
                             sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + doubtien + ResourceStrings.ReadString(14431)
-                                + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + sideBoxTwo.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
+                                + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
@@ -43,7 +43,7 @@ namespace PellaLio.Admin
                         {
                             string sqlIn;
                             sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + doubtien + ResourceStrings.ReadString(14431)
-                                + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + sideBoxTwo.Text + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
+                                + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
@@ -58,7 +58,7 @@ namespace PellaLio.Admin
                         sqlbl = sqlbl + ResourceStrings.ReadString(195339);
                         sqlbl = sqlbl + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dthungan + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtthungan.Text + ResourceStrings.ReadString(14401) + txtmanv_baolanh.Text + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(14436) + txtmahoadon.Text + ResourceStrings.ReadString(195402) + detailBoxTwo.Text + ResourceStrings.ReadString(11466);
+                            + ResourceStrings.ReadString(14436) + txtmahoadon.Text + ResourceStrings.ReadString(195402) + EscapeSqlValue(detailBoxTwo.Text) + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlbl, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                         double dtienno = Convert.ToDouble(amountDueBox.Text.Split('/')[0]);
@@ -91,7 +91,7 @@ namespace PellaLio.Admin
                         {
                             string sqlIn;
                             sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + doubtien + ResourceStrings.ReadString(14431)
-                                + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + sideBoxTwo.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
+                                + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
@@ -100,7 +100,7 @@ namespace PellaLio.Admin
                         {
                             string sqlIn;
                             sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + doubtien + ResourceStrings.ReadString(14431)
-                                + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + sideBoxTwo.Text + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
+                                + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
@@ -115,7 +115,7 @@ namespace PellaLio.Admin
                         sqlbl = sqlbl + ResourceStrings.ReadString(196048);
                         sqlbl = sqlbl + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dthungan + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtthungan.Text + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(196188) + remarkBox.Text + ResourceStrings.ReadString(14401) + creditBox.Text + ResourceStrings.ReadString(14401) + extraBox.Text + ResourceStrings.ReadString(14401) + debtBox.Text + ResourceStrings.ReadString(14401) + txtmanv_baolanh_kh.Text + ResourceStrings.ReadString(11466);
+                            + ResourceStrings.ReadString(196188) + EscapeSqlValue(remarkBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(creditBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(extraBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(debtBox.Text) + ResourceStrings.ReadString(14401) + txtmanv_baolanh_kh.Text + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlbl, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                         double dtienno = Convert.ToDouble(amountDueBox.Text.Split('/')[0]);
@@ -149,7 +149,7 @@ namespace PellaLio.Admin
                     {
                         string sqlIn;
                         sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + doubtien + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + sideBoxTwo.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
+                            + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
@@ -158,7 +158,7 @@ namespace PellaLio.Admin
                     {
                         string sqlIn;
                         sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + doubtien + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + sideBoxTwo.Text + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
+                            + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                         auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
