@@ -33,7 +33,7 @@ namespace PellaLio.Admin
                         if (dt3.Rows.Count <= 0)
                         {
                             string sqlIn;
-                            sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + doubtien + ResourceStrings.ReadString(14431)
+                            sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
@@ -42,28 +42,28 @@ namespace PellaLio.Admin
                         else
                         {
                             string sqlIn;
-                            sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + doubtien + ResourceStrings.ReadString(14431)
+                            sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
                         }
                         string sqla;
-                        sqla = ResourceStrings.ReadString(198111) + doubtien + ResourceStrings.ReadString(198188) + dtkhtra + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(198215) + dthungan + ResourceStrings.ReadString(198234) + txtmadatban.Text + "";
+                        sqla = ResourceStrings.ReadString(198111) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(198188) + Library.Convertdouble2string(ref dtkhtra) + ResourceStrings.ReadString(14431)
+                            + ResourceStrings.ReadString(198215) + Library.Convertdouble2string(ref dthungan) + ResourceStrings.ReadString(198234) + txtmadatban.Text + "";
                         auxCommand = new SqlCommand(sqla, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                         string sqlbl;
                         sqlbl = ResourceStrings.ReadString(195143);
                         sqlbl = sqlbl + ResourceStrings.ReadString(195339);
-                        sqlbl = sqlbl + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dthungan + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431)
+                        sqlbl = sqlbl + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref dthungan) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtthungan.Text + ResourceStrings.ReadString(14401) + txtmanv_baolanh.Text + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + txtmahoadon.Text + ResourceStrings.ReadString(195402) + EscapeSqlValue(detailBoxTwo.Text) + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlbl, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                         double dtienno = Convert.ToDouble(amountDueBox.Text.Split('/')[0]);
                         string sqln;
-                        sqln = ResourceStrings.ReadString(195445) + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + dtkhtra + ResourceStrings.ReadString(14431)
+                        sqln = ResourceStrings.ReadString(195445) + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref dtkhtra) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmanhanvienchamsoc.Text + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqln, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
@@ -90,7 +90,7 @@ namespace PellaLio.Admin
                         if (dt3.Rows.Count <= 0)
                         {
                             string sqlIn;
-                            sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + doubtien + ResourceStrings.ReadString(14431)
+                            sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
@@ -99,28 +99,28 @@ namespace PellaLio.Admin
                         else
                         {
                             string sqlIn;
-                            sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + doubtien + ResourceStrings.ReadString(14431)
+                            sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
                         }
                         string sqla;
-                        sqla = ResourceStrings.ReadString(198111) + doubtien + ResourceStrings.ReadString(198188) + dtkhtra + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(198215) + dthungan + ResourceStrings.ReadString(198234) + txtmadatban.Text + "";
+                        sqla = ResourceStrings.ReadString(198111) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(198188) + Library.Convertdouble2string(ref dtkhtra) + ResourceStrings.ReadString(14431)
+                            + ResourceStrings.ReadString(198215) + Library.Convertdouble2string(ref dthungan) + ResourceStrings.ReadString(198234) + txtmadatban.Text + "";
                         auxCommand = new SqlCommand(sqla, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                         string sqlbl;
                         sqlbl = ResourceStrings.ReadString(195842);
                         sqlbl = sqlbl + ResourceStrings.ReadString(196048);
-                        sqlbl = sqlbl + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dthungan + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431)
+                        sqlbl = sqlbl + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref dthungan) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtthungan.Text + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(196188) + EscapeSqlValue(remarkBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(creditBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(extraBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(debtBox.Text) + ResourceStrings.ReadString(14401) + txtmanv_baolanh_kh.Text + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlbl, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                         double dtienno = Convert.ToDouble(amountDueBox.Text.Split('/')[0]);
                         string sqln;
-                        sqln = ResourceStrings.ReadString(195445) + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + dtkhtra + ResourceStrings.ReadString(14431)
+                        sqln = ResourceStrings.ReadString(195445) + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref dtkhtra) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmanhanvienchamsoc.Text + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqln, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
@@ -148,7 +148,7 @@ namespace PellaLio.Admin
                     if (dt3.Rows.Count <= 0)
                     {
                         string sqlIn;
-                        sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + doubtien + ResourceStrings.ReadString(14431)
+                        sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
@@ -157,20 +157,20 @@ namespace PellaLio.Admin
                     else
                     {
                         string sqlIn;
-                        sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + doubtien + ResourceStrings.ReadString(14431)
+                        sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                         auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                     }
                     string sqla;
-                    sqla = ResourceStrings.ReadString(198111) + doubtien + ResourceStrings.ReadString(198188) + dtkhtra + ResourceStrings.ReadString(14431)
-                        + ResourceStrings.ReadString(198215) + dthungan + ResourceStrings.ReadString(198234) + txtmadatban.Text + "";
+                    sqla = ResourceStrings.ReadString(198111) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(198188) + Library.Convertdouble2string(ref dtkhtra) + ResourceStrings.ReadString(14431)
+                        + ResourceStrings.ReadString(198215) + Library.Convertdouble2string(ref dthungan) + ResourceStrings.ReadString(198234) + txtmadatban.Text + "";
                     auxCommand = new SqlCommand(sqla, auxConnection, objtran);
                     auxCommand.ExecuteNonQuery();
                     double dtienno = Convert.ToDouble(amountDueBox.Text.Split('/')[0]);
                     string sqln;
-                    sqln = ResourceStrings.ReadString(195445) + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + dtkhtra + ResourceStrings.ReadString(14431)
+                    sqln = ResourceStrings.ReadString(195445) + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref dtkhtra) + ResourceStrings.ReadString(14431)
                         + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmanhanvienchamsoc.Text + ResourceStrings.ReadString(11466);
                     auxCommand = new SqlCommand(sqln, auxConnection, objtran);
                     auxCommand.ExecuteNonQuery();
