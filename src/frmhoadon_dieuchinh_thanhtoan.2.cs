@@ -244,7 +244,6 @@ namespace PellaLio.Admin
             {
                 if (!extraCheck1.Checked)
                 {
-                    extraCheck2.Checked = false;
                     detailPanel.Enabled = false;
                     extraPanel.Enabled = false;
                 }
@@ -288,7 +287,6 @@ namespace PellaLio.Admin
             {
                 if (!ChkHideSections.Checked)
                 {
-                    ChkShowDebtPanel.Checked = false;
                     GrpPaymentDetails.Visible = true;
                     GrpDebtDetails.Visible = true;
                 }
