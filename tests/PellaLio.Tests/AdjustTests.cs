@@ -196,6 +196,28 @@ namespace PellaLio.Tests
             Assert.Equal(DBNull.Value, Value("SELECT Statusban FROM HoaDonBan WHERE Mahoadon = @p0", bill));
         }
 
+        // A bill number and its date cancel that bill only: another take-out bill of the same date stays as it was.
+        [Fact]
+        public void CancellingAnInvoiceLeavesTheOtherTakeOutInvoicesOfItsDate()
+        {
+            string key = Key(), booking = "DB" + key, bill = "HD" + key, other = "HO" + key, day = "2031-07-15";
+            Run("INSERT INTO HoaDonBan (Mahoadon, Soban, Ngayban) VALUES (@p0, @p1, @p2)", bill, booking, day);
+            Run("INSERT INTO HoaDonBan (Mahoadon, Soban, Ngayban) VALUES (@p0, 'Take Out', @p1)", other, day);
+            Edit(booking, edit =>
+            {
+                Ui.Field<Control>(edit, "invoiceCodeBox").Text = bill;
+                Ui.While<frmhoadon_dieuchinh_huybill>(() => edit.btnhuybill.PerformClick(), hb =>
+                {
+                    Ui.Type(hb, "txtdatban", day);
+                    Ui.Type(hb, "txtmaql", "QL" + key);
+                    Ui.Type(hb, "txtpx", "Khách đổi ý");
+                    Assert.Empty(Ui.Click(hb, "btoke"));
+                });
+            });
+            Assert.Equal("Cancel", Value("SELECT Statusban FROM HoaDonBan WHERE Mahoadon = @p0", bill));
+            Assert.Equal(DBNull.Value, Value("SELECT Statusban FROM HoaDonBan WHERE Mahoadon = @p0", other));
+        }
+
         // Job 7: the row menu's confirmation item (OpenStaffConfirmDialog) opens the staff confirmation for the edit's booking;
         // a finger on the reader names the staff member who confirms the ticked registrations. The order lines are reloaded
         // afterwards (hidden: its error).
