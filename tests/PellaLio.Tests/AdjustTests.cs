@@ -284,6 +284,23 @@ namespace PellaLio.Tests
             Assert.Equal(ConnectionState.Closed, connection.State);
         }
 
+        // The grid's Delete key asks first; with no line listed (the Load's order-line query is hidden) it only says so.
+        // The transaction it opened does not stay behind: another save goes through at once.
+        [Fact]
+        public void DeletingWithNoLineListedLeavesOtherSavesFree()
+        {
+            string key = Key();
+            List<string> shown = null;
+            Edit(Key("DB"), edit =>
+            {
+                DataGridView lines = Ui.Field<DataGridView>(edit, "dgvOrderItems");
+                shown = Ui.Answering(edit, () => Ui.Raise(lines, "OnKeyDown", new KeyEventArgs(Keys.Delete)), ask => Ui.Press(ask, "OK"));
+                Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, @p1)", "NV" + key, "Nhân viên " + key);
+            });
+            Assert.Equal(new[] { "" }, shown);
+            Assert.Equal("Nhân viên " + key, Value("SELECT TENNV FROM NHANVIEN WHERE MANV = @p0", "NV" + key));
+        }
+
         // Job 9: the add and remove buttons (ToggleAddOrEditMode, ToggleRemoveMode) first look the booking up with a hidden
         // query: the server refuses it and the error reaches the program's handler, so neither the saves and prints nor the
         // payment dialog (frmhoadon_dieuchinh_thanhtoan) are reached.
