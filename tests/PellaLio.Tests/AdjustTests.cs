@@ -397,6 +397,46 @@ namespace PellaLio.Tests
                 });
         }
 
+        // A point typed into the paid amount is cut off like the rest of the decimals, with no error; a second digit
+        // typed into the reception amount after its reformatting goes before the decimals.
+        [Fact]
+        public void ThePaymentsAmountsTakeAPointAndASecondDigit()
+        {
+            using (frmhoadon_dieuchinh_thanhtoan tt = PaymentDialog(Key(), "1500000"))
+                Modal(tt, () =>
+                {
+                    using (DialogGuard guard = new DialogGuard(tt))
+                    {
+                        tt.txtkhachtra_vietnam.Text = "1000.";
+                        Assert.Empty(guard.Captions);
+                    }
+                    Assert.Equal(1000, Convert.ToDouble(tt.txtkhachtra_vietnam.Text));
+                    tt.txttientiepkhach.Text = "1";
+                    tt.txttientiepkhach.SelectedText = "2";
+                    Assert.Equal(12, Convert.ToDouble(tt.txttientiepkhach.Text));
+                });
+        }
+
+        // The payment's two pairs of options exclude each other: the one ticked stays ticked and clears the other
+        // (hide-sections starts ticked).
+        [Fact]
+        public void ThePaymentsOptionsKeepTheOneTicked()
+        {
+            using (frmhoadon_dieuchinh_thanhtoan tt = PaymentDialog(Key(), "1500000"))
+                Modal(tt, () =>
+                {
+                    CheckBox one = Ui.Field<CheckBox>(tt, "extraCheck1"), two = Ui.Field<CheckBox>(tt, "extraCheck2");
+                    CheckBox hide = Ui.Field<CheckBox>(tt, "ChkHideSections"), debt = Ui.Field<CheckBox>(tt, "ChkShowDebtPanel");
+                    List<string> ticked = new List<string>();
+                    foreach (CheckBox box in new[] { two, one, two, debt, hide })
+                    {
+                        box.Checked = true;
+                        ticked.Add(string.Join(" ", new[] { one, two, hide, debt }.Where(b => b.Checked).Select(b => b.Name)));
+                    }
+                    Assert.Equal(new[] { "extraCheck2 ChkHideSections", "extraCheck1 ChkHideSections", "extraCheck2 ChkHideSections", "extraCheck2 ChkShowDebtPanel", "extraCheck2 ChkHideSections" }, ticked);
+                });
+        }
+
         #region helpers
         /// <summary>Clicks the button the screen keeps in that field (its name is hidden); returns the captions of the dialogs it opened.</summary>
         internal static List<string> Press(Form form, string field)
