@@ -1489,7 +1489,7 @@ namespace PellaLio.Admin
             ResourceStrings.ReadString(14380),
             this.txtMaQuay.Text,
             ResourceStrings.ReadString(14401),
-            this.txtmanv.Text,
+            this.txtmanv.Text.Replace("'", "''"),
             ResourceStrings.ReadString(14401),
             this.TxtFromDate.Value.ToString(ResourceStrings.ReadString(8695)),
             ResourceStrings.ReadString(14401),
