@@ -244,6 +244,39 @@ namespace PellaLio.Tests
             Assert.Equal(user, Convert.ToInt32(Rows("SELECT status FROM booking_Plan WHERE ID = @p0", plan).Rows[0][0]));
         }
 
+        // The ticked row is a day of a plan (booking_date): the confirmation closes that day's plan (id_plan).
+        [Fact]
+        public void ConfirmingADayClosesItsOwnPlan()
+        {
+            int user = Math.Abs(Guid.NewGuid().GetHashCode() % 100000) + 300000;
+            string finger = "FINGER-" + Key();
+            int plan = AddPlan((900000 + user).ToString(), user, finger), day = -plan;
+            Run("UPDATE booking_date SET ID = @p0 WHERE ID = @p1", day, plan);
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", finger);
+            try
+            {
+                using (frmbookingban_quanly_xacnhan form = new frmbookingban_quanly_xacnhan())
+                {
+                    using (new DialogGuard(form))
+                    {
+                        form.Show();
+                        for (int i = 0; i < 50 && Ui.Find<Control>(form, "txtTrangThai").Text == ""; i++)
+                        {
+                            Application.DoEvents();
+                            System.Threading.Thread.Sleep(20);
+                        }
+                    }
+                    Tick(Ui.Find<DataGridViewX>(form, "dgvDanhSach"), "ID_booking", day.ToString(), "check");
+                    Assert.Empty(Ui.Click(form, "btnXacnhan"));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+            }
+            Assert.Equal(user, Convert.ToInt32(Value("SELECT status FROM booking_Plan WHERE ID = @p0", plan)));
+        }
+
         [Fact]
         public void ClosingBookingsNeedsTheManagersFinger()
         {
