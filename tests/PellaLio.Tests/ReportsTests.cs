@@ -284,6 +284,31 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void CounterReportAdjustmentButtonTreatsEveryListedVoucher()
+        {
+            DateTime day = new DateTime(2035, 10, 10);
+            string[] codes = { "XB-R2", "XB-R3" };
+            foreach (string code in codes)
+            {
+                Run("INSERT INTO XUATBANVE (SOCHUNGTU, MAKH, TENKH, NT, TG, SD, NGAY, GIO, XOA) VALUES (@p0, 'KH1', N'Khách một', 10, 25000, 250000, @p1, @p1, 0)", code, day);
+                Run("INSERT INTO LICHSUKH (CHUNGTU) VALUES (@p0)", code);
+            }
+            frmbaocaoquay_dieuchinh form = new frmbaocaoquay_dieuchinh();
+            form.TAIKHOAN = "admin";
+            Ui.InTab(form, host);
+            Day(form, "T0", day);
+            Day(form, "T1", day);
+            Ui.Click(form, "CLOSE");
+            // The panel's own "create adjustment" button, not the small one.
+            Assert.Single(ClickAnswering(form, "dieuchinh", DialogResult.OK));
+            foreach (string code in codes)
+            {
+                Assert.Equal(1, Convert.ToInt32(Value("SELECT XOA FROM XUATBANVE WHERE SOCHUNGTU = @p0", code)));
+                Assert.Equal(0, Db.Rows("SELECT * FROM LICHSUKH WHERE CHUNGTU = @p0", code).Rows.Count);
+            }
+        }
+
+        [Fact]
         public void StaffRevenueReportShowsTheSaleDaysFigures()
         {
             DateTime day = new DateTime(2036, 1, 20);
