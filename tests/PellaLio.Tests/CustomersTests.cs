@@ -381,6 +381,30 @@ namespace PellaLio.Tests
             Assert.Equal(100000.0, Convert.ToDouble(gift.Rows[0]["thanhtien"]));
         }
 
+        // A value typed over the one given is kept as a number, so the save takes it and its total.
+        [Fact]
+        public void AGiftRecordTakesATypedValue()
+        {
+            string id = Key("QT"), makh = Key("KH");
+            Run("INSERT INTO tbl_khachhang (makh, tenkh, sodienthoai) VALUES (@p0, N'Khách quà', '0912')", makh);
+            frmkhachhang_quatang_sua sua = new frmkhachhang_quatang_sua();
+            sua.txtmakh_quatang.Text = id;
+            sua.txtmakh.Text = makh;
+            sua.txttrigia.Text = "50000";
+            sua.txtsoluong.Text = "2";
+            sua.txtmanhanvien.Text = "NV01";
+            Answer(() => sua.ShowDialog(), dialog =>
+            {
+                if (dialog != sua)
+                    return;
+                sua.txttrigia.Text = "60000";
+                Click(dialog, "btn_save");
+            });
+            DataTable gift = Rows("SELECT trigia, thanhtien FROM tbl_khachhang_quatang WHERE id = @p0", id);
+            Assert.Equal(60000.0, Convert.ToDouble(gift.Rows[0]["trigia"]));
+            Assert.Equal(120000.0, Convert.ToDouble(gift.Rows[0]["thanhtien"]));
+        }
+
         [Fact]
         public void ACustomerIsMovedToTheAnhSangToiList()
         {
