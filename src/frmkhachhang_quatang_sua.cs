@@ -304,7 +304,7 @@ namespace PellaLio.Admin
 					int num = text.IndexOf(',');
 					if (num != -1)
 					{
-						string fraction = text.Substring(num + 1, 3);
+						string fraction = text.Substring(num + 1);
 					}
 					double num3 = Convert.ToDouble(txtthanhtien.Text.Trim('\n'));
 					_Billno = false;
