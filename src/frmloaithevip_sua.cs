@@ -103,10 +103,20 @@ namespace PellaLio.Admin
         /// </summary>
         private void scanDatatuStudent()
         {
-            conn_them = clsKetNoi.KetNoi();
-            conn_them.Open();
             SqlTransaction myTransaction;
-            myTransaction = conn_them.BeginTransaction();
+            try
+            {
+                conn_them = clsKetNoi.KetNoi();
+                conn_them.Open();
+                myTransaction = conn_them.BeginTransaction();
+            }
+            catch (Exception ex)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show(ex.ToString(), "Report");
+                if (conn_them != null)
+                    conn_them.Dispose();
+                return;
+            }
             try
             {
                 string strCMD;
