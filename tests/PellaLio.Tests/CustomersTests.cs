@@ -650,5 +650,50 @@ namespace PellaLio.Tests
             Assert.Equal(20000.0, Convert.ToDouble(voucher.Rows[0]["SOTIEN"]));
             Assert.Equal(60000.0, Convert.ToDouble(voucher.Rows[0]["PHUTHUHAPHAI"]));
         }
+
+        // The gift catalogue's dialogs, which nothing opens: the add (frmquatang_them) writes a service group row, the
+        // edit (frmquatang_sua, filled by its caller) saves the gift.
+        [Fact]
+        public void AServiceIsAddedFromTheGiftDialog()
+        {
+            string ten = Key("Dịch vụ ");
+            using (frmquatang_them them = new frmquatang_them())
+            {
+                Answer(() => them.Show());
+                Ui.Type(them, "txtdonv", ten);
+                Ui.Type(them, "txtDonGia", "150000");
+                Ui.Type(them, "txtGhiChu", "Ghi chú");
+                Assert.Empty(Answer(() => Click(them, "buttonX1")));
+            }
+            DataRow row = Rows("SELECT kydinh, phi_trigiado, ghichu FROM nhomkydinhtt WHERE tenkydinh = @p0", ten).Rows[0];
+            Assert.StartsWith("QT", Convert.ToString(row["kydinh"]));
+            Assert.Equal(150000.0, Convert.ToDouble(row["phi_trigiado"]));
+            Assert.Equal("Ghi chú", row["ghichu"]);
+        }
+
+        [Fact]
+        public void AnEditedGiftKeepsItsUnitAndTheTypedPrice()
+        {
+            string ma = Key("QT"), dvt = Key("DV");
+            // A unit listed before the gift's, so the gift's is not the first offered.
+            Run("INSERT INTO cmdvt (mdvt, tdvt) VALUES (@p0, N'Cái')", Key("A"));
+            Run("INSERT INTO cmdvt (mdvt, tdvt) VALUES (@p0, N'Hộp')", dvt);
+            Run("INSERT INTO cmqt (maqt, tenqt, mdvt, gia) VALUES (@p0, N'Quà', @p1, 1000)", ma, dvt);
+            using (frmquatang_sua sua = new frmquatang_sua())
+            {
+                sua.txtCode.Text = ma;
+                sua.txtName.Text = "Quà lớn";
+                Answer(() => sua.Show());
+                // The unit list opened and closed without a choice.
+                Ui.Raise(sua.cmbUnit, "OnDropDown", EventArgs.Empty);
+                // A digit typed after the formatted price.
+                sua.txtPrice.Text = "1500";
+                sua.txtPrice.Text += "0";
+                Assert.Empty(Answer(() => Click(sua, "btnDongY")));
+            }
+            DataRow gift = Rows("SELECT mdvt, gia FROM cmqt WHERE maqt = @p0", ma).Rows[0];
+            Assert.Equal(dvt, gift["mdvt"]);
+            Assert.Equal(15000.0, Convert.ToDouble(gift["gia"]));
+        }
     }
 }
