@@ -95,6 +95,21 @@ namespace PellaLio.Tests
             Assert.NotEmpty(Rows("SELECT * FROM NhatKyHeThong WHERE TaiKhoan = 'admin' AND ChucNang = N'TỔNG CÔNG TY' AND ThaoTac = N'SỬA'").Rows);
         }
 
+        // Choosing a unit lists that unit's goods, each time it is chosen.
+        [Fact]
+        public void TheListShowsTheChosenUnitsGoods()
+        {
+            string first = Key(), second = Key();
+            var tea = AddGoods(first, "Trà");
+            var milk = AddGoods(second, "Sữa");
+            frmhanghoa list = ProductList(first);
+            DataGridView grid = Ui.Find<DataGridView>(list, "dgvHangHoa");
+            ChooseUnit(list, first);
+            Assert.Equal(new[] { tea.Id }, Ui.Column(grid, "ID"));
+            ChooseUnit(list, second);
+            Assert.Equal(new[] { milk.Id }, Ui.Column(grid, "ID"));
+        }
+
         // Job 1: in the edit dialog, the specification's "Thêm" opens frmquycach_them; its "Cập nhật" adds through
         // thucthi_quycach and closes, and the dialog's specification list then holds the new one.
         [Fact]
