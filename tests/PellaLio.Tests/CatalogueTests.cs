@@ -281,6 +281,20 @@ namespace PellaLio.Tests
             Assert.DoesNotContain("L" + key, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value)));
         }
 
+        // Delete removes every chosen type, in one transaction.
+        [Fact]
+        public void DeletingTwoChosenProductTypesRemovesBoth()
+        {
+            string key = Key();
+            Run("INSERT INTO Q7_LOAIHANG (MALOAI, TENLOAI) VALUES (@p0, N'Bỏ'), (@p1, N'Bỏ')", "L" + key, "M" + key);
+            frmloaimathang list = TypeList(key);
+            DataGridView grid = Ui.Find<DataGridView>(list, "dgrKho");
+            Choose(grid, 1, "L" + key);
+            grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells[1].Value) == "M" + key).Selected = true;
+            Assert.Equal(new[] { "Xác nhận", "" }, ClickReplying(list, "btnXoa", DialogResult.Yes));
+            Assert.Empty(Rows("SELECT * FROM Q7_LOAIHANG WHERE MALOAI IN (@p0, @p1)", "L" + key, "M" + key).Rows);
+        }
+
         // Job 2: the add ("Kết xuất") shows frmloaimathang_them.GetInstance(). Its Load proposes the code from two
         // hidden names (a column and a table, read as ""), which the server refuses; the dialog opens without a code,
         // and its insert is hidden text as well: saving shows the server's error and writes nothing.
