@@ -339,6 +339,34 @@ namespace PellaLio.Tests
             Assert.Equal(DBNull.Value, Rows("SELECT nguoisua FROM muahang WHERE maphieu = @p0", maphieu).Rows[0][0]);
         }
 
+        // The header's save (Enter in the material search) keeps the purchase date chosen in the edit.
+        [Fact]
+        public void APurchaseKeepsItsEditedDate()
+        {
+            string k = Key(), mancc = AddSupplier("NCC ngày " + k), maphieu = AddPurchase(k, AddWarehouse("Kho " + k));
+            frmmuahang list = InTab(new frmmuahang());
+            List<string> messages = new List<string>();
+            EditPurchase(list, maphieu, sua =>
+            {
+                Control tenncc = Ui.Find<Control>(sua, "txttenncc");
+                tenncc.Text = "NCC ngày " + k;
+                Ui.Answer(sua, () => Enter(tenncc), picker =>
+                {
+                    DataGridView found = Ui.Find<DataGridView>(picker, "dgvnhacungcap");
+                    Ui.Select(found, "mancc", mancc);
+                    Enter(found);
+                });
+                sua.dt_ngaynhap.Value = new DateTime(2024, 3, 15);
+                using (DialogGuard guard = new DialogGuard(sua))
+                {
+                    Enter(Ui.Find<Control>(sua, "txttimkiem"));
+                    messages.AddRange(guard.Captions);
+                }
+            });
+            Assert.Empty(messages);
+            Assert.Equal(new DateTime(2024, 3, 15), Convert.ToDateTime(Rows("SELECT ngaynhap FROM muahang WHERE maphieu = @p0", maphieu).Rows[0][0]));
+        }
+
         // Job 3: frmmuahang's add opens the quick purchase entry frmmuahang_them with the user's code and name. Its Load's two
         // date lists are hidden queries (a message each); the key that opens the supplier picker from the supplier's name and
         // the one that writes the voucher's header from the goods search are hidden (Keys.None), so Enter does neither; the
