@@ -653,11 +653,11 @@ namespace PellaLio.Admin
                         // The looked-up value is written into a hidden text box and then spliced
                         // back into the update.
                         txt_makho_ref.Text = Convert.ToString(dt.Rows[0][ResourceStrings.ReadString(45416)]);
-                        sql = ResourceStrings.ReadString(45439) + tongtien.ToString()
+                        sql = ResourceStrings.ReadString(45439) + tongtien.ToString(CultureInfo.InvariantCulture)
                             + ResourceStrings.ReadString(45514) + SqlText(txt_makho_ref.Text)
                             + ResourceStrings.ReadString(14431);
-                        sql = sql + ResourceStrings.ReadString(45547) + khachtra.ToString()
-                            + ResourceStrings.ReadString(45574) + nolai.ToString()
+                        sql = sql + ResourceStrings.ReadString(45547) + khachtra.ToString(CultureInfo.InvariantCulture)
+                            + ResourceStrings.ReadString(45574) + nolai.ToString(CultureInfo.InvariantCulture)
                             + ResourceStrings.ReadString(45595) + SqlText(ma)
                             + ResourceStrings.ReadString(2662);
                         cmd0 = new SqlCommand(sql, cn0, tran);
@@ -686,9 +686,9 @@ namespace PellaLio.Admin
                     else
                     {
                         sql = ResourceStrings.ReadString(45947) + ResourceStrings.ReadString(14380) + SqlText(txtmaphieu.Text)
-                            + ResourceStrings.ReadString(14401) + tongtien.ToString()
-                            + ResourceStrings.ReadString(14401) + khachtra.ToString()
-                            + ResourceStrings.ReadString(14401) + nolai.ToString()
+                            + ResourceStrings.ReadString(14401) + tongtien.ToString(CultureInfo.InvariantCulture)
+                            + ResourceStrings.ReadString(14401) + khachtra.ToString(CultureInfo.InvariantCulture)
+                            + ResourceStrings.ReadString(14401) + nolai.ToString(CultureInfo.InvariantCulture)
                             + ResourceStrings.ReadString(11466);
                         cmd0 = new SqlCommand(sql, cn0, tran);
                         cmd0.ExecuteNonQuery();
