@@ -268,6 +268,24 @@ namespace PellaLio.Tests
             Assert.False(Convert.ToBoolean(Rows("SELECT PhanRaSuBaoHanh FROM POS_GioiHanVoucher WHERE POS_MaHanhDong = @p0", "V" + id).Rows[0][0]));
         }
 
+        [Fact]
+        public void AVoucherLimitWhoseCodeHasNoRightsIsNotBrokenDown()
+        {
+            Run("INSERT INTO POS_GioiHanVoucher (POS_MaHanhDong, pos_NhanVien, PhanRaKPI, PhanRaSuBaoHanh) VALUES (@p0, @p1, 0, 0)", "V" + id, "NV" + id);
+            // Rights for another code only.
+            Run("INSERT INTO POS_PhanQuyenKhuMuaHang (PhaiQuayTreo_BangKPI) VALUES (@p0)", "W" + id);
+            List<string> messages = null;
+            using (frmgioihanvoucher screen = Ui.InTab(new frmgioihanvoucher { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+                Ui.Click<frmgioihanvoucher_them>(screen, "btnthem", d =>
+                {
+                    Ui.Find<ComboBox>(d, "cmb_NhanVien").SelectedValue = "NV" + id;
+                    Tick(Ui.Find<DataGridView>(d, "ctlgridManHinhDangDung"), "POS_MaHanhDong", "V" + id, MyConfig.strCheckBoxColumnCon);
+                    messages = Press(d, Ui.Find<Button>(d, "ctlplThucHienKPI"));
+                });
+            Assert.Equal(new[] { "Thông báo" }, messages);
+            Assert.False(Convert.ToBoolean(Rows("SELECT PhanRaKPI FROM POS_GioiHanVoucher WHERE POS_MaHanhDong = @p0", "V" + id).Rows[0][0]));
+        }
+
         /// <summary>A criterion listed by the dialog (TT 'SL2') and one entry allocated to it.</summary>
         void SeedCriterion()
         {
