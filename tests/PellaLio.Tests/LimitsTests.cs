@@ -43,16 +43,19 @@ namespace PellaLio.Tests
 
         /// <summary>
         /// Answers frmtimnhanvien_baolanh as the user does: searches the code and double-clicks its row. What the choice
-        /// opens in turn (frmgioihantienkyno_them opens the picker again when its code box changes) is closed.
+        /// opens in turn is closed and its caption returned.
         /// </summary>
-        static void Pick(frmtimnhanvien_baolanh picker, string manv)
+        static List<string> Pick(frmtimnhanvien_baolanh picker, string manv)
         {
             Ui.Type(picker, "txttimkiem", manv);
             DataGridView grid = Ui.Find<DataGridView>(picker, "dgvnhanvien");
             DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["MANV"].Value) == manv);
             grid.CurrentCell = row.Cells["MANV"];
-            using (new DialogGuard(picker))
+            using (DialogGuard guard = new DialogGuard(picker))
+            {
                 Ui.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, row.Index));
+                return guard.Captions;
+            }
         }
 
         // Jobs 1 and 2: frmgioihanchi_them and frmgioihanghino_them read and write through hidden SQL (their group
@@ -208,6 +211,18 @@ namespace PellaLio.Tests
             DataRow saved = Rows("SELECT * FROM QL_Nhanvien_GioiHanTienKyNo WHERE MANV_QL = @p0", manv).Rows[0];
             Assert.Equal(2500000.0, Convert.ToDouble(saved["TIENKYNO"]));
             Assert.NotEqual(DBNull.Value, saved["NgaySua"]);
+        }
+
+        // The first key typed in the manager's code opens the picker; the code it writes back does not open it again.
+        [Fact]
+        public void PickingADebtLimitsManagerOpensThePickerOnce()
+        {
+            string manv = Employee();
+            List<string> reopened = null;
+            using (frmgioihantienkyno screen = DebtLimits())
+                Ui.Click<frmgioihantienkyno_them>(screen, "btnthem", d =>
+                    Ui.While<frmtimnhanvien_baolanh>(() => d.txtmaql.Text = "N", p => reopened = Pick(p, manv)));
+            Assert.Empty(reopened);
         }
 
         [Fact]
