@@ -45,11 +45,12 @@ namespace PellaLio.Admin
         private void capnhatgioihantienkhachnokh()
         {
             conn = sqlcon.KetNoi();
-            conn.Open();
             // Any exception, including a failed number parse, rolls back the update.
-            SqlTransaction Transaction = conn.BeginTransaction();
+            SqlTransaction Transaction = null;
             try
             {
+                conn.Open();
+                Transaction = conn.BeginTransaction();
                 string str;
                 double so;
                 // As when typing, anything after '.' is dropped, so "1,500.75" is saved as 1500.
@@ -71,7 +72,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult TraLoi = MessageBox.Show(ex.Message, "Thông báo");
-                Transaction.Rollback();
+                Transaction?.Rollback();
                 return;                
             }
             finally
