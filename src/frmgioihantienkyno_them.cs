@@ -78,10 +78,11 @@ public partial class frmgioihantienkyno_them : OfficeForm
 	private void SaveLimit()
 	{
 		cnn = KetNoi.KetNoi();
-		cnn.Open();
-		SqlTransaction transaction = cnn.BeginTransaction();
+		SqlTransaction transaction = null;
 		try
 		{
+			cnn.Open();
+			transaction = cnn.BeginTransaction();
 			// Conversion.Val stops at the first character it cannot read, so group separators are
 			// removed first. For example, "1,500,000" becomes 1500000 instead of 1. Text with no
 			// leading number gives 0.
@@ -106,7 +107,7 @@ public partial class frmgioihantienkyno_them : OfficeForm
 		catch (Exception ex)
 		{
 			DialogResult dialogResult = MessageBox.Show(ex.ToString(), "[ERROR]");
-			transaction.Rollback();
+			transaction?.Rollback();
 		}
 		finally
 		{
