@@ -49,10 +49,11 @@ namespace PellaLio.Admin
         private void sua()
         {
             this.SqlConn = ConnectionSettings.Connect(ketnoi);
-            clsExcuteData.OpenSqlConnection(SqlConn);
-            SqlTransaction txnSua = SqlConn.BeginTransaction();
+            SqlTransaction txnSua = null;
             try
             {
+                clsExcuteData.OpenSqlConnection(SqlConn);
+                txnSua = SqlConn.BeginTransaction();
                 string sqlSua = "Donvitinh_sua";
                 this.sqlSua = new SqlCommand(sqlSua, SqlConn,txnSua);
                 this.sqlSua.CommandType = CommandType.StoredProcedure;
@@ -68,7 +69,7 @@ namespace PellaLio.Admin
             {
                 DialogResult msg = MessageBox.Show(ex.Message, "THÔNG BÁO LỖI - HÃY KIỂM TRA LẠI - XIN CẢM ƠN");
                 // Rolls back the rename after the error is shown, leaving the row unchanged.
-                txnSua.Rollback();
+                txnSua?.Rollback();
             }
             finally
             {
