@@ -57,12 +57,13 @@ namespace PellaLio.Admin
             // Writes to the local database. Connect is the local connection here, while
             // ConnectServer is used for the second server.
             SqlConn = ConnectionSettings.Connect(ketnoi);
-            clsExcuteData.OpenSqlConnection(SqlConn);
             // The transaction wraps a single procedure call, so it commits or rolls back just that
             // one insert.
-            SqlTransaction sqlTran = SqlConn.BeginTransaction();
+            SqlTransaction sqlTran = null;
             try
             {
+                clsExcuteData.OpenSqlConnection(SqlConn);
+                sqlTran = SqlConn.BeginTransaction();
                 string querry = "Donvitinh_them";
                 sqlCommand = new SqlCommand(querry, SqlConn, sqlTran);
                 sqlCommand.CommandType = CommandType.StoredProcedure;
@@ -80,7 +81,7 @@ namespace PellaLio.Admin
                 DialogResult ms = MessageBox.Show(ex.Message, "THÔNG BÁO LỖI-1");
                 // The error is shown before the rollback, so the message box is open while the
                 // transaction is still pending.
-                sqlTran.Rollback();
+                sqlTran?.Rollback();
             }
             finally
             {
@@ -100,10 +101,11 @@ namespace PellaLio.Admin
         private void pheP_tang()
         {           
             this.conn_in = ConnectionSettings.ConnectServer(ketnoi);
-            clsExcuteData.OpenSqlConnection(conn_in);            
-                SqlTransaction sqlTran = conn_in.BeginTransaction();
+                SqlTransaction sqlTran = null;
                 try
                 {
+                    clsExcuteData.OpenSqlConnection(conn_in);
+                    sqlTran = conn_in.BeginTransaction();
                     string querry = "Donvitinh_them";
                     Sqlcom_in = new SqlCommand(querry, conn_in, sqlTran);
                     Sqlcom_in.CommandType = CommandType.StoredProcedure;
@@ -116,7 +118,7 @@ namespace PellaLio.Admin
                 catch (System.Exception ex)
                 {
                     DialogResult ms = MessageBox.Show(ex.Message, "THÔNG BÁO LỖI-2");
-                    sqlTran.Rollback();
+                    sqlTran?.Rollback();
                 }
                 finally
                 {
@@ -135,10 +137,11 @@ namespace PellaLio.Admin
         private void in_phieu()
         {
             this.conn_delete = ConnectionSettings.Connect(ketnoi);
-            clsExcuteData.OpenSqlConnection(conn_delete);
-            SqlTransaction  trans = conn_delete.BeginTransaction();
+            SqlTransaction trans = null;
             try
             {
+                clsExcuteData.OpenSqlConnection(conn_delete);
+                trans = conn_delete.BeginTransaction();
                 string querry;
                 querry = "Donvitinh_them";
                 Sqlcom_delete = new SqlCommand(querry, conn_delete, trans);
@@ -153,7 +156,7 @@ namespace PellaLio.Admin
             catch (System.Exception ex)
             {
                 DialogResult ms = MessageBox.Show(ex.Message, "THÔNG BÁO LỖI-1");
-                trans.Rollback();
+                trans?.Rollback();
             }
             finally
             {
@@ -170,10 +173,11 @@ namespace PellaLio.Admin
         private void in_phieu_server()
         {
             this.conn_server = ConnectionSettings.ConnectServer(ketnoi);
-            clsExcuteData.OpenSqlConnection(conn_server);
-            SqlTransaction trans = conn_server.BeginTransaction();
+            SqlTransaction trans = null;
             try
             {
+                clsExcuteData.OpenSqlConnection(conn_server);
+                trans = conn_server.BeginTransaction();
                 string querry;
                 querry = "Donvitinh_them";
                 Sqlcom_server = new SqlCommand(querry, conn_server, trans);
@@ -187,7 +191,7 @@ namespace PellaLio.Admin
             catch (System.Exception ex)
             {
                 DialogResult ms = MessageBox.Show(ex.Message, "THÔNG BÁO LỖI-2");
-                trans.Rollback();
+                trans?.Rollback();
             }
             finally
             {
