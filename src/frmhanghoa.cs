@@ -599,10 +599,11 @@ namespace PellaLio.Admin
         private void LUU_LICHSU()
         {
             conn = kn.KetNoiSQL();
-            conn.Open();
-            SqlTransaction trans = conn.BeginTransaction();
+            SqlTransaction trans = null;
             try
             {
+                conn.Open();
+                trans = conn.BeginTransaction();
                 for (int i = 0; i < dgvHangHoa.Rows.Count; i++)
                 {
                     string sql;
@@ -625,7 +626,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult mes = MessageBox.Show(ex.ToString(), "Cảnh báo");
-                trans.Rollback();
+                trans?.Rollback();
             }
             finally
             {
