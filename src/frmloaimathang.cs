@@ -311,10 +311,11 @@ namespace PellaLio.Admin
 		private void delete_statement()
 		{
 			conn = CauHinh.open();
-			conn.Open();
-			SqlTransaction trans = conn.BeginTransaction();
+			SqlTransaction trans = null;
 			try
 			{
+				conn.Open();
+				trans = conn.BeginTransaction();
 				for (int i = 0; i < dgrKho.SelectedRows.Count; i++)
 				{
 					string sql = "Delete from Q7_LOAIHANG where ID_LOAI = @ID_LOAI";
@@ -330,7 +331,7 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				DialogResult rs = MessageBox.Show(ex.Message, "Thông báo");
-				trans.Rollback();
+				trans?.Rollback();
 			}
 			finally
 			{
