@@ -135,12 +135,11 @@ namespace PellaLio.Admin
         private void ghidulieu()
         {
             con = dbcon.OpenConnection();
-            CauHinhSerVer_version2.clsMain.SetCommandSqlConVer(con);
-            // The transaction is begun outside the try, so a failure while opening or beginning is
-            // not caught here and no rollback happens.
-            System.Data.SqlClient.SqlTransaction transaction = con.BeginTransaction();
+            System.Data.SqlClient.SqlTransaction transaction = null;
             try
             {
+                CauHinhSerVer_version2.clsMain.SetCommandSqlConVer(con);
+                transaction = con.BeginTransaction();
                 string mavt;
                 if (oCheckBox.Checked == true)
                 {
@@ -172,7 +171,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show(CauHinhSerVer_version2.clsMain.SQLString(ex), "LỖI");
-                transaction.Rollback();
+                transaction?.Rollback();
             }
 
             finally
@@ -190,10 +189,11 @@ namespace PellaLio.Admin
         private void ghidulieu1()
         {
             condelete = dbcon.OpenConnection();
-            CauHinhSerVer_version2.clsMain.SetCommandSqlConVer(condelete);
-            System.Data.SqlClient.SqlTransaction transaction = condelete.BeginTransaction();
+            System.Data.SqlClient.SqlTransaction transaction = null;
             try
             {
+                CauHinhSerVer_version2.clsMain.SetCommandSqlConVer(condelete);
+                transaction = condelete.BeginTransaction();
                 string mavt;
                 // The checkbox maps to "1" when checked and "0" otherwise.
                 if (oCheckBox.Checked == true)
@@ -229,7 +229,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show(CauHinhSerVer_version2.clsMain.SQLString(ex), "LỖI");
-                transaction.Rollback();
+                transaction?.Rollback();
             }
 
             finally
