@@ -48,10 +48,11 @@ namespace PellaLio.Admin
         public void luu()
         {
             conn = kn.KetNoi();
-            conn.Open();
-            SqlTransaction tr = conn.BeginTransaction();
+            SqlTransaction tr = null;
             try
             {
+                conn.Open();
+                tr = conn.BeginTransaction();
                 string chuoi = "Insert into tblLoaiMonAn(Lma_ID,Lma_Ten,Lma_GhiChu,Lma_TrangThai) Values(@maloai,@tenloai,@ghichu,@maloai)";
                 comm = new SqlCommand(chuoi, conn, tr);
                 comm.Parameters.AddWithValue("@tenloai", txttenloai.Text);
@@ -65,7 +66,7 @@ namespace PellaLio.Admin
             catch (Exception loi)
             {
                 DialogResult traloi = MessageBox.Show(loi.ToString(), "Báo lỗi");
-                tr.Rollback();
+                tr?.Rollback();
             }
             finally
             {
@@ -83,10 +84,11 @@ namespace PellaLio.Admin
         public void luu1()
         {
             conn1 = kn.KetNoi1();
-            conn1.Open();
-            SqlTransaction tr = conn1.BeginTransaction();
+            SqlTransaction tr = null;
             try
             {
+                conn1.Open();
+                tr = conn1.BeginTransaction();
                 string chuoi = "Insert into tblLoaiMonAn(Lma_ID,Lma_Ten,Lma_GhiChu,Lma_TrangThai) Values(@maloai,@tenloai,@ghichu,@maloai)";
                 comm1 = new SqlCommand(chuoi, conn1, tr);
                 comm1.Parameters.AddWithValue("@tenloai", txttenloai.Text);
@@ -98,7 +100,7 @@ namespace PellaLio.Admin
             catch (Exception loi)
             {
                 DialogResult traloi = MessageBox.Show(loi.ToString(), "Báo lỗi");
-                tr.Rollback();
+                tr?.Rollback();
             }
             finally
             {
