@@ -86,12 +86,13 @@ namespace PellaLio.Admin
         private void insert()
         {
             Conn = clsKetNoi.KetNoi();
-            Conn.Open();
             // Each insert runs in its own transaction on its own connection. On error the message
             // is shown and then the transaction is rolled back.
-            SqlTransaction Transaction = Conn.BeginTransaction();
+            SqlTransaction Transaction = null;
             try
             {
+                Conn.Open();
+                Transaction = Conn.BeginTransaction();
                 string kesql = "";
 
                 String STRINSERT = "insert into loaithucdon ("
@@ -125,7 +126,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 System.Windows.Forms.DialogResult result2 = MessageBox.Show(ex.Message, clsstringtiengviet.msgErr);
-                Transaction.Rollback();
+                Transaction?.Rollback();
             }
             finally
             {
@@ -142,10 +143,11 @@ namespace PellaLio.Admin
         private void updateeditclose()
         {
             ConnClose = clsKetNoi.KetNoi();
-            ConnClose.Open();
-            SqlTransaction Transaction = ConnClose.BeginTransaction();
+            SqlTransaction Transaction = null;
             try
             {
+                ConnClose.Open();
+                Transaction = ConnClose.BeginTransaction();
                 string kesql = "";
 
                 String STRINSERT = "insert into loaithucdon ("
@@ -174,7 +176,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 System.Windows.Forms.DialogResult result2 = MessageBox.Show(ex.Message, clsstringtiengviet.msgErr);
-                Transaction.Rollback();
+                Transaction?.Rollback();
             }
             finally
             {
@@ -192,10 +194,11 @@ namespace PellaLio.Admin
         {
             // The second connection is built from the same settings object as the main one.
             Connsave = clsGetEdit.KetNoi2(clsKetNoi);
-            Connsave.Open();
-            SqlTransaction Transaction = Connsave.BeginTransaction();
+            SqlTransaction Transaction = null;
             try
             {
+                Connsave.Open();
+                Transaction = Connsave.BeginTransaction();
                 string kesql = "";
 
                 String STRINSERT = "insert into loaithucdon ("
@@ -221,7 +224,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 System.Windows.Forms.DialogResult result2 = MessageBox.Show(ex.Message, clsstringtiengviet.msgErr);
-                Transaction.Rollback();
+                Transaction?.Rollback();
             }
             finally
             {
@@ -238,10 +241,11 @@ namespace PellaLio.Admin
         private void updateedit2()
         {
             ConnsaveClose = clsGetEdit.KetNoi2(clsKetNoi);
-            ConnsaveClose.Open();
-            SqlTransaction Transaction = ConnsaveClose.BeginTransaction();
+            SqlTransaction Transaction = null;
             try
             {
+                ConnsaveClose.Open();
+                Transaction = ConnsaveClose.BeginTransaction();
                 string kesql = "";
 
                 String STRINSERT = "insert into loaithucdon ("
@@ -266,7 +270,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 System.Windows.Forms.DialogResult result2 = MessageBox.Show(ex.Message, clsstringtiengviet.msgErr);
-                Transaction.Rollback();
+                Transaction?.Rollback();
             }
             finally
             {
