@@ -67,12 +67,13 @@ namespace PellaLio.Admin
         private void thuchihithi()
         {
             myConnection = FjordHolder.CreateConnection(sv);
-            myConnection.Open();
             // The command below must be given this transaction. SqlClient rejects a command run on
             // a connection that has a pending transaction unless the command is enlisted in it.
-            System.Data.SqlClient.SqlTransaction sqlTran; sqlTran = myConnection.BeginTransaction();
+            System.Data.SqlClient.SqlTransaction sqlTran = null;
             try
             {
+                myConnection.Open();
+                sqlTran = myConnection.BeginTransaction();
                 string strSql = "";
                 strSql = "exec thucthi_quycach @p0,@p1,@p2";
 
@@ -97,7 +98,7 @@ namespace PellaLio.Admin
                 result = System.Windows.Forms.MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
                 // The rollback runs after the user dismisses the error box, so the transaction
                 // stays open while the message is shown.
-                sqlTran.Rollback();
+                sqlTran?.Rollback();
             }
             finally
             {
@@ -114,10 +115,11 @@ namespace PellaLio.Admin
         private void thuchihitho()
         {
             myConnection1 = FjordHolder.CreateConnection(sv);
-            myConnection1.Open();
-            System.Data.SqlClient.SqlTransaction sqlTran1; sqlTran1 = myConnection1.BeginTransaction();
+            System.Data.SqlClient.SqlTransaction sqlTran1 = null;
             try
             {
+                myConnection1.Open();
+                sqlTran1 = myConnection1.BeginTransaction();
                 string strSql1 = "";
 
                 strSql1 = "exec thucthi_quycach @p0,@p1,@p2";
@@ -140,7 +142,7 @@ namespace PellaLio.Admin
                 System.Windows.Forms.DialogResult result;
                 result = System.Windows.Forms.MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
                 // On failure the dialog stays open with its input intact.
-                sqlTran1.Rollback();
+                sqlTran1?.Rollback();
             }
             finally
             {
