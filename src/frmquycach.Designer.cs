@@ -280,15 +280,15 @@ namespace PellaLio.Admin
         private void Xoa()
         {
             cnn = KN.Connectdata();
-            cnn.Open();
             string msSQL;
-            SqlTransaction transaction;
-            transaction = cnn.BeginTransaction();
+            SqlTransaction transaction = null;
             int row = default(int);
             for (row = dataGridViewX1.CurrentRow.Index; row <= dataGridViewX1.CurrentRow.Index; row += 1)
             {
                 try
                 {
+                    cnn.Open();
+                    transaction = cnn.BeginTransaction();
                     msSQL = ResourceStrings.ReadString(108920) + Convert.ToString(dataGridViewX1.Rows[row].Cells[0].Value).Replace("'", "''") + ResourceStrings.ReadString(2662);
                     myCommand = new SqlCommand(msSQL, cnn, transaction);
                     int result = myCommand.ExecuteNonQuery();
@@ -299,7 +299,7 @@ namespace PellaLio.Admin
                 {
                     DialogResult myResult = default(DialogResult);
                     myResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2969));
-                    transaction.Rollback();
+                    transaction?.Rollback();
                 }
                 finally
                 {
