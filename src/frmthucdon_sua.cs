@@ -121,12 +121,12 @@ namespace PellaLio.Admin
         //-------------------Sửa mã thực ăn-------------
         void suathucan()
         {
-            conn = cls.ketnoi(cauhinhketnoi);
-            System.Data.SqlClient.SqlConnection.ClearPool(conn);
-
-            System.Data.SqlClient.SqlTransaction sqltran = cls.GetTransaction(conn);
+            System.Data.SqlClient.SqlTransaction sqltran = null;
             try
             {
+                conn = cls.ketnoi(cauhinhketnoi);
+                System.Data.SqlClient.SqlConnection.ClearPool(conn);
+                sqltran = cls.GetTransaction(conn);
                 double thanhtien_vat,
                 dongia, thanhtien, phantrampv, phantramthue , giaban, tienpv;
                 dongia = double.Parse(txtdongia.Text.Trim(','));
@@ -156,11 +156,11 @@ namespace PellaLio.Admin
             catch (System.Exception ex)
             {
                 DialogResult dl = MessageBox.Show(ex.Message, Stringclass. themnguyenlieu);
-                sqltran.Rollback();
+                sqltran?.Rollback();
             }
             finally
             {
-                if (!(conn.State == ConnectionState.Closed))
+                if (conn != null && !(conn.State == ConnectionState.Closed))
                 {
                     conn.Close();
                     if (comd != null)
