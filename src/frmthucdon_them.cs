@@ -345,12 +345,13 @@ namespace PellaLio.Admin
         private void luu()
         {
             this.cnn = this.conn.GetCnn();
-            this.cnn.Open();
-            SqlTransaction transaction = this.cnn.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
                 try
                 {
+                    this.cnn.Open();
+                    transaction = this.cnn.BeginTransaction();
                     string Str = this.TextBoxX3.Text;
                     double num = Conversion.Val(Str.Trim(new char[] { '.' }));
                     double num2 = Conversion.Val(Strings.Trim(this.TextBoxX4.Text));
@@ -380,7 +381,7 @@ namespace PellaLio.Admin
                 catch (Exception exception)
                 {
                     DialogResult result = MessageBox.Show(exception.Message, "RA ĐA");
-                    transaction.Rollback();
+                    transaction?.Rollback();
                 }
             }
             finally
@@ -396,12 +397,13 @@ namespace PellaLio.Admin
         private void luu_new()
         {
             this.cnn1 = this.conn.GetCnn();
-            this.cnn1.Open();
-            SqlTransaction transaction = this.cnn1.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
                 try
                 {
+                    this.cnn1.Open();
+                    transaction = this.cnn1.BeginTransaction();
                     string Str = this.TextBoxX3.Text;
                     double num = Conversion.Val(Str.Trim(new char[] { '.' }));
                     double num2 = Conversion.Val(Strings.Trim(this.TextBoxX4.Text));
@@ -429,7 +431,7 @@ namespace PellaLio.Admin
                 catch (Exception exception)
                 {
                     DialogResult result = MessageBox.Show(exception.Message, "RA ĐA");
-                    transaction.Rollback();
+                    transaction?.Rollback();
                 }
             }
             finally
