@@ -336,11 +336,11 @@ namespace PellaLio.Admin
         void add_lsu()
         {
             sqlKetNoi = kn.KetNoi();
-            ConnectionSettings.mo(sqlKetNoi);
-            SqlTransaction transaction;
-            transaction = sqlKetNoi.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                ConnectionSettings.mo(sqlKetNoi);
+                transaction = sqlKetNoi.BeginTransaction();
                 string sudung;
                 // The in-use flag is stored as the text "Y" or "N", not as a bit.
                 if (chk_sudung.Checked == false) { sudung = "N"; } else { sudung = "Y"; }
@@ -369,7 +369,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dla = MessageBox.Show(ex.Message, "Lỗi");
-                transaction.Rollback();
+                transaction?.Rollback();
             }
             finally
             {
