@@ -99,14 +99,14 @@ namespace PellaLio.Admin
         private void luufisohang()
         {
             cnn = kn.clsketnoiSQL();
-            SqlTransaction tran;
-            //mở kết nối
-            cnn.Open();
-            //Tạo ra transaction
-            tran = cnn.BeginTransaction();
+            SqlTransaction tran = null;
             //Gán transaction vừa tạo vào các Command
             try
             {
+                //mở kết nối
+                cnn.Open();
+                //Tạo ra transaction
+                tran = cnn.BeginTransaction();
                 string qry = "Insert into KhoHang(maKHohang,tenKHohang,khangiao,vitri,ghichu,nguoitao,ngaytao)";
 
 
@@ -142,7 +142,7 @@ namespace PellaLio.Admin
                 DialogResult msg = MessageBox.Show(PellaLio.bl_chuoi.kiemtra(ex), "THÔNG BÁO");
                 // Rollback runs after the error message is shown, so nothing from this insert
                 // stays in the database.
-                tran.Rollback();//Quay lại trạng thái ban đầu
+                tran?.Rollback();//Quay lại trạng thái ban đầu
             }
             finally
             {
@@ -163,14 +163,14 @@ namespace PellaLio.Admin
         {
             cnnLuuDong = kn.clsketnoiSQL();
           
-            SqlTransaction tran;
-            //mở kết nối
-            cnnLuuDong.Open();
-            //Tạo ra transaction
-            tran = cnnLuuDong.BeginTransaction();
+            SqlTransaction tran = null;
             //Gán transaction vừa tạo vào các Command
             try
             {
+                //mở kết nối
+                cnnLuuDong.Open();
+                //Tạo ra transaction
+                tran = cnnLuuDong.BeginTransaction();
                 string qry = "Insert into KhoHang(maKHohang,tenKHohang,khangiao,vitri,ghichu,nguoitao,ngaytao)";
 
 
@@ -196,7 +196,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult msg = MessageBox.Show(PellaLio.bl_chuoi.kiemtra(ex), "THÔNG BÁO");
-                tran.Rollback();//Quay lại trạng thái ban đầu
+                tran?.Rollback();//Quay lại trạng thái ban đầu
             }
             finally
             {
