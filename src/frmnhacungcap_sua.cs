@@ -65,12 +65,13 @@ namespace PellaLio.Admin
         private void Insert()
         {
             conn = Connect.ConnectSQL(sv);
-            conn.Open();
             // The update runs in one transaction so a failed statement is rolled back and leaves
             // the supplier row unchanged.
-            SqlTransaction tran = conn.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                conn.Open();
+                tran = conn.BeginTransaction();
                 string sudung;
                 if (chk_sudung.Checked == true)
                 { sudung = "True"; }
@@ -122,7 +123,7 @@ namespace PellaLio.Admin
                 // On any error the message is shown first and the transaction is then rolled back;
                 // the form stays open so the user can retry.
                 DialogResult error = MessageBox.Show(ex.Message, "Thông báo");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
