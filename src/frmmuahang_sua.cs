@@ -399,14 +399,15 @@ namespace PellaLio.Admin
             // The connection and command are stored in form fields, so the finally block disposes
             // whatever command the fields last held.
             loConnection = ketnoi.GetConnection();
-            loConnection.Open();
-            SqlTransaction tran = loConnection.BeginTransaction();
+            SqlTransaction tran = null;
             string strsql_phieu;
             DataTable dt_phieu;
             try
             {
                 try
                 {
+                    loConnection.Open();
+                    tran = loConnection.BeginTransaction();
                     strsql_phieu = "SELECT * FROM muahang WHERE maphieu = N'" + txtmaphieumuahang.Text.Replace("'", "''") + "'";
                     dt_phieu = ketnoi.GetDataTable(strsql_phieu);
                     if (dt_phieu.Rows.Count > 0)
@@ -422,7 +423,7 @@ namespace PellaLio.Admin
                 catch (System.Exception ex)
                 {
                     MessageBox.Show(ex.Message, "Lỗi lưu phiếu mua hàng");
-                    tran.Rollback();
+                    tran?.Rollback();
                 }
             }
             finally
@@ -458,12 +459,13 @@ namespace PellaLio.Admin
         private void them_vattu()
         {
             loConnection_delete = ketnoi.GetConnection();
-            loConnection_delete.Open();
-            SqlTransaction tran = loConnection_delete.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
                 try
                 {
+                    loConnection_delete.Open();
+                    tran = loConnection_delete.BeginTransaction();
                     string strsql_them = "INSERT INTO muahang_chitiet (maphieu, mavattu, soluong, dongia, thanhtien, chietkhau, tienchietkhau, thanhtiensauck, thue, tienthue, tongcong)";
                     // New lines start with every amount at zero; the user fills in quantity,
                     // price, discount and tax in the grid, and CellEndEdit recomputes and saves
@@ -482,7 +484,7 @@ namespace PellaLio.Admin
                 catch (System.Exception ex)
                 {
                     MessageBox.Show(ex.Message, "Lỗi thêm vật tư");
-                    tran.Rollback();
+                    tran?.Rollback();
                 }
             }
             finally
@@ -742,8 +744,7 @@ namespace PellaLio.Admin
         private void luu_congno()
         {
             loConnection_Update = ketnoi.GetConnection();
-            loConnection_Update.Open();
-            SqlTransaction tran = loConnection_Update.BeginTransaction();
+            SqlTransaction tran = null;
             double lttongtien, ltkhachtra, ltnolai;
             string strsql_congno;
             DataTable dt_congno;
@@ -752,6 +753,8 @@ namespace PellaLio.Admin
             {
                 try
                 {
+                    loConnection_Update.Open();
+                    tran = loConnection_Update.BeginTransaction();
                     lttongtien = Convert.ToDouble(txttongtien.Text.Trim(' '));
                     ltkhachtra = Convert.ToDouble(txtkhachtra.Text.Trim(' '));
                     ltnolai = Convert.ToDouble(txtnolai.Text.Trim(' '));
@@ -796,7 +799,7 @@ namespace PellaLio.Admin
                 catch (System.Exception ex)
                 {
                     MessageBox.Show(ex.Message, "Lỗi lưu công nợ");
-                    tran.Rollback();
+                    tran?.Rollback();
                 }
             }
             finally
