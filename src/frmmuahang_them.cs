@@ -251,12 +251,13 @@ namespace PellaLio.Admin
         private void TaoPhieu()
         {
             cn = kn.GetConnection();
-            cn.Open();
-            SqlTransaction tran = cn.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
                 try
                 {
+                    cn.Open();
+                    tran = cn.BeginTransaction();
                     string sql = ResourceStrings.ReadString(43591) + SqlText(txtmaphieu.Text) + ResourceStrings.ReadString(2662);
                     // This lookup uses kn.GetDataTable, not the open connection and transaction,
                     // so it is not covered by the transaction begun above.
@@ -296,7 +297,7 @@ namespace PellaLio.Admin
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
-                    tran.Rollback();
+                    tran?.Rollback();
                 }
             }
             finally
@@ -332,12 +333,13 @@ namespace PellaLio.Admin
         private void ThemHangHoa()
         {
             cn1 = kn.GetConnection();
-            cn1.Open();
-            SqlTransaction tran = cn1.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
                 try
                 {
+                    cn1.Open();
+                    tran = cn1.BeginTransaction();
                     string sql = ResourceStrings.ReadString(44214) + ResourceStrings.ReadString(14380) + SqlText(txtmaphieu.Text)
                         + ResourceStrings.ReadString(14401) + SqlText(mamathang) + ResourceStrings.ReadString(44468);
                     cmd1 = new SqlCommand(sql, cn1, tran);
@@ -351,7 +353,7 @@ namespace PellaLio.Admin
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, ResourceStrings.ReadString(44563));
-                    tran.Rollback();
+                    tran?.Rollback();
                 }
             }
             finally
@@ -633,12 +635,13 @@ namespace PellaLio.Admin
         private void LuuPhieu()
         {
             cn0 = kn.GetConnection();
-            cn0.Open();
-            SqlTransaction tran = cn0.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
                 try
                 {
+                    cn0.Open();
+                    tran = cn0.BeginTransaction();
                     // The three amounts are parsed before any SQL runs, so unparsable text aborts
                     // the save with nothing written.
                     double tongtien = Convert.ToDouble(txttongtien.Text.Trim(new char[] { (char)Constants.ReadConstant(30964) }));
@@ -715,7 +718,7 @@ namespace PellaLio.Admin
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message, ResourceStrings.ReadString(46074));
-                    tran.Rollback();
+                    tran?.Rollback();
                 }
             }
             finally
