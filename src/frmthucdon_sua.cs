@@ -2,6 +2,7 @@ using PellaLio.lib;
 using DevComponents.DotNetBar;
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -139,10 +140,10 @@ namespace PellaLio.Admin
 
                 string xs = Stringclass.SP_THUCDON + txttenma.Text.Replace("'", "''") + Stringclass.loaima2 + Convert.ToString(cmbloaima.SelectedValue).Replace("'", "''")
                     + Stringclass.donvitinh2 + Convert.ToString(cmbdvt.SelectedValue).Replace("'", "''") + Stringclass.truonng;
-                xs = xs + Stringclass.dongianhap + dongia.ToString() + Stringclass.ptthue + phantramthue.ToString()
-                    + Stringclass.thue2 + thanhtien.ToString() + Stringclass.thanhtienchuavatsql + thanhtien_vat.ToString() + Stringclass.truonng;
-                xs = xs + Stringclass.ptpv + phantrampv.ToString() + Stringclass.ptpvf + tienpv.ToString()
-                    + Stringclass.thanhtienthu + giaban.ToString() + Stringclass.truonng;
+                xs = xs + Stringclass.dongianhap + dongia.ToString(CultureInfo.InvariantCulture) + Stringclass.ptthue + phantramthue.ToString(CultureInfo.InvariantCulture)
+                    + Stringclass.thue2 + thanhtien.ToString(CultureInfo.InvariantCulture) + Stringclass.thanhtienchuavatsql + thanhtien_vat.ToString(CultureInfo.InvariantCulture) + Stringclass.truonng;
+                xs = xs + Stringclass.ptpv + phantrampv.ToString(CultureInfo.InvariantCulture) + Stringclass.ptpvf + tienpv.ToString(CultureInfo.InvariantCulture)
+                    + Stringclass.thanhtienthu + giaban.ToString(CultureInfo.InvariantCulture) + Stringclass.truonng;
                 xs = xs + Stringclass.ngaynhap + DateTime.Now.ToString(Stringclass.dinhdangngay) + Stringclass.nguoitaospx
                     + TAIKHOAN_sua.ToString().Replace("'", "''") + Stringclass.mathucdon + txtmama.Text.Replace("'", "''") + "'";
 
