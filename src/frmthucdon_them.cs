@@ -10,6 +10,7 @@ namespace PellaLio.Admin
     using System.ComponentModel;
     using System.Data;
     using System.Data.SqlClient;
+    using System.Globalization;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -367,9 +368,9 @@ namespace PellaLio.Admin
                     string text3 = ResourceStrings.ReadString(103298);
                     object[] objArray1 = new object[] { text3, ResourceStrings.ReadString(14380), this.TextBoxX2.Text.Replace("'", "''"), ResourceStrings.ReadString(14401), this.TextBoxX1.Text.Replace("'", "''"), ResourceStrings.ReadString(14401), this.ComboBoxEx_nhom.SelectedValue, ResourceStrings.ReadString(14401), this.ComboBoxEx_donvi.SelectedValue, ResourceStrings.ReadString(14431) };
                     text3 = string.Concat(objArray1);
-                    string[] strArray1 = new string[] { text3, ResourceStrings.ReadString(14436), num.ToString(), ResourceStrings.ReadString(14401), num2.ToString(), ResourceStrings.ReadString(14401), num6.ToString(), ResourceStrings.ReadString(14401), num4.ToString(), ResourceStrings.ReadString(14401), num3.ToString(), ResourceStrings.ReadString(14401), num7.ToString(), ResourceStrings.ReadString(14431) };
+                    string[] strArray1 = new string[] { text3, ResourceStrings.ReadString(14436), num.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num2.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num6.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num4.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num3.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num7.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14431) };
                     text3 = string.Concat(strArray1);
-                    string[] strArray2 = new string[] { text3, ResourceStrings.ReadString(14436), num5.ToString(), ResourceStrings.ReadString(14401), DateTime.Now.ToString(ResourceStrings.ReadString(8695)), ResourceStrings.ReadString(14401), Strings.Trim(this.TAIKHOAN_them).Replace("'", "''"), ResourceStrings.ReadString(43990) };
+                    string[] strArray2 = new string[] { text3, ResourceStrings.ReadString(14436), num5.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), DateTime.Now.ToString(ResourceStrings.ReadString(8695)), ResourceStrings.ReadString(14401), Strings.Trim(this.TAIKHOAN_them).Replace("'", "''"), ResourceStrings.ReadString(43990) };
                     text3 = string.Concat(strArray2);
                     this.cmm = new SqlCommand(text3, this.cnn, transaction);
                     int num8 = this.cmm.ExecuteNonQuery();
@@ -419,9 +420,9 @@ namespace PellaLio.Admin
                     string text3 = ResourceStrings.ReadString(103298);
                     object[] objArray1 = new object[] { text3, ResourceStrings.ReadString(14380), this.TextBoxX2.Text.Replace("'", "''"), ResourceStrings.ReadString(14401), this.TextBoxX1.Text.Replace("'", "''"), ResourceStrings.ReadString(14401), this.ComboBoxEx_nhom.SelectedValue, ResourceStrings.ReadString(14401), this.ComboBoxEx_donvi.SelectedValue, ResourceStrings.ReadString(14431) };
                     text3 = string.Concat(objArray1);
-                    string[] strArray1 = new string[] { text3, ResourceStrings.ReadString(14436), num.ToString(), ResourceStrings.ReadString(14401), num2.ToString(), ResourceStrings.ReadString(14401), num6.ToString(), ResourceStrings.ReadString(14401), num4.ToString(), ResourceStrings.ReadString(14401), num3.ToString(), ResourceStrings.ReadString(14401), num7.ToString(), ResourceStrings.ReadString(14431) };
+                    string[] strArray1 = new string[] { text3, ResourceStrings.ReadString(14436), num.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num2.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num6.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num4.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num3.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), num7.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14431) };
                     text3 = string.Concat(strArray1);
-                    string[] strArray2 = new string[] { text3, ResourceStrings.ReadString(14436), num5.ToString(), ResourceStrings.ReadString(14401), DateTime.Now.ToString(ResourceStrings.ReadString(8695)), ResourceStrings.ReadString(14401), Strings.Trim(this.TAIKHOAN_them).Replace("'", "''"), ResourceStrings.ReadString(43990) };
+                    string[] strArray2 = new string[] { text3, ResourceStrings.ReadString(14436), num5.ToString(CultureInfo.InvariantCulture), ResourceStrings.ReadString(14401), DateTime.Now.ToString(ResourceStrings.ReadString(8695)), ResourceStrings.ReadString(14401), Strings.Trim(this.TAIKHOAN_them).Replace("'", "''"), ResourceStrings.ReadString(43990) };
                     text3 = string.Concat(strArray2);
                     this.cmm1 = new SqlCommand(text3, this.cnn1, transaction);
                     int num8 = this.cmm1.ExecuteNonQuery();
