@@ -406,6 +406,7 @@ namespace PellaLio.Admin
             this.Controls.Add(this.txtmama);
             this.Controls.Add(this.groupPanel1);
             this.Controls.Add(this.btnSua);
+            this.groupPanel1.SendToBack();
             this.DoubleBuffered = true;
             this.Name = "frmthucdon_sua";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
