@@ -238,6 +238,7 @@ namespace PellaLio.Admin
             this.Controls.Add(this.lbTendvt);
             this.Controls.Add(this.btn_them);
             this.Controls.Add(this.txtmahang);
+            this.groupPanel1.SendToBack();
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "frmhanghoa_them";
