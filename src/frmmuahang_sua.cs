@@ -532,6 +532,7 @@ namespace PellaLio.Admin
                 dong = dgv_danhsachmuahang.CurrentCell.RowIndex;
                 cot = dgv_danhsachmuahang.CurrentCell.ColumnIndex;
                 tencot = dgv_danhsachmuahang.Columns[cot].Name;
+                e.Handled = tencot == Column5.Name || tencot == Column6.Name || tencot == Column8.Name || tencot == Column11.Name || tencot == Column13.Name;
                 // Enter moves across the editable cells in order: quantity, price, discount %, tax
                 // %, then line total, and from the total back to the material search box.
                 if (tencot == Column5.Name)
