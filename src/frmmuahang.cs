@@ -74,10 +74,11 @@ namespace PellaLio.Admin
             if (MessageBox.Show("Bạn có chắc muốn xóa phiếu mua hàng " + ma, "Xác nhận", MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
             SqlConnection cn = kn.GetConnection();
-            cn.Open();
-            SqlTransaction tran = cn.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                cn.Open();
+                tran = cn.BeginTransaction();
                 foreach (string bang in new[] { "muahang_chitiet", "congno", "muahang" })
                 {
                     SqlCommand cmd = new SqlCommand("DELETE FROM " + bang + " WHERE maphieu = @maphieu", cn, tran);
@@ -89,7 +90,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Thông báo");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
