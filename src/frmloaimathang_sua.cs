@@ -39,10 +39,11 @@ namespace PellaLio.Admin
         private void Luu()
         {
             conn = kn.KetNoi();
-            conn.Open();
-            SqlTransaction tran = conn.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                conn.Open();
+                tran = conn.BeginTransaction();
                 cmd = new SqlCommand("UPDATE Q7_LOAIHANG SET TENLOAI = @tenloai, GHICHU = @ghichu WHERE MALOAI = @maloai", conn, tran);
                 cmd.Parameters.AddWithValue("@tenloai", txttenloai.Text);
                 cmd.Parameters.AddWithValue("@ghichu", txtghichu.Text);
@@ -54,7 +55,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Thông báo");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
