@@ -45,10 +45,11 @@ namespace PellaLio.Admin
         private void Insert()
         {
             conn = Connect.ConnectSQL(sv);
-            conn.Open();
-            SqlTransaction tran = conn.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                conn.Open();
+                tran = conn.BeginTransaction();
                 string query = "INSERT INTO Tblnhacungcap (nguoilienhe, tennhacungcap, diachi, sodienthoai, sofax, email, website, masothue, sotaikhoan, mota, sudung, nguoituy, ngaytao)"
                     + " VALUES (@nguoilienhe, @tennhacungcap, @diachi, @sodienthoai, @sofax, @email, @website, @masothue, @sotaikhoan, @mota, @sudung, @nguoituy, @ngaytao)";
                 cmd = new SqlCommand(query, conn, tran);
@@ -73,7 +74,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Thông báo");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
