@@ -511,11 +511,17 @@ namespace PellaLio.Admin
 
         private void cmb_loaithu_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DataRowView chon = this.cmb_loaithu.SelectedItem as DataRowView;
+            object maloaithu = (chon == null) ? null : chon["maloaithu"];
             try
             {
                 this.cmb_loaithu.DataSource = this.ketNoi.getAll("SELECT * FROM tbl_loaithu where a = 'la' ");
                 this.cmb_loaithu.DisplayMember = "tenloaithu";
                 this.cmb_loaithu.ValueMember = "maloaithu";
+                if (maloaithu != null)
+                {
+                    this.cmb_loaithu.SelectedValue = maloaithu;
+                }
             }
             catch (Exception ex)
             {
