@@ -1212,7 +1212,8 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				DialogResult f = MessageBox.Show(ex.Message, "Thông báo");
-				ExecuteSQL.Rollback();
+				if (ExecuteSQL.Connection != null)
+					ExecuteSQL.Rollback();
 			}
 			finally
 			{
