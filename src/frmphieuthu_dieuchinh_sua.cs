@@ -755,9 +755,10 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString(), "Thông báo");
-                // Rollback is in the catch, so a failure after Commit, such as in ghilog or Close,
-                // would call Rollback on a transaction that has already committed.
-                sqlTransaction.Rollback();
+                // A failure after Commit, such as in ghilog or Close, leaves a committed
+                // transaction, which has no connection left and is not rolled back.
+                if (sqlTransaction.Connection != null)
+                    sqlTransaction.Rollback();
             }
             finally
             {
