@@ -1176,11 +1176,11 @@ namespace PellaLio.Admin
 		{
 			conn = ketnoi.myOpenConnectSQLNew_();
 
-			System.Data.SqlClient.SqlTransaction ExecuteSQL;
-			conn.Open();
-			ExecuteSQL = conn.BeginTransaction();
+			System.Data.SqlClient.SqlTransaction ExecuteSQL = null;
 			try
 			{
+				conn.Open();
+				ExecuteSQL = conn.BeginTransaction();
 				// The amount box holds formatted text, so it is parsed back to a number here.
 				double GIATRI = Convert.ToDouble(txtsotien.Text.Trim(','));
 				string SQL = "INSERT INTO DM_QUAYTHU_GIAODICH_CHI(MAPHIEU,MA_TEXT,GIATRI,CHICHOAI,GHICHU,NGAYTHU,THOIGIAN,MATHUNGAN,MAQUANLY,QUAY)VALUES(";
@@ -1212,7 +1212,7 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				DialogResult f = MessageBox.Show(ex.Message, "Thông báo");
-				if (ExecuteSQL.Connection != null)
+				if (ExecuteSQL != null && ExecuteSQL.Connection != null)
 					ExecuteSQL.Rollback();
 			}
 			finally
