@@ -242,10 +242,11 @@ namespace PellaLio.Admin
         private void Insert_ThuChi()
         {
             conn = clsConnect.ConnectSql(gks);
-            conn.Open();
-            SqlTransaction trans = conn.BeginTransaction();
+            SqlTransaction trans = null;
             try
             {
+                conn.Open();
+                trans = conn.BeginTransaction();
                 // Only trailing commas are trimmed here. Group separators inside the number are
                 // left for clsClass.ConvertToDouble to handle.
                 double soTien = clsClass.ConvertToDouble(txtsotien.Text.TrimEnd(new char[] { ',' }));
@@ -282,7 +283,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dlr = MessageBox.Show(ex.Message, "Có lỗi.");
-                if (trans.Connection != null)
+                if (trans != null && trans.Connection != null)
                     trans.Rollback();
             }
             finally
