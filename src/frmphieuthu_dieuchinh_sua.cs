@@ -724,12 +724,13 @@ namespace PellaLio.Admin
         private void capnhap()
         {
             sqlConnection = ketNoi.Connect();
-            sqlConnection.Open();
             // The update runs inside this transaction, and the audit log write after Commit is not
             // part of it, so a failed log call leaves the committed change in place.
-            SqlTransaction sqlTransaction = sqlConnection.BeginTransaction();
+            SqlTransaction sqlTransaction = null;
             try
             {
+                sqlConnection.Open();
+                sqlTransaction = sqlConnection.BeginTransaction();
                 string nguoisua = this.txthotennv.Text + " (" + this.txtmanv.Text + ")";
                 // Trim removes dots only at the ends, so a grouped value such as "1.250.000"
                 // reaches the parser with its inner dots still in place.
@@ -757,7 +758,7 @@ namespace PellaLio.Admin
                 MessageBox.Show(ex.ToString(), "Thông báo");
                 // A failure after Commit, such as in ghilog or Close, leaves a committed
                 // transaction, which has no connection left and is not rolled back.
-                if (sqlTransaction.Connection != null)
+                if (sqlTransaction != null && sqlTransaction.Connection != null)
                     sqlTransaction.Rollback();
             }
             finally
