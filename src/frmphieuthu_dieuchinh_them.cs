@@ -159,10 +159,11 @@ namespace PellaLio.Admin
         private void finish()
         {
             connection = clsConnectionDataHandling.f_guicommand(iom);
-            connection.Open();
-            SqlTransaction thu = connection.BeginTransaction();
+            SqlTransaction thu = null;
             try
             {
+                connection.Open();
+                thu = connection.BeginTransaction();
                 string loaiphieu = clsCsDbConstants.Loai_Phieu_Thu;
                 string ngaythu = frmCM.f_convertdatetimetostring(this);
                 var sotien2 = textBoxX4.Text;
@@ -185,7 +186,7 @@ namespace PellaLio.Admin
             catch (Exception er)
             {
                 DialogResult result = MessageBox.Show(er.Message, clsCsDbConstants.Title_Delete_Error);
-                thu.Rollback();
+                if (thu != null) thu.Rollback();
             }
             finally
             {
