@@ -261,12 +261,13 @@ namespace PellaLio.Admin
         private void Ketnoi()
         {
             connection = Class_Connect.Connect_final(connectionSettings);
-            connection.Open();
             // The update runs inside this transaction, which is committed only after
             // ExecuteNonQuery returns without an exception.
-            SqlTransaction tran = connection.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                connection.Open();
+                tran = connection.BeginTransaction();
                 // Quotes are doubled in every user value so each one stays inside its SQL string
                 // literal.
                 string ten = String.Concat(txthotennv.Text.Replace("'", "''"), "", txtmathungan.Text.Replace("'", "''"), "");
@@ -291,7 +292,7 @@ namespace PellaLio.Admin
                 DialogResult kq = MessageBox.Show(ex.Message, Resources.loi);
                 // Rollback comes after the message box, so the transaction stays open while the
                 // user reads the error.
-                tran.Rollback();
+                if (tran != null) tran.Rollback();
             }
             finally
             {
