@@ -202,6 +202,28 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void PaymentVoucherIsKeptWhenNoPrinterIsListed()
+        {
+            // The save commits, then the print finds no printer row: its error is shown and the voucher stays.
+            Run("DELETE FROM DM_MAYIN");
+            Run("INSERT INTO DM_NHANVIEN (MA_MANV, TENNV) VALUES (N'thungan-v2c', N'Thu Ngân C')");
+            string code;
+            List<string> captions;
+            using (frmphieuchi_cashier_them dialog = new frmphieuchi_cashier_them { USER = "thungan-v2c" })
+            {
+                using (new DialogGuard(dialog))
+                    dialog.Show();
+                code = Ui.Find<Control>(dialog, "txtsophieuchi").Text;
+                Ui.Type(dialog, "txtmaquanly", "QL-V2C");
+                Ui.Type(dialog, "txtchichoai", "NV-X");
+                Ui.Type(dialog, "txtsotien", "50000");
+                captions = Ui.Click(dialog, "cmdLuu");
+            }
+            Assert.Equal(new[] { "Thông báo" }, captions);
+            Assert.Single(Rows("SELECT * FROM DM_QUAYTHU_GIAODICH_CHI WHERE MAPHIEU = @p0", code).Rows);
+        }
+
+        [Fact]
         public void ReceiptAdjustmentIsAddedAndEdited()
         {
             Run("INSERT INTO CM_MASTER (so_quay, trang_thai, ghi_chu) VALUES (N'KT-V3', N'1', N'QUAY_KETOAN')");
@@ -237,6 +259,26 @@ namespace PellaLio.Tests
             DataRow edited = Rows("SELECT * FROM PHIEUTHU_DIEUCHINH WHERE ma = N'PTDC-V3'").Rows.Cast<DataRow>().Single();
             Assert.Equal(300000.0, Convert.ToDouble(edited["sotien"]));
             Assert.Equal("Đỗ Kế Toán (NV-V3)", edited["nguoisua"]);
+        }
+
+        [Fact]
+        public void ReceiptAdjustmentEditReloadsItsTypesAndKeepsTheChosenOne()
+        {
+            Run("INSERT INTO tbl_Users (username, mauser, hovaten) VALUES (N'ketoan-v3c', N'NV-V3C', N'Kế Toán C')");
+            Run("INSERT INTO tbl_loaithu (maloaithu, tenloaithu, a) VALUES (N'LT-V3C', N'Thu bù C', N'la')");
+            Run("INSERT INTO tbl_loaithu (maloaithu, tenloaithu, a) VALUES (N'LT-V3D', N'Thu bù D', N'la')");
+            Run("INSERT INTO PHIEUTHU_DIEUCHINH (ma, sotien, thoigianthu, nguyennhanthu) VALUES (N'PTDC-V3C', 1000, GETDATE(), N'LT-V3D')");
+            // frmphieuthu_dieuchinh's edit button: the receipt's code set before it is shown. Its + button adds a type
+            // (that dialog is closed here), then reloads every type.
+            frmphieuthu_dieuchinh_sua edit = new frmphieuthu_dieuchinh_sua { USER = "ketoan-v3c" };
+            edit.txtmaphieu.Text = "PTDC-V3C";
+            List<string> captions = Drive(() => edit.ShowDialog(), On<frmphieuthu_dieuchinh_sua>(dialog =>
+            {
+                Ui.Field<Button>(dialog, "buttonX1").PerformClick();
+                Assert.Contains(((DataTable)dialog.cmb_loaithu.DataSource).Rows.Cast<DataRow>(), r => (string)r["maloaithu"] == "LT-V3C");
+                Assert.Equal("LT-V3D", dialog.cmb_loaithu.SelectedValue);
+            }));
+            Assert.Equal(new[] { "Thêm quy cách" }, captions);
         }
 
         [Fact]
@@ -363,6 +405,19 @@ namespace PellaLio.Tests
             }));
             Assert.Equal(new[] { "" }, captions);
             Assert.Empty(Rows("SELECT * FROM tbl_loaithu WHERE maloaithu = N'LT-V5B'").Rows);
+        }
+
+        [Fact]
+        public void ReceiptTypeAddDialogExitsWithoutSaving()
+        {
+            List<string> captions = Drive(() => new frmphieuthu_loai_them().ShowDialog(), On<frmphieuthu_loai_them>(dialog =>
+            {
+                Ui.Type(dialog, "textBoxX2", "LT-V5C");
+                Click(dialog, "btnxout");
+                Application.DoEvents();
+                Assert.False(dialog.Visible);
+            }));
+            Assert.Empty(captions);
         }
 
         [Fact]
@@ -501,6 +556,23 @@ namespace PellaLio.Tests
             }));
             Assert.Empty(captions);
             Assert.Equal(28000.0, Convert.ToDouble(Rows("SELECT TiLeSoNguyenTe FROM tblRateMoney WHERE MaTienTe = N'EUR-V9'").Rows[0][0]));
+        }
+
+        [Fact]
+        public void DeletingAForeignCurrencyRemovesOnlyTheChosenOne()
+        {
+            Run("INSERT INTO ADMIN_WEBUSER_ROLE (IDCHUCNANG, IDUSER, ROLE) VALUES (N'25', N'9c', N'xoa')");
+            Run("INSERT INTO tblRateMoney (MaTienTe, TenTienTe, TiLeSoNguyenTe, Chon) VALUES (N'JPY-V9', N'Yên', 180, 1)");
+            Run("INSERT INTO tblRateMoney (MaTienTe, TenTienTe, TiLeSoNguyenTe, Chon) VALUES (N'GBP-V9', N'Bảng Anh', 32000, 1)");
+            frmngoaite list = Ui.InTab(new frmngoaite { TAIKHOAN = "admin", EmployeeId = "9c", ID_CHUCNANG = "25" }, host);
+            Ui.Select(Ui.Find<DataGridView>(list, "gridngoaite"), "MaTienTe", "JPY-V9");
+            Ui.Answer(host, () => Click(list, "xoa"), box =>
+            {
+                if (box.Controls.Find("Yes", true).Length > 0)
+                    Ui.Press(box, "Yes");
+            });
+            Assert.Empty(Rows("SELECT * FROM tblRateMoney WHERE MaTienTe = N'JPY-V9'").Rows);
+            Assert.Single(Rows("SELECT * FROM tblRateMoney WHERE MaTienTe = N'GBP-V9'").Rows);
         }
 
         [Fact]
