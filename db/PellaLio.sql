@@ -1600,7 +1600,7 @@ BEGIN
 END
 GO
 -- Vouchers given to customers (frmkhachhang_quattang_them): amount, points, surcharge, dates as the dialog
--- writes them (dd/MM/yyyy hh:mm:ss); and the customers' yearly totals it sums.
+-- writes them (dd/MM/yyyy HH:mm:ss); and the customers' yearly totals it sums.
 CREATE TABLE dbo.CHITIEU_KHACHHANG_QUATANG (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     MAKH nvarchar(50) NULL,
