@@ -258,8 +258,7 @@ namespace PellaLio.Tests
         [Fact]
         public void CounterReportAdjustmentMarksTheVoucherAndDropsItsLedgerLines()
         {
-            // The screen writes its pickers in the machine's date format and reads them back day first (style 105):
-            // a day whose day and month are the same reads alike in both.
+            // The screen writes its pickers day first and reads them back day first (style 105).
             DateTime day = new DateTime(2035, 9, 9);
             Run("INSERT INTO XUATBANVE (SOCHUNGTU, MAKH, TENKH, NT, TG, SD, NGAY, GIO, XOA) VALUES (@p0, @p1, @p2, 10, 25000, 250000, @p3, @p3, 0)",
                 "XB-R1", "KH1", "Khách một", day);
