@@ -243,10 +243,11 @@ namespace PellaLio.Admin
         private void luu_click()
         {
             this.mySqlConnection = this.frm.CreateMyConnection();
-            this.mySqlConnection.Open();
-            SqlTransaction transaction = this.mySqlConnection.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                this.mySqlConnection.Open();
+                transaction = this.mySqlConnection.BeginTransaction();
                 string objects;
                 if (this.chk_nam.Checked)
                 {
@@ -275,7 +276,7 @@ namespace PellaLio.Admin
             catch (Exception exception)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show(exception.Message, ResourceStrings.ReadString(3203));
-                transaction.Rollback();
+                transaction?.Rollback();
             }
             finally
             {
@@ -293,10 +294,11 @@ namespace PellaLio.Admin
         private void luu_click1()
         {
             this.mySqlConnection1 = this.frm.CreateSecondConnection();
-            this.mySqlConnection1.Open();
-            SqlTransaction transaction = this.mySqlConnection1.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                this.mySqlConnection1.Open();
+                transaction = this.mySqlConnection1.BeginTransaction();
                 string objects;
                 if (this.chk_nam.Checked)
                 {
@@ -323,7 +325,7 @@ namespace PellaLio.Admin
             catch (Exception exception)
             {
                 DevComponents.DotNetBar.MessageBoxEx.Show(exception.Message, ResourceStrings.ReadString(3254));
-                transaction.Rollback();
+                transaction?.Rollback();
             }
             finally
             {
