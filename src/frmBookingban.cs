@@ -722,16 +722,16 @@ namespace PellaLio.Admin
                 {
                     for (int i = 0; i < dgvBookings.SelectedRows.Count; i++)
                     {
-                        // The connection is closed only from the second row on, because the
-                        // finally block of the previous row closed it. A fresh transaction is
-                        // needed because the old one ended with that row's commit or rollback.
-                        if (con1.State == ConnectionState.Closed)
-                        {
-                            con1.Open();
-                            trans = con1.BeginTransaction();
-                        }
                         try
                         {
+                            // The connection is closed only from the second row on, because the
+                            // finally block of the previous row closed it. A fresh transaction is
+                            // needed because the old one ended with that row's commit or rollback.
+                            if (con1.State == ConnectionState.Closed)
+                            {
+                                con1.Open();
+                                trans = con1.BeginTransaction();
+                            }
                             string sql;
                             // The booking key is read from the cell at a fixed column index, not
                             // by column name. Reordering the report's columns changes which value
@@ -748,7 +748,8 @@ namespace PellaLio.Admin
                         catch (Exception ex)
                         {
                             DialogResult result = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2969));
-                            trans.Rollback();
+                            if (trans.Connection != null)
+                                trans.Rollback();
                         }
                         finally
                         {
