@@ -1461,12 +1461,13 @@ namespace PellaLio.Admin
     private void Guidulieu()
     {
       this.conn = FjordHolder.kcv(this.clsKetNoi1);
-      this.conn.Open();
-      SqlTransaction transaction = this.conn.BeginTransaction();
+      SqlTransaction transaction = null;
       try
       {
         try
         {
+          this.conn.Open();
+          transaction = this.conn.BeginTransaction();
           double thuTienMat = this.DocSoTien(this.TxtThuTienMat, 168848);
           double tienThe = this.DocSoTien(this.TxtTKTienThe, 168860);
           double noTra = this.DocSoTien(this.TxtNoTra_, 168872);
@@ -1631,7 +1632,7 @@ namespace PellaLio.Admin
         catch (Exception ex)
         {
           MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
-          if (transaction.Connection != null)
+          if (transaction?.Connection != null)
             transaction.Rollback();
         }
       }
