@@ -129,14 +129,15 @@ namespace PellaLio.Admin
         private void Postdata()
         {
             cnn = ketNoi.KetNoi();
-            cnn.Open();
             // Both UPDATEs run on this one transaction. If the booking update fails, the customer
             // change is rolled back too.
-            SqlTransaction trn = cnn.BeginTransaction();
+            SqlTransaction trn = null;
             try
             {
                 try
                 {
+                    cnn.Open();
+                    trn = cnn.BeginTransaction();
                     string str, str2;
                     str = "UPDATE KHACHHANG SET TENKH = @TENKH, SDT = @SDT WHERE MAKH = @MAKH";
                     cmd = new SqlCommand(str, cnn, trn);
@@ -167,7 +168,7 @@ namespace PellaLio.Admin
                     DialogResult kqo = MessageBox.Show(ConnectionSettings.DBShowError(ex), "Thông báo từ hệ thống");
                     // Rollback runs after the message box, so the transaction stays open until the
                     // user dismisses it.
-                    trn.Rollback();
+                    trn?.Rollback();
                 }
             }
             finally
