@@ -328,12 +328,13 @@ namespace PellaLio.Admin
         private void them1bookingnew()
         {
             cnn = DataProvider.Connected(clsKetNoi);
-            cnn.Open();
             // The transaction is opened before the branch choice. Every path that inserts commits
             // inside its branch, and any exception rolls back in the catch.
-            SqlTransaction rt = cnn.BeginTransaction();
+            SqlTransaction rt = null;
             try
             {
+                cnn.Open();
+                rt = cnn.BeginTransaction();
                 if (ckbchondat.Checked == true)
                 {
                     string sqlkt = "SELECT TOP 1 MANV FROM NHANVIEN WHERE MANV = @MaNV";
@@ -409,7 +410,8 @@ namespace PellaLio.Admin
                 // The message is shown before Rollback, so the user sees the failure even if the
                 // rollback itself throws.
                 DialogResult kq1 = DevComponents.DotNetBar.MessageBoxEx.Show(ex.Message, "Report");
-                rt.Rollback();
+                if (rt?.Connection != null)
+                    rt.Rollback();
             }
         }
         private void btnthêmbk_Click(object sender, EventArgs e)
