@@ -311,10 +311,11 @@ namespace PellaLio.Admin
         private void requestPriceServer()
         {
             conn = kn.p_Connection_Request_Server;
-            conn.Open();
-            SqlTransaction tran = conn.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                conn.Open();
+                tran = conn.BeginTransaction();
                 // There is no WHERE clause, so every row in tblThongTinMayTram gets the chosen
                 // printer name.
                 string sSQL = "UPDATE tblThongTinMayTram SET TenMayIn = @TenMayIn";
@@ -334,7 +335,7 @@ namespace PellaLio.Admin
                 DialogResult result = MessageBox.Show(ex.Message, "Kết nối không thành công hoặc bị gián đoạn đường truyền yêu cầu đóng/mở lại chương trình phần mềm!");
                 try
                 {
-                    tran.Rollback();
+                    tran?.Rollback();
                 }
                 catch (Exception)
                 {
@@ -344,8 +345,7 @@ namespace PellaLio.Admin
             finally
             {
                 // The command is disposed only while the connection is still open. If Open()
-                // throws, this block is never reached, because the try starts after
-                // BeginTransaction.
+                // throws, the connection stays closed and nothing is disposed.
                 if (conn.State == System.Data.ConnectionState.Open)
                 {
                     conn.Close();
@@ -356,10 +356,11 @@ namespace PellaLio.Admin
         private void connectLocal()
         {
             conn_new = kn.p_Connection_Local;
-            conn_new.Open();
-            SqlTransaction sqltran = conn_new.BeginTransaction();
+            SqlTransaction sqltran = null;
             try
             {
+                conn_new.Open();
+                sqltran = conn_new.BeginTransaction();
                 string sSQL = "UPDATE tblThongTinMayTram SET TenMayIn = @TenMayIn";
                 cmd_new = new SqlCommand(sSQL, conn_new, sqltran);
                 cmd_new.Parameters.AddWithValue("@TenMayIn", cbbmaymayme.Text);
@@ -373,7 +374,7 @@ namespace PellaLio.Admin
                 DialogResult result = MessageBox.Show(ex.Message, "Kết nối dữ liệu máy bàn không thành công!");
                 try
                 {
-                    sqltran.Rollback();
+                    sqltran?.Rollback();
                 }
                 catch (Exception)
                 {
