@@ -23,11 +23,12 @@ namespace PellaLio.Admin
 				return;
 			}
 			this.AuxConnection = FjordHolder.CreateConnection(this.ConnectionSettings);
-			MapleKey.OpenConnection(this.AuxConnection);
-			SqlTransaction sqlTransaction1 = TundraCell.BeginTransaction(this.AuxConnection);
-			SqlTransaction sqlTransaction = sqlTransaction1;
+			SqlTransaction sqlTransaction1 = null;
 			try
 			{
+				MapleKey.OpenConnection(this.AuxConnection);
+				sqlTransaction1 = TundraCell.BeginTransaction(this.AuxConnection);
+				SqlTransaction sqlTransaction = sqlTransaction1;
 				double num = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.txttongtien_chuavat), new char[] { '.' }));
 				double num1 = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.vatAmountBox), new char[] { '.' }));
 				double num2 = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.ServiceChargeBox), new char[] { '.' }));
@@ -106,7 +107,8 @@ namespace PellaLio.Admin
 			catch (Exception exception)
 			{
 				InstanceHolder21.LogError(this.ConnectionSettings, CedarToken.GetMessage(exception), LumenRelay.Prepare(BravoPort.GetDetails(exception)));
-				GaleMarker.Rollback(sqlTransaction1);
+				if (sqlTransaction1?.Connection != null)
+					GaleMarker.Rollback(sqlTransaction1);
 				DialogResult dialogResult = MapleSlot.ShowMessage(CedarToken.GetMessage(exception), ResourceStrings.ReadString(19876));
 			}
 			finally
@@ -129,11 +131,12 @@ namespace PellaLio.Admin
 				return;
 			}
 			this.TempConnection = FjordHolder.CreateConnection(this.ConnectionSettings);
-			MapleKey.OpenConnection(this.TempConnection);
-			SqlTransaction sqlTransaction1 = TundraCell.BeginTransaction(this.TempConnection);
-			SqlTransaction sqlTransaction = sqlTransaction1;
+			SqlTransaction sqlTransaction1 = null;
 			try
 			{
+				MapleKey.OpenConnection(this.TempConnection);
+				sqlTransaction1 = TundraCell.BeginTransaction(this.TempConnection);
+				SqlTransaction sqlTransaction = sqlTransaction1;
 				double num = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.txttongtien_chuavat), new char[] { '.' }));
 				double num1 = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.vatAmountBox), new char[] { '.' }));
 				double num2 = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.ServiceChargeBox), new char[] { '.' }));
@@ -224,7 +227,8 @@ namespace PellaLio.Admin
 			catch (Exception exception)
 			{
 				InstanceHolder21.LogError(this.ConnectionSettings, CedarToken.GetMessage(exception), LumenRelay.Prepare(BravoPort.GetDetails(exception)));
-				GaleMarker.Rollback(sqlTransaction1);
+				if (sqlTransaction1 != null)
+					GaleMarker.Rollback(sqlTransaction1);
 				DialogResult dialogResult = MapleSlot.ShowMessage(CedarToken.GetMessage(exception), ResourceStrings.ReadString(19876));
 			}
 			finally
@@ -247,11 +251,12 @@ namespace PellaLio.Admin
 				return;
 			}
 			this.SpareConnection = FjordHolder.CreateConnection(this.ConnectionSettings);
-			MapleKey.OpenConnection(this.SpareConnection);
-			SqlTransaction sqlTransaction1 = TundraCell.BeginTransaction(this.SpareConnection);
-			SqlTransaction sqlTransaction = sqlTransaction1;
+			SqlTransaction sqlTransaction1 = null;
 			try
 			{
+				MapleKey.OpenConnection(this.SpareConnection);
+				sqlTransaction1 = TundraCell.BeginTransaction(this.SpareConnection);
+				SqlTransaction sqlTransaction = sqlTransaction1;
 				double num = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.txttongtien_chuavat), new char[] { '.' }));
 				double num1 = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.vatAmountBox), new char[] { '.' }));
 				double num2 = SablePin.ToDouble(JuniperCore.Clean(InstanceHolder01.GetText(this.ServiceChargeBox), new char[] { '.' }));
@@ -351,7 +356,8 @@ namespace PellaLio.Admin
 			catch (Exception exception)
 			{
 				InstanceHolder21.LogError(this.ConnectionSettings, CedarToken.GetMessage(exception), LumenRelay.Prepare(BravoPort.GetDetails(exception)));
-				GaleMarker.Rollback(sqlTransaction1);
+				if (sqlTransaction1?.Connection != null)
+					GaleMarker.Rollback(sqlTransaction1);
 				DialogResult dialogResult = MapleSlot.ShowMessage(CedarToken.GetMessage(exception), ResourceStrings.ReadString(19876));
 			}
 			finally
