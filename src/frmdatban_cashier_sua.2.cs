@@ -17,10 +17,11 @@ namespace PellaLio.Admin
         private void SaveBooking()
         {
             LegacyConnection = ConnectionSettings.Connect();
-            LegacyConnection.Open();
-            SqlTransaction trn = clsLenh.GetSQLTransaction(LegacyConnection);
+            SqlTransaction trn = null;
             try
             {
+                LegacyConnection.Open();
+                trn = clsLenh.GetSQLTransaction(LegacyConnection);
                 bool _ck;
                 // The timed branch is skipped only when both time boxes are empty. If just one is
                 // filled, the empty one fails to convert and the catch rolls the transaction back.
@@ -157,7 +158,8 @@ namespace PellaLio.Admin
                 // back.
                 System.Windows.Forms.DialogResult result = clsConstantClass.ThongBaoLuuThatBai(clsKetNoiSql.GetError(ex), "");
                 clsConstantClass.gpb_LuuFile(ConnectionSettings, clsKetNoiSql.GetError(ex));
-                clsKetNoiSql.MG_RollbackTransaction(trn);
+                if (trn != null)
+                    clsKetNoiSql.MG_RollbackTransaction(trn);
             }
             finally
             {
@@ -290,11 +292,12 @@ namespace PellaLio.Admin
                 return;
             }
             BackupConnection = ConnectionSettings.Connect();//khi tao ket noi
-            BackupConnection.Open();
-
-            SqlTransaction trn = clsLenh.GetSQLTransaction(BackupConnection);
+            SqlTransaction trn = null;
             try
             {
+                BackupConnection.Open();
+
+                trn = clsLenh.GetSQLTransaction(BackupConnection);
                 bool _ck;
                 // Every amount box must hold a number once its commas are removed. Otherwise the
                 // conversion throws inside the try block and the transaction is rolled back.
@@ -395,7 +398,8 @@ namespace PellaLio.Admin
                 // the transaction is rolled back.
                 clsConstantClass.gpb_LuuFile(ConnectionSettings, clsKetNoiSql.GetError(ex), Convert.ToString(ex.StackTrace));
                 System.Windows.Forms.DialogResult result = clsConstantClass.ThongBaoLuuThatBai(clsKetNoiSql.GetError(ex), "");
-                clsKetNoiSql.MG_RollbackTransaction(trn);
+                if (trn != null)
+                    clsKetNoiSql.MG_RollbackTransaction(trn);
             }
             finally
             {
