@@ -247,10 +247,11 @@ namespace PellaLio.Admin
                 if (Msg == DialogResult.OK)
                 {
                     BackupConnection = ConnectionSettings.KetNoi();
-                    BackupConnection.Open();
-                    SqlTransaction tran = clsData.BeginTrans(BackupConnection);
+                    SqlTransaction tran = null;
                     try
                     {
+                        BackupConnection.Open();
+                        tran = clsData.BeginTrans(BackupConnection);
                         if (DishGrid.Rows.Count > 0)
                         {
                             string qry = string.Format(Properties.Resources.str_tra_coc + "'{0}'" + " and (type_row = 1 or type_row = 2 or type_row= 4 or type_row= 6)", txtmadatban.Text.Replace("'", "''"));
@@ -294,7 +295,8 @@ namespace PellaLio.Admin
                     }
                     catch (Exception ex)
                     {
-                        clsData.RollbackTransaction(tran);
+                        if (tran != null)
+                            clsData.RollbackTransaction(tran);
                         DialogResult dlr = MessageBoxEx.Show(ex.ToString());
                     }
                     finally
@@ -310,10 +312,11 @@ namespace PellaLio.Admin
         private void RecalculateRow(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
             PrintConnection = ConnectionSettings.KetNoi();
-            PrintConnection.Open();
-            SqlTransaction tran_noi_dung = clsData.BeginTrans(PrintConnection);
+            SqlTransaction tran_noi_dung = null;
             try
             {
+                PrintConnection.Open();
+                tran_noi_dung = clsData.BeginTrans(PrintConnection);
                 if (DishGrid.IsCurrentRowDirty)
                 {
                     string m_masp = Convert.ToString(DishGrid[Properties.Resources.bep_masp_name, e.RowIndex].Value);
@@ -348,7 +351,8 @@ namespace PellaLio.Admin
             }
             catch (Exception ex)
             {
-                clsData.RollbackTransaction(tran_noi_dung);
+                if (tran_noi_dung != null)
+                    clsData.RollbackTransaction(tran_noi_dung);
                 clsLogFile.ghi_API(ConnectionSettings, ex.Message.ToString(), Convert.ToString(ex.StackTrace));
                 DialogResult dlr = MessageBoxEx.Show(ex.Message.ToString(), Properties.Resources.notification);
             }
