@@ -484,12 +484,13 @@ namespace PellaLio.Admin
         private void Insert_data_datban()
         {
             this.clsCon = clsDataBase.DbOpenConnection(this.kn);
-            this.clsCon.Open();
-            SqlTransaction sqlTransaction = this.clsCon.BeginTransaction();
+            SqlTransaction sqlTransaction = null;
             try
             {
                 try
                 {
+                    this.clsCon.Open();
+                    sqlTransaction = this.clsCon.BeginTransaction();
                     // With no care staff loaded from a booking, this branch writes a plain booking
                     // row. Otherwise the row also carries the care staff member and the minute
                     // count.
@@ -541,7 +542,7 @@ namespace PellaLio.Admin
                 catch (Exception exception)
                 {
                     MessageBox.Show(Convert.ToString(exception), "Thông báo lỗi");
-                    sqlTransaction.Rollback();
+                    sqlTransaction?.Rollback();
                     clsDataBase.MO_FORM_LOI(this.kn, Convert.ToString(exception));
                 }
             }
