@@ -110,13 +110,12 @@ namespace PellaLio.Admin
 
         private void luudulieu()
         {
-            // The connection is opened before the try, so a failure to open is not caught here and
-            // no transaction exists to roll back.
             con = mh.KetNoiDataBase();
-            con.Open();
-            SqlTransaction st = con.BeginTransaction();
+            SqlTransaction st = null;
             try
             {
+                con.Open();
+                st = con.BeginTransaction();
                 // Any text that is not numeric throws here, inside the try, so the catch rolls
                 // back before anything is inserted. The rate fields hold "0" when dem_tong found
                 // no row for the dish.
@@ -166,7 +165,7 @@ namespace PellaLio.Admin
             catch (Exception sdl)
             {
                 DialogResult sdo = MessageBox.Show(sdl.Message, "Thông báo");
-                st.Rollback();
+                st?.Rollback();
             }
             finally
             {
