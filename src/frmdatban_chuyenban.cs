@@ -93,12 +93,13 @@ namespace PellaLio.Admin
         void themBan()
         {
             cnn = cls.CreateConnection();
-            cnn.Open();
             // The three ExecuteNonQuery calls below all take this transaction, so either they all
             // commit or, on any exception, none of them is kept.
-            SqlTransaction transaction = cnn.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                cnn.Open();
+                transaction = cnn.BeginTransaction();
                 // Runs through cls rather than cnn, so this lookup is outside the transaction
                 // opened above. If it returns no rows, Rows[0] throws and the catch rolls back
                 // before any write has been made.
@@ -129,7 +130,7 @@ namespace PellaLio.Admin
                 DialogResult dl = MessageBox.Show(ex.Message, "Thông báo lỗi");
                 // The rollback runs only after the message box is dismissed, so the transaction
                 // stays open while the error is on screen.
-                transaction.Rollback();
+                transaction?.Rollback();
                 return;
             }
             finally
