@@ -153,10 +153,11 @@ namespace PellaLio.Admin
         private void CapnhatdathangKS()
         {
             sql = clsKetNoi.KetNoi();
-            sql.Open();
-            SqlTransaction clwr = sql.BeginTransaction();
+            SqlTransaction clwr = null;
             try
             {
+                sql.Open();
+                clwr = sql.BeginTransaction();
                 if (txttenphong.Text != "" && txtthoigian.Text != "")
                 {
                     Double sothoigian = Convert.ToDouble(Convert.ToString(txtsophutquydinh.Text));
@@ -201,7 +202,7 @@ namespace PellaLio.Admin
             {
                 DialogResult result54 = MessageBox.Show(ex.Message, "Thông báo");
                 clsKetNoi.ShowErrorLog(ex.Message);
-                clwr.Rollback();
+                clwr?.Rollback();
             }
             finally
             {
