@@ -31,9 +31,10 @@ namespace PellaLio.Admin
       }else{
         auxSqlConnection=Connect.GetConnect(connection);
         SqlConnection.ClearPool(auxSqlConnection);
-        SqlTransaction sqlTran=Connect.KhoitaoGiaodich(auxSqlConnection);
+        SqlTransaction sqlTran=null;
         try
         {
+          sqlTran=Connect.KhoitaoGiaodich(auxSqlConnection);
           double tiepkhach=Convert.ToDouble(txttientiepkhach.Text.Trim().Replace(",",""));
           double conlai=Convert.ToDouble(guestCodeBox.Text.Trim().Replace(",",""));
           double thanhtoan=Convert.ToDouble(changeBox.Text.Trim().Replace(",",""));
@@ -295,7 +296,8 @@ namespace PellaLio.Admin
         {
           manageErrorLog.ghilog(connection,functions.dosomething(ex),functions.getErrorLine(ex));
           DialogResult dialogResult2=MessageBox.Show(functions.dosomething(ex),language.chuyensangngonngu(language.vi,"Canh bao"),MessageBoxButtons.OK,MessageBoxIcon.Error);
-          Connect.thoattrave(sqlTran);
+          if(sqlTran?.Connection!=null)
+            Connect.thoattrave(sqlTran);
         }
         finally
         {
