@@ -13,8 +13,7 @@ namespace PellaLio.Admin
         private void SettleBillAndPrint()
         {
             sqlConnection = new SqlConnection(connection);
-            sqlConnection.Open();
-            SqlTransaction transaction = sqlConnection.BeginTransaction();
+            SqlTransaction transaction = null;
 
             double remainingDebt, customerPaid, remainingAfterPay;
             string depositSql;
@@ -28,6 +27,8 @@ namespace PellaLio.Admin
 
             try
             {
+                sqlConnection.Open();
+                transaction = sqlConnection.BeginTransaction();
                 if (ChkDebit.Checked && ChkUseGuarantee.Checked)
                 {
                     remainingDebt = Double.Parse(txtnolai_tienvietnam.Text.Trim((char)Constants.ReadConstant(181356)));
@@ -505,7 +506,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult result = MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
-                if (transaction.Connection != null)
+                if (transaction?.Connection != null)
                 {
                     transaction.Rollback();
                 }
