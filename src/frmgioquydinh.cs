@@ -206,10 +206,11 @@ namespace PellaLio.Admin
 		private void luuquydinh()
 		{
 			conn = clsMain.ReturnSqlConnectionNoPass(kn);
-			conn.Open();
-			SqlTransaction tran = conn.BeginTransaction();
+			SqlTransaction tran = null;
 			try
 			{
+				conn.Open();
+				tran = conn.BeginTransaction();
 				// The date is formatted month/day/year, so 3 April is sent as '04/03/yyyy'.
 				string strSQL = "delete from quy_dinh_tuyen_dungPVien insert into " +
 					" quy_dinh_tuyen_dungPVien(so_ngay_thu_viec, so_ngay_phep_thuong_nam, ngay_cap_nhat)" +
@@ -224,7 +225,7 @@ namespace PellaLio.Admin
 			catch (Exception ex1)
 			{
 				DialogResult rt = MessageBox.Show(clsMain.ReturnException(ex1), "Thông Báo");
-				tran.Rollback();
+				tran?.Rollback();
 			}
 			finally
 			{
@@ -243,10 +244,11 @@ namespace PellaLio.Admin
 		private void dongboquydinh()
 		{
 			connPhu = clsMain.ReturnSqlConnection(kn);
-			connPhu.Open();
-			SqlTransaction tran = connPhu.BeginTransaction();
+			SqlTransaction tran = null;
 			try
 			{
+				connPhu.Open();
+				tran = connPhu.BeginTransaction();
 				string strSQL = "delete from quy_dinh_tuyen_dungPVien insert into " +
 					" quy_dinh_tuyen_dungPVien(so_ngay_thu_viec, so_ngay_phep_thuong_nam, ngay_cap_nhat)" +
 					" values (@so_ngay_thu_viec,0,'" + DateTime.Now.ToString("MM/dd/yyyy") + "')";
@@ -258,7 +260,7 @@ namespace PellaLio.Admin
 			catch (Exception ex2)
 			{
 				DialogResult rt = MessageBox.Show(clsMain.ReturnException(ex2), "App tuyển dụng");
-				tran.Rollback();
+				tran?.Rollback();
 			}
 			finally
 			{
