@@ -449,11 +449,12 @@ namespace PellaLio.Admin
         private void ackoket()
         {
             sqlcon = cn.KetNoiSerVer();
-            sqlcon.Open();
             // All updates share this transaction, so they are committed or rolled back together.
-            SqlTransaction tran = sqlcon.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                sqlcon.Open();
+                tran = sqlcon.BeginTransaction();
                 if (txtmahoadon.Text != "" && txtdatban.Text != "")
                 {
                     string Sql = "SELECT * from HoaDonBan WHERE Mahoadon =@mahoadon";
@@ -541,7 +542,7 @@ namespace PellaLio.Admin
                 DialogResult dgidx = MessageBox.Show(ex.ToString(), "Catch", MessageBoxButtons.OK);
                 // Rollback runs after the message box is dismissed and undoes every update made so
                 // far in this transaction.
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
