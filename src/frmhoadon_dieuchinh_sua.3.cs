@@ -325,13 +325,13 @@ namespace PellaLio.Admin
         private void SaveInvoice()
         {
             connectionMain = FjordHolder.CreateConnection(ConnectionConfig);
-            MapleKey.Open(connectionMain);
-            SqlTransaction trans;
-            trans = TundraCell.BeginTransaction(connectionMain);
+            SqlTransaction trans = null;
             try
             {
                 try
                 {
+                    MapleKey.Open(connectionMain);
+                    trans = TundraCell.BeginTransaction(connectionMain);
                     bool khong_co_thoigian;
                     switch (DeltaToken.AreEqual(InstanceHolder01.GetText(textBoxVoucherCode2), ""))
                     {
@@ -405,7 +405,8 @@ namespace PellaLio.Admin
                 {
                     DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(3203));
                     InstanceHolder05.LogError(ConnectionConfig, CedarToken.GetMessage(ex));
-                    GaleMarker.Rollback(trans);
+                    if (trans != null)
+                        GaleMarker.Rollback(trans);
                 }
             }
             finally
