@@ -13,7 +13,7 @@ namespace PellaLio.Admin
 		private void SaveInvoiceEdit()
 		{
 			string summary = BuildPaymentSummary();
-			SqlTransaction transaction;
+			SqlTransaction transaction = null;
 			double subtotal, vatAmount, serviceFee, totalWithVatFee, discountPercent, discountedAmount, voucherAmount, amountPaid, discountValue;
 			string formName, sql, statusSql, voucherSql;
 			bool canSave = (summary == ResourceStrings.ReadString(3041) ? 1 : 0) == Constants.ReadConstant(79500);
@@ -24,10 +24,10 @@ namespace PellaLio.Admin
 			else
 			{
 				ConnectionMain = FjordHolder.CreateConnection(ConnectionConfig);
-				ConnectionMain.Open();
-				transaction = ConnectionMain.BeginTransaction();
 				try
 				{
+					ConnectionMain.Open();
+					transaction = ConnectionMain.BeginTransaction();
 					subtotal = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_chuavat.Text, new char[] { (char)Constants.ReadConstant(79520) }));
 					vatAmount = Conversions.ToDouble(JuniperCore.StripChars(TxtSubtotalVat.Text, new char[] { (char)Constants.ReadConstant(79532) }));
 					serviceFee = Conversions.ToDouble(JuniperCore.StripChars(txtphiphucvu.Text, new char[] { (char)Constants.ReadConstant(79544) }));
@@ -70,7 +70,7 @@ namespace PellaLio.Admin
 				{
 					InstanceHolder21.WriteErrorLog(ConnectionConfig, ex.Message, LumenRelay.ToSqlText(ex.ToString()));
 					MessageBoxEx.Show(ex.Message, ResourceStrings.ReadString(19876));
-					transaction.Rollback();
+					transaction?.Rollback();
 				}
 				finally
 				{
@@ -87,7 +87,7 @@ namespace PellaLio.Admin
 		private void ReprintInvoiceLoop()
 		{
 			string summary = BuildPaymentSummary();
-			SqlTransaction transaction;
+			SqlTransaction transaction = null;
 			double subtotal, vatAmount, serviceFee, totalWithVatFee, discountPercent, discountedAmount, voucherAmount, amountPaid, discountValue;
 			string formName, sql, statusSql, voucherSql, tableSql;
 			int printCount;
@@ -99,10 +99,10 @@ namespace PellaLio.Admin
 			else
 			{
 				ConnectionSecondary = FjordHolder.CreateConnection(ConnectionConfig);
-				ConnectionSecondary.Open();
-				transaction = ConnectionSecondary.BeginTransaction();
 				try
 				{
+					ConnectionSecondary.Open();
+					transaction = ConnectionSecondary.BeginTransaction();
 					subtotal = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_chuavat.Text, new char[] { (char)Constants.ReadConstant(79940) }));
 					vatAmount = Conversions.ToDouble(JuniperCore.StripChars(TxtSubtotalVat.Text, new char[] { (char)Constants.ReadConstant(79952) }));
 					serviceFee = Conversions.ToDouble(JuniperCore.StripChars(txtphiphucvu.Text, new char[] { (char)Constants.ReadConstant(79964) }));
@@ -153,7 +153,7 @@ namespace PellaLio.Admin
 				catch (Exception ex)
 				{
 					InstanceHolder21.WriteErrorLog(ConnectionConfig, ex.Message, LumenRelay.ToSqlText(ex.ToString()));
-					if (transaction.Connection != null)
+					if (transaction?.Connection != null)
 						transaction.Rollback();
 					MessageBoxEx.Show(ex.Message, ResourceStrings.ReadString(19876));
 				}
@@ -172,7 +172,7 @@ namespace PellaLio.Admin
 		private void SaveInvoiceSummary()
 		{
 			string summary = BuildPaymentSummary();
-			SqlTransaction transaction;
+			SqlTransaction transaction = null;
 			double subtotal, vatAmount, serviceFee, totalWithVatFee, discountPercent, discountedAmount, voucherAmount, amountPaid, discountValue;
 			string staffName, sql, statusSql, voucherSql;
 			bool canSave = (summary == ResourceStrings.ReadString(3041) ? 1 : 0) == Constants.ReadConstant(80348);
@@ -183,10 +183,10 @@ namespace PellaLio.Admin
 			else
 			{
 				ConnectionTertiary = FjordHolder.CreateConnection(ConnectionConfig);
-				ConnectionTertiary.Open();
-				transaction = ConnectionTertiary.BeginTransaction();
 				try
 				{
+					ConnectionTertiary.Open();
+					transaction = ConnectionTertiary.BeginTransaction();
 					subtotal = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_chuavat.Text, new char[] { (char)Constants.ReadConstant(80368) }));
 					vatAmount = Conversions.ToDouble(JuniperCore.StripChars(TxtSubtotalVat.Text, new char[] { (char)Constants.ReadConstant(80380) }));
 					serviceFee = Conversions.ToDouble(JuniperCore.StripChars(txtphiphucvu.Text, new char[] { (char)Constants.ReadConstant(80392) }));
@@ -227,7 +227,7 @@ namespace PellaLio.Admin
 				catch (Exception ex)
 				{
 					InstanceHolder21.WriteErrorLog(ConnectionConfig, ex.Message, LumenRelay.ToSqlText(ex.ToString()));
-					transaction.Rollback();
+					transaction?.Rollback();
 					MessageBoxEx.Show(ex.Message, ResourceStrings.ReadString(19876));
 				}
 				finally
