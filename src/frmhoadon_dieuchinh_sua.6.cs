@@ -47,10 +47,11 @@ namespace PellaLio.Admin
                 // bound to this same connection and transaction, so a commit or rollback covers
                 // all of them together.
                 connectionBackup = Library.Laythamso_Database(ConnectionConfig);
-                Connection_Manager.OpenConnection(connectionBackup);
-                SqlTransaction transaction = Connection_Manager.BeginTransaction(connectionBackup);
+                SqlTransaction transaction = null;
                 try
                 {
+                    Connection_Manager.OpenConnection(connectionBackup);
+                    transaction = Connection_Manager.BeginTransaction(connectionBackup);
 
                     // Each amount is read back from its formatted textbox with the ',' group
                     // separators stripped. The saved figures are therefore whatever the screen
@@ -133,7 +134,8 @@ namespace PellaLio.Admin
                 catch (Exception ex)
                 {
                     LogFileWriter.LogError(ConnectionConfig, Library.ConvertException2String(ex), Library.ConvertOject2String(ex.GetType()));
-                    Connection_Manager.RollbackTransaction(transaction);
+                    if (transaction != null)
+                        Connection_Manager.RollbackTransaction(transaction);
                     DialogResult abc = Library.ThongBaoLoi(Library.ConvertException2String(ex), "Thanhtoan_dieuchinh");
                 }
                 finally
