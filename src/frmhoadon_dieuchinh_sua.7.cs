@@ -86,11 +86,12 @@ namespace PellaLio.Admin
                 if (Hoi == DialogResult.OK)
                 {
                     ConnectionMain = ConnectionConfig.KetNoi();
-                    ConnectionMain.Open();
-                    SqlTransaction thamchieu = ConnectionMain.BeginTransaction();
+                    SqlTransaction thamchieu = null;
 
                     try
                     {
+                        ConnectionMain.Open();
+                        thamchieu = ConnectionMain.BeginTransaction();
                         if (dgvOrderItems.RowCount > 0)
                         {
                             //kiem tra phi¸u bÂñ t°§ng ¶ng
@@ -148,7 +149,7 @@ namespace PellaLio.Admin
                     }
                     catch (Exception ex)
                     {
-                        if (thamchieu.Connection != null)
+                        if (thamchieu?.Connection != null)
                         {
                             thamchieu.Rollback();
                         }
@@ -169,11 +170,12 @@ namespace PellaLio.Admin
         private void SaveAdjustedDetails(object sender, DataGridViewCellEventArgs e)
         {
             connectionPrice = ConnectionConfig.KetNoi();
-            connectionPrice.Open();
-            SqlTransaction thamchieu = connectionPrice.BeginTransaction();
+            SqlTransaction thamchieu = null;
 
             try
             {
+                connectionPrice.Open();
+                thamchieu = connectionPrice.BeginTransaction();
                 if (dgvOrderItems.IsCurrentRowDirty)
                 {
                     string _ma = Convert.ToString(dgvOrderItems[ResourceStrings.ReadString(24072), e.RowIndex].Value);
@@ -212,7 +214,7 @@ namespace PellaLio.Admin
             }
             catch (Exception ex)
             {
-                thamchieu.Rollback();
+                thamchieu?.Rollback();
                 ConnectionConfig.LogError(ex.Message, Convert.ToString(ex.StackTrace));
                 MessageBox.Show(ex.Message, ResourceStrings.ReadString(19876));
             }
