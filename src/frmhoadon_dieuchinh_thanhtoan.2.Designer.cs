@@ -9,10 +9,11 @@ namespace PellaLio.Admin
         private void SavePaymentAdjustment()
         {
             sqlConnection = FjordHolder.CreateConnection(Connection);
-            MapleKey.Open(sqlConnection);
-            SqlTransaction transaction = TundraCell.BeginTransaction(sqlConnection);
+            SqlTransaction transaction = null;
             try
             {
+                MapleKey.Open(sqlConnection);
+                transaction = TundraCell.BeginTransaction(sqlConnection);
                 int firstMode = SableHolder.IsChecked(ChkHideSections)
                     ? ((SableHolder.IsChecked(optionCheck1) ? 1 : 0) == Constants.ReadConstant(229848) ? 1 : 0)
                     : Constants.ReadConstant(229852);
@@ -287,7 +288,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(3203));
-                if (transaction.Connection != null)
+                if (transaction?.Connection != null)
                 {
                     GaleMarker.Rollback(transaction);
                 }
