@@ -12,13 +12,13 @@ namespace PellaLio.Admin
         {
             string type = get_type_from_mahoadon();
 
-            SqlTransaction objtran;
+            SqlTransaction objtran = null;
             if (!rep_per.edit_tranban(type, ResourceStrings.ReadString(3041))) { MessageBox.Show(ResourceStrings.ReadString(3305) + type, ResourceStrings.ReadString(3346), MessageBoxButtons.OK, MessageBoxIcon.Warning); return; }
             auxConnection = new SqlConnection(Connection);
-            auxConnection.Open();
-            objtran = auxConnection.BeginTransaction();
             try
             {
+                auxConnection.Open();
+                objtran = auxConnection.BeginTransaction();
                 double doubtien, dtkhtra, dthungan;
                 doubtien = Convert.ToDouble(txttientiepkhach.Text.Split('/')[0]);
                 dtkhtra = Convert.ToDouble(amountPaidBox.Text.Split('/')[0]);
@@ -195,7 +195,7 @@ namespace PellaLio.Admin
             {
                 dt.get_error(Connection, dt.get_msg_error(eAdd), nn.get_text(dt.l_getErr(eAdd)));
                 DialogResult rs = nh.get_connect(dt.get_msg_error(eAdd), ResourceStrings.ReadString(19876));
-                if (objtran.Connection != null)
+                if (objtran?.Connection != null)
                 {
                     objtran.Rollback();
                 }
