@@ -109,11 +109,11 @@ namespace PellaLio.Admin
 		void luu_ncc()
 		{
 			conn = mySqlConnect.ConnectSQL();
-			conn.Open();
-
-			SqlTransaction myTran = conn.BeginTransaction();
+			SqlTransaction myTran = null;
 			try
 			{
+				conn.Open();
+				myTran = conn.BeginTransaction();
 				string content = cbtinhcontent.Checked ? "Y" : "N";
 				double tang = 0;
 				if (txttang.Text != "")
@@ -148,7 +148,7 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				DialogResult confromt = MessageBox.Show(ex.Message, "Lỗi lưu dữ liệu");
-				myTran.Rollback();
+				myTran?.Rollback();
 			}
 			finally
 			{
