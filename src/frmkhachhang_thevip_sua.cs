@@ -484,10 +484,11 @@ namespace PellaLio.Admin
         private void capnhat()
         {
             conn = cls_KetNoi.KET_NOI();
-            conn.Open();
-            SqlTransaction tran = conn.BeginTransaction();
+            SqlTransaction tran = null;
                 try
                 {
+                    conn.Open();
+                    tran = conn.BeginTransaction();
                     // The parameter names here must match the ones added in themthamso_suathe.
                     String chuoi = "EXEC [SP_KH_SUA_THEVIP] @makh, @loaithe, @masothe, @ngaykichhoat, @thoihan, @makh_the";
                     obug = cls_KetNoi.Execute(chuoi, conn, tran);
@@ -502,7 +503,7 @@ namespace PellaLio.Admin
                 catch (Exception ex)
                 {
                     DialogResult result = MessageBox.Show(ex.Message, "Thông báo");
-                    tran.Rollback();
+                    tran?.Rollback();
                 }
             finally { if (conn.State == ConnectionState.Open) { conn.Close(); conn.Dispose(); obug.Dispose(); } }
         }
