@@ -155,10 +155,11 @@ namespace PellaLio.Admin
         {
             
             ketnoi = KetNoi.KetNoi();
-            ketnoi.Open();
-            SqlTransaction tran = ketnoi.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                ketnoi.Open();
+                tran = ketnoi.BeginTransaction();
                 // The insert lists no columns, so the six parameters must stay in the TheVIP
                 // table's column order. The same statement appears in all four insert methods.
                 string sql = "insert into TheVIP values(@MaThe, @MaKhachHang, @LoaiThe, @MaSoThe, @NgayKichHoat, @ThoiHan)";
@@ -175,7 +176,8 @@ namespace PellaLio.Admin
             catch (Exception s)
             {
                 DialogResult ds = MessageBox.Show(s.Message, "Thao tác lỗi"); 
-                tran.Rollback();
+                if (tran?.Connection != null)
+                    tran.Rollback();
             }
             finally
             {
@@ -199,10 +201,11 @@ namespace PellaLio.Admin
         void lenh_moi_th()
         {
             yshst = KetNoi.KetNoiServer();
-            yshst.Open();
-            SqlTransaction tran = yshst.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                yshst.Open();
+                tran = yshst.BeginTransaction();
                 string sql = "insert into TheVIP values(@MaThe, @MaKhachHang, @LoaiThe, @MaSoThe, @NgayKichHoat, @ThoiHan)";
                 cmdts = new SqlCommand(sql, yshst, tran);
                 them_tham_so(cmdts);
@@ -212,7 +215,7 @@ namespace PellaLio.Admin
             catch (Exception exd)
             {
                 DialogResult t = MessageBox.Show(exd.Message, "Thao tác lỗi");
-                tran.Rollback();
+                tran?.Rollback();
 
             }
             finally
@@ -235,10 +238,11 @@ namespace PellaLio.Admin
         void lenh_th()
         {
             rt = KetNoi.KetNoi();
-            rt.Open();
-            SqlTransaction tran = rt.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                rt.Open();
+                tran = rt.BeginTransaction();
                 string sql = "insert into TheVIP values(@MaThe, @MaKhachHang, @LoaiThe, @MaSoThe, @NgayKichHoat, @ThoiHan)";
                 exert = new SqlCommand(sql, rt, tran);
                 them_tham_so(exert);
@@ -252,7 +256,7 @@ namespace PellaLio.Admin
             catch (Exception exd)
             {
                 DialogResult t = MessageBox.Show(exd.Message, "Thao tác lỗi");
-                tran.Rollback();
+                tran?.Rollback();
 
             }
             finally
@@ -273,10 +277,11 @@ namespace PellaLio.Admin
         void lenh_s()
         {
             hgt = KetNoi.KetNoiServer();
-            hgt.Open();
-            SqlTransaction tran = hgt.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                hgt.Open();
+                tran = hgt.BeginTransaction();
                 string sql = "insert into TheVIP values(@MaThe, @MaKhachHang, @LoaiThe, @MaSoThe, @NgayKichHoat, @ThoiHan)";
                 exds = new SqlCommand(sql, hgt, tran);
                 them_tham_so(exds);
@@ -287,7 +292,7 @@ namespace PellaLio.Admin
             catch (Exception re)
             {
                 DialogResult s = MessageBox.Show(re.Message, "Thao tác lỗi");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
