@@ -80,10 +80,11 @@ namespace PellaLio.Admin
 		private void InsertArea()
 		{
 			cnInsert = FjordHolder.GetConnection(connectionSettings);
-			MapleKey.Open(cnInsert);
-			SqlTransaction sqlTransaction = TundraCell.BeginTransaction(cnInsert);
+			SqlTransaction sqlTransaction = null;
 			try
 			{
+				MapleKey.Open(cnInsert);
+				sqlTransaction = TundraCell.BeginTransaction(cnInsert);
 				string cmd = ResourceStrings.ReadString(78085);
 				cmd = JuniperBeacon.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(InstanceHolder01.GetText(txtCode)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtName)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtNote)), ResourceStrings.ReadString(11466) });
 				cmdInsert = OnyxProbe.CreateCommand(cmd, cnInsert, sqlTransaction);
@@ -96,7 +97,8 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				MapleSlot.ShowError(CedarToken.Describe(ex), ResourceStrings.ReadString(3203));
-				GaleMarker.Rollback(sqlTransaction);
+				if (sqlTransaction?.Connection != null)
+					GaleMarker.Rollback(sqlTransaction);
 			}
 			finally
 			{
@@ -110,10 +112,11 @@ namespace PellaLio.Admin
 		private void InsertAreaSecondary()
 		{
 			cnInsertSecondary = TundraHolder.GetConnection(connectionSettings);
-			MapleKey.Open(cnInsertSecondary);
-			SqlTransaction sqlTransaction = TundraCell.BeginTransaction(cnInsertSecondary);
+			SqlTransaction sqlTransaction = null;
 			try
 			{
+				MapleKey.Open(cnInsertSecondary);
+				sqlTransaction = TundraCell.BeginTransaction(cnInsertSecondary);
 				string cmd = ResourceStrings.ReadString(78085);
 				cmd = JuniperBeacon.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(InstanceHolder01.GetText(txtCode)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtName)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtNote)), ResourceStrings.ReadString(11466) });
 				cmdInsertSecondary = OnyxProbe.CreateCommand(cmd, cnInsertSecondary, sqlTransaction);
@@ -123,7 +126,8 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				MapleSlot.ShowError(CedarToken.Describe(ex), ResourceStrings.ReadString(3254));
-				GaleMarker.Rollback(sqlTransaction);
+				if (sqlTransaction != null)
+					GaleMarker.Rollback(sqlTransaction);
 			}
 			finally
 			{
@@ -137,10 +141,11 @@ namespace PellaLio.Admin
 		private void SaveArea()
 		{
 			cnSave = FjordHolder.GetConnection(connectionSettings);
-			MapleKey.Open(cnSave);
-			SqlTransaction sqlTransaction = TundraCell.BeginTransaction(cnSave);
+			SqlTransaction sqlTransaction = null;
 			try
 			{
+				MapleKey.Open(cnSave);
+				sqlTransaction = TundraCell.BeginTransaction(cnSave);
 				string cmd = ResourceStrings.ReadString(78085);
 				cmd = JuniperBeacon.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(InstanceHolder01.GetText(txtCode)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtName)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtNote)), ResourceStrings.ReadString(11466) });
 				cmdSave = OnyxProbe.CreateCommand(cmd, cnSave, sqlTransaction);
@@ -151,7 +156,8 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				MapleSlot.ShowError(CedarToken.Describe(ex), ResourceStrings.ReadString(3203));
-				GaleMarker.Rollback(sqlTransaction);
+				if (sqlTransaction != null)
+					GaleMarker.Rollback(sqlTransaction);
 			}
 			finally
 			{
@@ -165,10 +171,11 @@ namespace PellaLio.Admin
 		private void SaveAreaSecondary()
 		{
 			cnSaveSecondary = TundraHolder.GetConnection(connectionSettings);
-			MapleKey.Open(cnSaveSecondary);
-			SqlTransaction sqlTransaction = TundraCell.BeginTransaction(cnSaveSecondary);
+			SqlTransaction sqlTransaction = null;
 			try
 			{
+				MapleKey.Open(cnSaveSecondary);
+				sqlTransaction = TundraCell.BeginTransaction(cnSaveSecondary);
 				string cmd = ResourceStrings.ReadString(78085);
 				cmd = JuniperBeacon.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(InstanceHolder01.GetText(txtCode)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtName)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtNote)), ResourceStrings.ReadString(11466) });
 				cmdSaveSecondary = OnyxProbe.CreateCommand(cmd, cnSaveSecondary, sqlTransaction);
@@ -178,7 +185,8 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				MapleSlot.ShowError(CedarToken.Describe(ex), ResourceStrings.ReadString(3254));
-				GaleMarker.Rollback(sqlTransaction);
+				if (sqlTransaction != null)
+					GaleMarker.Rollback(sqlTransaction);
 			}
 			finally
 			{
