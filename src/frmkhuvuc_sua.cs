@@ -35,10 +35,11 @@ namespace PellaLio.Admin
 		private void _ThemMa()
 		{
 			scnCTytuy = clsMain.SQLConn(ketnoi);
-			clsMain.OpenConnection(scnCTytuy);
-			SqlTransaction sqlTran = clsMain.SQLTran(scnCTytuy);
+			SqlTransaction sqlTran = null;
 			try
 			{
+				clsMain.OpenConnection(scnCTytuy);
+				sqlTran = clsMain.SQLTran(scnCTytuy);
 				// The code is the key and is read-only in the form, so only the name and note
 				// change; if no row has that code, zero rows are updated and the dialog still
 				// closes.
@@ -57,7 +58,8 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				DialogResult _msg = MessageBoxEx.Show(clsMessage.RequestSQLMes(ex), "Bảng mã lỗi");
-				clsMain.SQLRolTran(sqlTran);
+				if (sqlTran != null)
+					clsMain.SQLRolTran(sqlTran);
 			}
 			finally
 			{
@@ -76,10 +78,11 @@ namespace PellaLio.Admin
 		private void _ThemMaLienKetServerOnline()
 		{
 			CnnISServer = clsMain.SQLConnData(ketnoi);
-			clsMain.OpenConnection(CnnISServer);
-			SqlTransaction TranISServer = clsMain.SQLTran(CnnISServer);
+			SqlTransaction TranISServer = null;
 			try
 			{
+				clsMain.OpenConnection(CnnISServer);
+				TranISServer = clsMain.SQLTran(CnnISServer);
 				string saveStaff = "UPDATE KHU_VUC SET TEN = @TEN, GHI_CHU = @GHI_CHU WHERE MA = @MA";
 				sqlCommandInsertUpdateData = clsMain.SQLCommand(saveStaff, CnnISServer, TranISServer);
 				sqlCommandInsertUpdateData.Parameters.AddWithValue("@TEN", txttenkv.Text);
@@ -91,7 +94,8 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				DialogResult _msg = MessageBoxEx.Show(clsMessage.RequestSQLMes(ex), "Bảng mã lỗi");
-				clsMain.SQLRolTran(TranISServer);
+				if (TranISServer != null)
+					clsMain.SQLRolTran(TranISServer);
 			}
 			finally
 			{
