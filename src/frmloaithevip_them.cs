@@ -79,10 +79,11 @@ namespace PellaLio.Admin
         private void ThemDatHang()
         {
             sqlConnection5 = c.openserver();
-            sqlConnection5.Open();
-            SqlTransaction transaction = sqlConnection5.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                sqlConnection5.Open();
+                transaction = sqlConnection5.BeginTransaction();
                 string sqllenh = "ISP_insertLOAIVIP";
                 // The procedure name is fixed, and the four values travel as parameters in this
                 // order: code, name, note, creator.
@@ -107,7 +108,8 @@ namespace PellaLio.Admin
                 DialogResult h = MessageBox.Show(ex.Message, "Thêm");
                 // Rollback runs after the message box is closed. An exception from ExecuteNonQuery
                 // lands here before Commit, so the transaction is still pending.
-                transaction.Rollback();
+                if (transaction?.Connection != null)
+                    transaction.Rollback();
             }
             finally
             {
@@ -124,10 +126,11 @@ namespace PellaLio.Admin
         private void SuaDatHang()
         {
             sqlConnection2 = TundraHolder.kdx(c);
-            sqlConnection2.Open();
-            SqlTransaction transaction = sqlConnection2.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                sqlConnection2.Open();
+                transaction = sqlConnection2.BeginTransaction();
                 string sqllenh = "ISP_insertLOAIVIP";
                 sqlCommand2 = new SqlCommand("EXEC " + sqllenh + " @MaVIP, @LoaiThe, @GhiChu, @NguoiTao", sqlConnection2, transaction);
                 sqlCommand2.Parameters.AddWithValue("@MaVIP", txtmanh.Text);
@@ -142,7 +145,7 @@ namespace PellaLio.Admin
             {
 
                 DialogResult h = MessageBox.Show(ex.Message, "Sửa");
-                transaction.Rollback();
+                transaction?.Rollback();
             }
             finally
             {
@@ -157,10 +160,11 @@ namespace PellaLio.Admin
         private void SuaDatHang_new()
         {
             sqlConnection3 = c.openserver();
-            sqlConnection3.Open();
-            SqlTransaction transaction = sqlConnection3.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                sqlConnection3.Open();
+                transaction = sqlConnection3.BeginTransaction();
                 string sqllenh = "ISP_insertLOAIVIP";
                 sqlCommand3 = new SqlCommand("EXEC " + sqllenh + " @MaVIP, @LoaiThe, @GhiChu, @NguoiTao", sqlConnection3, transaction);
                 sqlCommand3.Parameters.AddWithValue("@MaVIP", txtmanh.Text);
@@ -178,7 +182,7 @@ namespace PellaLio.Admin
             {
 
                 DialogResult h = MessageBox.Show(ex.Message, "Thêm");
-                transaction.Rollback();
+                transaction?.Rollback();
             }
             finally
             {
@@ -193,10 +197,11 @@ namespace PellaLio.Admin
         private void SuaDatHang_new_xoamalon()
         {
             sqlConnection4 = TundraHolder.kdx(c);
-            sqlConnection4.Open();
-            SqlTransaction transaction = sqlConnection4.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                sqlConnection4.Open();
+                transaction = sqlConnection4.BeginTransaction();
                 string sqllenh = "ISP_insertLOAIVIP";
                 sqlCommand4 = new SqlCommand("EXEC " + sqllenh + " @MaVIP, @LoaiThe, @GhiChu, @NguoiTao", sqlConnection4, transaction);
                 sqlCommand4.Parameters.AddWithValue("@MaVIP", txtmanh.Text);
@@ -211,7 +216,7 @@ namespace PellaLio.Admin
             {
 
                 DialogResult h = MessageBox.Show(ex.Message, "Sửa");
-                transaction.Rollback();
+                transaction?.Rollback();
             }
             finally
             {
