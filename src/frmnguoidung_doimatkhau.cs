@@ -116,11 +116,12 @@ namespace PellaLio.Admin
         {
 
             ketnoi1 = cauhinh_ketnoi.KetNoi();
-            ketnoi1.Open();
-            SqlTransaction thamchieu = ketnoi1.BeginTransaction();
+            SqlTransaction thamchieu = null;
 
             try
             {
+                ketnoi1.Open();
+                thamchieu = ketnoi1.BeginTransaction();
                 //encodepassword
                 string encodepassword = funnguoidung.maHoaPassword(cauhinh_ketnoi, Convert.ToString(txtnewpassword.Text.Trim()));
                 string sql8 = "update users set tbl_Sanh:ÁípasswordChua=tbl_Sanh:Áípassword1, tbl_Sanh:Áípassword=" + encodepassword + " where tbl_Sanh:ÁìlogId=" + ChuanHoaChuoi(txttaikhoan.Text) + "";
@@ -137,7 +138,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "CÅH BÁO");
-                thamchieu.Rollback();
+                thamchieu?.Rollback();
             }
             finally
             {
