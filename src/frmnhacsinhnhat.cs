@@ -184,11 +184,12 @@ namespace PellaLio.Admin
         {
             //Ghi nhap luu vao server
             MyConnect_thaydoi = MyKetNoi.KetNoi();
-            MyConnect_thaydoi.Open();
-            SqlTransaction Mytran = MyConnect_thaydoi.BeginTransaction();
+            SqlTransaction Mytran = null;
 
             try
             {
+                MyConnect_thaydoi.Open();
+                Mytran = MyConnect_thaydoi.BeginTransaction();
                 string strThaydoi = "Update CONSTANT set SONGAY_SINHNHAT=@SoNgay";
 
                 MyCommandThaydoi = new SqlCommand(strThaydoi, MyConnect_thaydoi, Mytran);
@@ -205,7 +206,7 @@ namespace PellaLio.Admin
                 DialogResult result = System.Windows.Forms.MessageBox.Show(ex.ToString(), "Canh bao");
                 // A failed update rolls back, leaves the form open and shows the full exception
                 // text.
-                Mytran.Rollback();
+                Mytran?.Rollback();
             }
             finally
             {
@@ -225,11 +226,12 @@ namespace PellaLio.Admin
         private void DatLanDau()
         {
             MyConnect = MyKetNoi.KetNoi();
-            MyConnect.Open();
-            SqlTransaction Mytran = MyConnect.BeginTransaction();
+            SqlTransaction Mytran = null;
 
             try
             {
+                MyConnect.Open();
+                Mytran = MyConnect.BeginTransaction();
                 string strThaydoi = "Update CONSTANT set SONGAY_SINHNHAT=@SoNgay";
 
                 MyCommandUpdate = new SqlCommand(strThaydoi, MyConnect, Mytran);
@@ -240,7 +242,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult result = System.Windows.Forms.MessageBox.Show(ex.ToString(), "Canh bao");
-                Mytran.Rollback();
+                Mytran?.Rollback();
             }
             finally
             {
