@@ -144,10 +144,11 @@ namespace PellaLio.Admin
         private void capnhatnhanvien()
         {
             cnn = clsKetNoi.thietlapketnoi();
-            cnn.Open();
-            SqlTransaction tran = cnn.BeginTransaction();
+            SqlTransaction tran = null;
             try
             {
+                cnn.Open();
+                tran = cnn.BeginTransaction();
                 string gioitinh;
                 // Check boxes are stored as the strings "1" and "0" in GIOITINH, NGHIVIEC and
                 // THETAMTRU.
@@ -212,7 +213,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult ms = MessageBox.Show(ex.Message, "Thông báo");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
