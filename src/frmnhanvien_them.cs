@@ -153,10 +153,11 @@ namespace PellaLio.Admin
         private void themkhachhang()
         {
             cn = gh.taoketnoi();
-            cn.Open();
-            SqlTransaction transaction = cn.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                cn.Open();
+                transaction = cn.BeginTransaction();
                 string gioitinh;
                 string gioitinh_1;
                 // The "Nam" box checked stores GIOITINH "0", and unchecked stores "1".
@@ -205,7 +206,8 @@ namespace PellaLio.Admin
                 DialogResult thongbao = MessageBox.Show(ex.Message, "Thông báo");
                 // Rollback runs after the message box closes, so the transaction stays open while
                 // the message is shown.
-                transaction.Rollback();
+                if (transaction?.Connection != null)
+                    transaction.Rollback();
             }
             finally
             {
@@ -226,10 +228,11 @@ namespace PellaLio.Admin
         private void capnhatkh()
         {
             cnUpdate = gh.taoketnoi();
-            cnUpdate.Open();
-            SqlTransaction transaction = cnUpdate.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                cnUpdate.Open();
+                transaction = cnUpdate.BeginTransaction();
                 string gioitinh;
                 string gioitinh_1;
                 if (chkgioitinhNam.Checked == true)
@@ -266,7 +269,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult thongbao = MessageBox.Show(ex.Message, "Thông báo");
-                transaction.Rollback();
+                transaction?.Rollback();
             }
             finally
             {
