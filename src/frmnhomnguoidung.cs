@@ -297,11 +297,12 @@ namespace PellaLio.Admin
 		{
 			for (int num = 0; num < this.grvdanhsach.SelectedRows.Count; num++)
 			{
-				this.sqlconnect = this.cls.connect();
-				SqlConnection.ClearPool(this.sqlconnect);
-				SqlTransaction sqlTransaction = this.sqlconnect.BeginTransaction();
+				SqlTransaction sqlTransaction = null;
 				try
 				{
+					this.sqlconnect = this.cls.connect();
+					SqlConnection.ClearPool(this.sqlconnect);
+					sqlTransaction = this.sqlconnect.BeginTransaction();
 					// Deletion only flags the row, so the group stays in the table and drops out
 					// of TAIDANHSACH.
 					string cmdText = "UPDATE DM_NHOM_NGUOIDUNG SET TRANGTHAI = 1 WHERE ID = @ID";
@@ -314,11 +315,11 @@ namespace PellaLio.Admin
 				catch (Exception ex)
 				{
 					DialogResult dialogResult = MessageBox.Show(ex.ToString(), "Decision Software");
-					sqlTransaction.Rollback();
+					sqlTransaction?.Rollback();
 				}
 				finally
 				{
-					if (this.sqlconnect.State == ConnectionState.Open)
+					if (this.sqlconnect != null && this.sqlconnect.State == ConnectionState.Open)
 					{
 						this.sqlconnect.Close();
 						this.cmd.Dispose();
