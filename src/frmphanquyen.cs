@@ -137,8 +137,7 @@ namespace PellaLio.Admin
         private void AddPhanQuyen()
         {
             con = ConnectionSettings.GetSqlConnection(cn);
-            con.Open();
-            SqlTransaction st = con.BeginTransaction();
+            SqlTransaction st = null;
             int i;
             string teksglgender, malango;
             DataTable dt;
@@ -147,6 +146,8 @@ namespace PellaLio.Admin
             {
                 try
                 {
+                    con.Open();
+                    st = con.BeginTransaction();
                     for (i = dgv_UserManager.RowCount - Constants.ReadConstant(92060); i >= Constants.ReadConstant(92152); i -= Constants.ReadConstant(92148))
                     {
                         teksglgender = Convert.ToString(dgv_GroupManager.CurrentRow.Cells[Constants.ReadConstant(92064)].Value);
@@ -179,7 +180,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dlg = MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
-                st.Rollback();
+                st?.Rollback();
             }
             finally
             {
@@ -193,8 +194,7 @@ namespace PellaLio.Admin
         private void AddPhanQuyenCon1()
         {
             con1 = ConnectionSettings.SqlConnection(cn);
-            con1.Open();
-            SqlTransaction st = con1.BeginTransaction();
+            SqlTransaction st = null;
             int i;
             string teksglgender, malango;
             DataTable dt;
@@ -203,6 +203,8 @@ namespace PellaLio.Admin
             {
                 try
                 {
+                    con1.Open();
+                    st = con1.BeginTransaction();
                     for (i = dgv_UserManager.RowCount - Constants.ReadConstant(92168); i >= Constants.ReadConstant(92260); i -= Constants.ReadConstant(92256))
                     {
                         teksglgender = Convert.ToString(dgv_GroupManager.CurrentRow.Cells[Constants.ReadConstant(92172)].Value);
@@ -234,7 +236,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dlg = MessageBox.Show(ex.Message, ResourceStrings.ReadString(3254));
-                st.Rollback();
+                st?.Rollback();
             }
             finally
             {
@@ -285,8 +287,7 @@ namespace PellaLio.Admin
         private void deleteSqlMDTableAndUPgroup()
         {
             con = ConnectionSettings.GetSqlConnection(cn);
-            con.Open();
-            SqlTransaction st = con.BeginTransaction();
+            SqlTransaction st = null;
             int i;
             string teksglgender, malango;
             string sqlUpdate;
@@ -295,6 +296,8 @@ namespace PellaLio.Admin
             {
                 try
                 {
+                    con.Open();
+                    st = con.BeginTransaction();
                     for (i = dgv_AreaManager.RowCount - Constants.ReadConstant(92332); i >= Constants.ReadConstant(92372); i -= Constants.ReadConstant(92368))
                     {
                         teksglgender = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92336)].Value);
@@ -315,7 +318,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dlg = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2969));
-                st.Rollback();
+                st?.Rollback();
 
             }
             finally
@@ -332,8 +335,7 @@ namespace PellaLio.Admin
         private void DeletePhanQuyen()
         {
             con1 = ConnectionSettings.SqlConnection(cn);
-            con1.Open();
-            SqlTransaction st = con1.BeginTransaction();
+            SqlTransaction st = null;
             int i;
             string teksglgender, malango;
             string sqlUpdate;
@@ -342,6 +344,8 @@ namespace PellaLio.Admin
             {
                 try
                 {
+                    con1.Open();
+                    st = con1.BeginTransaction();
                     for (i = dgv_AreaManager.RowCount - Constants.ReadConstant(92388); i >= Constants.ReadConstant(92428); i -= Constants.ReadConstant(92424))
                     {
                         teksglgender = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92392)].Value);
@@ -360,7 +364,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dlg = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2969));
-                st.Rollback();
+                st?.Rollback();
 
             }
             finally
