@@ -121,10 +121,11 @@ namespace PellaLio.Admin
 			}
 			using (SqlConnection connection = Class_Connect.Connect_final(connectionSettings))
 			{
-				connection.Open();
-				SqlTransaction tran = connection.BeginTransaction();
+				SqlTransaction tran = null;
 				try
 				{
+					connection.Open();
+					tran = connection.BeginTransaction();
 					SqlCommand phieu = new SqlCommand("INSERT INTO PHIEUCHI (maphieu, noidung, sotien, chichoai, ghichu, maloaichi, quay, mathungan, hotenthungan, nguoitao, ngaytao, ngaylap)"
 						+ " VALUES (@maphieu, @noidung, @sotien, @chichoai, @ghichu, @maloaichi, @quay, @mathungan, @hotenthungan, @nguoitao, GETDATE(), @ngaylap)", connection, tran);
 					phieu.Parameters.AddWithValue("@maphieu", txtmaphieu.Text);
@@ -148,7 +149,7 @@ namespace PellaLio.Admin
 				}
 				catch (Exception ex)
 				{
-					tran.Rollback();
+					tran?.Rollback();
 					MessageBox.Show(ConnectionSettings.DBShowError(ex), Resources.loi);
 					return;
 				}
