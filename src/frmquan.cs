@@ -27,12 +27,13 @@ namespace PellaLio.Admin
             int i = 0;
             while (i < dgvmenu.Rows.Count)
             {
-                sqlConnXoaMenu.Open();
-                SqlTransaction tran = sqlConnXoaMenu.BeginTransaction();
+                SqlTransaction tran = null;
                 try
                 {
                     try
                     {
+                        sqlConnXoaMenu.Open();
+                        tran = sqlConnXoaMenu.BeginTransaction();
                         string sql = "delete from CHUCNANG_NHOM where MaChucNang=@MaChucNang";
                         sqlCmdXoaMenu = new SqlCommand(sql, sqlConnXoaMenu, tran);
                         sqlCmdXoaMenu.Parameters.AddWithValue("@MaChucNang", Convert.ToString(dgvmenu.Rows[i].Cells[0].Value));
@@ -42,7 +43,7 @@ namespace PellaLio.Admin
                     catch (Exception exp)
                     {
                         DialogResult ds = MessageBox.Show(exp.Message, "Lỗi");
-                        tran.Rollback();
+                        tran?.Rollback();
                     }
                 }
                 finally
@@ -93,12 +94,13 @@ namespace PellaLio.Admin
             int i = 0;
             while (i < dgvmenu.Rows.Count)
             {
-                sqlConnXoa.Open();
-                SqlTransaction tran = sqlConnXoa.BeginTransaction();
+                SqlTransaction tran = null;
                 try
                 {
                     try
                     {
+                        sqlConnXoa.Open();
+                        tran = sqlConnXoa.BeginTransaction();
                         string sql = "delete from CHUCNANG_NHOM where MaChucNang=@MaChucNang";
                         sqlCmdXoa = new SqlCommand(sql, sqlConnXoa, tran);
                         sqlCmdXoa.Parameters.AddWithValue("@MaChucNang", Convert.ToString(dgvmenu.Rows[i].Cells[0].Value));
@@ -109,7 +111,7 @@ namespace PellaLio.Admin
                     catch (Exception exp)
                     {
                         DialogResult ds = MessageBox.Show(exp.Message, "Lỗi");
-                        tran.Rollback();
+                        tran?.Rollback();
                     }
                 }
                 finally
