@@ -101,10 +101,11 @@ namespace PellaLio.Admin
         private void SaveToPrimary()
         {
             this.primaryConnection = FjordHolder.kcv(this.connectionSettings);
-            MapleKey.nxw(this.primaryConnection);
-            SqlTransaction sqlTransaction = TundraCell.leb(this.primaryConnection);
+            SqlTransaction sqlTransaction = null;
             try
             {
+                MapleKey.nxw(this.primaryConnection);
+                sqlTransaction = TundraCell.leb(this.primaryConnection);
                 string text = ResourceStrings.ReadString(3046) + EscapeSql(InstanceHolder01.owr(this.txtName)) + ResourceStrings.ReadString(3099) + EscapeSql(EmberCell.lcx(this.cboArea)) + ResourceStrings.ReadString(3122) + EscapeSql(InstanceHolder01.owr(this.txtNote)) + ResourceStrings.ReadString(3145) + EscapeSql(InstanceHolder01.owr(this.txtCode)) + ResourceStrings.ReadString(2662);
                 this.primaryCommand = OnyxProbe.lbv(text, this.primaryConnection, sqlTransaction);
                 int num = AlphaProbe.lat(this.primaryCommand);
@@ -119,7 +120,7 @@ namespace PellaLio.Admin
                 DialogResult dialogResult = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(3203));
                 // Rollback runs after the message box returns, so the transaction stays open while
                 // the error is shown.
-                sqlTransaction.Rollback();
+                sqlTransaction?.Rollback();
             }
             finally
             {
@@ -136,10 +137,11 @@ namespace PellaLio.Admin
         private void SaveToSecondary()
         {
             this.secondaryConnection = TundraHolder.kdx(this.connectionSettings);
-            MapleKey.nxw(this.secondaryConnection);
-            SqlTransaction transaction = this.secondaryConnection.BeginTransaction();
+            SqlTransaction transaction = null;
             try
             {
+                MapleKey.nxw(this.secondaryConnection);
+                transaction = this.secondaryConnection.BeginTransaction();
                 // Same statement and values as SaveToPrimary, so both servers receive identical
                 // row values when both are written.
                 string cmdText = ResourceStrings.ReadString(3046) + EscapeSql(InstanceHolder01.owr(this.txtName)) + ResourceStrings.ReadString(3099) + EscapeSql(EmberCell.lcx(this.cboArea)) + ResourceStrings.ReadString(3122) + EscapeSql(InstanceHolder01.owr(this.txtNote)) + ResourceStrings.ReadString(3145) + EscapeSql(InstanceHolder01.owr(this.txtCode)) + ResourceStrings.ReadString(2662);
@@ -150,7 +152,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dialogResult = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(3254));
-                transaction.Rollback();
+                transaction?.Rollback();
             }
             finally
             {
