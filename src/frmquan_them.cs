@@ -93,11 +93,12 @@ namespace PellaLio.Admin
         private void luu_them()
         {
             sqlConnect_them = functionKetnoi.Connect();
-            sqlConnect_them.Open();
-            SqlTransaction tran = sqlConnect_them.BeginTransaction();
+            SqlTransaction tran = null;
 
             try
             {
+                sqlConnect_them.Open();
+                tran = sqlConnect_them.BeginTransaction();
                 // The EXEC passes arguments by position, so the placeholder order must match the
                 // parameter order of sp_ThemQuan. The names added below only bind the
                 // placeholders.
@@ -124,12 +125,13 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dd = MessageBoxEx.Show(ex.Message, "Thêm dữ liệu");
-                tran.Rollback();
+                if (tran?.Connection != null)
+                    tran.Rollback();
             }
             finally
             {
                 // Close and dispose happen only while the connection is still open. If Open
-                // failed, the exception leaves before try, and this block never runs.
+                // failed, the connection stays closed and nothing is disposed.
                 if (sqlConnect_them.State == ConnectionState.Open)
                 {
                     sqlConnect_them.Close();
@@ -141,11 +143,12 @@ namespace PellaLio.Admin
         private void luu_sua()
         {
             sqlConnect_sua = functionKetnoi.Connect();
-            sqlConnect_sua.Open();
-            SqlTransaction tran = sqlConnect_sua.BeginTransaction();
+            SqlTransaction tran = null;
 
             try
             {
+                sqlConnect_sua.Open();
+                tran = sqlConnect_sua.BeginTransaction();
                 string sql_luu = "EXEC [sp_ThemQuan] @makhuvuc, @ma, @khuvuc, @ten";
                 sqlQuery_sua = new SqlCommand(sql_luu, sqlConnect_sua, tran);
                 sqlQuery_sua.Parameters.AddWithValue("@makhuvuc", txtMAKHUVUC.Text);
@@ -158,7 +161,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dd = MessageBoxEx.Show(ex.Message, "Cập nhật dữ liệu mặt hàng");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
@@ -173,11 +176,12 @@ namespace PellaLio.Admin
         private void luu_them_dong()
         {
             sqlConnect_xoa = functionKetnoi.Connect();
-            sqlConnect_xoa.Open();
-            SqlTransaction tran = sqlConnect_xoa.BeginTransaction();
+            SqlTransaction tran = null;
 
             try
             {
+                sqlConnect_xoa.Open();
+                tran = sqlConnect_xoa.BeginTransaction();
                 string sql_luu = "EXEC [sp_ThemQuan] @makhuvuc, @ma, @khuvuc, @ten";
                 sqlQuery_xoa = new SqlCommand(sql_luu, sqlConnect_xoa, tran);
                 sqlQuery_xoa.Parameters.AddWithValue("@makhuvuc", txtMAKHUVUC.Text);
@@ -191,7 +195,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dd = MessageBoxEx.Show(ex.Message, "Thêm dữ liệu");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
@@ -206,11 +210,12 @@ namespace PellaLio.Admin
         private void luu_sua_dong()
         {
             sqlConnect_luu = functionKetnoi.Connect();
-            sqlConnect_luu.Open();
-            SqlTransaction tran = sqlConnect_luu.BeginTransaction();
+            SqlTransaction tran = null;
 
             try
             {
+                sqlConnect_luu.Open();
+                tran = sqlConnect_luu.BeginTransaction();
                 string sql_luu = "EXEC [sp_ThemQuan] @makhuvuc, @ma, @khuvuc, @ten";
                 sqlQuery_luu = new SqlCommand(sql_luu, sqlConnect_luu, tran);
                 sqlQuery_luu.Parameters.AddWithValue("@makhuvuc", txtMAKHUVUC.Text);
@@ -223,7 +228,7 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 DialogResult dd = MessageBoxEx.Show(ex.Message, "Cập nhật dữ liệu mặt hàng");
-                tran.Rollback();
+                tran?.Rollback();
             }
             finally
             {
