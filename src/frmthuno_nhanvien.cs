@@ -759,13 +759,14 @@ namespace PellaLio.Admin
         private void Thucthi()
         {
             con = class_duong.Connect();
-            con.Open();
-            SqlTransaction sqlTran = con.BeginTransaction();
+            SqlTransaction sqlTran = null;
             bool committed = false;
             try
             {
                 try
                 {
+                    con.Open();
+                    sqlTran = con.BeginTransaction();
                     double tienno, tientra;
                     tienno = double.Parse(txtph_N.Text.Replace(",", ""));
                     tientra = double.Parse(txtTra.Text.Replace(",", ""));
@@ -848,7 +849,7 @@ namespace PellaLio.Admin
                 {
                     DialogResult lol = MessageBox.Show(ex.Message, "Cảnh báo");
                     if (!committed)
-                        sqlTran.Rollback();
+                        sqlTran?.Rollback();
                     class_duong.Insert_loi(ex.Message);
                 }
             }
