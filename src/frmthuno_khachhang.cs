@@ -467,11 +467,9 @@ namespace PellaLio.Admin
         private void them_Click(object sender, EventArgs e)
         {
 
-            SqlTransaction transaction;
+            SqlTransaction transaction = null;
 
             conn = FuncConnect.ketnoi_new(c);
-            OpenSave.openSqlConnectionSave(conn);
-            transaction = conn.BeginTransaction();
 
             double TienNo, TienThu;
             string lisst;
@@ -494,6 +492,8 @@ namespace PellaLio.Admin
                 #region[=====Insert giao dịch for phiếu thu công nợ=====]
                 try
                 {
+                    OpenSave.openSqlConnectionSave(conn);
+                    transaction = conn.BeginTransaction();
                     char[] ab = { (char)Constants.ReadConstant(109044) };
                     TienNo = Convert.ToDouble(txttienno.Text.Trim(ab));
                     ab = new char[] { (char)Constants.ReadConstant(109056) };
@@ -599,7 +599,7 @@ namespace PellaLio.Admin
 
                     if (!committed)
                     {
-                        transaction.Rollback();
+                        transaction?.Rollback();
                     }
 
                     SaveFunction.writeToLogFile_Create_database(c, ex.ToString());
