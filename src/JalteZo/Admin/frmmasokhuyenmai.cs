@@ -285,11 +285,12 @@ namespace JalteZo.Admin
             for (int i = Constants.ReadConstant(172456); i < SableToken.kjn(IrisGate.kkp(dgv_khuyenmai)); i += Constants.ReadConstant(172480))
             {
                 cnn = FjordHolder.kcv(clsKetNoi_26_12);
-                MapleKey.nxw(cnn);
-                SqlTransaction transaction = TundraCell.leb(cnn);
+                SqlTransaction transaction = null;
                 bool committed = false;
                 try
                 {
+                    MapleKey.nxw(cnn);
+                    transaction = TundraCell.leb(cnn);
                     string cmdText = SableAnchor.kqx(ResourceStrings.ReadString(186064), LumenRelay.kub(UmberPin.okm(LumenCore.oqq(InstanceHolder03.owv(InstanceHolder18.pdb(IrisGate.kkp(dgv_khuyenmai), i)), Constants.ReadConstant(172460)))), ResourceStrings.ReadString(2662));
                     sqlcommand = OnyxProbe.lbv(cmdText, cnn, transaction);
                     AlphaProbe.lat(sqlcommand);
@@ -301,7 +302,7 @@ namespace JalteZo.Admin
                 catch (Exception ex)
                 {
                     MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(2969));
-                    if (!committed)
+                    if (!committed && transaction != null)
                     {
                         GaleMarker.kxl(transaction);
                     }
