@@ -21,12 +21,13 @@ namespace PellaLio.Admin
 				return;
 			}
 			this.connectionSync = Support.FjordHolder.kcv(this.ConnectionConfig);
-			Support.MapleKey.nxw(this.connectionSync);
-			SqlTransaction sqlTransaction = Support.TundraCell.leb(this.connectionSync);
+			SqlTransaction sqlTransaction = null;
 			bool committed = false;
 
 			try
 			{
+				Support.MapleKey.nxw(this.connectionSync);
+				sqlTransaction = Support.TundraCell.leb(this.connectionSync);
 				string text2 = Support.InstanceHolder01.owr(this.txttongtien_chuavat);
 				char[] array = new char[1];
 				array[0] = (char)Support.Constants.ReadConstant(80760);
@@ -145,7 +146,7 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				Support.InstanceHolder21.pdh(this.ConnectionConfig, Support.CedarToken.kif(ex), Support.LumenRelay.kub(Support.BravoPort.klx(ex)));
-				if (!committed)
+				if (!committed && sqlTransaction != null)
 				{
 					Support.GaleMarker.kxl(sqlTransaction);
 				}
@@ -170,11 +171,12 @@ namespace PellaLio.Admin
 				return;
 			}
 			this.connectionArchive = Support.FjordHolder.kcv(this.ConnectionConfig);
-			Support.MapleKey.nxw(this.connectionArchive);
-			SqlTransaction sqlTransaction = Support.TundraCell.leb(this.connectionArchive);
+			SqlTransaction sqlTransaction = null;
 
 			try
 			{
+				Support.MapleKey.nxw(this.connectionArchive);
+				sqlTransaction = Support.TundraCell.leb(this.connectionArchive);
 				string text2 = Support.InstanceHolder01.owr(this.txttongtien_chuavat);
 				char[] array = new char[1];
 				array[0] = (char)Support.Constants.ReadConstant(81152);
@@ -304,7 +306,8 @@ namespace PellaLio.Admin
 			{
 				Support.InstanceHolder21.pdh(this.ConnectionConfig, Support.CedarToken.kif(ex), Support.LumenRelay.kub(Support.BravoPort.klx(ex)));
 				DialogResult dialogResult3 = Support.MapleSlot.khb(Support.CedarToken.kif(ex), Support.ResourceStrings.ReadString(19876));
-				Support.GaleMarker.kxl(sqlTransaction);
+				if (sqlTransaction != null)
+					Support.GaleMarker.kxl(sqlTransaction);
 			}
 			finally
 			{
