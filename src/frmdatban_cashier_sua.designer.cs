@@ -19,10 +19,11 @@ public partial class frmdatban_cashier_sua : OfficeForm
 		else
 		{
 			ReserveConnection = FjordHolder.kcv(ConnectionSettings);
-			MapleKey.nxw(ReserveConnection);
-			SqlTransaction transaction = TundraCell.leb(ReserveConnection);
+			SqlTransaction transaction = null;
 			try
 			{
+				MapleKey.nxw(ReserveConnection);
+				transaction = TundraCell.leb(ReserveConnection);
 				char[] separators = new char[Constants.ReadConstant(13244)];
 				separators[Constants.ReadConstant(13248)] = (char)Constants.ReadConstant(13252);
 				double num = SablePin.oki(JuniperCore.oqm(InstanceHolder01.owr(txttongtien_chuavat), separators));
@@ -174,7 +175,8 @@ public partial class frmdatban_cashier_sua : OfficeForm
 			{
 				InstanceHolder21.pdh(ConnectionSettings, CedarToken.kif(ex), LumenRelay.kub(BravoPort.klx(ex)));
 				DialogResult dialogResult3 = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(19876));
-				GaleMarker.kxl(transaction);
+				if (transaction != null)
+					GaleMarker.kxl(transaction);
 			}
 			finally
 			{
@@ -197,10 +199,11 @@ public partial class frmdatban_cashier_sua : OfficeForm
 		else
 		{
 			ExtraConnection = FjordHolder.kcv(ConnectionSettings);
-			MapleKey.nxw(ExtraConnection);
-			SqlTransaction transaction = TundraCell.leb(ExtraConnection);
+			SqlTransaction transaction = null;
 			try
 			{
+				MapleKey.nxw(ExtraConnection);
+				transaction = TundraCell.leb(ExtraConnection);
 				char[] separators = new char[Constants.ReadConstant(13680)];
 				separators[Constants.ReadConstant(13684)] = (char)Constants.ReadConstant(13688);
 				double num = SablePin.oki(JuniperCore.oqm(InstanceHolder01.owr(txttongtien_chuavat), separators));
@@ -341,7 +344,8 @@ public partial class frmdatban_cashier_sua : OfficeForm
 			catch (Exception ex)
 			{
 				InstanceHolder21.pdh(ConnectionSettings, CedarToken.kif(ex), LumenRelay.kub(BravoPort.klx(ex)));
-				GaleMarker.kxl(transaction);
+				if (transaction != null)
+					GaleMarker.kxl(transaction);
 				DialogResult dialogResult3 = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(19876));
 			}
 			finally
