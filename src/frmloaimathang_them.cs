@@ -257,10 +257,11 @@ namespace PellaLio.Admin
         private void Luu()
         {
             thuchien = FjordHolder.kcv(kn);
-            MapleKey.nxw(thuchien);
 
-            SqlTransaction myTransaction = TundraCell.leb(thuchien);
+            SqlTransaction myTransaction = null;
             try {
+                MapleKey.nxw(thuchien);
+                myTransaction = TundraCell.leb(thuchien);
                 // Each field value goes through ChuoiSql before concatenation, so a code, name or
                 // note containing a quote still lands as one literal value.
                 string sql =ResourceStrings.ReadString(169755)+ ResourceStrings.ReadString(14380)+ChuoiSql(InstanceHolder01.owr(txtMaLoai))+ResourceStrings.ReadString(14401)+ChuoiSql(InstanceHolder01.owr(txtTenLoai))+ResourceStrings.ReadString(14401)+ChuoiSql(InstanceHolder01.owr(txtGhiChu))+ResourceStrings.ReadString(11466);
@@ -274,18 +275,19 @@ namespace PellaLio.Admin
                 KestrelLedger.kzr(myTransaction);  TundraCache.kft(lblThongBao,ResourceStrings.ReadString(14450)); TundraCache.kft(txtMaLoai, SingletonHolder150.mqy(this));
                 reset();
             }
-            catch(Exception ex) { DialogResult res = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(3203));  GaleMarker.kxl(myTransaction); }
+            catch(Exception ex) { DialogResult res = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(3203));  if (myTransaction?.Connection != null) GaleMarker.kxl(myTransaction); }
             finally { if (((int)QuartzVault.kwh(thuchien) == Constants.ReadConstant(156928) ? 1 : 0) != Constants.ReadConstant(156932)) { CedarVault.kvf(thuchien); MapleRelay.kud(ch); } } 
         }
 
         private void LuuDong()
         {
             conn = FjordHolder.kcv(kn);
-            MapleKey.nxw(conn);
 
-            SqlTransaction myTransaction = TundraCell.leb(conn);
+            SqlTransaction myTransaction = null;
             try
             {
+                MapleKey.nxw(conn);
+                myTransaction = TundraCell.leb(conn);
                 string sql =ResourceStrings.ReadString(169755)+ResourceStrings.ReadString(14380)+ChuoiSql(InstanceHolder01.owr(txtMaLoai))+ResourceStrings.ReadString(14401)+ChuoiSql(InstanceHolder01.owr(txtTenLoai))+ResourceStrings.ReadString(14401)+ChuoiSql(InstanceHolder01.owr(txtGhiChu))+ResourceStrings.ReadString(11466);
                 cml = OnyxProbe.lbv(sql, conn, myTransaction);
 
@@ -295,7 +297,7 @@ namespace PellaLio.Admin
                 KestrelLedger.kzr(myTransaction);
                 UmberMarker.kyp(this);
             }
-            catch (Exception ex) { DialogResult res = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(3203)); GaleMarker.kxl(myTransaction); }
+            catch (Exception ex) { DialogResult res = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(3203)); if (myTransaction != null) GaleMarker.kxl(myTransaction); }
             finally { if (((int)QuartzVault.kwh(conn) == Constants.ReadConstant(156972) ? 1 : 0) != Constants.ReadConstant(156976)) { CedarVault.kvf(conn); MapleRelay.kud(cml); } } 
         }
         private void btnLuu_Click(object sender, EventArgs e)
