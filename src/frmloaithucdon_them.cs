@@ -126,7 +126,8 @@ namespace PellaLio.Admin
             catch (Exception ex)
             {
                 System.Windows.Forms.DialogResult result2 = MessageBox.Show(ex.Message, clsstringtiengviet.msgErr);
-                Transaction?.Rollback();
+                if (Transaction?.Connection != null)
+                    Transaction.Rollback();
             }
             finally
             {
