@@ -382,7 +382,8 @@ namespace PellaLio.Admin
                 catch (Exception exception)
                 {
                     DialogResult result = MessageBox.Show(exception.Message, "RA ĐA");
-                    transaction?.Rollback();
+                    if (transaction?.Connection != null)
+                        transaction.Rollback();
                 }
             }
             finally
