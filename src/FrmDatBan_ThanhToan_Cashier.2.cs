@@ -510,7 +510,7 @@ namespace PellaLio.Admin
                 {
                     transaction.Rollback();
                 }
-                InstanceHolder05.WriteError(connection, ex.Message);
+                clsLogFile.ghi(connection, ex.Message);
             }
             finally
             {
