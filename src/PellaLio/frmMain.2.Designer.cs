@@ -13,7 +13,7 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"FrmNhaphangmuahang");
 
                 Admin.frmdanhsachban_new uc = new Admin.frmdanhsachban_new();
-                uc.taikhoan_danhsachban = Q7F.Object2Double(accountLabel.Text);
+                uc.taikhoan_danhsachban = accountLabel.Text;
 
                 uc.TopLevel = false;
 
@@ -22,7 +22,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"FrmNhaphangmuahang", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"FrmNhaphangmuahang", "Accessing");
             }
         }
 
@@ -41,7 +41,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"FrmDatBanQuanLyXacNhan", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"FrmDatBanQuanLyXacNhan", "Accessing");
             }
         }
 
@@ -52,7 +52,7 @@ namespace PellaLio
 
             DialogResult l = f.ShowDialog();
 
-            connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmGioQuyDinh", "Accessing");
+            connection.SystemLog(accountLabel.Text, @"frmGioQuyDinh", "Accessing");
         }
 
         private void OpenPromotionCodes(object e, EventArgs s)
@@ -63,9 +63,9 @@ namespace PellaLio
 
                 JalteZo.Admin.frmmasokhuyenmai uc = new JalteZo.Admin.frmmasokhuyenmai();
 
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem24.Tag);
+                uc.TAIKHOAN = accountLabel.Text;
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem24.Tag);
 
                 uc.TopLevel = false;
 
@@ -74,7 +74,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmmasokhuyenmai", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmmasokhuyenmai", "Accessing");
             }
         }
         private void OpenForeignCurrency(object e, EventArgs s)
@@ -84,9 +84,9 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmngoaite");
 
                 Admin.frmngoaite uc = new Admin.frmngoaite();
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
-                uc.EmployeeId = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem25.Tag);
+                uc.TAIKHOAN = accountLabel.Text;
+                uc.EmployeeId = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem25.Tag);
 
                 uc.TopLevel = false;
 
@@ -95,7 +95,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmngoaite", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmngoaite", "Accessing");
             }
         }
 
@@ -107,9 +107,9 @@ namespace PellaLio
 
                 TimekeeperSoft.Admin.frmgiolamviec uc = new TimekeeperSoft.Admin.frmgiolamviec();
 
-                uc.frmgiolamviec_taikhoan = Q7F.Object2Double(accountLabel.Text);
-                uc.EmployeeId = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem26.Tag);
+                uc.frmgiolamviec_taikhoan = accountLabel.Text;
+                uc.EmployeeId = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem26.Tag);
 
                 uc.TopLevel = false;
 
@@ -118,7 +118,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmgiolamviec", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmgiolamviec", "Accessing");
             }
         }
         private void OpenAreas(object e, EventArgs s)
@@ -129,8 +129,8 @@ namespace PellaLio
 
                 Admin.AreaForm uc = new Admin.AreaForm();
 
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(areaButton.Tag);
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(areaButton.Tag);
 
 
                 uc.TopLevel = false;
@@ -140,8 +140,8 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmkhuvuc", "Accessing");
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
+                connection.SystemLog(accountLabel.Text, @"frmkhuvuc", "Accessing");
+                uc.TAIKHOAN = accountLabel.Text;
 
             }
         }
@@ -153,8 +153,8 @@ namespace PellaLio
 
                 Admin.frmquan uc = new Admin.frmquan();
 
-                uc.EmployeeId = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem28.Tag);
+                uc.EmployeeId = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem28.Tag);
 
 
                 uc.TopLevel = false;
@@ -164,8 +164,8 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmquan", "Accessing");
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
+                connection.SystemLog(accountLabel.Text, @"frmquan", "Accessing");
+                uc.TAIKHOAN = accountLabel.Text;
 
             }
         }
@@ -178,18 +178,18 @@ namespace PellaLio
 
                 Admin.frmkhachhang uc = new Admin.frmkhachhang();
 
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem29.Tag);
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem29.Tag);
 
                 uc.TopLevel = false;
 
                 uc.Dock = (DockStyle)DockStyle.Fill;
                 sti.AttachedControl.Controls.Add(uc);
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
+                uc.TAIKHOAN = accountLabel.Text;
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmkhachhang", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmkhachhang", "Accessing");
             }
         }
 
@@ -208,7 +208,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmkhachhang_ds_sinhnhat", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmkhachhang_ds_sinhnhat", "Accessing");
             }
         }
 
@@ -219,7 +219,7 @@ namespace PellaLio
 
             DialogResult l = f.ShowDialog();
 
-            connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmcapbac", "Accessing");
+            connection.SystemLog(accountLabel.Text, @"frmcapbac", "Accessing");
         }
 
         private void OpenVipCardTypes(object e, EventArgs s)
@@ -230,20 +230,20 @@ namespace PellaLio
 
                 Admin.frmloaithevip uc = new Admin.frmloaithevip();
 
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem32.Tag);
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem32.Tag);
 
 
                 uc.TopLevel = false;
 
                 uc.Dock = (DockStyle)DockStyle.Fill;
                 sti.AttachedControl.Controls.Add(uc);
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
+                uc.TAIKHOAN = accountLabel.Text;
 
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmloaithevip", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmloaithevip", "Accessing");
             }
         }
 
@@ -254,20 +254,20 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmkhachhang_the");
 
                 Admin.frmkhachhang_the uc = new Admin.frmkhachhang_the();
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem33.Tag);
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem33.Tag);
 
 
                 uc.TopLevel = false;
 
                 uc.Dock = (DockStyle)DockStyle.Fill;
                 sti.AttachedControl.Controls.Add(uc);
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
+                uc.TAIKHOAN = accountLabel.Text;
 
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmkhachhang_the", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmkhachhang_the", "Accessing");
             }
         }
 
@@ -278,9 +278,9 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmdonvitinh");
 
                 Admin.frmdonvitinh uc = new Admin.frmdonvitinh();
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem34.Tag);
+                uc.TAIKHOAN = accountLabel.Text;
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem34.Tag);
 
                 uc.TopLevel = false;
 
@@ -289,7 +289,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmdonvitinh", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmdonvitinh", "Accessing");
             }
         }
 
@@ -300,9 +300,9 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmloaithucdon");
 
                 Admin.frmloaithucdon uc = new Admin.frmloaithucdon();
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem35.Tag);
+                uc.TAIKHOAN = accountLabel.Text;
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem35.Tag);
 
                 uc.TopLevel = false;
 
@@ -311,7 +311,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmloaithucdon", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmloaithucdon", "Accessing");
             }
         }
 
@@ -322,9 +322,9 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmthucdon");
 
                 Admin.frmthucdon uc = new Admin.frmthucdon();
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem36.Tag);
+                uc.TAIKHOAN = accountLabel.Text;
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem36.Tag);
 
                 uc.TopLevel = false;
 
@@ -333,7 +333,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmthucdon", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmthucdon", "Accessing");
             }
         }
 
@@ -345,9 +345,9 @@ namespace PellaLio
 
                 Admin.frmloaichi uc = new Admin.frmloaichi();
 
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
-                uc.EmployeeId = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem37.Tag);
+                uc.TAIKHOAN = accountLabel.Text;
+                uc.EmployeeId = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem37.Tag);
 
 
                 uc.TopLevel = false;
@@ -357,7 +357,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmloaichi", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmloaichi", "Accessing");
             }
         }
 
@@ -368,9 +368,9 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmphieuchi_cashier");
 
                 Admin.frmphieuchi_cashier uc = new Admin.frmphieuchi_cashier();
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem38.Tag);
+                uc.TAIKHOAN = accountLabel.Text;
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem38.Tag);
                 uc.TopLevel = false;
 
                 uc.Dock = (DockStyle)DockStyle.Fill;
@@ -378,7 +378,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmphieuchi_cashier", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmphieuchi_cashier", "Accessing");
             }
         }
 
@@ -389,9 +389,9 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmphieuthu_cashier");
 
                 Admin.frmphieuthu_cashier uc = new Admin.frmphieuthu_cashier();
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
-                uc.IDNV = Q7F.Object2Double(employeeLabel.Text);
-                uc.ID_CHUCNANG = Q7F.Object2Double(buttonItem39.Tag);
+                uc.TAIKHOAN = accountLabel.Text;
+                uc.IDNV = employeeLabel.Text;
+                uc.ID_CHUCNANG = Convert.ToString(buttonItem39.Tag);
                 uc.TopLevel = false;
 
                 uc.Dock = (DockStyle)DockStyle.Fill;
@@ -399,7 +399,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmphieuthu_cashier", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmphieuthu_cashier", "Accessing");
 
             }
         }
@@ -407,11 +407,11 @@ namespace PellaLio
         private void OpenCounterReport(object e, EventArgs s)
         {
             Admin.frmbaocao_quay_cashier f = new Admin.frmbaocao_quay_cashier();
-            f.USER = Q7F.Object2Double(accountLabel.Text);
+            f.USER = accountLabel.Text;
 
             DialogResult l = f.ShowDialog();
 
-            connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmbaocao_quay_cashier", "Accessing");
+            connection.SystemLog(accountLabel.Text, @"frmbaocao_quay_cashier", "Accessing");
         }
 
         private void OpenReceptionReport(object e, EventArgs s)
@@ -420,7 +420,7 @@ namespace PellaLio
 
             DialogResult l = f.ShowDialog();
 
-            connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmbaocaotiepkhach", "Accessing");
+            connection.SystemLog(accountLabel.Text, @"frmbaocaotiepkhach", "Accessing");
         }
 
         private void OpenCustomerDebtHistory(object e, EventArgs s)
@@ -438,16 +438,16 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmxem_lichsu_khachno", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmxem_lichsu_khachno", "Accessing");
             }
         }
 
         private void OpenCustomerDebtCollection(object e, EventArgs s)
         {
             Admin.frmthuno_khachhang f = new Admin.frmthuno_khachhang();
-            connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmthuno_khachhang", "Accessing");
+            connection.SystemLog(accountLabel.Text, @"frmthuno_khachhang", "Accessing");
 
-            f.taikhoan = Q7F.Object2Double(accountLabel.Text);
+            f.taikhoan = accountLabel.Text;
             DialogResult l = f.ShowDialog();
 
         }
@@ -455,9 +455,9 @@ namespace PellaLio
         private void OpenEmployeeDebtCollection(object e, EventArgs s)
         {
             Admin.frmthuno_nhanvien f = new Admin.frmthuno_nhanvien();
-            connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmthuno_nhanvien", "Accessing");
+            connection.SystemLog(accountLabel.Text, @"frmthuno_nhanvien", "Accessing");
 
-            f.taikhoan = Q7F.Object2Double(accountLabel.Text);
+            f.taikhoan = accountLabel.Text;
             DialogResult l = f.ShowDialog();
         }
 
@@ -476,7 +476,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmxem_khachhang_tra", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmxem_khachhang_tra", "Accessing");
             }
         }
 
@@ -497,7 +497,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmhoadon_baocao_cashier", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmhoadon_baocao_cashier", "Accessing");
 
             }
         }
@@ -517,7 +517,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmkiemtrahoadon_ketoan", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmkiemtrahoadon_ketoan", "Accessing");
 
             }
         }
@@ -537,7 +537,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmbaocao_nhanvien_kymoi", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmbaocao_nhanvien_kymoi", "Accessing");
             }
         }
 
@@ -556,7 +556,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmhoadon_doanhthutam", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmhoadon_doanhthutam", "Accessing");
 
             }
         }
@@ -569,7 +569,7 @@ namespace PellaLio
 
                 Admin.frmdatban_xacnhanban_error uc = new Admin.frmdatban_xacnhanban_error();
 
-                uc.NGUOIDUNG = Q7F.Object2Double(accountLabel.Text);
+                uc.NGUOIDUNG = accountLabel.Text;
 
                 uc.TopLevel = false;
 
@@ -578,7 +578,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmdatban_xacnhanban_error", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmdatban_xacnhanban_error", "Accessing");
 
             }
         }
@@ -598,7 +598,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmdoanhthunhanvien_baocao", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmdoanhthunhanvien_baocao", "Accessing");
             }
         }
 
@@ -617,7 +617,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmdoanhthunhanvien_in", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmdoanhthunhanvien_in", "Accessing");
             }
         }
 
@@ -636,7 +636,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmhoadon_baocao", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmhoadon_baocao", "Accessing");
 
             }
         }
@@ -647,7 +647,7 @@ namespace PellaLio
                 SuperTabItem sti = superTabControl1.CreateTab(@"frmbaocao_hangban_ketoan");
 
                 Admin.frmbaocao_hangban_ketoan uc = new Admin.frmbaocao_hangban_ketoan();
-                uc.TAIKHOAN = Q7F.Object2Double(accountLabel.Text);
+                uc.TAIKHOAN = accountLabel.Text;
                 uc.TopLevel = false;
 
                 uc.Dock = (DockStyle)DockStyle.Fill;
@@ -655,7 +655,7 @@ namespace PellaLio
                 uc.Show();
                 superTabControl1.SelectedTabIndex = superTabControl1.Tabs.Count - 1;
 
-                connection.SystemLog(Q7F.Object2Double(accountLabel.Text), @"frmbaocao_hangban_ketoan", "Accessing");
+                connection.SystemLog(accountLabel.Text, @"frmbaocao_hangban_ketoan", "Accessing");
             }
         }
     }
