@@ -14,94 +14,94 @@ namespace PellaLio
     {
         private void ApplyPermissions()
         {
-            CheckStateSetter.Apply(ribbonTabItem2, Constants.ReadConstant(132940) != 0);
-            CheckStateSetter.Apply(ribbonTabItem3, Constants.ReadConstant(132944) != 0);
-            CheckStateSetter.Apply(ribbonTabItem4, Constants.ReadConstant(132948) != 0);
-            CheckStateSetter.Apply(ribbonTabItem5, Constants.ReadConstant(132952) != 0);
-            CheckStateSetter.Apply(ribbonTabItem6, Constants.ReadConstant(132956) != 0);
-            BarItemToggler.Apply(buttonItem2, Constants.ReadConstant(132960) != 0);
-            BarItemToggler.Apply(buttonItem3, Constants.ReadConstant(132964) != 0);
-            CheckStateSetter.Apply(buttonItem77, Constants.ReadConstant(132968) != 0);
-            CheckStateSetter.Apply(buttonItem5, Constants.ReadConstant(132972) != 0);
-            CheckStateSetter.Apply(buttonItem4, Constants.ReadConstant(132976) != 0);
-            CheckStateSetter.Apply(buttonItem6, Constants.ReadConstant(132980) != 0);
-            CheckStateSetter.Apply(buttonItem7, Constants.ReadConstant(132984) != 0);
-            CheckStateSetter.Apply(buttonItem8, Constants.ReadConstant(132988) != 0);
-            CheckStateSetter.Apply(btnUserGroup, Constants.ReadConstant(132992) != 0);
-            CheckStateSetter.Apply(buttonItem78, Constants.ReadConstant(132996) != 0);
-            CheckStateSetter.Apply(buttonItem9, Constants.ReadConstant(133000) != 0);
-            CheckStateSetter.Apply(buttonItem23, Constants.ReadConstant(133004) != 0);
-            CheckStateSetter.Apply(buttonItem26, Constants.ReadConstant(133008) != 0);
-            CheckStateSetter.Apply(buttonItem10, Constants.ReadConstant(133012) != 0);
-            CheckStateSetter.Apply(buttonItem11, Constants.ReadConstant(133016) != 0);
-            CheckStateSetter.Apply(buttonItem12, Constants.ReadConstant(133020) != 0);
-            CheckStateSetter.Apply(buttonItem13, Constants.ReadConstant(133024) != 0);
-            CheckStateSetter.Apply(buttonItem14, Constants.ReadConstant(133028) != 0);
-            CheckStateSetter.Apply(buttonItem15, Constants.ReadConstant(133032) != 0);
-            CheckStateSetter.Apply(buttonItem16, Constants.ReadConstant(133036) != 0);
-            CheckStateSetter.Apply(buttonItem17, Constants.ReadConstant(133040) != 0);
-            CheckStateSetter.Apply(buttonItem18, Constants.ReadConstant(133044) != 0);
-            CheckStateSetter.Apply(buttonItem19, Constants.ReadConstant(133048) != 0);
-            CheckStateSetter.Apply(btnCreditLimit, Constants.ReadConstant(133052) != 0);
-            CheckStateSetter.Apply(buttonItem20, Constants.ReadConstant(133056) != 0);
-            CheckStateSetter.Apply(buttonItem21, Constants.ReadConstant(133060) != 0);
-            CheckStateSetter.Apply(buttonItem22, Constants.ReadConstant(133064) != 0);
-            CheckStateSetter.Apply(buttonItem24, Constants.ReadConstant(133068) != 0);
-            CheckStateSetter.Apply(buttonItem25, Constants.ReadConstant(133072) != 0);
-            CheckStateSetter.Apply(btnCounter, Constants.ReadConstant(133076) != 0);
-            CheckStateSetter.Apply(areaButton, Constants.ReadConstant(133080) != 0);
-            CheckStateSetter.Apply(buttonItem28, Constants.ReadConstant(133084) != 0);
-            CheckStateSetter.Apply(buttonItem29, Constants.ReadConstant(133088) != 0);
-            CheckStateSetter.Apply(buttonItem30, Constants.ReadConstant(133092) != 0);
-            CheckStateSetter.Apply(buttonItem31, Constants.ReadConstant(133096) != 0);
-            CheckStateSetter.Apply(buttonItem32, Constants.ReadConstant(133100) != 0);
-            CheckStateSetter.Apply(buttonItem33, Constants.ReadConstant(133104) != 0);
-            CheckStateSetter.Apply(buttonItem34, Constants.ReadConstant(133108) != 0);
-            CheckStateSetter.Apply(buttonItem35, Constants.ReadConstant(133112) != 0);
-            CheckStateSetter.Apply(buttonItem36, Constants.ReadConstant(133116) != 0);
-            CheckStateSetter.Apply(btnReceiptType, Constants.ReadConstant(133120) != 0);
-            CheckStateSetter.Apply(buttonItem37, Constants.ReadConstant(133124) != 0);
-            CheckStateSetter.Apply(buttonItem38, Constants.ReadConstant(133128) != 0);
-            CheckStateSetter.Apply(buttonItem39, Constants.ReadConstant(133132) != 0);
-            CheckStateSetter.Apply(buttonItem40, Constants.ReadConstant(133136) != 0);
-            CheckStateSetter.Apply(buttonItem41, Constants.ReadConstant(133140) != 0);
-            CheckStateSetter.Apply(buttonItem42, Constants.ReadConstant(133144) != 0);
-            CheckStateSetter.Apply(buttonItem46, Constants.ReadConstant(133148) != 0);
-            CheckStateSetter.Apply(buttonItem47, Constants.ReadConstant(133152) != 0);
-            CheckStateSetter.Apply(buttonItem48, Constants.ReadConstant(133156) != 0);
-            CheckStateSetter.Apply(buttonItem49, Constants.ReadConstant(133160) != 0);
-            CheckStateSetter.Apply(buttonItem50, Constants.ReadConstant(133164) != 0);
-            CheckStateSetter.Apply(buttonItem51, Constants.ReadConstant(133168) != 0);
-            CheckStateSetter.Apply(buttonItem54, Constants.ReadConstant(133172) != 0);
-            CheckStateSetter.Apply(buttonItem55, Constants.ReadConstant(133176) != 0);
-            CheckStateSetter.Apply(buttonItem56, Constants.ReadConstant(133180) != 0);
-            CheckStateSetter.Apply(buttonItem52, Constants.ReadConstant(133184) != 0);
-            CheckStateSetter.Apply(buttonItem53, Constants.ReadConstant(133188) != 0);
-            CheckStateSetter.Apply(buttonItem57, Constants.ReadConstant(133192) != 0);
-            CheckStateSetter.Apply(btnQuota, Constants.ReadConstant(133196) != 0);
-            CheckStateSetter.Apply(btnProductType, Constants.ReadConstant(133200) != 0);
-            CheckStateSetter.Apply(buttonItem76, Constants.ReadConstant(133204) != 0);
-            CheckStateSetter.Apply(btnWarehouse, Constants.ReadConstant(133208) != 0);
-            CheckStateSetter.Apply(btnSupplier, Constants.ReadConstant(133212) != 0);
-            CheckStateSetter.Apply(btnPurchase, Constants.ReadConstant(133216) != 0);
-            CheckStateSetter.Apply(btnCashVoucherAdjust, Constants.ReadConstant(133220) != 0);
-            CheckStateSetter.Apply(btnReceiptAdjust, Constants.ReadConstant(133224) != 0);
-            CheckStateSetter.Apply(btnCashFund, Constants.ReadConstant(133228) != 0);
-            CheckStateSetter.Apply(buttonItem58, Constants.ReadConstant(133232) != 0);
-            CheckStateSetter.Apply(buttonItem59, Constants.ReadConstant(133236) != 0);
-            CheckStateSetter.Apply(buttonItem60, Constants.ReadConstant(133240) != 0);
-            CheckStateSetter.Apply(buttonItem61, Constants.ReadConstant(133244) != 0);
-            CheckStateSetter.Apply(buttonItem62, Constants.ReadConstant(133248) != 0);
-            CheckStateSetter.Apply(buttonItem63, Constants.ReadConstant(133252) != 0);
-            CheckStateSetter.Apply(buttonItem64, Constants.ReadConstant(133256) != 0);
-            CheckStateSetter.Apply(buttonItem65, Constants.ReadConstant(133260) != 0);
-            CheckStateSetter.Apply(buttonItem94, Constants.ReadConstant(133264) != 0);
-            CheckStateSetter.Apply(buttonItem95, Constants.ReadConstant(133268) != 0);
-            CheckStateSetter.Apply(buttonItem96, Constants.ReadConstant(133272) != 0);
-            CheckStateSetter.Apply(btnDepartment, Constants.ReadConstant(133276) != 0);
-            CheckStateSetter.Apply(btnEmployee, Constants.ReadConstant(133280) != 0);
-            CheckStateSetter.Apply(buttonItem71, Constants.ReadConstant(133284) != 0);
-            CheckStateSetter.Apply(btnEmployeeHandover, Constants.ReadConstant(133288) != 0);
+            ribbonTabItem2.Visible = Constants.ReadConstant(132940) != 0;
+            ribbonTabItem3.Visible = Constants.ReadConstant(132944) != 0;
+            ribbonTabItem4.Visible = Constants.ReadConstant(132948) != 0;
+            ribbonTabItem5.Visible = Constants.ReadConstant(132952) != 0;
+            ribbonTabItem6.Visible = Constants.ReadConstant(132956) != 0;
+            buttonItem2.Enabled = Constants.ReadConstant(132960) != 0;
+            buttonItem3.Enabled = Constants.ReadConstant(132964) != 0;
+            buttonItem77.Visible = Constants.ReadConstant(132968) != 0;
+            buttonItem5.Visible = Constants.ReadConstant(132972) != 0;
+            buttonItem4.Visible = Constants.ReadConstant(132976) != 0;
+            buttonItem6.Visible = Constants.ReadConstant(132980) != 0;
+            buttonItem7.Visible = Constants.ReadConstant(132984) != 0;
+            buttonItem8.Visible = Constants.ReadConstant(132988) != 0;
+            btnUserGroup.Visible = Constants.ReadConstant(132992) != 0;
+            buttonItem78.Visible = Constants.ReadConstant(132996) != 0;
+            buttonItem9.Visible = Constants.ReadConstant(133000) != 0;
+            buttonItem23.Visible = Constants.ReadConstant(133004) != 0;
+            buttonItem26.Visible = Constants.ReadConstant(133008) != 0;
+            buttonItem10.Visible = Constants.ReadConstant(133012) != 0;
+            buttonItem11.Visible = Constants.ReadConstant(133016) != 0;
+            buttonItem12.Visible = Constants.ReadConstant(133020) != 0;
+            buttonItem13.Visible = Constants.ReadConstant(133024) != 0;
+            buttonItem14.Visible = Constants.ReadConstant(133028) != 0;
+            buttonItem15.Visible = Constants.ReadConstant(133032) != 0;
+            buttonItem16.Visible = Constants.ReadConstant(133036) != 0;
+            buttonItem17.Visible = Constants.ReadConstant(133040) != 0;
+            buttonItem18.Visible = Constants.ReadConstant(133044) != 0;
+            buttonItem19.Visible = Constants.ReadConstant(133048) != 0;
+            btnCreditLimit.Visible = Constants.ReadConstant(133052) != 0;
+            buttonItem20.Visible = Constants.ReadConstant(133056) != 0;
+            buttonItem21.Visible = Constants.ReadConstant(133060) != 0;
+            buttonItem22.Visible = Constants.ReadConstant(133064) != 0;
+            buttonItem24.Visible = Constants.ReadConstant(133068) != 0;
+            buttonItem25.Visible = Constants.ReadConstant(133072) != 0;
+            btnCounter.Visible = Constants.ReadConstant(133076) != 0;
+            areaButton.Visible = Constants.ReadConstant(133080) != 0;
+            buttonItem28.Visible = Constants.ReadConstant(133084) != 0;
+            buttonItem29.Visible = Constants.ReadConstant(133088) != 0;
+            buttonItem30.Visible = Constants.ReadConstant(133092) != 0;
+            buttonItem31.Visible = Constants.ReadConstant(133096) != 0;
+            buttonItem32.Visible = Constants.ReadConstant(133100) != 0;
+            buttonItem33.Visible = Constants.ReadConstant(133104) != 0;
+            buttonItem34.Visible = Constants.ReadConstant(133108) != 0;
+            buttonItem35.Visible = Constants.ReadConstant(133112) != 0;
+            buttonItem36.Visible = Constants.ReadConstant(133116) != 0;
+            btnReceiptType.Visible = Constants.ReadConstant(133120) != 0;
+            buttonItem37.Visible = Constants.ReadConstant(133124) != 0;
+            buttonItem38.Visible = Constants.ReadConstant(133128) != 0;
+            buttonItem39.Visible = Constants.ReadConstant(133132) != 0;
+            buttonItem40.Visible = Constants.ReadConstant(133136) != 0;
+            buttonItem41.Visible = Constants.ReadConstant(133140) != 0;
+            buttonItem42.Visible = Constants.ReadConstant(133144) != 0;
+            buttonItem46.Visible = Constants.ReadConstant(133148) != 0;
+            buttonItem47.Visible = Constants.ReadConstant(133152) != 0;
+            buttonItem48.Visible = Constants.ReadConstant(133156) != 0;
+            buttonItem49.Visible = Constants.ReadConstant(133160) != 0;
+            buttonItem50.Visible = Constants.ReadConstant(133164) != 0;
+            buttonItem51.Visible = Constants.ReadConstant(133168) != 0;
+            buttonItem54.Visible = Constants.ReadConstant(133172) != 0;
+            buttonItem55.Visible = Constants.ReadConstant(133176) != 0;
+            buttonItem56.Visible = Constants.ReadConstant(133180) != 0;
+            buttonItem52.Visible = Constants.ReadConstant(133184) != 0;
+            buttonItem53.Visible = Constants.ReadConstant(133188) != 0;
+            buttonItem57.Visible = Constants.ReadConstant(133192) != 0;
+            btnQuota.Visible = Constants.ReadConstant(133196) != 0;
+            btnProductType.Visible = Constants.ReadConstant(133200) != 0;
+            buttonItem76.Visible = Constants.ReadConstant(133204) != 0;
+            btnWarehouse.Visible = Constants.ReadConstant(133208) != 0;
+            btnSupplier.Visible = Constants.ReadConstant(133212) != 0;
+            btnPurchase.Visible = Constants.ReadConstant(133216) != 0;
+            btnCashVoucherAdjust.Visible = Constants.ReadConstant(133220) != 0;
+            btnReceiptAdjust.Visible = Constants.ReadConstant(133224) != 0;
+            btnCashFund.Visible = Constants.ReadConstant(133228) != 0;
+            buttonItem58.Visible = Constants.ReadConstant(133232) != 0;
+            buttonItem59.Visible = Constants.ReadConstant(133236) != 0;
+            buttonItem60.Visible = Constants.ReadConstant(133240) != 0;
+            buttonItem61.Visible = Constants.ReadConstant(133244) != 0;
+            buttonItem62.Visible = Constants.ReadConstant(133248) != 0;
+            buttonItem63.Visible = Constants.ReadConstant(133252) != 0;
+            buttonItem64.Visible = Constants.ReadConstant(133256) != 0;
+            buttonItem65.Visible = Constants.ReadConstant(133260) != 0;
+            buttonItem94.Visible = Constants.ReadConstant(133264) != 0;
+            buttonItem95.Visible = Constants.ReadConstant(133268) != 0;
+            buttonItem96.Visible = Constants.ReadConstant(133272) != 0;
+            btnDepartment.Visible = Constants.ReadConstant(133276) != 0;
+            btnEmployee.Visible = Constants.ReadConstant(133280) != 0;
+            buttonItem71.Visible = Constants.ReadConstant(133284) != 0;
+            btnEmployeeHandover.Visible = Constants.ReadConstant(133288) != 0;
         }
 
         private void LoadCustomerList()
@@ -149,8 +149,8 @@ namespace PellaLio
             if ((dangnhap ? 1 : 0) != Constants.ReadConstant(133324))
             {
                 dangnhap = Constants.ReadConstant(133328) != 0;
-                SessionClearer.Run();
-                ShutdownHelper.Run();
+                System.Data.SqlClient.SqlConnection.ClearAllPools();
+                Application.Exit();
             }
         }
 
@@ -204,7 +204,7 @@ namespace PellaLio
             userSettings = new UserSettings();
             userSettings.sinpro = Convert.ToString(input);
             SaveUserSettings(userSettings);
-            UmberMarker.Apply(this);
+            this.Close();
         }
 
         private UserSettings LoadUserSettings(string fileName)
@@ -335,7 +335,7 @@ namespace PellaLio
             DialogResult dg = frm.ShowDialog();
             accountLabel.Text = frm.taikhoan_dangnhap;
             LoadCustomerList();
-            if (!ControlChecker.Check(buttonItem2))
+            if (!buttonItem2.Enabled)
             {
                 InitializeMainMenu();
                 timer2.Enabled = Constants.ReadConstant(133464) != 0;
