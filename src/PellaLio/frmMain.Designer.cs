@@ -265,7 +265,7 @@ namespace PellaLio
             // ribbonBar1
             // 
             this.ribbonBar1.AutoOverflowEnabled = Constants.ReadConstant(128112) != 0;
-            this.ribbonBar1.BackColor = BravoAnchor.GetBackColor();
+            this.ribbonBar1.BackColor = System.Drawing.Color.Transparent;
             this.ribbonBar1.BackgroundMouseOverStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(128116);
             this.ribbonBar1.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(128120);
             this.ribbonBar1.ContainerControlProcessDialogKey = Constants.ReadConstant(128124) != 0;
@@ -659,7 +659,7 @@ namespace PellaLio
             // ribbonBar4
             // 
             this.ribbonBar4.AutoOverflowEnabled = Constants.ReadConstant(128960) != 0;
-            this.ribbonBar4.BackColor = BravoAnchor.GetBackColor();
+            this.ribbonBar4.BackColor = System.Drawing.Color.Transparent;
             this.ribbonBar4.BackgroundMouseOverStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(128964);
             this.ribbonBar4.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(128968);
             this.ribbonBar4.ContainerControlProcessDialogKey = Constants.ReadConstant(128972) != 0;
@@ -803,7 +803,7 @@ namespace PellaLio
             // ribbonBar2
             // 
             this.ribbonBar2.AutoOverflowEnabled = Constants.ReadConstant(129308) != 0;
-            this.ribbonBar2.BackColor = BravoAnchor.GetBackColor();
+            this.ribbonBar2.BackColor = System.Drawing.Color.Transparent;
             this.ribbonBar2.BackgroundMouseOverStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(129312);
             this.ribbonBar2.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(129316);
             this.ribbonBar2.ContainerControlProcessDialogKey = Constants.ReadConstant(129320) != 0;
@@ -1283,7 +1283,7 @@ namespace PellaLio
             // ribbonBar3
             // 
             this.ribbonBar3.AutoOverflowEnabled = Constants.ReadConstant(130344) != 0;
-            this.ribbonBar3.BackColor = BravoAnchor.GetBackColor();
+            this.ribbonBar3.BackColor = System.Drawing.Color.Transparent;
             this.ribbonBar3.BackgroundMouseOverStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(130348);
             this.ribbonBar3.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(130352);
             this.ribbonBar3.ContainerControlProcessDialogKey = Constants.ReadConstant(130356) != 0;
@@ -1581,7 +1581,7 @@ namespace PellaLio
             // ribbonBar5
             // 
             this.ribbonBar5.AutoOverflowEnabled = Constants.ReadConstant(131060) != 0;
-            this.ribbonBar5.BackColor = BravoAnchor.GetBackColor();
+            this.ribbonBar5.BackColor = System.Drawing.Color.Transparent;
             this.ribbonBar5.BackgroundMouseOverStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(131064);
             this.ribbonBar5.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(131068);
             this.ribbonBar5.ContainerControlProcessDialogKey = Constants.ReadConstant(131072) != 0;
@@ -1680,7 +1680,7 @@ namespace PellaLio
             // ribbonBar6
             // 
             this.ribbonBar6.AutoOverflowEnabled = Constants.ReadConstant(131316) != 0;
-            this.ribbonBar6.BackColor = BravoAnchor.GetBackColor();
+            this.ribbonBar6.BackColor = System.Drawing.Color.Transparent;
             this.ribbonBar6.BackgroundMouseOverStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(131320);
             this.ribbonBar6.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(131324);
             this.ribbonBar6.ContainerControlProcessDialogKey = Constants.ReadConstant(131328) != 0;
@@ -1816,11 +1816,11 @@ namespace PellaLio
             // labelItem5
             // 
             this.labelItem5.Font = new System.Drawing.Font(ResourceStrings.ReadString(26273), Constants.ReadSingle(131536), (System.Drawing.FontStyle)Constants.ReadConstant(131540), (System.Drawing.GraphicsUnit)Constants.ReadConstant(131544), (byte)Constants.ReadConstant(131548));
-            this.labelItem5.ForeColor = IrisCore.GetForeColor();
+            this.labelItem5.ForeColor = System.Drawing.Color.Red;
             this.labelItem5.Name = ResourceStrings.ReadString(146732);
             this.labelItem5.PaddingLeft = Constants.ReadConstant(131552);
             this.labelItem5.PaddingRight = Constants.ReadConstant(131556);
-            this.labelItem5.SingleLineColor = IrisCore.GetForeColor();
+            this.labelItem5.SingleLineColor = System.Drawing.Color.Red;
             this.labelItem5.Text = ResourceStrings.ReadString(21715);
             // 
             // buttonItem1
@@ -1981,7 +1981,7 @@ namespace PellaLio
             // 
             // superTabControl1
             // 
-            this.superTabControl1.BackColor = BravoAnchor.GetBackColor();
+            this.superTabControl1.BackColor = System.Drawing.Color.Transparent;
             this.superTabControl1.CloseButtonOnTabsVisible = Constants.ReadConstant(131692) != 0;
             this.superTabControl1.ControlBox.CloseBox.Name = "";
             this.superTabControl1.ControlBox.MenuBox.Name = "";
