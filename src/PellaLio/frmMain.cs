@@ -60,12 +60,12 @@ namespace PellaLio
 			// the value read for 127936.
 			if ((byte)(!disposing ? Support.Constants.ReadConstant(127936) : components == null ? 1 : 0) == 0)
 			{
-				Support.IrisKey.ReleaseComponents(components);
+				components.Dispose();
 			}
 			// This runs on every call, after the optional release step, whether or not disposing
 			// is true and whether or not components is null. Keep it last so the components are
 			// released before the form itself is disposed.
-			Support.SingletonHolder272.DisposeForm(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		/// <summary>
