@@ -19,9 +19,9 @@ namespace Support
 		{
 			get
 			{
-				if ((StaticHolder227.olw(ImageResources.resourceMan, null) ? 1 : 0) != Constants.ReadConstant(255776))
+				if ((ImageResources.resourceMan == null ? 1 : 0) != Constants.ReadConstant(255776))
 				{
-					global::System.Resources.ResourceManager resourceManager = xy.lxs(ResourceStrings.ReadString(250066), StaticHolder162.ofq(SingletonHolder357.ngz(typeof(ImageResources).TypeHandle)));
+					global::System.Resources.ResourceManager resourceManager = new global::System.Resources.ResourceManager(ResourceStrings.ReadString(250066), typeof(ImageResources).Assembly);
 					ImageResources.resourceMan = resourceManager;
 				}
 				return ImageResources.resourceMan;
@@ -49,7 +49,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250075), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250075), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -58,7 +58,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250108), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250108), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -67,7 +67,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250111), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250111), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -76,7 +76,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250158), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250158), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -85,7 +85,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250207), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250207), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -94,7 +94,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250250), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250250), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -103,7 +103,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250273), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250273), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -112,7 +112,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250314), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250314), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -121,7 +121,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250357), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250357), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -130,7 +130,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250400), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250400), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -139,7 +139,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250443), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250443), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -148,7 +148,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250474), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250474), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -157,7 +157,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250507), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250507), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -166,7 +166,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250516), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250516), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -175,7 +175,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250553), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250553), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -184,7 +184,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250564), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250564), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -193,7 +193,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250593), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250593), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -202,7 +202,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250616), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250616), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -211,7 +211,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250667), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250667), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -220,7 +220,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250686), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250686), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -229,7 +229,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250701), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250701), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -238,7 +238,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250718), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250718), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -247,7 +247,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250737), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250737), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -256,7 +256,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250764), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250764), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -265,7 +265,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250779), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250779), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -274,7 +274,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250818), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250818), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -283,7 +283,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250839), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250839), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -292,7 +292,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250862), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250862), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -301,7 +301,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250879), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250879), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -310,7 +310,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250910), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250910), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -319,7 +319,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250937), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250937), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -328,7 +328,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(250970), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(250970), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -337,7 +337,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251003), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251003), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -346,7 +346,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251032), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251032), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -355,7 +355,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251059), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251059), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -364,7 +364,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251086), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251086), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -373,7 +373,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251115), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251115), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -382,7 +382,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251152), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251152), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -391,7 +391,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251185), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251185), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -400,7 +400,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251212), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251212), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -409,7 +409,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251227), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251227), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -418,7 +418,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251250), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251250), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -427,7 +427,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251273), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251273), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -436,7 +436,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251296), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251296), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -445,7 +445,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251317), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251317), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -454,7 +454,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251336), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251336), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -463,7 +463,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251371), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251371), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -472,7 +472,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251408), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251408), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -481,7 +481,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251445), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251445), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -490,7 +490,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251482), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251482), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -499,7 +499,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251517), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251517), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -508,7 +508,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251532), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251532), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -517,7 +517,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251559), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251559), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -526,7 +526,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251576), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251576), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -535,7 +535,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251601), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251601), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -544,7 +544,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251620), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251620), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -553,7 +553,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251633), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251633), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -562,7 +562,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251648), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251648), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -571,7 +571,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251675), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251675), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -580,7 +580,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251714), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251714), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -589,7 +589,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251725), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251725), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -598,7 +598,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251748), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251748), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -607,7 +607,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251753), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251753), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -616,7 +616,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251778), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251778), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -625,7 +625,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251807), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251807), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -634,7 +634,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251830), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251830), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -643,7 +643,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251887), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251887), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -652,7 +652,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251940), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251940), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -661,7 +661,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251967), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251967), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -670,7 +670,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(251994), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(251994), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -679,7 +679,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252017), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252017), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -688,7 +688,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252082), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252082), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -697,7 +697,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252097), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252097), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -706,7 +706,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252120), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252120), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -715,7 +715,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252137), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252137), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -724,7 +724,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252150), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252150), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -733,7 +733,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252165), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252165), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -742,7 +742,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252190), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252190), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -751,7 +751,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252209), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252209), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -760,7 +760,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252218), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252218), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -769,7 +769,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252239), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252239), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -778,7 +778,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252256), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252256), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -787,7 +787,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252275), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252275), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -796,7 +796,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252296), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252296), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -805,7 +805,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252315), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252315), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -814,7 +814,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252344), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252344), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -823,7 +823,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252385), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252385), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -832,7 +832,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252426), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252426), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -841,7 +841,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252445), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252445), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -850,7 +850,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252464), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252464), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -859,7 +859,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252491), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252491), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -868,7 +868,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252528), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252528), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -877,7 +877,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252549), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252549), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -886,7 +886,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252574), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252574), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -895,7 +895,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252609), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252609), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -904,7 +904,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252624), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252624), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -913,7 +913,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252645), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252645), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -922,7 +922,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252668), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252668), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -931,7 +931,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252691), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252691), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -940,7 +940,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252706), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252706), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -949,7 +949,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252733), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252733), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -958,7 +958,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252762), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252762), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -967,7 +967,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252795), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252795), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -976,7 +976,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252826), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252826), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -985,7 +985,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252859), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252859), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -994,7 +994,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252874), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252874), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1003,7 +1003,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252889), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252889), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1012,7 +1012,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252906), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252906), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1021,7 +1021,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252929), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252929), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1030,7 +1030,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252950), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252950), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1039,7 +1039,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252979), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252979), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1048,7 +1048,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(252986), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(252986), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1057,7 +1057,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253011), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253011), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1066,7 +1066,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253038), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253038), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1075,7 +1075,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253065), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253065), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1084,7 +1084,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253096), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253096), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1093,7 +1093,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253131), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253131), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1102,7 +1102,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253168), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253168), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1111,7 +1111,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253195), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253195), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1120,7 +1120,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253216), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253216), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1129,7 +1129,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253235), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253235), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1138,7 +1138,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253270), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253270), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1147,7 +1147,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253307), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253307), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1156,7 +1156,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253340), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253340), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1165,7 +1165,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253355), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253355), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1174,7 +1174,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253390), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253390), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1183,7 +1183,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253433), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253433), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1192,7 +1192,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253470), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253470), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1201,7 +1201,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253503), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253503), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1210,7 +1210,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253544), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253544), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1219,7 +1219,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253559), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253559), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1228,7 +1228,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253588), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253588), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1237,7 +1237,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253605), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253605), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1246,7 +1246,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253614), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253614), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1255,7 +1255,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253665), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253665), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1264,7 +1264,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253700), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253700), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1273,7 +1273,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253737), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253737), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1282,7 +1282,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253768), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253768), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1291,7 +1291,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253801), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253801), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1300,7 +1300,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253844), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253844), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1309,7 +1309,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253875), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253875), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1318,7 +1318,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253898), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253898), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1327,7 +1327,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253909), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253909), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1336,7 +1336,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253922), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253922), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1345,7 +1345,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253945), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253945), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1354,7 +1354,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253958), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253958), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1363,7 +1363,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253973), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253973), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1372,7 +1372,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(253988), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(253988), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1381,7 +1381,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254003), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254003), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1390,7 +1390,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254036), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254036), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1399,7 +1399,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254057), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254057), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1408,7 +1408,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254070), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254070), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1417,7 +1417,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254099), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254099), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1426,7 +1426,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254126), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254126), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1435,7 +1435,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254151), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254151), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1444,7 +1444,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254182), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254182), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1453,7 +1453,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254215), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254215), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
@@ -1462,7 +1462,7 @@ namespace Support
 		{
 			get
 			{
-				object obj = StaticHolder292.osa(StaticHolder357.oyf(), ResourceStrings.ReadString(254242), ImageResources.resourceCulture);
+				object obj = ImageResources.ResourceManager.GetObject(ResourceStrings.ReadString(254242), ImageResources.resourceCulture);
 				return (global::System.Drawing.Bitmap)obj;
 			}
 		}
