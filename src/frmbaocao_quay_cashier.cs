@@ -246,7 +246,7 @@ namespace PellaLio.Admin
       this.labelX42.BackColor = Color.Transparent;
       this.labelX42.BackgroundStyle.CornerType = (eCornerType) Constants.ReadConstant(164900);
       this.labelX42.Dock = (DockStyle) Constants.ReadConstant(164904);
-      this.labelX42.ForeColor = XenonCore.owp();
+      this.labelX42.ForeColor = SystemColors.ControlText;
       this.labelX42.Location = new Point(Constants.ReadConstant(164908), Constants.ReadConstant(164912));
       this.labelX42.Name = ResourceStrings.ReadString(24);
       this.labelX42.Size = new Size(Constants.ReadConstant(164916), Constants.ReadConstant(164920));
@@ -254,7 +254,7 @@ namespace PellaLio.Admin
       this.labelX43.BackColor = Color.Transparent;
       this.labelX43.BackgroundStyle.CornerType = (eCornerType) Constants.ReadConstant(164928);
       this.labelX43.Dock = (DockStyle) Constants.ReadConstant(164932);
-      this.labelX43.ForeColor = IrisCore.oqk();
+      this.labelX43.ForeColor = Color.Red;
       this.labelX43.Location = new Point(Constants.ReadConstant(164936), Constants.ReadConstant(164940));
       this.labelX43.Name = ResourceStrings.ReadString(51);
       this.labelX43.Size = new Size(Constants.ReadConstant(164944), Constants.ReadConstant(164948));
@@ -910,8 +910,8 @@ namespace PellaLio.Admin
 
     public string maDOANHTHU_new()
     {
-      string sWhere = EmberProbe.lbb(this.clsKetNoi1, ResourceStrings.ReadString(176372), ResourceStrings.ReadString(176407));
-      return OnyxLedger.kzz(this.clsKetNoi1, sWhere, ResourceStrings.ReadString(176416));
+      string sWhere = clsDataBase.Lay_Bien_Cau_Hinh(this.clsKetNoi1, ResourceStrings.ReadString(176372), ResourceStrings.ReadString(176407));
+      return clsDataBase.Sinhmadautudong(this.clsKetNoi1, sWhere, ResourceStrings.ReadString(176416));
     }
 
     private void kiemtraPrint()
@@ -938,10 +938,10 @@ namespace PellaLio.Admin
 
     private void frmbaocao_quay_cashier_Load(object sender, EventArgs e)
     {
-      this.accDate = WillowCache.kfz(this.clsKetNoi1);
+      this.accDate = this.clsKetNoi1.GetServerTime();
       this.load_bophan();
       this.TxtFromDate.Value = this.accDate;
-      this.txtMaQuay.Text = StaticHolder115.oaw(this);
+      this.txtMaQuay.Text = this.maDOANHTHU_new();
       this.kiemtraPrint();
     }
 
@@ -950,7 +950,7 @@ namespace PellaLio.Admin
       try
       {
         string SqlS = ResourceStrings.ReadString(15955) + Convert.ToString(this.USER) + ResourceStrings.ReadString(2662);
-        DataTable dt = JuniperLedger.kzp(this.clsKetNoi1, SqlS);
+        DataTable dt = this.clsKetNoi1.GetDataTable(SqlS);
         this.txtmanv.Text = Convert.ToString(dt.Rows[0][Constants.ReadConstant(167056)]);
         this.txthotennv.Text = Convert.ToString(dt.Rows[0][Constants.ReadConstant(167064)]);
         this.txtngaysinh.Text = Convert.ToString(dt.Rows[0][Constants.ReadConstant(167072)]);
@@ -972,7 +972,7 @@ namespace PellaLio.Admin
     {
       try
       {
-        DataTable table = JuniperLedger.kzp(this.clsKetNoi1, sql);
+        DataTable table = this.clsKetNoi1.GetDataTable(sql);
         if (table.Rows.Count > 0)
         {
           box.Text = Convert.ToString(table.Rows[0][cot]);
@@ -1054,7 +1054,7 @@ namespace PellaLio.Admin
           (object) ngay.Day,
           (object) ResourceStrings.ReadString(2662)
         });
-        DataTable table = JuniperLedger.kzp(this.clsKetNoi1, sql);
+        DataTable table = this.clsKetNoi1.GetDataTable(sql);
         if (table.Rows.Count > 0)
         {
           this.TxtTKTienThe.Text = Convert.ToString(table.Rows[0][Constants.ReadConstant(167312)]);
@@ -1382,7 +1382,7 @@ namespace PellaLio.Admin
         (object) ngay.Day,
         (object) ResourceStrings.ReadString(2662)
       });
-      DataTable table = JuniperLedger.kzp(this.clsKetNoi1, sql);
+      DataTable table = this.clsKetNoi1.GetDataTable(sql);
       if (table.Rows.Count > 0)
         loi += ResourceStrings.ReadString(180149);
       if (loi.Length > 0)
@@ -1394,7 +1394,7 @@ namespace PellaLio.Admin
     {
       string sql = ResourceStrings.ReadString(180669) + ResourceStrings.ReadString(180843) + ResourceStrings.ReadString(181037);
       sql = sql + ResourceStrings.ReadString(181275) + this.txtMaQuay.Text + ResourceStrings.ReadString(2662);
-      DataTable DataTable = JuniperLedger.kzp(this.clsKetNoi1, sql);
+      DataTable DataTable = this.clsKetNoi1.GetDataTable(sql);
       if (DataTable.Rows.Count <= 0)
         return;
       CrystalReport_doanhthu_nhanvien Report = new CrystalReport_doanhthu_nhanvien();
@@ -1411,7 +1411,7 @@ namespace PellaLio.Admin
     {
       string sql = ResourceStrings.ReadString(181356);
       sql = sql + ResourceStrings.ReadString(181554) + this.txtMaQuay.Text + ResourceStrings.ReadString(2662);
-      DataTable DataTable = JuniperLedger.kzp(this.clsKetNoi1, sql);
+      DataTable DataTable = this.clsKetNoi1.GetDataTable(sql);
       if (DataTable.Rows.Count <= 0)
         return;
       CrystalReport_inngoaite Report = new CrystalReport_inngoaite();
@@ -1445,7 +1445,7 @@ namespace PellaLio.Admin
         (object) this.txtmanv.Text.Replace("'", "''"),
         (object) ResourceStrings.ReadString(2662)
       });
-      DataTable DataTable = JuniperLedger.kzp(this.clsKetNoi1, sql);
+      DataTable DataTable = this.clsKetNoi1.GetDataTable(sql);
       if (DataTable.Rows.Count <= 0)
         return;
       CrystalReport_phieuchi_chitiet Report = new CrystalReport_phieuchi_chitiet();
@@ -1460,7 +1460,7 @@ namespace PellaLio.Admin
 
     private void Guidulieu()
     {
-      this.conn = FjordHolder.kcv(this.clsKetNoi1);
+      this.conn = this.clsKetNoi1.KetNoi();
       SqlTransaction transaction = null;
       try
       {
@@ -1565,7 +1565,7 @@ namespace PellaLio.Admin
             (object) ngay.Day,
             (object) ResourceStrings.ReadString(2662)
           });
-          DataTable DataTable = JuniperLedger.kzp(this.clsKetNoi1, sqlSelect);
+          DataTable DataTable = this.clsKetNoi1.GetDataTable(sqlSelect);
           if (DataTable.Rows.Count > 0)
           {
             foreach (DataRow row in (InternalDataCollectionBase) DataTable.Rows)
@@ -1627,7 +1627,7 @@ namespace PellaLio.Admin
             this.IN_BAOCAONGay();
           this.IN_XUAT_INNGOAITE();
           this.IN_PHIEUCHI_CHITIET();
-          UmberMarker.kyp(this);
+          this.Close();
         }
         catch (Exception ex)
         {
