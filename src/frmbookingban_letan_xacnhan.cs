@@ -112,7 +112,7 @@ namespace PellaLio.Admin
 				// strings to build the query text, so a quote in the code cannot end the literal
 				// early.
 				string value = ResourceStrings.ReadString(122083) + this.txtmabooking.Text.Replace("'", "''") + ResourceStrings.ReadString(2662);
-				DataTable dataTable = JuniperLedger.kzp(this.connection, value);
+				DataTable dataTable = this.connection.GetDataTable(value);
 				// Only the first cell of the result is read. An empty result throws here, the
 				// catch below reports it, and txtBookingInfo keeps its previous text.
 				this.txtBookingInfo.Text = dataTable.Rows[Constants.ReadConstant(107460)][Constants.ReadConstant(107464)].ToString();
@@ -121,14 +121,14 @@ namespace PellaLio.Admin
 			{
 				// The error is shown rather than rethrown, so the dialog still opens when the
 				// lookup fails.
-				DialogResult dialogResult = MapleSlot.khb(ex.Message, ResourceStrings.ReadString(5984));
+				DialogResult dialogResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(5984));
 			}
 		}
 
 		private void frmbookingban_letan_xacnhan_Load(object sender, EventArgs e)
 		{
 			// Server time is read once, on load, and kept in the public dt_server field.
-			this.dt_server = WillowCache.kfz(this.connection);
+			this.dt_server = this.connection.GetServerTime();
 			// Setting Checked raises chkConfirm_CheckedChanged, so the group panels and focus are
 			// set before the booking lookup runs.
 			this.chkConfirm.Checked = Constants.ReadConstant(107468) != 0;
@@ -156,7 +156,7 @@ namespace PellaLio.Admin
 			// any other result is appended to the warning shown.
 			if (!(((text == ResourceStrings.ReadString(3041)) ? 1 : 0) == Constants.ReadConstant(107620)))
 			{
-				DialogResult dialogResult = NovaSlot.khd(ResourceStrings.ReadString(3305) + text, ResourceStrings.ReadString(3346), (MessageBoxButtons)Constants.ReadConstant(107624), (MessageBoxIcon)Constants.ReadConstant(107628));
+				DialogResult dialogResult = MessageBox.Show(ResourceStrings.ReadString(3305) + text, ResourceStrings.ReadString(3346), (MessageBoxButtons)Constants.ReadConstant(107624), (MessageBoxIcon)Constants.ReadConstant(107628));
 			}
 			else
 			{
@@ -168,7 +168,7 @@ namespace PellaLio.Admin
 		{
 			// This handler is shared by txtghichu, txtphucvu and txtsoban; setting Handled to true
 			// drops the typed key.
-			e.Handled = SingletonHolder172.msq(e.KeyChar);
+			e.Handled = char.IsSymbol(e.KeyChar);
 		}
 
 		private void chkConfirm_CheckedChanged(object sender, EventArgs e)
