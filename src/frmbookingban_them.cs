@@ -212,7 +212,7 @@ namespace PellaLio.Admin
 
         private void frmbaoduong_dathang_Load(object sender, EventArgs e)
         {
-            dt_server = DateTimeProvider.ServerDateTime(clsKetNoi);
+            dt_server = clsKetNoi.ServerDateTime();
             txtmanv.Focus();
             txtmabk.Text = mabooking_new();
             dt_tgiandat.Value = dt_server;
