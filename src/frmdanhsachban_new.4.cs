@@ -27,41 +27,41 @@ namespace PellaLio.Admin
 			// This one value is the table key for the query, the combo preselect and the refresh.
 			// All three must come from the same button, or the dialog and the redraw would point
 			// at a different table than the lookup.
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton302));
+			string soban = this.TableButton302.Text;
 			// The table number is spliced as text between two stored query fragments, so it goes
 			// through EscapeSqlValue first. Without that call, a quote inside the value would end
 			// the SQL literal early.
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
 			// Runs on this form's Connection. The returned table is used only for the branch
 			// below.
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
 			// The comparison is reduced to 1 or 0 and then tested against a second constant, so
 			// the branch depends on both constants together. Each handler reads its own pair, and
 			// changing either one can swap which dialog opens for that table.
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243228) ? 1 : 0) != Constants.ReadConstant(243232))
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243228) ? 1 : 0) != Constants.ReadConstant(243232))
 			{
 				// Add dialog. USER is assigned before the dialog call so the account is already
 				// set when the dialog runs.
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				// Preselects the clicked table in the dialog's cmbban, so the cashier does not
 				// have to choose it again.
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
 				// Stays after the dialog call so the button is redrawn from the booking state as
 				// it stands when that call returns.
-				ButtonRefresher.lse(this, soban, this.TableButton302);
+				this.UpdateBanColor(soban, this.TableButton302);
 			}
 			else
 			{
 				// Edit dialog. Unlike the add dialog it also gets soban as a field. That field is
 				// set before cmbban is preselected and before the dialog call.
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton302);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton302);
 			}
 		}
 		
@@ -71,25 +71,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton29Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton292));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243236) ? 1 : 0) != Constants.ReadConstant(243240))
+			string soban = this.TableButton292.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243236) ? 1 : 0) != Constants.ReadConstant(243240))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton292);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton292);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton292);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton292);
 			}
 		}
 		
@@ -99,25 +99,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton28Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton282));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243244) ? 1 : 0) != Constants.ReadConstant(243248))
+			string soban = this.TableButton282.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243244) ? 1 : 0) != Constants.ReadConstant(243248))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton282);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton282);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton282);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton282);
 			}
 		}
 		
@@ -126,25 +126,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton27Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton272));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243252) ? 1 : 0) != Constants.ReadConstant(243256))
+			string soban = this.TableButton272.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243252) ? 1 : 0) != Constants.ReadConstant(243256))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton272);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton272);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton272);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton272);
 			}
 		}
 		
@@ -153,25 +153,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton26Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton262));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243260) ? 1 : 0) != Constants.ReadConstant(243264))
+			string soban = this.TableButton262.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243260) ? 1 : 0) != Constants.ReadConstant(243264))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton262);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton262);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton262);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton262);
 			}
 		}
 		
@@ -180,25 +180,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton25Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton252));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243268) ? 1 : 0) != Constants.ReadConstant(243272))
+			string soban = this.TableButton252.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243268) ? 1 : 0) != Constants.ReadConstant(243272))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton252);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton252);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton252);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton252);
 			}
 		}
 		
@@ -208,25 +208,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton24Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton242));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243276) ? 1 : 0) != Constants.ReadConstant(243280))
+			string soban = this.TableButton242.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243276) ? 1 : 0) != Constants.ReadConstant(243280))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton242);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton242);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton242);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton242);
 			}
 		}
 		
@@ -235,25 +235,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton23Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton232));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243284) ? 1 : 0) != Constants.ReadConstant(243288))
+			string soban = this.TableButton232.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243284) ? 1 : 0) != Constants.ReadConstant(243288))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton232);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton232);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton232);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton232);
 			}
 		}
 		
@@ -262,25 +262,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton22Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton222));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243292) ? 1 : 0) != Constants.ReadConstant(243296))
+			string soban = this.TableButton222.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243292) ? 1 : 0) != Constants.ReadConstant(243296))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton222);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton222);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton222);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton222);
 			}
 		}
 		
@@ -289,25 +289,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton21Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton212));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243300) ? 1 : 0) != Constants.ReadConstant(243304))
+			string soban = this.TableButton212.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243300) ? 1 : 0) != Constants.ReadConstant(243304))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton212);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton212);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton212);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton212);
 			}
 		}
 		
@@ -317,25 +317,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton20Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton202));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243308) ? 1 : 0) != Constants.ReadConstant(243312))
+			string soban = this.TableButton202.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243308) ? 1 : 0) != Constants.ReadConstant(243312))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton202);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton202);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton202);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton202);
 			}
 		}
 		
@@ -344,25 +344,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton19Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton192));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243316) ? 1 : 0) != Constants.ReadConstant(243320))
+			string soban = this.TableButton192.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243316) ? 1 : 0) != Constants.ReadConstant(243320))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton192);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton192);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton192);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton192);
 			}
 		}
 		
@@ -371,25 +371,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton18Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton182));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243324) ? 1 : 0) != Constants.ReadConstant(243328))
+			string soban = this.TableButton182.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243324) ? 1 : 0) != Constants.ReadConstant(243328))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton182);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton182);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton182);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton182);
 			}
 		}
 		
@@ -399,25 +399,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton17Click2(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton172));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243332) ? 1 : 0) != Constants.ReadConstant(243336))
+			string soban = this.TableButton172.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243332) ? 1 : 0) != Constants.ReadConstant(243336))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton172);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton172);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton172);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton172);
 			}
 		}
 		
@@ -426,25 +426,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton16Click2(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton162));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243340) ? 1 : 0) != Constants.ReadConstant(243344))
+			string soban = this.TableButton162.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243340) ? 1 : 0) != Constants.ReadConstant(243344))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton162);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton162);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton162);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton162);
 			}
 		}
 		
@@ -454,25 +454,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton15Click2(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton152));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243348) ? 1 : 0) != Constants.ReadConstant(243352))
+			string soban = this.TableButton152.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243348) ? 1 : 0) != Constants.ReadConstant(243352))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton152);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton152);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton152);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton152);
 			}
 		}
 		
@@ -481,25 +481,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton14Click2(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton142));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243356) ? 1 : 0) != Constants.ReadConstant(243360))
+			string soban = this.TableButton142.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243356) ? 1 : 0) != Constants.ReadConstant(243360))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton142);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton142);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton142);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton142);
 			}
 		}
 		
@@ -508,25 +508,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton13Click2(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton132));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243364) ? 1 : 0) != Constants.ReadConstant(243368))
+			string soban = this.TableButton132.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243364) ? 1 : 0) != Constants.ReadConstant(243368))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton132);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton132);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton132);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton132);
 			}
 		}
 		
@@ -536,25 +536,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton12Click2(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton123));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243372) ? 1 : 0) != Constants.ReadConstant(243376))
+			string soban = this.TableButton123.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243372) ? 1 : 0) != Constants.ReadConstant(243376))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton123);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton123);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton123);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton123);
 			}
 		}
 		
@@ -563,25 +563,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton11Click2(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton112));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243380) ? 1 : 0) != Constants.ReadConstant(243384))
+			string soban = this.TableButton112.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243380) ? 1 : 0) != Constants.ReadConstant(243384))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton112);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton112);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton112);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton112);
 			}
 		}
 		
@@ -591,25 +591,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton10Click2(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton103));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243388) ? 1 : 0) != Constants.ReadConstant(243392))
+			string soban = this.TableButton103.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243388) ? 1 : 0) != Constants.ReadConstant(243392))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton103);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton103);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton103);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton103);
 			}
 		}
 		
@@ -619,25 +619,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton9Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton53));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243396) ? 1 : 0) != Constants.ReadConstant(243400))
+			string soban = this.TableButton53.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243396) ? 1 : 0) != Constants.ReadConstant(243400))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton53);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton53);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton53);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton53);
 			}
 		}
 		
@@ -646,25 +646,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton8Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton52));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243404) ? 1 : 0) != Constants.ReadConstant(243408))
+			string soban = this.TableButton52.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243404) ? 1 : 0) != Constants.ReadConstant(243408))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton52);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton52);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton52);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton52);
 			}
 		}
 		
@@ -673,25 +673,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton7Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton51));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243412) ? 1 : 0) != Constants.ReadConstant(243416))
+			string soban = this.TableButton51.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243412) ? 1 : 0) != Constants.ReadConstant(243416))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton51);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton51);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton51);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton51);
 			}
 		}
 		
@@ -700,25 +700,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton6Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton50));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243420) ? 1 : 0) != Constants.ReadConstant(243424))
+			string soban = this.TableButton50.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243420) ? 1 : 0) != Constants.ReadConstant(243424))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton50);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton50);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton50);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton50);
 			}
 		}
 		
@@ -727,25 +727,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton5Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton49));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243428) ? 1 : 0) != Constants.ReadConstant(243432))
+			string soban = this.TableButton49.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243428) ? 1 : 0) != Constants.ReadConstant(243432))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton49);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton49);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton49);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton49);
 			}
 		}
 		
@@ -754,25 +754,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton4Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton45));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243436) ? 1 : 0) != Constants.ReadConstant(243440))
+			string soban = this.TableButton45.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243436) ? 1 : 0) != Constants.ReadConstant(243440))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton45);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton45);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton45);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton45);
 			}
 		}
 		
@@ -781,25 +781,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton3Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton310));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243444) ? 1 : 0) != Constants.ReadConstant(243448))
+			string soban = this.TableButton310.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243444) ? 1 : 0) != Constants.ReadConstant(243448))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton310);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton310);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton310);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton310);
 			}
 		}
 		
@@ -808,25 +808,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton2Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton210));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243452) ? 1 : 0) != Constants.ReadConstant(243456))
+			string soban = this.TableButton210.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243452) ? 1 : 0) != Constants.ReadConstant(243456))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton210);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton210);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton210);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton210);
 			}
 		}
 		
@@ -836,25 +836,25 @@ namespace PellaLio.Admin
 		 /// </summary>
 		 private void OnTableButton1Click(object e, EventArgs s)
 		{
-			string soban = LumenRelay.kub(ControlAccess.mck(this.TableButton14));
-			string str = SableAnchor.kqx(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
-			DataTable dataTableSQL = JuniperLedger.kzp(this.Connection, str);
-			if ((TundraMarker.kyn(FjordMarker.kxi(dataTableSQL)) > Constants.ReadConstant(243460) ? 1 : 0) != Constants.ReadConstant(243464))
+			string soban = this.TableButton14.Text;
+			string str = string.Concat(ResourceStrings.ReadString(236114), EscapeSqlValue(soban), ResourceStrings.ReadString(236177));
+			DataTable dataTableSQL = this.Connection.GetDataTable(str);
+			if ((dataTableSQL.Rows.Count > Constants.ReadConstant(243460) ? 1 : 0) != Constants.ReadConstant(243464))
 			{
-				frmdatban_cashier_them dialogResult = AddFormFactory.lzw();
+				frmdatban_cashier_them dialogResult = new frmdatban_cashier_them();
 				dialogResult.USER = this.taikhoan_danhsachban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton14);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton14);
 			}
 			else
 			{
-				frmdatban_cashier_sua dialogResult = StaticHolder416.pdz();
+				frmdatban_cashier_sua dialogResult = new frmdatban_cashier_sua();
 				dialogResult.USER = this.taikhoan_danhsachban;
 				dialogResult.soban = soban;
-				TundraCache.kft(dialogResult.cmbban, soban);
-				RavenToken.kjl(dialogResult);
-				ButtonRefresher.lse(this, soban, this.TableButton14);
+				dialogResult.cmbban.Text = soban;
+				dialogResult.ShowDialog();
+				this.UpdateBanColor(soban, this.TableButton14);
 			}
 		}
 		
