@@ -22,32 +22,32 @@ namespace PellaLio.Admin
 		/// </summary>
 		private void OpenTableOrder(Button tableButton, int countKey, int compareKey)
 		{
-			string soban = Support.LumenRelay.kub(Support.ControlAccess.mck(tableButton));
-			string sql = Support.SableAnchor.kqx(Support.ResourceStrings.ReadString(236114), EscapeSql(soban), Support.ResourceStrings.ReadString(236177));
-			DataTable dataTable = Support.JuniperLedger.kzp(this.Connection, sql);
+			string soban = tableButton.Text;
+			string sql = string.Concat(Support.ResourceStrings.ReadString(236114), EscapeSql(soban), Support.ResourceStrings.ReadString(236177));
+			DataTable dataTable = this.Connection.GetDataTable(sql);
 			// The row count is compared with the constant under countKey, and the result of that
 			// comparison is matched against the constant under compareKey. Changing either
 			// constant flips which form opens.
-			bool flag = (Support.TundraMarker.kyn(Support.FjordMarker.kxi(dataTable)) > Support.Constants.ReadConstant(countKey) ? 1 : 0) == Support.Constants.ReadConstant(compareKey);
+			bool flag = (dataTable.Rows.Count > Support.Constants.ReadConstant(countKey) ? 1 : 0) == Support.Constants.ReadConstant(compareKey);
 			if (!flag)
 			{
-				frmdatban_cashier_them frmdatban_cashier_them = Support.AddFormFactory.lzw();
+				frmdatban_cashier_them frmdatban_cashier_them = new frmdatban_cashier_them();
 				frmdatban_cashier_them.USER = this.taikhoan_danhsachban;
 				// The table combo is filled before the dialog is shown, so the form opens already
 				// pointing at this table.
-				Support.TundraCache.kft(frmdatban_cashier_them.cmbban, soban);
-				Support.RavenToken.kjl(frmdatban_cashier_them);
+				frmdatban_cashier_them.cmbban.Text = soban;
+				frmdatban_cashier_them.ShowDialog();
 				// Runs after the dialog returns, so the button reflects whatever the form saved.
-				Support.ButtonRefresher.lse(this, soban, tableButton);
+				this.UpdateBanColor(soban, tableButton);
 			}
 			else
 			{
-				frmdatban_cashier_sua frmdatban_cashier_sua = Support.StaticHolder416.pdz();
+				frmdatban_cashier_sua frmdatban_cashier_sua = new frmdatban_cashier_sua();
 				frmdatban_cashier_sua.USER = this.taikhoan_danhsachban;
 				frmdatban_cashier_sua.soban = soban;
-				Support.TundraCache.kft(frmdatban_cashier_sua.cmbban, soban);
-				Support.RavenToken.kjl(frmdatban_cashier_sua);
-				Support.ButtonRefresher.lse(this, soban, tableButton);
+				frmdatban_cashier_sua.cmbban.Text = soban;
+				frmdatban_cashier_sua.ShowDialog();
+				this.UpdateBanColor(soban, tableButton);
 			}
 		}
 
@@ -123,52 +123,52 @@ namespace PellaLio.Admin
 		/// </summary>
 		private void OpenTableFromTextBox(DevComponents.DotNetBar.Controls.TextBoxX textBox, KeyEventArgs e, int prefixKey, int firstConstantKey)
 		{
-			bool flag = ((int)Support.IrisPin.oem(e) == Support.Constants.ReadConstant(firstConstantKey) ? 1 : 0) == Support.Constants.ReadConstant(firstConstantKey + 4);
+			bool flag = ((int)e.KeyCode == Support.Constants.ReadConstant(firstConstantKey) ? 1 : 0) == Support.Constants.ReadConstant(firstConstantKey + 4);
 			if (!flag)
 			{
 				string prefix = Support.ResourceStrings.ReadString(prefixKey);
-				string typed = Support.LumenRelay.kub(Support.JuniperHolder.kdd(Support.InstanceHolder01.owr(textBox)));
+				string typed = textBox.Text.Trim();
 				// The table number is the resource prefix joined with the trimmed text the user
 				// typed.
-				string soban = Support.EmberHolder.kct(prefix, typed);
+				string soban = prefix + typed;
 				// This first query checks that the table exists. Nothing happens for an unknown
 				// table number.
-				string sql = Support.SableAnchor.kqx(Support.ResourceStrings.ReadString(236114), EscapeSql(soban), Support.ResourceStrings.ReadString(2662));
-				DataTable tableRows = Support.JuniperLedger.kzp(this.Connection, sql);
-				flag = (Support.TundraMarker.kyn(Support.FjordMarker.kxi(tableRows)) > Support.Constants.ReadConstant(firstConstantKey + 8) ? 1 : 0) == Support.Constants.ReadConstant(firstConstantKey + 12);
+				string sql = string.Concat(Support.ResourceStrings.ReadString(236114), EscapeSql(soban), Support.ResourceStrings.ReadString(2662));
+				DataTable tableRows = this.Connection.GetDataTable(sql);
+				flag = (tableRows.Rows.Count > Support.Constants.ReadConstant(firstConstantKey + 8) ? 1 : 0) == Support.Constants.ReadConstant(firstConstantKey + 12);
 				if (!flag)
 				{
 					// This second query uses the same order lookup as the button path and decides
 					// between the add and edit forms.
-					string sql2 = Support.SableAnchor.kqx(Support.ResourceStrings.ReadString(236114), EscapeSql(soban), Support.ResourceStrings.ReadString(236177));
-					DataTable orderRows = Support.JuniperLedger.kzp(this.Connection, sql2);
-					flag = (Support.TundraMarker.kyn(Support.FjordMarker.kxi(orderRows)) > Support.Constants.ReadConstant(firstConstantKey + 16) ? 1 : 0) == Support.Constants.ReadConstant(firstConstantKey + 20);
+					string sql2 = string.Concat(Support.ResourceStrings.ReadString(236114), EscapeSql(soban), Support.ResourceStrings.ReadString(236177));
+					DataTable orderRows = this.Connection.GetDataTable(sql2);
+					flag = (orderRows.Rows.Count > Support.Constants.ReadConstant(firstConstantKey + 16) ? 1 : 0) == Support.Constants.ReadConstant(firstConstantKey + 20);
 					if (!flag)
 					{
 						// The table's button is found by name inside a named container and focused
 						// before the dialog opens.
-						Support.LumenGate.kkv(Support.wk.lus(Support.PinePin.okc(Support.wk.lus(Support.PinePin.okb(this), Support.ResourceStrings.ReadString(233446))), soban));
-						frmdatban_cashier_them frmdatban_cashier_them = Support.AddFormFactory.lzw();
+						this.Controls[Support.ResourceStrings.ReadString(233446)].Controls[soban].Focus();
+						frmdatban_cashier_them frmdatban_cashier_them = new frmdatban_cashier_them();
 						frmdatban_cashier_them.USER = this.taikhoan_danhsachban;
-						Support.TundraCache.kft(frmdatban_cashier_them.cmbban, soban);
-						Support.RavenToken.kjl(frmdatban_cashier_them);
+						frmdatban_cashier_them.cmbban.Text = soban;
+						frmdatban_cashier_them.ShowDialog();
 						// The box is cleared only after the dialog closes, so the typed number
 						// stays visible while the form is open.
-						Support.TundraCache.kft(textBox, "");
+						textBox.Text = "";
 						// The button is looked up again here rather than cached. The cast assumes
 						// the named control is a Button.
-						Support.ButtonRefresher.lse(this, soban, (Button)Support.wk.lus(Support.PinePin.okc(Support.wk.lus(Support.PinePin.okb(this), Support.ResourceStrings.ReadString(233446))), soban));
+						this.UpdateBanColor(soban, (Button)this.Controls[Support.ResourceStrings.ReadString(233446)].Controls[soban]);
 					}
 					else
 					{
-						Support.LumenGate.kkv(Support.wk.lus(Support.PinePin.okc(Support.wk.lus(Support.PinePin.okb(this), Support.ResourceStrings.ReadString(233446))), soban));
-						frmdatban_cashier_sua frmdatban_cashier_sua = Support.StaticHolder416.pdz();
+						this.Controls[Support.ResourceStrings.ReadString(233446)].Controls[soban].Focus();
+						frmdatban_cashier_sua frmdatban_cashier_sua = new frmdatban_cashier_sua();
 						frmdatban_cashier_sua.USER = this.taikhoan_danhsachban;
 						frmdatban_cashier_sua.soban = soban;
-						Support.TundraCache.kft(frmdatban_cashier_sua.cmbban, soban);
-						Support.RavenToken.kjl(frmdatban_cashier_sua);
-						Support.TundraCache.kft(textBox, "");
-						Support.ButtonRefresher.lse(this, soban, (Button)Support.wk.lus(Support.PinePin.okc(Support.wk.lus(Support.PinePin.okb(this), Support.ResourceStrings.ReadString(233446))), soban));
+						frmdatban_cashier_sua.cmbban.Text = soban;
+						frmdatban_cashier_sua.ShowDialog();
+						textBox.Text = "";
+						this.UpdateBanColor(soban, (Button)this.Controls[Support.ResourceStrings.ReadString(233446)].Controls[soban]);
 					}
 				}
 			}
@@ -188,19 +188,19 @@ namespace PellaLio.Admin
 		{
 			// The key is tested only when the modifier check passes. A match moves focus to the
 			// first table box.
-			bool flag = Support.abn.mey(e) ? ((int)Support.TundraProbe.lcf(e) == Support.Constants.ReadConstant(243860) ? 1 : 0) == Support.Constants.ReadConstant(243864) : Support.Constants.ReadConstant(243868) != 0;
+			bool flag = e.Control ? ((int)e.KeyCode == Support.Constants.ReadConstant(243860) ? 1 : 0) == Support.Constants.ReadConstant(243864) : Support.Constants.ReadConstant(243868) != 0;
 			if (!flag)
 			{
-				Support.LumenGate.kkv(this.FirstTableTextBox);
+				this.FirstTableTextBox.Focus();
 			}
 			else
 			{
 				// A second key combination moves focus to the note box. Any other key leaves focus
 				// unchanged.
-				flag = Support.abn.mey(e) ? ((int)Support.TundraProbe.lcf(e) == Support.Constants.ReadConstant(243872) ? 1 : 0) == Support.Constants.ReadConstant(243876) : Support.Constants.ReadConstant(243880) != 0;
+				flag = e.Control ? ((int)e.KeyCode == Support.Constants.ReadConstant(243872) ? 1 : 0) == Support.Constants.ReadConstant(243876) : Support.Constants.ReadConstant(243880) != 0;
 				if (!flag)
 				{
-					Support.LumenGate.kkv(this.NoteTextBox);
+					this.NoteTextBox.Focus();
 				}
 			}
 		}
@@ -208,12 +208,12 @@ namespace PellaLio.Admin
 		private void OnSearchTextChanged(object sender, EventArgs e)
 		{
 			// An empty amount box leaves the timer interval unchanged.
-			bool flag = (Support.DeltaToken.kih(Support.InstanceHolder01.owr(this.AmountTextBox), "") ? 1 : 0) == Support.Constants.ReadConstant(243884);
+			bool flag = (this.AmountTextBox.Text == "" ? 1 : 0) == Support.Constants.ReadConstant(243884);
 			if (!flag)
 			{
 				// The typed text is trimmed and parsed into the refresh timer's interval before
 				// the view is reset.
-				Support.tz.lpw(this.RefreshTimer, Support.XenonPin.oks(Support.LumenRelay.kub(Support.InstanceHolder01.owr(this.AmountTextBox))));
+				this.RefreshTimer.Interval = Convert.ToInt32(this.AmountTextBox.Text);
 				this.ResetTableView(sender, e);
 			}
 		}
@@ -223,18 +223,18 @@ namespace PellaLio.Admin
 			char separator = (char)Support.Constants.ReadConstant(243888);
 			// Only some characters are let through to the separator test below. The others skip it
 			// entirely.
-			bool flag = Support.UmberHolder.kdz(Support.NovaKey.nxy(e)) ? Support.Constants.ReadConstant(243896) != 0 : (Support.GaleHolder.kcx(Support.NovaKey.nxy(e)) ? 1 : 0) == Support.Constants.ReadConstant(243892);
+			bool flag = char.IsLetter(e.KeyChar) ? Support.Constants.ReadConstant(243896) != 0 : (char.IsDigit(e.KeyChar) ? 1 : 0) == Support.Constants.ReadConstant(243892);
 			if (flag)
 			{
 				// The separator is accepted only while the box does not already contain one. A
 				// second separator shows a message and the key press is marked handled.
-				flag = Support.NovaKey.nxy(e) != separator ? Support.Constants.ReadConstant(243908) != 0 : (Support.FjordCell.lcz(Support.InstanceHolder01.owr(this.AmountTextBox), Support.UmberCell.led(ref separator)) == Support.Constants.ReadConstant(243900) ? 1 : 0) == Support.Constants.ReadConstant(243904);
+				flag = e.KeyChar != separator ? Support.Constants.ReadConstant(243908) != 0 : (this.AmountTextBox.Text.IndexOf(separator.ToString()) == Support.Constants.ReadConstant(243900) ? 1 : 0) == Support.Constants.ReadConstant(243904);
 				if (!flag)
 				{
 					return;
 				}
-				Support.PineProbe.lbx(Support.ResourceStrings.ReadString(6424), Support.ResourceStrings.ReadString(6459), (MessageBoxButtons)Support.Constants.ReadConstant(243912));
-				Support.BravoProbe.lav(e, Support.Constants.ReadConstant(243916) != 0);
+				MessageBox.Show(Support.ResourceStrings.ReadString(6424), Support.ResourceStrings.ReadString(6459), (MessageBoxButtons)Support.Constants.ReadConstant(243912));
+				e.Handled = Support.Constants.ReadConstant(243916) != 0;
 			}
 		}
 
