@@ -348,7 +348,7 @@ namespace PellaLio.Admin
             this.LabelTotals.BackColor = System.Drawing.Color.Transparent;
             this.LabelTotals.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(15560);
             this.LabelTotals.Dock = (System.Windows.Forms.DockStyle)Constants.ReadConstant(15564);
-            this.LabelTotals.ForeColor = HarborCore.oqk();
+            this.LabelTotals.ForeColor = System.Drawing.Color.Red;
             this.LabelTotals.Location = new System.Drawing.Point(Constants.ReadConstant(15568), Constants.ReadConstant(15572));
             this.LabelTotals.Name = ResourceStrings.ReadString(51);
             this.LabelTotals.Size = new System.Drawing.Size(Constants.ReadConstant(15576), Constants.ReadConstant(15580));
@@ -514,7 +514,7 @@ namespace PellaLio.Admin
             this.lb_dainhoadon.BackColor = System.Drawing.Color.Transparent;
             this.lb_dainhoadon.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(16112);
             this.lb_dainhoadon.Font = new System.Drawing.Font(ResourceStrings.ReadString(25657), Constants.phd(16116), (System.Drawing.FontStyle)Constants.ReadConstant(16120), (System.Drawing.GraphicsUnit)Constants.ReadConstant(16124), (byte)Constants.ReadConstant(16128));
-            this.lb_dainhoadon.ForeColor = HarborCore.oqk();
+            this.lb_dainhoadon.ForeColor = System.Drawing.Color.Red;
             this.lb_dainhoadon.Location = new System.Drawing.Point(Constants.ReadConstant(16132), Constants.ReadConstant(16136));
             this.lb_dainhoadon.Name = ResourceStrings.ReadString(25688);
             this.lb_dainhoadon.Size = new System.Drawing.Size(Constants.ReadConstant(16140), Constants.ReadConstant(16144));
@@ -785,7 +785,7 @@ namespace PellaLio.Admin
 
             this.txtsonguoi.Border.Class = ResourceStrings.ReadString(80);
             this.txtsonguoi.Border.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(16908);
-            this.txtsonguoi.ForeColor = HarborCore.oqk();
+            this.txtsonguoi.ForeColor = System.Drawing.Color.Red;
             this.txtsonguoi.Location = new System.Drawing.Point(Constants.ReadConstant(16912), Constants.ReadConstant(16916));
             this.txtsonguoi.Name = ResourceStrings.ReadString(4167);
             this.txtsonguoi.Size = new System.Drawing.Size(Constants.ReadConstant(16920), Constants.ReadConstant(16924));
@@ -897,7 +897,7 @@ namespace PellaLio.Admin
             this.txtmakh.ReadOnly = Constants.ReadConstant(17308) != 0;
             this.txtmakh.Size = new System.Drawing.Size(Constants.ReadConstant(17312), Constants.ReadConstant(17316));
             this.txtmakh.TabIndex = Constants.ReadConstant(17320);
-            OnyxPort.kmx(this.txtmakh, new System.EventHandler(this.OpenCustomerSearch));
+            this.txtmakh.DoubleClick += new System.EventHandler(this.OpenCustomerSearch);
 
             this.StaffGroupBox.Controls.Add(this.txtmanv);
             this.StaffGroupBox.Controls.Add(this.labelX13);
@@ -1194,8 +1194,8 @@ namespace PellaLio.Admin
             this.Controls.Add(this.TotalsGroupPanel);
             this.Controls.Add(this.BillGroupPanel);
             this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)Constants.ReadConstant(18088);
-            IrisAnchor.kqd(this, Constants.ReadConstant(18092) != 0);
-            NovaToken.kjd(this, Constants.ReadConstant(18096) != 0);
+            this.KeyPreview = Constants.ReadConstant(18092) != 0;
+            this.MaximizeBox = Constants.ReadConstant(18096) != 0;
             this.Name = ResourceStrings.ReadString(27196);
             this.StartPosition = (System.Windows.Forms.FormStartPosition)Constants.ReadConstant(18100);
             this.Text = ResourceStrings.ReadString(8913);
