@@ -80,12 +80,12 @@ namespace PellaLio.Admin
 			text += "ORDER BY TENMONAN";
 			text += "SELECT * from TBL_BAN ";
 			text = string.Concat(text, "1", safeBillId, "'");
-			DataTable source = JuniperLedger.kzp(connection, text);
+			DataTable source = connection.GetDataTable(text);
 			string positionQuery = "SELECT * from TBL_VITRI ";
 			positionQuery += "ORDER BY TENMONAN";
 			positionQuery += "SELECT * from TBL_BAN ";
 			positionQuery = string.Concat(positionQuery, "1", safeBillId, "'");
-			DataTable positions = JuniperLedger.kzp(connection, positionQuery);
+			DataTable positions = connection.GetDataTable(positionQuery);
 			source.Merge(positions, false);
 			LocalReport localReport = new LocalReport();
 			localReport.ReportPath = "Reports/BaoCao/RptInDaBan_ThanhToan_Cashier_mobile.rdlc";
@@ -114,7 +114,7 @@ namespace PellaLio.Admin
 				try
 				{
 					string staffQuery = "select * from TBL_STAFF where MANV = '" + txtmanv_baolanh.Text.Replace("'", "''") + "'";
-					DataTable dataTable = JuniperLedger.kzp(connection, staffQuery);
+					DataTable dataTable = connection.GetDataTable(staffQuery);
 					if (dataTable.Rows.Count > 0)
 					{
 						txtsotienchophepkyno.Text = dataTable.Rows[0][4].ToString();
@@ -132,7 +132,7 @@ namespace PellaLio.Admin
 				catch (Exception ex)
 				{
 					MessageBox.Show(ex.Message, "Đã xẩy ra lỗi");
-					InstanceHolder05.owz(connection, ex.Message);
+					clsLogFile.ghi(connection, ex.Message);
 				}
 			}
 		}
@@ -239,7 +239,7 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message, "Đã xẩy ra lỗi");
-				InstanceHolder05.owz(connection, ex.Message);
+				clsLogFile.ghi(connection, ex.Message);
 			}
 		}
 
@@ -542,7 +542,7 @@ namespace PellaLio.Admin
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message, "Đã xẩy ra lỗi");
-				InstanceHolder05.owz(connection, ex.Message);
+				clsLogFile.ghi(connection, ex.Message);
 			}
 		}
 
