@@ -27,43 +27,43 @@ namespace PellaLio.Admin
                 if (this._tientiepkhach == true)
                 {
                     this._tientiepkhach = Support.Constants.ReadConstant(185184) != 0;
-                    Support.QuartzToken.kjj(this.txttientiepkhach, Support.GaleGate.kkl(this.txttientiepkhach), Support.Constants.ReadConstant(185188));
+                    this.txttientiepkhach.Select(this.txttientiepkhach.TextLength, Support.Constants.ReadConstant(185188));
                 }
                 else
                 {
-                    string tentext = Support.InstanceHolder01.owr(this.txttientiepkhach);
+                    string tentext = this.txttientiepkhach.Text;
                     // An entry the check rejects leaves the box untouched and returns early.
                     // Because the return is inside the try, the totals and balance below are not
                     // recalculated in that case.
-                    if (!Support.InstanceHolder16.pcx(tentext)) return;
+                    if (!Microsoft.VisualBasic.Information.IsNumeric(tentext)) return;
 
-                    int separatorIndex = Support.KestrelPort.kmp(tentext, (char)Support.Constants.ReadConstant(185148));
+                    int separatorIndex = tentext.IndexOf((char)Support.Constants.ReadConstant(185148));
 
                     if (separatorIndex == Support.Constants.ReadConstant(185152))
                     {
-                        string decimalPart = Support.UmberGate.kln(tentext, separatorIndex + Support.Constants.ReadConstant(185160), Support.Constants.ReadConstant(185164));
-                        Support.InstanceHolder16.pcx(decimalPart);
+                        string decimalPart = tentext.Substring(separatorIndex + Support.Constants.ReadConstant(185160), Support.Constants.ReadConstant(185164));
+                        Microsoft.VisualBasic.Information.IsNumeric(decimalPart);
                     }
 
                     // The box is read again rather than reusing tentext. Every occurrence of the
                     // separator character is then removed before parsing, so grouped input parses
                     // as one number.
-                    string amountText = Support.InstanceHolder01.owr(this.txttientiepkhach);
+                    string amountText = this.txttientiepkhach.Text;
                     char[] separators = new char[Support.Constants.ReadConstant(185168)];
                     separators[Support.Constants.ReadConstant(185172)] = (char)Support.Constants.ReadConstant(185176);
-                    double amount = Support.SablePin.oki(Support.JuniperCore.oqm(amountText, separators));
+                    double amount = Convert.ToDouble(amountText.Trim(separators));
 
                     // The flag is set before the formatted text is written back. The next leave
                     // therefore sees formatted text and takes the first branch.
                     this._tientiepkhach = true;
-                    Support.TundraCache.kft(this.txttientiepkhach, Support.DeltaPin.oec(ref amount, Support.ResourceStrings.ReadString(2727)));
+                    this.txttientiepkhach.Text = amount.ToString(Support.ResourceStrings.ReadString(2727));
                 }
             }
             catch (Exception exp)
             {
                 // A failure is only shown to the user. Execution still falls through to the
                 // recalculation below.
-                DialogResult result = Support.MapleSlot.khb(Support.CedarToken.kif(exp), Support.ResourceStrings.ReadString(2742));
+                DialogResult result = MessageBox.Show(exp.Message, Support.ResourceStrings.ReadString(2742));
             }
             // Order matters: RecalculateBalance reads guestPhoneBox and guestCodeBox, which
             // RecalculateTotals has just filled.
@@ -80,31 +80,31 @@ namespace PellaLio.Admin
         {
             try
             {
-                if ((Support.DeltaToken.kih(Support.InstanceHolder01.owr(this.txttongtienkhachtra), Support.ResourceStrings.ReadString(19643)) == false) && (Support.DeltaToken.kih(Support.InstanceHolder01.owr(this.txttientiepkhach), Support.ResourceStrings.ReadString(19643)) == false))
+                if ((this.txttongtienkhachtra.Text == Support.ResourceStrings.ReadString(19643) == false) && (this.txttientiepkhach.Text == Support.ResourceStrings.ReadString(19643) == false))
                 {
-                    string totalText = Support.InstanceHolder01.owr(this.txttongtienkhachtra);
+                    string totalText = this.txttongtienkhachtra.Text;
 
                     char[] separators = new char[Support.Constants.ReadConstant(185200)];
                     separators[Support.Constants.ReadConstant(185204)] = (char)Support.Constants.ReadConstant(185208);
-                    double totalPaid = Support.SablePin.oki(Support.JuniperCore.oqm(totalText, separators));
-                    string receivedText = Support.InstanceHolder01.owr(this.txttientiepkhach);
+                    double totalPaid = Convert.ToDouble(totalText.Trim(separators));
+                    string receivedText = this.txttientiepkhach.Text;
                     separators = new char[Support.Constants.ReadConstant(185212)];
                     separators[Support.Constants.ReadConstant(185216)] = (char)Support.Constants.ReadConstant(185220);
-                    double receivedAmount = Support.SablePin.oki(Support.JuniperCore.oqm(receivedText, separators));
+                    double receivedAmount = Convert.ToDouble(receivedText.Trim(separators));
                     // The difference is total paid minus amount received, passed through kob with
                     // a constant argument, and prefixed with a constant string.
-                    string difference = Support.Constants.phe(185224) + (Support.FjordLens.kob((totalPaid - receivedAmount), Support.Constants.ReadConstant(185232))).ToString();
+                    string difference = Support.Constants.phe(185224) + (Math.Round((totalPaid - receivedAmount), Support.Constants.ReadConstant(185232))).ToString();
                     // Both derived boxes receive the same formatted difference.
-                    Support.TundraCache.kft(this.guestPhoneBox, Support.PinePort.kmz(ref difference));
-                    Support.TundraCache.kft(this.guestCodeBox, Support.PinePort.kmz(ref difference));
+                    this.guestPhoneBox.Text = difference.ToString();
+                    this.guestCodeBox.Text = difference.ToString();
                 }
             }
             catch (Exception exp)
             {
                 // Logs the error against the open connection before showing it, unlike the leave
                 // handler, which only shows it.
-                Support.InstanceHolder21.pdh(this.connection, Support.CedarToken.kif(exp), Support.LumenRelay.kub(Support.BravoPort.klx(exp)));
-                DialogResult result = Support.MapleSlot.khb(Support.CedarToken.kif(exp), Support.ResourceStrings.ReadString(19876));
+                clsLogFile.ghi_API(this.connection, exp.Message, exp.StackTrace ?? "");
+                DialogResult result = MessageBox.Show(exp.Message, Support.ResourceStrings.ReadString(19876));
             }
         }
         private void RecalculateBalance()
@@ -113,25 +113,25 @@ namespace PellaLio.Admin
             {
                 // Same guard as RecalculateTotals, applied to the two boxes that RecalculateTotals
                 // fills.
-                if ((Support.DeltaToken.kih(Support.InstanceHolder01.owr(this.guestCodeBox), Support.ResourceStrings.ReadString(19643)) == false) && (Support.DeltaToken.kih(Support.InstanceHolder01.owr(this.guestPhoneBox), Support.ResourceStrings.ReadString(19643)) == false))
+                if ((this.guestCodeBox.Text == Support.ResourceStrings.ReadString(19643) == false) && (this.guestPhoneBox.Text == Support.ResourceStrings.ReadString(19643) == false))
                 {
-                    string leftText = Support.InstanceHolder01.owr(this.guestPhoneBox);
+                    string leftText = this.guestPhoneBox.Text;
 
                     char[] separators = new char[Support.Constants.ReadConstant(185244)];
                     separators[Support.Constants.ReadConstant(185248)] = (char)Support.Constants.ReadConstant(185252);
-                    double leftValue = Support.SablePin.oki(Support.JuniperCore.oqm(leftText, separators));
-                    string rightText = Support.InstanceHolder01.owr(this.guestCodeBox);
+                    double leftValue = Convert.ToDouble(leftText.Trim(separators));
+                    string rightText = this.guestCodeBox.Text;
                     separators = new char[Support.Constants.ReadConstant(185256)];
                     separators[Support.Constants.ReadConstant(185260)] = (char)Support.Constants.ReadConstant(185264);
-                    double rightValue = Support.SablePin.oki(Support.JuniperCore.oqm(rightText, separators));
-                    string balance = Support.Constants.phe(185268) + (Support.FjordLens.kob((leftValue - rightValue), Support.Constants.ReadConstant(185276))).ToString();
-                    Support.TundraCache.kft(this.changeBox, Support.PinePort.kmz(ref balance));
+                    double rightValue = Convert.ToDouble(rightText.Trim(separators));
+                    string balance = Support.Constants.phe(185268) + (Math.Round((leftValue - rightValue), Support.Constants.ReadConstant(185276))).ToString();
+                    this.changeBox.Text = balance.ToString();
                 }
             }
             catch (Exception exp)
             {
-                Support.InstanceHolder21.pdh(this.connection, Support.CedarToken.kif(exp), Support.LumenRelay.kub(Support.BravoPort.klx(exp)));
-                DialogResult result = Support.MapleSlot.khb(Support.CedarToken.kif(exp), Support.ResourceStrings.ReadString(19876));
+                clsLogFile.ghi_API(this.connection, exp.Message, exp.StackTrace ?? "");
+                DialogResult result = MessageBox.Show(exp.Message, Support.ResourceStrings.ReadString(19876));
             }
         }
 
@@ -146,14 +146,14 @@ namespace PellaLio.Admin
             {
                 DataTable table;
                 string query = Support.ResourceStrings.ReadString(197376);
-                table = Support.JuniperLedger.kzp(this.connection, query);
-                Support.EmberAnchor.kpv(this.cmbloaitiepkhach, table);
-                Support.OnyxLens.kot(this.cmbloaitiepkhach, Support.ResourceStrings.ReadString(156522));
-                Support.AlphaLens.knr(this.cmbloaitiepkhach, Support.ResourceStrings.ReadString(197431));
+                table = this.connection.GetDataTable(query);
+                this.cmbloaitiepkhach.DataSource = table;
+                this.cmbloaitiepkhach.DisplayMember = Support.ResourceStrings.ReadString(156522);
+                this.cmbloaitiepkhach.ValueMember = Support.ResourceStrings.ReadString(197431);
             }
             catch (Exception exp)
             {
-                DialogResult result = Support.MapleSlot.khb(Support.CedarToken.kif(exp), Support.ResourceStrings.ReadString(197442));
+                DialogResult result = MessageBox.Show(exp.Message, Support.ResourceStrings.ReadString(197442));
             }
         }
 
@@ -163,8 +163,8 @@ namespace PellaLio.Admin
         /// </summary>
         public void GetValue_tiepkhach(string manv, string tennv)
         {
-            Support.TundraCache.kft(this.advanceAmountBox, manv);
-            Support.TundraCache.kft(this.employeeNameBox, tennv);
+            this.advanceAmountBox.Text = manv;
+            this.employeeNameBox.Text = tennv;
         }
         #endregion
     }
