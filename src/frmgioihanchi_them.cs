@@ -203,7 +203,7 @@ namespace PellaLio.Admin
             lblInfo.BackColor = Color.Transparent;
             lblInfo.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(155572);
             lblInfo.Dock = (DockStyle)Constants.ReadConstant(155576);
-            lblInfo.ForeColor = XenonCore.owp();
+            lblInfo.ForeColor = SystemColors.ControlText;
             lblInfo.Location = new Point(Constants.ReadConstant(155580), Constants.ReadConstant(155584));
             lblInfo.Name = ResourceStrings.ReadString(24);
             lblInfo.Size = new Size(Constants.ReadConstant(155588), Constants.ReadConstant(155592));
@@ -212,7 +212,7 @@ namespace PellaLio.Admin
             lblStatus.BackColor = Color.Transparent;
             lblStatus.BackgroundStyle.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(155600);
             lblStatus.Dock = (DockStyle)Constants.ReadConstant(155604);
-            lblStatus.ForeColor = IrisCore.oqk();
+            lblStatus.ForeColor = Color.Red;
             lblStatus.Location = new Point(Constants.ReadConstant(155608), Constants.ReadConstant(155612));
             lblStatus.Name = ResourceStrings.ReadString(51);
             lblStatus.Size = new Size(Constants.ReadConstant(155616), Constants.ReadConstant(155620));
@@ -307,7 +307,7 @@ namespace PellaLio.Admin
             try
             {
                 string sql = ResourceStrings.ReadString(9388);
-                DataTable table = JuniperLedger.kzp(connection, sql);
+                DataTable table = connection.GetDataTable(sql);
                 cboGroup.DataSource = table;
                 cboGroup.DisplayMember = ResourceStrings.ReadString(9467);
                 cboGroup.ValueMember = ResourceStrings.ReadString(9478);
@@ -329,7 +329,7 @@ namespace PellaLio.Admin
                 // empty string rather than a null. Single quotes are doubled before the value is
                 // spliced into the query text.
                 string sql = ResourceStrings.ReadString(34708) + Convert.ToString(cboGroup.SelectedValue).Replace("'", "''") + ResourceStrings.ReadString(2662);
-                DataTable table = JuniperLedger.kzp(connection, sql);
+                DataTable table = connection.GetDataTable(sql);
                 if (table.Rows.Count > Constants.ReadConstant(155848))
                 {
                     dgvItems.DataSource = table;
@@ -384,7 +384,7 @@ namespace PellaLio.Admin
                         string sql = ResourceStrings.ReadString(168947) + code.Replace("'", "''") + ResourceStrings.ReadString(2662);
                         // One lookup query per ticked row, so the cost grows with the number of
                         // ticked items.
-                        DataTable table = JuniperLedger.kzp(connection, sql);
+                        DataTable table = connection.GetDataTable(sql);
                         if (table.Rows.Count > Constants.ReadConstant(155908))
                         {
                             // Collects every already-stored code, not just the first, so the
@@ -432,7 +432,7 @@ namespace PellaLio.Admin
                 try
                 {
                     string sql = ResourceStrings.ReadString(169044) + code.Replace("'", "''") + ResourceStrings.ReadString(11466);
-                    OnyxMarker.kyd(connection, sql);
+                    connection.ExecuteNonQuery(sql);
                 }
                 catch (Exception ex)
                 {
@@ -472,7 +472,7 @@ namespace PellaLio.Admin
                 try
                 {
                     string sql = ResourceStrings.ReadString(169044) + code.Replace("'", "''") + ResourceStrings.ReadString(11466);
-                    OnyxMarker.kyd(connection, sql);
+                    connection.ExecuteNonQuery(sql);
                 }
                 catch (Exception ex)
                 {
