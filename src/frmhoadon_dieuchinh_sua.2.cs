@@ -468,7 +468,7 @@ namespace PellaLio.Admin
             this.labelTitle.Dock = (System.Windows.Forms.DockStyle)Constants.ReadConstant(76156);
             // labelTitle and txtsonguoi take their fore colour from the same call, so both change
             // together.
-            this.labelTitle.ForeColor = IrisCore.HighlightForeColor();
+            this.labelTitle.ForeColor = Color.Red;
             this.labelTitle.Location = new System.Drawing.Point(Constants.ReadConstant(76160), Constants.ReadConstant(76164));
             this.labelTitle.Name = ResourceStrings.ReadString(51);
             this.labelTitle.Size = new System.Drawing.Size(Constants.ReadConstant(76168), Constants.ReadConstant(76172));
@@ -1006,7 +1006,7 @@ namespace PellaLio.Admin
             // 
             this.txtsonguoi.Border.Class = ResourceStrings.ReadString(80);
             this.txtsonguoi.Border.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(77448);
-            this.txtsonguoi.ForeColor = IrisCore.HighlightForeColor();
+            this.txtsonguoi.ForeColor = Color.Red;
             this.txtsonguoi.Location = new System.Drawing.Point(Constants.ReadConstant(77452), Constants.ReadConstant(77456));
             this.txtsonguoi.Name = ResourceStrings.ReadString(4167);
             this.txtsonguoi.Size = new System.Drawing.Size(Constants.ReadConstant(77460), Constants.ReadConstant(77464));
