@@ -16,14 +16,14 @@ namespace PellaLio.Admin
         #region ===Khai báo và Khởi tạo giao diện ===
         public string mahodon_new()
         {
-            string mapx = EmberProbe.LookupValue(ConnectionConfig, ResourceStrings.ReadString(15018), ResourceStrings.ReadString(15047));
-            string mahoadon = OnyxLedger.NextInvoiceNumber(ConnectionConfig, mapx, EmberHolder.Concat(ResourceStrings.ReadString(15056), FjordAnchor.FormatDate(ref dt_server, ResourceStrings.ReadString(15061))));
+            string mapx = clsDataBase.Lay_Bien_Cau_Hinh(ConnectionConfig, ResourceStrings.ReadString(15018), ResourceStrings.ReadString(15047));
+            string mahoadon = clsDataBase.Sinhmadautudong(ConnectionConfig, mapx, ResourceStrings.ReadString(15056) + dt_server.ToString(ResourceStrings.ReadString(15061)));
             return mahoadon;
         }
         private void LoadForm(object sender, EventArgs e)
         {
-            dt_server = WillowCache.GetServerTime(ConnectionConfig);
-            IrisCache.SetDateValue(dt_ngaylap, dt_server);
+            dt_server = ConnectionConfig.GetServerTime();
+            dt_ngaylap.Value = dt_server;
             LoadEmployeeInfo();//DS nhân viên
             LoadMinutesInfo();
             LoadMinutesRegulation();//Tinh so phut quy dinh
@@ -32,21 +32,21 @@ namespace PellaLio.Admin
             try
             {
                 UserSettings S = LoadUserSettings(connectionString);
-                tenmayin = LumenRelay.ToText(S.mayin);
+                tenmayin = S.mayin ?? "";
                 solanin = S.solanin;
-                TundraCache.SetText(cboPrinter, LumenRelay.ToText(S.mayin));
-                TundraCache.SetText(textBoxRemark, NovaAnchor.IntToText(ref S.solanin));
+                cboPrinter.Text = S.mayin ?? "";
+                textBoxRemark.Text = S.solanin.ToString();
             }
             catch (Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(95641));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(95641));
             }
         }
         private void CalculateTotals()
         {
             try
             {
-                int itong = UmberAnchor.GetCount(QuartzLens.GetRows(dgvOrderItems));
+                int itong = dgvOrderItems.Rows.Count;
                 double tthanhtien_chuavat = Constants.ReadDouble(78688);
                 double tthanhtien_dagiamgia = Constants.ReadDouble(78696);
                 double tphiphucvu = Constants.ReadDouble(78704);
@@ -58,27 +58,27 @@ namespace PellaLio.Admin
                     tphiphucvu = tphiphucvu + DocTienCot(i, ResourceStrings.ReadString(15579), 78756, 78768);
                     tthanhtien_chuavat_pv = tthanhtien_chuavat_pv + DocTienCot(i, ResourceStrings.ReadString(15592), 78772, 78784);
                 }
-                TundraCache.SetText(txttongtien_chuavat, PinePort.FormatMoney(ref tthanhtien_chuavat));
-                TundraCache.SetText(TxtSubtotalVat, PinePort.FormatMoney(ref tthanhtien_dagiamgia));
-                TundraCache.SetText(txtphiphucvu, PinePort.FormatMoney(ref tphiphucvu));
-                TundraCache.SetText(txttongtien_vat_pv, PinePort.FormatMoney(ref tthanhtien_chuavat_pv));
+                txttongtien_chuavat.Text = tthanhtien_chuavat.ToString();
+                TxtSubtotalVat.Text = tthanhtien_dagiamgia.ToString();
+                txtphiphucvu.Text = tphiphucvu.ToString();
+                txttongtien_vat_pv.Text = tthanhtien_chuavat_pv.ToString();
             }
             catch(Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(15617));
-                InstanceHolder21.LogError(ConnectionConfig, CedarToken.GetMessage(ex), LumenRelay.ToText(BravoPort.GetDetail(ex)));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(15617));
+                clsLogFile.ghi_API(ConnectionConfig, ex.Message, ex.StackTrace ?? "");
             }
         }
         private double DocTienCot(int dong, string tencot, int khoaKyTu, int khoaLamTron)
         {
-            string giatri = LumenRelay.ToText(UmberPin.GetValue(TundraLens.GetCell(InstanceHolder03.GetCells(CedarLens.GetRow(QuartzLens.GetRows(dgvOrderItems), dong)), tencot)));
-            return FjordLens.Round(StaticHolder123.ToDouble(BoKyTu(giatri, khoaKyTu)), Constants.ReadConstant(khoaLamTron));
+            string giatri = Convert.ToString(dgvOrderItems.Rows[dong].Cells[tencot].Value);
+            return Math.Round(Convert.ToDouble(BoKyTu(giatri, khoaKyTu)), Constants.ReadConstant(khoaLamTron));
         }
         private static string BoKyTu(string chuoi, int khoa)
         {
             char[] kytu = new char[Constants.ReadConstant(khoa)];
             kytu[Constants.ReadConstant(khoa + 4)] = (char)Constants.ReadConstant(khoa + 8);
-            return JuniperCore.StripChars(chuoi, kytu);
+            return chuoi.Trim(kytu);
         }
         private static bool Khop(bool dieukien, int khoa)
         {
@@ -95,47 +95,47 @@ namespace PellaLio.Admin
             {
                 mang[Constants.ReadConstant(khoa + 4 * (i + 1))] = phan[i];
             }
-            return JuniperBeacon.Concat(mang);
+            return string.Concat(mang);
         }
         private void LoadDiscountInfo()
         {
             try
             {
                 string sql = ResourceStrings.ReadString(15654);
-                sql = EmberHolder.Concat(sql, ResourceStrings.ReadString(15765));
-                sql = VioletMarker.Concat(sql, ResourceStrings.ReadString(15816), ChuoiSql(InstanceHolder01.GetText(txtmadatban)), ResourceStrings.ReadString(2662));
-                DataTable table = JuniperLedger.GetTable(ConnectionConfig, sql);
-                switch (Khop(TundraMarker.GetCount(FjordMarker.GetRows(table)) > Constants.ReadConstant(78792), 78796))
+                sql = sql + ResourceStrings.ReadString(15765);
+                sql = string.Concat(sql, ResourceStrings.ReadString(15816), ChuoiSql(txtmadatban.Text), ResourceStrings.ReadString(2662));
+                DataTable table = ConnectionConfig.GetDataTable(sql);
+                switch (Khop(table.Rows.Count > Constants.ReadConstant(78792), 78796))
                 {
                     case false:
-                        TundraCache.SetText(invoiceCodeBox, LumenRelay.ToText(OnyxSlot.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78800)), ResourceStrings.ReadString(15857))));
-                        TundraCache.SetText(txtphantram_giamgia, LumenRelay.ToText(OnyxSlot.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78804)), ResourceStrings.ReadString(15866))));
-                        TundraCache.SetText(txtvoucher, LumenRelay.ToText(OnyxSlot.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78808)), ResourceStrings.ReadString(15889))));
-                        DataRow table_row = PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78812));
-                        switch (Khop(WillowBeacon.AreEqual(LumenRelay.ToText(OnyxSlot.GetValue(table_row, ResourceStrings.ReadString(15866))), ""), 78816))
+                        invoiceCodeBox.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78800)][ResourceStrings.ReadString(15857)]);
+                        txtphantram_giamgia.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78804)][ResourceStrings.ReadString(15866)]);
+                        txtvoucher.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78808)][ResourceStrings.ReadString(15889)]);
+                        DataRow table_row = table.Rows[Constants.ReadConstant(78812)];
+                        switch (Khop(Convert.ToString(table_row[ResourceStrings.ReadString(15866)]) == "", 78816))
                         {
                             case false:
-                                TundraCache.SetText(txtphantram_giamgia, ResourceStrings.ReadString(433));
+                                txtphantram_giamgia.Text = ResourceStrings.ReadString(433);
                                 break;
                         }
-                        switch (Khop(WillowBeacon.AreEqual(LumenRelay.ToText(OnyxSlot.GetValue(table_row, ResourceStrings.ReadString(15889))), ""), 78820))
+                        switch (Khop(Convert.ToString(table_row[ResourceStrings.ReadString(15889)]) == "", 78820))
                         {
                             case false:
-                                TundraCache.SetText(txtvoucher, ResourceStrings.ReadString(433));
+                                txtvoucher.Text = ResourceStrings.ReadString(433);
                                 break;
                         }
                         break;
                     default:
-                        TundraCache.SetText(txtphantram_giamgia, ResourceStrings.ReadString(433));
-                        TundraCache.SetText(txtvoucher, ResourceStrings.ReadString(433));
+                        txtphantram_giamgia.Text = ResourceStrings.ReadString(433);
+                        txtvoucher.Text = ResourceStrings.ReadString(433);
                         break;
                 }
                 UpdatePaymentState();
             }
             catch(Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(15904));
-                InstanceHolder21.LogError(ConnectionConfig, CedarToken.GetMessage(ex), LumenRelay.ToText(BravoPort.GetDetail(ex)));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(15904));
+                clsLogFile.ghi_API(ConnectionConfig, ex.Message, ex.StackTrace ?? "");
             }
         }
         private void LoadEmployeeInfo()
@@ -143,15 +143,15 @@ namespace PellaLio.Admin
             try
             {
                 DataTable table;
-                string sql = SableAnchor.Concat(ResourceStrings.ReadString(15955), ChuoiSql(LumenRelay.ToText(USER)), ResourceStrings.ReadString(2662));
-                table = JuniperLedger.GetTable(ConnectionConfig, sql);
-                TundraCache.SetText(txtmanv, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78824)), Constants.ReadConstant(78828))));
-                TundraCache.SetText(txthotennv, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78832)), Constants.ReadConstant(78836))));
+                string sql = string.Concat(ResourceStrings.ReadString(15955), ChuoiSql(USER ?? ""), ResourceStrings.ReadString(2662));
+                table = ConnectionConfig.GetDataTable(sql);
+                txtmanv.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78824)][Constants.ReadConstant(78828)]);
+                txthotennv.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78832)][Constants.ReadConstant(78836)]);
             }
             catch(Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(5454));
-                InstanceHolder05.LogError(ConnectionConfig, CedarToken.GetMessage(ex));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(5454));
+                clsLogFile.ghi(ConnectionConfig, ex.Message);
             }
         }
         private void LoadMinutesInfo()
@@ -159,46 +159,46 @@ namespace PellaLio.Admin
             try
             {
                 DataTable table;
-                string sql = SableAnchor.Concat(ResourceStrings.ReadString(16323), ChuoiSql(InstanceHolder01.GetText(txtmadatban)), ResourceStrings.ReadString(2662));
-                table = JuniperLedger.GetTable(ConnectionConfig, sql);
-                switch (Khop(TundraMarker.GetCount(FjordMarker.GetRows(table)) > Constants.ReadConstant(78840), 78844))
+                string sql = string.Concat(ResourceStrings.ReadString(16323), ChuoiSql(txtmadatban.Text), ResourceStrings.ReadString(2662));
+                table = ConnectionConfig.GetDataTable(sql);
+                switch (Khop(table.Rows.Count > Constants.ReadConstant(78840), 78844))
                 {
                     case false:
-                        TundraCache.SetText(txtsophut, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78848)), Constants.ReadConstant(78852))));
-                        DataRow table_row = PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78856));
-                        switch (Khop(WillowBeacon.AreEqual(LumenRelay.ToText(OnyxSlot.GetValue(table_row, ResourceStrings.ReadString(16402))), ""), 78860))
+                        txtsophut.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78848)][Constants.ReadConstant(78852)]);
+                        DataRow table_row = table.Rows[Constants.ReadConstant(78856)];
+                        switch (Khop(Convert.ToString(table_row[ResourceStrings.ReadString(16402)]) == "", 78860))
                         {
                             case false:
-                                TundraCache.SetText(txtsophut, ResourceStrings.ReadString(433));
+                                txtsophut.Text = ResourceStrings.ReadString(433);
                                 break;
                         }
                         break;
                     default:
-                        TundraCache.SetText(txtsophut, ResourceStrings.ReadString(433));
+                        txtsophut.Text = ResourceStrings.ReadString(433);
                         break;
                 }
             }
             catch(Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(16415));
-                InstanceHolder05.LogError(ConnectionConfig, CedarToken.GetMessage(ex));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(16415));
+                clsLogFile.ghi(ConnectionConfig, ex.Message);
             }
         }
         private void LoadCustomerInfo()
         {
             try
             {
-                string sql = SableAnchor.Concat(ResourceStrings.ReadString(16446), ChuoiSql(InstanceHolder01.GetText(txtmadatban)), ResourceStrings.ReadString(2662));
-                DataTable table = JuniperLedger.GetTable(ConnectionConfig, sql);
-                TundraCache.SetText(txtmakh, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78864)), Constants.ReadConstant(78868))));
-                TundraCache.SetText(txttenkh, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78872)), Constants.ReadConstant(78876))));
-                TundraCache.SetText(txtsodienthoaikh, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78880)), Constants.ReadConstant(78884))));
-                TundraCache.SetText(txtsonguoi, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78888)), Constants.ReadConstant(78892))));
+                string sql = string.Concat(ResourceStrings.ReadString(16446), ChuoiSql(txtmadatban.Text), ResourceStrings.ReadString(2662));
+                DataTable table = ConnectionConfig.GetDataTable(sql);
+                txtmakh.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78864)][Constants.ReadConstant(78868)]);
+                txttenkh.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78872)][Constants.ReadConstant(78876)]);
+                txtsodienthoaikh.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78880)][Constants.ReadConstant(78884)]);
+                txtsonguoi.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78888)][Constants.ReadConstant(78892)]);
             }
             catch(Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(5745));
-                InstanceHolder21.LogError(ConnectionConfig, CedarToken.GetMessage(ex), LumenRelay.ToText(BravoPort.GetDetail(ex)));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(5745));
+                clsLogFile.ghi_API(ConnectionConfig, ex.Message, ex.StackTrace ?? "");
             }
         }
         private void LoadOrderItems()
@@ -206,44 +206,44 @@ namespace PellaLio.Admin
             try
             {
                 string sql = ResourceStrings.ReadString(16672);
-                sql = EmberHolder.Concat(sql, ResourceStrings.ReadString(16846));
-                sql = EmberHolder.Concat(sql, ResourceStrings.ReadString(17048));
-                sql = EmberHolder.Concat(sql, ResourceStrings.ReadString(17204));
-                sql = VioletMarker.Concat(sql, ResourceStrings.ReadString(95686), ChuoiSql(InstanceHolder01.GetText(txtmadatban)), ResourceStrings.ReadString(95729));
-                DataTable table = JuniperLedger.GetTable(ConnectionConfig, sql);
-                switch (Khop(TundraMarker.GetCount(FjordMarker.GetRows(table)) > Constants.ReadConstant(78896), 78900))
+                sql = sql + ResourceStrings.ReadString(16846);
+                sql = sql + ResourceStrings.ReadString(17048);
+                sql = sql + ResourceStrings.ReadString(17204);
+                sql = string.Concat(sql, ResourceStrings.ReadString(95686), ChuoiSql(txtmadatban.Text), ResourceStrings.ReadString(95729));
+                DataTable table = ConnectionConfig.GetDataTable(sql);
+                switch (Khop(table.Rows.Count > Constants.ReadConstant(78896), 78900))
                 {
                     case false:
-                        KestrelCache.SetDataSource(dgvOrderItems, table);
-                        TundraCache.SetText(txtmadatban, LumenRelay.ToText(OnyxSlot.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78904)), ResourceStrings.ReadString(17729))));
-                        TundraCache.SetText(txtnhanvien_cs, LumenRelay.ToText(OnyxSlot.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78908)), ResourceStrings.ReadString(17750))));
+                        dgvOrderItems.DataSource = table;
+                        txtmadatban.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78904)][ResourceStrings.ReadString(17729)]);
+                        txtnhanvien_cs.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78908)][ResourceStrings.ReadString(17750)]);
                         CalculateTotals();//Tinh lại tiền
                         break;
                     default:
-                        KestrelCache.SetDataSource(dgvOrderItems, null);
+                        dgvOrderItems.DataSource = null;
                         break;
                 }
             }
             catch(Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(17759));
-                InstanceHolder21.LogError(ConnectionConfig, CedarToken.GetMessage(ex), LumenRelay.ToText(BravoPort.GetDetail(ex)));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(17759));
+                clsLogFile.ghi_API(ConnectionConfig, ex.Message, ex.StackTrace ?? "");
             }
         }
         private void LoadReservationTime()
         {
             try
             {
-                string sql = SableAnchor.Concat(ResourceStrings.ReadString(17780), ChuoiSql(InstanceHolder01.GetText(txtmadatban)), ResourceStrings.ReadString(2662));
-                DataTable talbe = JuniperLedger.GetTable(ConnectionConfig, sql);
-                TundraCache.SetText(txtngaydat, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(talbe), Constants.ReadConstant(78912)), Constants.ReadConstant(78916))));
-                TundraCache.SetText(txtgiodat, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(talbe), Constants.ReadConstant(78920)), Constants.ReadConstant(78924))));
-                TundraCache.SetText(textBoxVoucherValue, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(talbe), Constants.ReadConstant(78928)), Constants.ReadConstant(78932))));
+                string sql = string.Concat(ResourceStrings.ReadString(17780), ChuoiSql(txtmadatban.Text), ResourceStrings.ReadString(2662));
+                DataTable talbe = ConnectionConfig.GetDataTable(sql);
+                txtngaydat.Text = Convert.ToString(talbe.Rows[Constants.ReadConstant(78912)][Constants.ReadConstant(78916)]);
+                txtgiodat.Text = Convert.ToString(talbe.Rows[Constants.ReadConstant(78920)][Constants.ReadConstant(78924)]);
+                textBoxVoucherValue.Text = Convert.ToString(talbe.Rows[Constants.ReadConstant(78928)][Constants.ReadConstant(78932)]);
             }
             catch(Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(17998));
-                InstanceHolder21.LogError(ConnectionConfig, CedarToken.GetMessage(ex), LumenRelay.ToText(BravoPort.GetDetail(ex)));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(17998));
+                clsLogFile.ghi_API(ConnectionConfig, ex.Message, ex.StackTrace ?? "");
             }
         }
         private void LoadMinutesRegulation()
@@ -252,56 +252,56 @@ namespace PellaLio.Admin
             {
                 DataTable table;
                 string sql = ResourceStrings.ReadString(18059);
-                table = JuniperLedger.GetTable(ConnectionConfig, sql);
-                switch (Khop(TundraMarker.GetCount(FjordMarker.GetRows(table)) > Constants.ReadConstant(78936), 78940))
+                table = ConnectionConfig.GetDataTable(sql);
+                switch (Khop(table.Rows.Count > Constants.ReadConstant(78936), 78940))
                 {
                     case false:
-                        TundraCache.SetText(txtsophutquydinh, LumenRelay.ToText(BravoVault.GetValue(PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78944)), Constants.ReadConstant(78948))));
-                        DataRow table_row = PineVault.GetRow(FjordMarker.GetRows(table), Constants.ReadConstant(78952));
-                        switch (Khop(WillowBeacon.AreEqual(LumenRelay.ToText(OnyxSlot.GetValue(table_row, ResourceStrings.ReadString(18128))), ""), 78956))
+                        txtsophutquydinh.Text = Convert.ToString(table.Rows[Constants.ReadConstant(78944)][Constants.ReadConstant(78948)]);
+                        DataRow table_row = table.Rows[Constants.ReadConstant(78952)];
+                        switch (Khop(Convert.ToString(table_row[ResourceStrings.ReadString(18128)]) == "", 78956))
                         {
                             case false:
-                                TundraCache.SetText(txtsophutquydinh, ResourceStrings.ReadString(433));
+                                txtsophutquydinh.Text = ResourceStrings.ReadString(433);
                                 break;
                         }
                         break;
                     default:
-                        TundraCache.SetText(txtsophutquydinh, ResourceStrings.ReadString(433));
+                        txtsophutquydinh.Text = ResourceStrings.ReadString(433);
                         break;
                 }
             }
             catch(Exception ex)
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(18151));
-                InstanceHolder05.LogError(ConnectionConfig, CedarToken.GetMessage(ex));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(18151));
+                clsLogFile.ghi(ConnectionConfig, ex.Message);
             }
         }
         private void UpdatePaymentState()
         {
-            bool bo_qua = !DeltaToken.AreEqual(InstanceHolder01.GetText(txtthanhtien_dagiamgia), "")
+            bool bo_qua = !(txtthanhtien_dagiamgia.Text == "")
                 ? Constants.ReadConstant(78964) != 0
-                : Khop(DeltaToken.AreEqual(InstanceHolder01.GetText(txtvoucher), ""), 78960);
+                : Khop(txtvoucher.Text == "", 78960);
             switch (bo_qua)
             {
                 case false:
                     try
                     {
-                        double tgiamgia1 = SablePin.ToDouble(BoKyTu(InstanceHolder01.GetText(txtthanhtien_dagiamgia), 78968));
-                        double tgiamgia2 = SablePin.ToDouble(BoKyTu(InstanceHolder01.GetText(txtvoucher), 78980));
+                        double tgiamgia1 = Convert.ToDouble(BoKyTu(txtthanhtien_dagiamgia.Text, 78968));
+                        double tgiamgia2 = Convert.ToDouble(BoKyTu(txtvoucher.Text, 78980));
                         switch (Khop(tgiamgia2 > tgiamgia1, 78992))
                         {
                             case false:
-                                EmberToken.SetChecked(checkBoxPaid, Constants.ReadConstant(78996) != 0);
-                                TundraCache.SetText(txttong_khachtra, ResourceStrings.ReadString(433));
+                                checkBoxPaid.Checked = Constants.ReadConstant(78996) != 0;
+                                txttong_khachtra.Text = ResourceStrings.ReadString(433);
                                 break;
                             default:
-                                EmberToken.SetChecked(checkBoxPaid, Constants.ReadConstant(79000) != 0);
+                                checkBoxPaid.Checked = Constants.ReadConstant(79000) != 0;
                                 break;
                         }
                     }
                     catch(Exception ex)
                     {
-                        DialogResult traloi = FjordPin.ShowMessage(CedarToken.GetMessage(ex));
+                        DialogResult traloi = MessageBox.Show(ex.Message);
                     }
                     break;
             }
@@ -312,7 +312,7 @@ namespace PellaLio.Admin
 
         private void OnReservationChanged(object sender, EventArgs e)
         {
-            switch (Khop(DeltaToken.AreEqual(InstanceHolder01.GetText(txtmadatban), ""), 79004))
+            switch (Khop(txtmadatban.Text == "", 79004))
             {
                 case false:
                     LoadCustomerInfo();
@@ -324,19 +324,19 @@ namespace PellaLio.Admin
         
         private void SaveInvoice()
         {
-            connectionMain = FjordHolder.CreateConnection(ConnectionConfig);
+            connectionMain = ConnectionConfig.KetNoi();
             SqlTransaction trans = null;
             try
             {
                 try
                 {
-                    MapleKey.Open(connectionMain);
-                    trans = TundraCell.BeginTransaction(connectionMain);
+                    connectionMain.Open();
+                    trans = connectionMain.BeginTransaction();
                     bool khong_co_thoigian;
-                    switch (DeltaToken.AreEqual(InstanceHolder01.GetText(textBoxVoucherCode2), ""))
+                    switch (textBoxVoucherCode2.Text == "")
                     {
                         case true:
-                            khong_co_thoigian = Khop(DeltaToken.AreEqual(InstanceHolder01.GetText(textBoxVoucherValue), ""), 79008);
+                            khong_co_thoigian = Khop(textBoxVoucherValue.Text == "", 79008);
                             break;
                         default:
                             khong_co_thoigian = Constants.ReadConstant(79012) != 0;
@@ -346,43 +346,43 @@ namespace PellaLio.Admin
                     {
                         case false:
                             //Lấy thời gian
-                            double tphutcuahang = SablePin.ToDouble(LumenRelay.ToText(InstanceHolder01.GetText(txtsophutquydinh)));
+                            double tphutcuahang = Convert.ToDouble(txtsophutquydinh.Text);
                             double tphutthaydoi = Constants.ReadDouble(79016);
-                            DateTime dbatdau = LumenLedger.ToDateTime(LumenRelay.ToText(InstanceHolder01.GetText(textBoxVoucherCode2)));
-                            DateTime dketthuc = LumenLedger.ToDateTime(LumenRelay.ToText(InstanceHolder01.GetText(textBoxVoucherValue)));
-                            TimeSpan khoang = XenonAnchor.Subtract(dketthuc, dbatdau);
-                            tphutthaydoi = tphutthaydoi + FjordLens.Round(JuniperAnchor.GetTotalMinutes(ref khoang), Constants.ReadConstant(79024));
+                            DateTime dbatdau = Convert.ToDateTime(textBoxVoucherCode2.Text);
+                            DateTime dketthuc = Convert.ToDateTime(textBoxVoucherValue.Text);
+                            TimeSpan khoang = dketthuc - dbatdau;
+                            tphutthaydoi = tphutthaydoi + Math.Round(khoang.TotalMinutes, Constants.ReadConstant(79024));
                             switch (Khop(tphutthaydoi < tphutcuahang, 79028))
                             {
                                 case false:
-                                    string cau_lenh = GhepLenh(79032, ResourceStrings.ReadString(18204), ChuoiSql(InstanceHolder01.GetText(txtmakh)), ResourceStrings.ReadString(18265), ChuoiSql(InstanceHolder01.GetText(txtnhanvien_cs)), ResourceStrings.ReadString(18294), PinePort.FormatMoney(ref tphutthaydoi), ResourceStrings.ReadString(14431));
-                                    cau_lenh = GhepLenh(79064, cau_lenh, ResourceStrings.ReadString(18315), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerPhone2)), ResourceStrings.ReadString(18344), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerName2)), ResourceStrings.ReadString(18385), ChuoiSql(InstanceHolder01.GetText(txtsonguoi)), ResourceStrings.ReadString(14431));
-                                    cau_lenh = GhepLenh(79100, cau_lenh, ResourceStrings.ReadString(18410), FjordAnchor.FormatDate(ref dbatdau, ResourceStrings.ReadString(8695)), ResourceStrings.ReadString(18443), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerCode2)), ResourceStrings.ReadString(18506), ChuoiSql(InstanceHolder01.GetText(txtmadatban)), ResourceStrings.ReadString(2662));
-                                    commandMain = OnyxProbe.CreateCommand(cau_lenh, connectionMain, trans);
-                                    int da = AlphaProbe.ExecuteNonQuery(commandMain);
+                                    string cau_lenh = GhepLenh(79032, ResourceStrings.ReadString(18204), ChuoiSql(txtmakh.Text), ResourceStrings.ReadString(18265), ChuoiSql(txtnhanvien_cs.Text), ResourceStrings.ReadString(18294), tphutthaydoi.ToString(), ResourceStrings.ReadString(14431));
+                                    cau_lenh = GhepLenh(79064, cau_lenh, ResourceStrings.ReadString(18315), ChuoiSql(textBoxCustomerPhone2.Text), ResourceStrings.ReadString(18344), ChuoiSql(textBoxCustomerName2.Text), ResourceStrings.ReadString(18385), ChuoiSql(txtsonguoi.Text), ResourceStrings.ReadString(14431));
+                                    cau_lenh = GhepLenh(79100, cau_lenh, ResourceStrings.ReadString(18410), dbatdau.ToString(ResourceStrings.ReadString(8695)), ResourceStrings.ReadString(18443), ChuoiSql(textBoxCustomerCode2.Text), ResourceStrings.ReadString(18506), ChuoiSql(txtmadatban.Text), ResourceStrings.ReadString(2662));
+                                    commandMain = new SqlCommand(cau_lenh, connectionMain, trans);
+                                    int da = commandMain.ExecuteNonQuery();
 
-                                    string cau_lenh1 = SableAnchor.Concat(ResourceStrings.ReadString(18535), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerCode2)), ResourceStrings.ReadString(2662));
-                                    commandMain = OnyxProbe.CreateCommand(cau_lenh1, connectionMain, trans);
-                                    int da1 = AlphaProbe.ExecuteNonQuery(commandMain);
-                                    KestrelLedger.Commit(trans);
-                                    TundraCache.SetText(labelTitle, ResourceStrings.ReadString(18642));
+                                    string cau_lenh1 = string.Concat(ResourceStrings.ReadString(18535), ChuoiSql(textBoxCustomerCode2.Text), ResourceStrings.ReadString(2662));
+                                    commandMain = new SqlCommand(cau_lenh1, connectionMain, trans);
+                                    int da1 = commandMain.ExecuteNonQuery();
+                                    trans.Commit();
+                                    labelTitle.Text = ResourceStrings.ReadString(18642);
                                     LoadMinutesInfo();
                                     break;
                                 default:
                                     switch (tphutthaydoi >= tphutcuahang)
                                     {
                                         case true:
-                                            string cau_lenh2 = GhepLenh(79136, ResourceStrings.ReadString(18204), ChuoiSql(InstanceHolder01.GetText(txtmakh)), ResourceStrings.ReadString(18265), ChuoiSql(InstanceHolder01.GetText(txtnhanvien_cs)), ResourceStrings.ReadString(18294), PinePort.FormatMoney(ref tphutthaydoi), ResourceStrings.ReadString(14431));
-                                            cau_lenh2 = GhepLenh(79168, cau_lenh2, ResourceStrings.ReadString(18315), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerPhone2)), ResourceStrings.ReadString(18344), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerName2)), ResourceStrings.ReadString(18385), ChuoiSql(InstanceHolder01.GetText(txtsonguoi)), ResourceStrings.ReadString(14431));
-                                            cau_lenh2 = GhepLenh(79204, cau_lenh2, ResourceStrings.ReadString(18410), FjordAnchor.FormatDate(ref dbatdau, ResourceStrings.ReadString(8695)), ResourceStrings.ReadString(18675), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerCode2)), ResourceStrings.ReadString(18506), ChuoiSql(InstanceHolder01.GetText(txtmadatban)), ResourceStrings.ReadString(2662));
-                                            commandMain = OnyxProbe.CreateCommand(cau_lenh2, connectionMain, trans);
-                                            int db = AlphaProbe.ExecuteNonQuery(commandMain);
+                                            string cau_lenh2 = GhepLenh(79136, ResourceStrings.ReadString(18204), ChuoiSql(txtmakh.Text), ResourceStrings.ReadString(18265), ChuoiSql(txtnhanvien_cs.Text), ResourceStrings.ReadString(18294), tphutthaydoi.ToString(), ResourceStrings.ReadString(14431));
+                                            cau_lenh2 = GhepLenh(79168, cau_lenh2, ResourceStrings.ReadString(18315), ChuoiSql(textBoxCustomerPhone2.Text), ResourceStrings.ReadString(18344), ChuoiSql(textBoxCustomerName2.Text), ResourceStrings.ReadString(18385), ChuoiSql(txtsonguoi.Text), ResourceStrings.ReadString(14431));
+                                            cau_lenh2 = GhepLenh(79204, cau_lenh2, ResourceStrings.ReadString(18410), dbatdau.ToString(ResourceStrings.ReadString(8695)), ResourceStrings.ReadString(18675), ChuoiSql(textBoxCustomerCode2.Text), ResourceStrings.ReadString(18506), ChuoiSql(txtmadatban.Text), ResourceStrings.ReadString(2662));
+                                            commandMain = new SqlCommand(cau_lenh2, connectionMain, trans);
+                                            int db = commandMain.ExecuteNonQuery();
 
-                                            string cau_lenh2b = SableAnchor.Concat(ResourceStrings.ReadString(18535), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerCode2)), ResourceStrings.ReadString(2662));
-                                            commandMain = OnyxProbe.CreateCommand(cau_lenh2b, connectionMain, trans);
-                                            int db1 = AlphaProbe.ExecuteNonQuery(commandMain);
-                                            KestrelLedger.Commit(trans);
-                                            TundraCache.SetText(labelTitle, ResourceStrings.ReadString(18642));
+                                            string cau_lenh2b = string.Concat(ResourceStrings.ReadString(18535), ChuoiSql(textBoxCustomerCode2.Text), ResourceStrings.ReadString(2662));
+                                            commandMain = new SqlCommand(cau_lenh2b, connectionMain, trans);
+                                            int db1 = commandMain.ExecuteNonQuery();
+                                            trans.Commit();
+                                            labelTitle.Text = ResourceStrings.ReadString(18642);
                                             LoadMinutesInfo();
                                             break;
                                     }
@@ -391,31 +391,31 @@ namespace PellaLio.Admin
                             break;
                         default:
                             //Ghi them thoi gian phat sinh
-                            string cau_lenh3 = GhepLenh(79240, ResourceStrings.ReadString(18204), ChuoiSql(InstanceHolder01.GetText(txtmakh)), ResourceStrings.ReadString(18265), ChuoiSql(InstanceHolder01.GetText(txtnhanvien_cs)), ResourceStrings.ReadString(18294), ChuoiSql(InstanceHolder01.GetText(txtsophut)), ResourceStrings.ReadString(14431));
-                            cau_lenh3 = GhepLenh(79272, cau_lenh3, ResourceStrings.ReadString(18315), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerPhone2)), ResourceStrings.ReadString(18344), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerName2)), ResourceStrings.ReadString(18385), ChuoiSql(InstanceHolder01.GetText(txtsonguoi)), ResourceStrings.ReadString(18736), ChuoiSql(InstanceHolder01.GetText(textBoxCustomerCode2)), ResourceStrings.ReadString(18506), ChuoiSql(InstanceHolder01.GetText(txtmadatban)), ResourceStrings.ReadString(2662));
-                            commandMain = OnyxProbe.CreateCommand(cau_lenh3, connectionMain, trans);
-                            int dc = AlphaProbe.ExecuteNonQuery(commandMain);
-                            KestrelLedger.Commit(trans);
-                            TundraCache.SetText(labelTitle, ResourceStrings.ReadString(18642));
+                            string cau_lenh3 = GhepLenh(79240, ResourceStrings.ReadString(18204), ChuoiSql(txtmakh.Text), ResourceStrings.ReadString(18265), ChuoiSql(txtnhanvien_cs.Text), ResourceStrings.ReadString(18294), ChuoiSql(txtsophut.Text), ResourceStrings.ReadString(14431));
+                            cau_lenh3 = GhepLenh(79272, cau_lenh3, ResourceStrings.ReadString(18315), ChuoiSql(textBoxCustomerPhone2.Text), ResourceStrings.ReadString(18344), ChuoiSql(textBoxCustomerName2.Text), ResourceStrings.ReadString(18385), ChuoiSql(txtsonguoi.Text), ResourceStrings.ReadString(18736), ChuoiSql(textBoxCustomerCode2.Text), ResourceStrings.ReadString(18506), ChuoiSql(txtmadatban.Text), ResourceStrings.ReadString(2662));
+                            commandMain = new SqlCommand(cau_lenh3, connectionMain, trans);
+                            int dc = commandMain.ExecuteNonQuery();
+                            trans.Commit();
+                            labelTitle.Text = ResourceStrings.ReadString(18642);
                             LoadMinutesInfo();
                             break;
                     }
                 }
                 catch(Exception ex)
                 {
-                    DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(3203));
-                    InstanceHolder05.LogError(ConnectionConfig, CedarToken.GetMessage(ex));
+                    DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
+                    clsLogFile.ghi(ConnectionConfig, ex.Message);
                     if (trans != null)
-                        GaleMarker.Rollback(trans);
+                        trans.Rollback();
                 }
             }
             finally
             {
-                switch (Khop((int)QuartzVault.GetState(connectionMain) == Constants.ReadConstant(79324), 79328))
+                switch (Khop((int)connectionMain.State == Constants.ReadConstant(79324), 79328))
                 {
                     case false:
-                        CedarVault.Close(connectionMain);
-                        MapleRelay.Dispose(commandMain);
+                        connectionMain.Close();
+                        commandMain.Dispose();
                         break;
                 }
             }
@@ -423,31 +423,31 @@ namespace PellaLio.Admin
         private void ConfirmPeopleKeyPress(object sender, KeyPressEventArgs e)
         {
             char kt = (char)Constants.ReadConstant(79332);
-            bool hop_le = UmberHolder.IsLetterKey(NovaKey.GetKeyChar(e))
+            bool hop_le = char.IsLetter(e.KeyChar)
                 ? Constants.ReadConstant(79340) != 0
-                : Khop(GaleHolder.IsDigitKey(NovaKey.GetKeyChar(e)), 79336);
+                : Khop(char.IsDigit(e.KeyChar), 79336);
             switch (hop_le)
             {
                 case true:
-                    bool ck = NovaKey.GetKeyChar(e) != kt
+                    bool ck = e.KeyChar != kt
                         ? Constants.ReadConstant(79352) != 0
-                        : Khop(FjordCell.IndexOf(InstanceHolder01.GetText(txtsonguoi), UmberCell.CharToText(ref kt)) == Constants.ReadConstant(79344), 79348);
+                        : Khop(txtsonguoi.Text.IndexOf(kt.ToString()) == Constants.ReadConstant(79344), 79348);
                     switch (ck)
                     {
                         case false:
                             return;
                     }
-                    DialogResult traloi = PineProbe.ShowMessage(ResourceStrings.ReadString(6424), ResourceStrings.ReadString(6459), (MessageBoxButtons)Constants.ReadConstant(79356));
-                    BravoProbe.SetHandled(e, Constants.ReadConstant(79360) != 0);
+                    DialogResult traloi = MessageBox.Show(ResourceStrings.ReadString(6424), ResourceStrings.ReadString(6459), (MessageBoxButtons)Constants.ReadConstant(79356));
+                    e.Handled = Constants.ReadConstant(79360) != 0;
                     break;
             }
         }
         private void OpenReservationDetail(object sender, EventArgs e)
         {
-            string madatban_chon = LumenRelay.ToText(UmberPin.GetValue(TundraLens.GetCell(InstanceHolder03.GetCells(CedarLens.GetRow(QuartzLens.GetRows(dgvOrderItems), OnyxRelay.GetIndex(EmberVault.GetCurrentRow(dgvOrderItems)))), ResourceStrings.ReadString(17729))));
-            frmdatban_chitiet_them frmbpt = NovaBeacon.CreateDetailForm();
+            string madatban_chon = Convert.ToString(dgvOrderItems.Rows[dgvOrderItems.CurrentRow.Index].Cells[ResourceStrings.ReadString(17729)].Value);
+            frmdatban_chitiet_them frmbpt = new frmdatban_chitiet_them();
             frmbpt.madatban = madatban_chon;//Mã đặt bàn
-            DialogResult traloi = RavenToken.ShowDialog(frmbpt);
+            DialogResult traloi = frmbpt.ShowDialog();
             LoadOrderItems();
         }
 
@@ -469,33 +469,33 @@ namespace PellaLio.Admin
                 {
                     case false:
                         //Chuyển đổi thành dạng số
-                        string tien = InstanceHolder01.GetText(o_tien);
-                        switch (Khop(InstanceHolder16.IsNumeric(tien), khoa + 4))
+                        string tien = o_tien.Text;
+                        switch (Khop(Microsoft.VisualBasic.Information.IsNumeric(tien), khoa + 4))
                         {
                             case false:
                                 return;
                         }
-                        int ido = KestrelPort.IndexOf(tien, (char)Constants.ReadConstant(khoa + 8));
+                        int ido = tien.IndexOf((char)Constants.ReadConstant(khoa + 8));
                         switch (Khop(ido == Constants.ReadConstant(khoa + 12), khoa + 16))
                         {
                             case true:
-                                string tien_dich_phai = UmberGate.Mid(tien, ido + Constants.ReadConstant(khoa + 20), Constants.ReadConstant(khoa + 24));
-                                InstanceHolder16.IsNumeric(tien_dich_phai);
+                                string tien_dich_phai = tien.Substring(ido + Constants.ReadConstant(khoa + 20), Constants.ReadConstant(khoa + 24));
+                                Microsoft.VisualBasic.Information.IsNumeric(tien_dich_phai);
                                 break;
                         }
-                        double tientra = SablePin.ToDouble(BoKyTu(InstanceHolder01.GetText(o_tien), khoa + 28));
+                        double tientra = Convert.ToDouble(BoKyTu(o_tien.Text, khoa + 28));
                         dang_so = Constants.ReadConstant(khoa + 40) != 0;
-                        TundraCache.SetText(o_tien, DeltaPin.FormatNumber(ref tientra, ResourceStrings.ReadString(2727)));
+                        o_tien.Text = tientra.ToString(ResourceStrings.ReadString(2727));
                         break;
                     default:
                         dang_so = Constants.ReadConstant(khoa + 44) != 0;
-                        QuartzToken.FormatMoney(o_tien, GaleGate.GetText(o_tien), Constants.ReadConstant(khoa + 48));
+                        o_tien.Select(o_tien.TextLength, Constants.ReadConstant(khoa + 48));
                         break;
                 }
             }
             catch(Exception ex) 
             {
-                DialogResult traloi = MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(2742));
+                DialogResult traloi = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2742));
             }
         }
         #endregion
@@ -504,25 +504,25 @@ namespace PellaLio.Admin
         private string BuildPaymentSummary()
         {
             string tenso = "";
-            switch (Khop(WillowBeacon.AreEqual(InstanceHolder01.GetText(txtphantram_giamgia), ""), 79468))
+            switch (Khop(txtphantram_giamgia.Text == "", 79468))
             {
                 case false:
-                    tenso = EmberHolder.Concat(tenso, ResourceStrings.ReadString(18755));
+                    tenso = tenso + ResourceStrings.ReadString(18755);
                     break;
             }
-            switch (Khop(WillowBeacon.AreEqual(InstanceHolder01.GetText(txtvoucher), ""), 79472))
+            switch (Khop(txtvoucher.Text == "", 79472))
             {
                 case false:
-                    tenso = EmberHolder.Concat(tenso, ResourceStrings.ReadString(18792));
+                    tenso = tenso + ResourceStrings.ReadString(18792);
                     break;
             }
-            switch (Khop(WillowBeacon.AreEqual(InstanceHolder01.GetText(txttong_khachtra), ""), 79476))
+            switch (Khop(txttong_khachtra.Text == "", 79476))
             {
                 case false:
-                    tenso = EmberHolder.Concat(tenso, ResourceStrings.ReadString(18833));
+                    tenso = tenso + ResourceStrings.ReadString(18833);
                     break;
             }
-            switch (Khop(IrisBeacon.GetLength(tenso) > Constants.ReadConstant(79480), 79484))
+            switch (Khop(tenso.Length > Constants.ReadConstant(79480), 79484))
             {
                 case false:
                     return tenso;
@@ -534,13 +534,13 @@ namespace PellaLio.Admin
         internal string BuildItemsSummary()
         {
             string tenso = "";
-            switch (UmberAnchor.GetCount(QuartzLens.GetRows(dgvOrderItems)) > Constants.ReadConstant(79488))
+            switch (dgvOrderItems.Rows.Count > Constants.ReadConstant(79488))
             {
                 case false:
-                    tenso = EmberHolder.Concat(tenso, ResourceStrings.ReadString(18902));
+                    tenso = tenso + ResourceStrings.ReadString(18902);
                     break;
             }
-            switch (Khop(IrisBeacon.GetLength(tenso) > Constants.ReadConstant(79492), 79496))
+            switch (Khop(tenso.Length > Constants.ReadConstant(79492), 79496))
             {
                 case false:
                     return tenso;
