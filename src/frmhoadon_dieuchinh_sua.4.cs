@@ -23,41 +23,41 @@ namespace PellaLio.Admin
 			}
 			else
 			{
-				ConnectionMain = FjordHolder.CreateConnection(ConnectionConfig);
+				ConnectionMain = ConnectionConfig.KetNoi();
 				try
 				{
 					ConnectionMain.Open();
 					transaction = ConnectionMain.BeginTransaction();
-					subtotal = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_chuavat.Text, new char[] { (char)Constants.ReadConstant(79520) }));
-					vatAmount = Conversions.ToDouble(JuniperCore.StripChars(TxtSubtotalVat.Text, new char[] { (char)Constants.ReadConstant(79532) }));
-					serviceFee = Conversions.ToDouble(JuniperCore.StripChars(txtphiphucvu.Text, new char[] { (char)Constants.ReadConstant(79544) }));
-					totalWithVatFee = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_vat_pv.Text, new char[] { (char)Constants.ReadConstant(79556) }));
-					discountPercent = Conversions.ToDouble(JuniperCore.StripChars(txtphantram_giamgia.Text, new char[] { (char)Constants.ReadConstant(79568) }));
-					discountedAmount = Conversions.ToDouble(JuniperCore.StripChars(txtthanhtien_dagiamgia.Text, new char[] { (char)Constants.ReadConstant(79580) }));
-					voucherAmount = Conversions.ToDouble(JuniperCore.StripChars(txtvoucher.Text, new char[] { (char)Constants.ReadConstant(79592) }));
-					amountPaid = Conversions.ToDouble(JuniperCore.StripChars(txttong_khachtra.Text, new char[] { (char)Constants.ReadConstant(79604) }));
+					subtotal = Conversions.ToDouble(txttongtien_chuavat.Text.Trim(new char[] { (char)Constants.ReadConstant(79520) }));
+					vatAmount = Conversions.ToDouble(TxtSubtotalVat.Text.Trim(new char[] { (char)Constants.ReadConstant(79532) }));
+					serviceFee = Conversions.ToDouble(txtphiphucvu.Text.Trim(new char[] { (char)Constants.ReadConstant(79544) }));
+					totalWithVatFee = Conversions.ToDouble(txttongtien_vat_pv.Text.Trim(new char[] { (char)Constants.ReadConstant(79556) }));
+					discountPercent = Conversions.ToDouble(txtphantram_giamgia.Text.Trim(new char[] { (char)Constants.ReadConstant(79568) }));
+					discountedAmount = Conversions.ToDouble(txtthanhtien_dagiamgia.Text.Trim(new char[] { (char)Constants.ReadConstant(79580) }));
+					voucherAmount = Conversions.ToDouble(txtvoucher.Text.Trim(new char[] { (char)Constants.ReadConstant(79592) }));
+					amountPaid = Conversions.ToDouble(txttong_khachtra.Text.Trim(new char[] { (char)Constants.ReadConstant(79604) }));
 					discountValue = Constants.ReadDouble(79608);
 					discountValue += Math.Round(totalWithVatFee * discountPercent / Constants.ReadDouble(79616), Constants.ReadConstant(79624));
 					formName = this.Name;
 					sql = ResourceStrings.ReadString(18995) + ResourceStrings.ReadString(95772);
-					sql = sql + ResourceStrings.ReadString(19457) + LumenRelay.ToSqlText(formName) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + subtotal.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + vatAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + serviceFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(19457) + (formName ?? "") + ResourceStrings.ReadString(14401) + txtmadatban.Text + ResourceStrings.ReadString(14401) + subtotal.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + vatAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + serviceFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 					sql = sql + ResourceStrings.ReadString(14436) + totalWithVatFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountPercent.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountValue.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountedAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 					sql = sql + ResourceStrings.ReadString(14436) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(19480) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(19480) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(14436) + dt_ngaylap.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmanv.Text) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(11466);
+					sql = sql + ResourceStrings.ReadString(14436) + dt_ngaylap.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmanv.Text + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(11466);
 					CommandMain = new SqlCommand(sql, ConnectionMain, transaction);
 					CommandMain.ExecuteNonQuery();
 					canSave = (TxtOrderNote.Text == "" ? 1 : 0) == Constants.ReadConstant(79804);
 					if (!canSave)
 					{
 						statusSql = ResourceStrings.ReadString(19532) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431);
-						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
+						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(TxtOrderNote.Text.Trim()) + ResourceStrings.ReadString(2662);
 						CommandMain = new SqlCommand(statusSql, ConnectionMain, transaction);
 						CommandMain.ExecuteNonQuery();
 						canSave = (TxtPaymentNote.Text == "" ? 1 : 0) == Constants.ReadConstant(79836);
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + txtmadatban.Text + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 							voucherSql = voucherSql + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandMain = new SqlCommand(voucherSql, ConnectionMain, transaction);
 							CommandMain.ExecuteNonQuery();
@@ -68,7 +68,7 @@ namespace PellaLio.Admin
 				}
 				catch (Exception ex)
 				{
-					InstanceHolder21.WriteErrorLog(ConnectionConfig, ex.Message, LumenRelay.ToSqlText(ex.ToString()));
+					clsLogFile.ghi_API(ConnectionConfig, ex.Message, ex.ToString());
 					MessageBoxEx.Show(ex.Message, ResourceStrings.ReadString(19876));
 					transaction?.Rollback();
 				}
@@ -98,47 +98,47 @@ namespace PellaLio.Admin
 			}
 			else
 			{
-				ConnectionSecondary = FjordHolder.CreateConnection(ConnectionConfig);
+				ConnectionSecondary = ConnectionConfig.KetNoi();
 				try
 				{
 					ConnectionSecondary.Open();
 					transaction = ConnectionSecondary.BeginTransaction();
-					subtotal = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_chuavat.Text, new char[] { (char)Constants.ReadConstant(79940) }));
-					vatAmount = Conversions.ToDouble(JuniperCore.StripChars(TxtSubtotalVat.Text, new char[] { (char)Constants.ReadConstant(79952) }));
-					serviceFee = Conversions.ToDouble(JuniperCore.StripChars(txtphiphucvu.Text, new char[] { (char)Constants.ReadConstant(79964) }));
-					totalWithVatFee = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_vat_pv.Text, new char[] { (char)Constants.ReadConstant(79976) }));
-					discountPercent = Conversions.ToDouble(JuniperCore.StripChars(txtphantram_giamgia.Text, new char[] { (char)Constants.ReadConstant(79988) }));
-					discountedAmount = Conversions.ToDouble(JuniperCore.StripChars(txtthanhtien_dagiamgia.Text, new char[] { (char)Constants.ReadConstant(80000) }));
-					voucherAmount = Conversions.ToDouble(JuniperCore.StripChars(txtvoucher.Text, new char[] { (char)Constants.ReadConstant(80012) }));
-					amountPaid = Conversions.ToDouble(JuniperCore.StripChars(txttong_khachtra.Text, new char[] { (char)Constants.ReadConstant(80024) }));
+					subtotal = Conversions.ToDouble(txttongtien_chuavat.Text.Trim(new char[] { (char)Constants.ReadConstant(79940) }));
+					vatAmount = Conversions.ToDouble(TxtSubtotalVat.Text.Trim(new char[] { (char)Constants.ReadConstant(79952) }));
+					serviceFee = Conversions.ToDouble(txtphiphucvu.Text.Trim(new char[] { (char)Constants.ReadConstant(79964) }));
+					totalWithVatFee = Conversions.ToDouble(txttongtien_vat_pv.Text.Trim(new char[] { (char)Constants.ReadConstant(79976) }));
+					discountPercent = Conversions.ToDouble(txtphantram_giamgia.Text.Trim(new char[] { (char)Constants.ReadConstant(79988) }));
+					discountedAmount = Conversions.ToDouble(txtthanhtien_dagiamgia.Text.Trim(new char[] { (char)Constants.ReadConstant(80000) }));
+					voucherAmount = Conversions.ToDouble(txtvoucher.Text.Trim(new char[] { (char)Constants.ReadConstant(80012) }));
+					amountPaid = Conversions.ToDouble(txttong_khachtra.Text.Trim(new char[] { (char)Constants.ReadConstant(80024) }));
 					discountValue = Constants.ReadDouble(80028);
 					discountValue += Math.Round(totalWithVatFee * discountPercent / Constants.ReadDouble(80036), Constants.ReadConstant(80044));
 					formName = this.Name;
 					sql = ResourceStrings.ReadString(18995) + ResourceStrings.ReadString(95990);
-					sql = sql + ResourceStrings.ReadString(19457) + LumenRelay.ToSqlText(formName) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + subtotal.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + vatAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + serviceFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+					sql = sql + ResourceStrings.ReadString(19457) + (formName ?? "") + ResourceStrings.ReadString(14401) + txtmadatban.Text + ResourceStrings.ReadString(14401) + subtotal.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + vatAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + serviceFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 					sql = sql + ResourceStrings.ReadString(14436) + totalWithVatFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountPercent.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountValue.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14401) + discountedAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 					sql = sql + ResourceStrings.ReadString(14436) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(19480) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(19480) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(14436) + dt_ngaylap.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + LumenRelay.ToSqlText(txtmanv.Text) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(96232);
+					sql = sql + ResourceStrings.ReadString(14436) + dt_ngaylap.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmanv.Text + ResourceStrings.ReadString(14401) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(96232);
 					CommandSecondary = new SqlCommand(sql, ConnectionSecondary, transaction);
 					CommandSecondary.ExecuteNonQuery();
 					canSave = (TxtOrderNote.Text == "" ? 1 : 0) == Constants.ReadConstant(80224);
 					if (!canSave)
 					{
 						statusSql = ResourceStrings.ReadString(19532) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431);
-						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
+						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(TxtOrderNote.Text.Trim()) + ResourceStrings.ReadString(2662);
 						CommandSecondary = new SqlCommand(statusSql, ConnectionSecondary, transaction);
 						CommandSecondary.ExecuteNonQuery();
 						canSave = (TxtPaymentNote.Text == "" ? 1 : 0) == Constants.ReadConstant(80256);
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + txtmadatban.Text + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 							voucherSql = voucherSql + ResourceStrings.ReadString(20208) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14443) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandSecondary = new SqlCommand(voucherSql, ConnectionSecondary, transaction);
 							CommandSecondary.ExecuteNonQuery();
 						}
 					}
-					tableSql = ResourceStrings.ReadString(20213) + LumenRelay.ToSqlText(JuniperHolder.Clean(cmbban.Text)) + ResourceStrings.ReadString(2662);
+					tableSql = ResourceStrings.ReadString(20213) + cmbban.Text.Trim() + ResourceStrings.ReadString(2662);
 					CommandSecondary = new SqlCommand(tableSql, ConnectionSecondary, transaction);
 					CommandSecondary.ExecuteNonQuery();
 					transaction.Commit();
@@ -152,7 +152,7 @@ namespace PellaLio.Admin
 				}
 				catch (Exception ex)
 				{
-					InstanceHolder21.WriteErrorLog(ConnectionConfig, ex.Message, LumenRelay.ToSqlText(ex.ToString()));
+					clsLogFile.ghi_API(ConnectionConfig, ex.Message, ex.ToString());
 					if (transaction?.Connection != null)
 						transaction.Rollback();
 					MessageBoxEx.Show(ex.Message, ResourceStrings.ReadString(19876));
@@ -182,40 +182,40 @@ namespace PellaLio.Admin
 			}
 			else
 			{
-				ConnectionTertiary = FjordHolder.CreateConnection(ConnectionConfig);
+				ConnectionTertiary = ConnectionConfig.KetNoi();
 				try
 				{
 					ConnectionTertiary.Open();
 					transaction = ConnectionTertiary.BeginTransaction();
-					subtotal = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_chuavat.Text, new char[] { (char)Constants.ReadConstant(80368) }));
-					vatAmount = Conversions.ToDouble(JuniperCore.StripChars(TxtSubtotalVat.Text, new char[] { (char)Constants.ReadConstant(80380) }));
-					serviceFee = Conversions.ToDouble(JuniperCore.StripChars(txtphiphucvu.Text, new char[] { (char)Constants.ReadConstant(80392) }));
-					totalWithVatFee = Conversions.ToDouble(JuniperCore.StripChars(txttongtien_vat_pv.Text, new char[] { (char)Constants.ReadConstant(80404) }));
-					discountPercent = Conversions.ToDouble(JuniperCore.StripChars(txtphantram_giamgia.Text, new char[] { (char)Constants.ReadConstant(80416) }));
-					discountedAmount = Conversions.ToDouble(JuniperCore.StripChars(txtthanhtien_dagiamgia.Text, new char[] { (char)Constants.ReadConstant(80428) }));
-					voucherAmount = Conversions.ToDouble(JuniperCore.StripChars(txtvoucher.Text, new char[] { (char)Constants.ReadConstant(80440) }));
-					amountPaid = Conversions.ToDouble(JuniperCore.StripChars(txttong_khachtra.Text, new char[] { (char)Constants.ReadConstant(80452) }));
+					subtotal = Conversions.ToDouble(txttongtien_chuavat.Text.Trim(new char[] { (char)Constants.ReadConstant(80368) }));
+					vatAmount = Conversions.ToDouble(TxtSubtotalVat.Text.Trim(new char[] { (char)Constants.ReadConstant(80380) }));
+					serviceFee = Conversions.ToDouble(txtphiphucvu.Text.Trim(new char[] { (char)Constants.ReadConstant(80392) }));
+					totalWithVatFee = Conversions.ToDouble(txttongtien_vat_pv.Text.Trim(new char[] { (char)Constants.ReadConstant(80404) }));
+					discountPercent = Conversions.ToDouble(txtphantram_giamgia.Text.Trim(new char[] { (char)Constants.ReadConstant(80416) }));
+					discountedAmount = Conversions.ToDouble(txtthanhtien_dagiamgia.Text.Trim(new char[] { (char)Constants.ReadConstant(80428) }));
+					voucherAmount = Conversions.ToDouble(txtvoucher.Text.Trim(new char[] { (char)Constants.ReadConstant(80440) }));
+					amountPaid = Conversions.ToDouble(txttong_khachtra.Text.Trim(new char[] { (char)Constants.ReadConstant(80452) }));
 					discountValue = Constants.ReadDouble(80456);
 					discountValue += Math.Round(totalWithVatFee * discountPercent / Constants.ReadDouble(80464), Constants.ReadConstant(80472));
-					staffName = LumenRelay.ToSqlText(txthotennv.Text) + ResourceStrings.ReadString(20338) + LumenRelay.ToSqlText(txtmanv.Text) + ResourceStrings.ReadString(20343);
+					staffName = txthotennv.Text + ResourceStrings.ReadString(20338) + txtmanv.Text + ResourceStrings.ReadString(20343);
 					sql = ResourceStrings.ReadString(20346) + subtotal.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20437) + vatAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20462) + serviceFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 					sql = sql + ResourceStrings.ReadString(20493) + totalWithVatFee.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20534) + discountPercent.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20567) + discountValue.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 					sql = sql + ResourceStrings.ReadString(20600) + discountedAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20643) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20668) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
-					sql = sql + ResourceStrings.ReadString(20725) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20815) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(20840) + staffName + ResourceStrings.ReadString(20867) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(2662);
+					sql = sql + ResourceStrings.ReadString(20725) + amountPaid.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(20815) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(20840) + staffName + ResourceStrings.ReadString(20867) + txtmadatban.Text + ResourceStrings.ReadString(2662);
 					CommandTertiary = new SqlCommand(sql, ConnectionTertiary, transaction);
 					CommandTertiary.ExecuteNonQuery();
 					canSave = (TxtOrderNote.Text == "" ? 1 : 0) == Constants.ReadConstant(80624);
 					if (!canSave)
 					{
 						statusSql = ResourceStrings.ReadString(19532) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431);
-						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(JuniperHolder.Clean(TxtOrderNote.Text)) + ResourceStrings.ReadString(2662);
+						statusSql = statusSql + ResourceStrings.ReadString(19645) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(19666) + ChuanHoaChuoi(TxtOrderNote.Text.Trim()) + ResourceStrings.ReadString(2662);
 						CommandTertiary = new SqlCommand(statusSql, ConnectionTertiary, transaction);
 						CommandTertiary.ExecuteNonQuery();
 						canSave = (TxtPaymentNote.Text == "" ? 1 : 0) == Constants.ReadConstant(80656);
 						if (!canSave)
 						{
 							voucherSql = ResourceStrings.ReadString(19699);
-							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + LumenRelay.ToSqlText(txtmadatban.Text) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
+							voucherSql = voucherSql + ResourceStrings.ReadString(19855) + txtmadatban.Text + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtPaymentNote.Text) + ResourceStrings.ReadString(14443) + voucherAmount.ToString(CultureInfo.InvariantCulture) + ResourceStrings.ReadString(14431);
 							voucherSql = voucherSql + ResourceStrings.ReadString(20208) + dt_server.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14443) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + ChuanHoaChuoi(TxtOrderNote.Text) + ResourceStrings.ReadString(11466);
 							CommandTertiary = new SqlCommand(voucherSql, ConnectionTertiary, transaction);
 							CommandTertiary.ExecuteNonQuery();
@@ -226,7 +226,7 @@ namespace PellaLio.Admin
 				}
 				catch (Exception ex)
 				{
-					InstanceHolder21.WriteErrorLog(ConnectionConfig, ex.Message, LumenRelay.ToSqlText(ex.ToString()));
+					clsLogFile.ghi_API(ConnectionConfig, ex.Message, ex.ToString());
 					transaction?.Rollback();
 					MessageBoxEx.Show(ex.Message, ResourceStrings.ReadString(19876));
 				}
