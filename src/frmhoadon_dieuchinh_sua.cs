@@ -174,7 +174,7 @@ namespace PellaLio.Admin
             // The connection string is built once here from two stored inputs. Every SqlConnection
             // this form opens later uses this value, so it must be assigned before
             // InitializeControls.
-            connectionString = Support.EmberHolder.kct(Support.StaticHolder217.ojy(), Support.ResourceStrings.ReadString(97422));
+            connectionString = Application.StartupPath + Support.ResourceStrings.ReadString(97422);
             // The VAT calculation flag follows the same nonzero-means-true rule as the other
             // flags.
             _tinhvat = Support.Constants.ReadConstant(82732) != 0;
@@ -196,11 +196,11 @@ namespace PellaLio.Admin
             {
                 // Release of the designer container runs before the base dispose, so owned
                 // components are freed while the form still exists.
-                Support.IrisKey.ReleaseComponents(components);
+                components.Dispose();
             }
             // The base disposal always runs, whichever branch was taken above and whether or not
             // components is null.
-            Support.PineCell.BaseDispose(this, disposing);
+            base.Dispose(disposing);
         }
     }
 }
