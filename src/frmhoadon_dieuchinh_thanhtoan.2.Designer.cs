@@ -8,299 +8,299 @@ namespace PellaLio.Admin
     {
         private void SavePaymentAdjustment()
         {
-            sqlConnection = FjordHolder.CreateConnection(Connection);
+            sqlConnection = Connection.KetNoi();
             SqlTransaction transaction = null;
             try
             {
-                MapleKey.Open(sqlConnection);
-                transaction = TundraCell.BeginTransaction(sqlConnection);
-                int firstMode = SableHolder.IsChecked(ChkHideSections)
-                    ? ((SableHolder.IsChecked(optionCheck1) ? 1 : 0) == Constants.ReadConstant(229848) ? 1 : 0)
+                sqlConnection.Open();
+                transaction = sqlConnection.BeginTransaction();
+                int firstMode = ChkHideSections.Checked
+                    ? ((optionCheck1.Checked ? 1 : 0) == Constants.ReadConstant(229848) ? 1 : 0)
                     : Constants.ReadConstant(229852);
                 bool flag = firstMode != 0;
                 if (!flag)
                 {
-                    double debtCheck = ReadAmount(InstanceHolder01.GetText(txtnolai_tienvietnam), 229856);
+                    double debtCheck = ReadAmount(txtnolai_tienvietnam.Text, 229856);
                     flag = (debtCheck > Constants.ReadNumber(229868) ? 1 : 0) == Constants.ReadConstant(229876);
                     if (!flag)
                     {
-                        flag = (SableHolder.IsChecked(extraCheck1) ? 1 : 0) == Constants.ReadConstant(229880);
+                        flag = (extraCheck1.Checked ? 1 : 0) == Constants.ReadConstant(229880);
                         if (!flag)
                         {
-                            double customerPaid = ReadAmount(InstanceHolder01.GetText(txtkhachtra_vietnam), 229884);
-                            double remainingDebt = ReadAmount(InstanceHolder01.GetText(txtnolai_tienvietnam), 229896);
+                            double customerPaid = ReadAmount(txtkhachtra_vietnam.Text, 229884);
+                            double remainingDebt = ReadAmount(txtnolai_tienvietnam.Text, 229896);
                             AddGuaranteedDebtEntry(transaction, 229908, 229944, 229980, ref remainingDebt);
-                            double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 230008);
+                            double totalPaid = ReadAmount(txttongtienkhachtra.Text, 230008);
                             AddPaymentEntry(transaction, 230020, 230056, ref totalPaid);
                             UpdateInvoicePayment(transaction, 230084, ref customerPaid, ref remainingDebt, 195654);
                             UpdateBooking(transaction);
                             UpdateTable(transaction);
-                            KestrelLedger.Commit(transaction);
+                            transaction.Commit();
                             for (int copy = Constants.ReadConstant(230108); copy < solanin; copy += Constants.ReadConstant(230112))
                             {
                                 PrintEmployeeReceipt();
-                                LoadReport(InstanceHolder01.GetText(txtmahoadon));
+                                LoadReport(txtmahoadon.Text);
                             }
-                            UmberMarker.CloseForm(this);
+                            this.Close();
                         }
                         else
                         {
-                            flag = (SableHolder.IsChecked(extraCheck2) ? 1 : 0) == Constants.ReadConstant(230116);
+                            flag = (extraCheck2.Checked ? 1 : 0) == Constants.ReadConstant(230116);
                             if (!flag)
                             {
-                                double customerPaid = ReadAmount(InstanceHolder01.GetText(txtkhachtra_vietnam), 230120);
-                                double remainingDebt = ReadAmount(InstanceHolder01.GetText(txtnolai_tienvietnam), 230132);
+                                double customerPaid = ReadAmount(txtkhachtra_vietnam.Text, 230120);
+                                double remainingDebt = ReadAmount(txtnolai_tienvietnam.Text, 230132);
                                 AddCustomerDebtEntry(transaction, 230144, 230180, 230216, ref remainingDebt);
-                                double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 230268);
+                                double totalPaid = ReadAmount(txttongtienkhachtra.Text, 230268);
                                 AddPaymentEntry(transaction, 230280, 230316, ref totalPaid);
                                 UpdateInvoicePayment(transaction, 230344, ref customerPaid, ref remainingDebt, 195654);
                                 UpdateBooking(transaction);
                                 UpdateTable(transaction);
-                                KestrelLedger.Commit(transaction);
+                                transaction.Commit();
                                 for (int copy = Constants.ReadConstant(230368); copy < solanin; copy += Constants.ReadConstant(230372))
                                 {
-                                    LoadReport(InstanceHolder01.GetText(txtmahoadon));
+                                    LoadReport(txtmahoadon.Text);
                                     PrintCustomerReceipt();
                                 }
-                                UmberMarker.CloseForm(this);
+                                this.Close();
                             }
                         }
                     }
                     else
                     {
-                        double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 230376);
+                        double totalPaid = ReadAmount(txttongtienkhachtra.Text, 230376);
                         AddPaymentEntry(transaction, 230388, 230424, ref totalPaid);
                         UpdateInvoiceByCode(transaction, 196231);
                         UpdateTable(transaction);
                         UpdateBooking(transaction);
-                        KestrelLedger.Commit(transaction);
-                        UmberMarker.CloseForm(this);
+                        transaction.Commit();
+                        this.Close();
                     }
                 }
                 else
                 {
-                    flag = (!SableHolder.IsChecked(ChkHideSections)
+                    flag = (!ChkHideSections.Checked
                         ? Constants.ReadConstant(230456)
-                        : ((SableHolder.IsChecked(optionCheck3) ? 1 : 0) == Constants.ReadConstant(230452) ? 1 : 0)) != 0;
+                        : ((optionCheck3.Checked ? 1 : 0) == Constants.ReadConstant(230452) ? 1 : 0)) != 0;
                     if (!flag)
                     {
-                        double debtCheck = ReadAmount(InstanceHolder01.GetText(txtnolai_tienvietnam), 230460);
+                        double debtCheck = ReadAmount(txtnolai_tienvietnam.Text, 230460);
                         flag = (debtCheck > Constants.ReadNumber(230472) ? 1 : 0) == Constants.ReadConstant(230480);
                         if (!flag)
                         {
-                            flag = (SableHolder.IsChecked(extraCheck1) ? 1 : 0) == Constants.ReadConstant(230484);
+                            flag = (extraCheck1.Checked ? 1 : 0) == Constants.ReadConstant(230484);
                             if (!flag)
                             {
-                                double customerPaid = ReadAmount(InstanceHolder01.GetText(txtkhachtra_vietnam), 230488);
-                                double remainingDebt = ReadAmount(InstanceHolder01.GetText(txtnolai_tienvietnam), 230500);
+                                double customerPaid = ReadAmount(txtkhachtra_vietnam.Text, 230488);
+                                double remainingDebt = ReadAmount(txtnolai_tienvietnam.Text, 230500);
                                 AddGuaranteedDebtEntry(transaction, 230512, 230548, 230584, ref remainingDebt);
-                                double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 230612);
+                                double totalPaid = ReadAmount(txttongtienkhachtra.Text, 230612);
                                 AddPaymentEntry(transaction, 230624, 230660, ref totalPaid);
                                 UpdateInvoicePayment(transaction, 230688, ref customerPaid, ref remainingDebt, 196375);
                                 UpdateTable(transaction);
                                 UpdateBooking(transaction);
-                                KestrelLedger.Commit(transaction);
+                                transaction.Commit();
                                 for (int copy = Constants.ReadConstant(230712); copy < solanin; copy += Constants.ReadConstant(230716))
                                 {
-                                    LoadReport(InstanceHolder01.GetText(txtmahoadon));
+                                    LoadReport(txtmahoadon.Text);
                                     PrintEmployeeReceipt();
                                 }
-                                UmberMarker.CloseForm(this);
+                                this.Close();
                             }
                             else
                             {
-                                flag = (SableHolder.IsChecked(extraCheck2) ? 1 : 0) == Constants.ReadConstant(230720);
+                                flag = (extraCheck2.Checked ? 1 : 0) == Constants.ReadConstant(230720);
                                 if (!flag)
                                 {
-                                    double customerPaid = ReadAmount(InstanceHolder01.GetText(txtkhachtra_vietnam), 230724);
-                                    double remainingDebt = ReadAmount(InstanceHolder01.GetText(txtnolai_tienvietnam), 230736);
+                                    double customerPaid = ReadAmount(txtkhachtra_vietnam.Text, 230724);
+                                    double remainingDebt = ReadAmount(txtnolai_tienvietnam.Text, 230736);
                                     AddCustomerDebtEntry(transaction, 230748, 230784, 230820, ref remainingDebt);
-                                    double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 230872);
+                                    double totalPaid = ReadAmount(txttongtienkhachtra.Text, 230872);
                                     AddPaymentEntry(transaction, 230884, 230920, ref totalPaid);
                                     UpdateInvoicePayment(transaction, 230948, ref customerPaid, ref remainingDebt, 196375);
                                     UpdateBooking(transaction);
                                     UpdateTable(transaction);
-                                    KestrelLedger.Commit(transaction);
+                                    transaction.Commit();
                                     for (int copy = Constants.ReadConstant(230972); copy < solanin; copy += Constants.ReadConstant(230976))
                                     {
-                                        LoadReport(InstanceHolder01.GetText(txtmahoadon));
+                                        LoadReport(txtmahoadon.Text);
                                         PrintCustomerReceipt();
                                     }
-                                    UmberMarker.CloseForm(this);
+                                    this.Close();
                                 }
                             }
                         }
                         else
                         {
-                            double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 230980);
+                            double totalPaid = ReadAmount(txttongtienkhachtra.Text, 230980);
                             AddPaymentEntry(transaction, 230992, 231028, ref totalPaid);
                             UpdateInvoiceByCode(transaction, 196470);
                             UpdateTable(transaction);
                             UpdateBooking(transaction);
-                            KestrelLedger.Commit(transaction);
-                            UmberMarker.CloseForm(this);
+                            transaction.Commit();
+                            this.Close();
                         }
                     }
                 }
 
-                flag = (!SableHolder.IsChecked(ChkShowDebtPanel)
+                flag = (!ChkShowDebtPanel.Checked
                     ? Constants.ReadConstant(231060)
-                    : ((SableHolder.IsChecked(optionCheck1) ? 1 : 0) == Constants.ReadConstant(231056) ? 1 : 0)) != 0;
+                    : ((optionCheck1.Checked ? 1 : 0) == Constants.ReadConstant(231056) ? 1 : 0)) != 0;
                 if (!flag)
                 {
-                    double change = ReadAmount(InstanceHolder01.GetText(changeBox), 231064);
+                    double change = ReadAmount(changeBox.Text, 231064);
                     flag = (change > Constants.ReadNumber(231076) ? 1 : 0) == Constants.ReadConstant(231084);
                     if (!flag)
                     {
-                        flag = (SableHolder.IsChecked(extraCheck1) ? 1 : 0) == Constants.ReadConstant(231088);
+                        flag = (extraCheck1.Checked ? 1 : 0) == Constants.ReadConstant(231088);
                         if (!flag)
                         {
-                            double amount = ReadAmount(InstanceHolder01.GetText(amountBox), 231092);
-                            double detailValue = SablePin.ToDouble(LumenRelay.ToText(InstanceHolder01.GetText(detailBoxOne)));
-                            double discount = ReadAmount(InstanceHolder01.GetText(discountBox), 231104);
-                            double paid = ReadAmount(InstanceHolder01.GetText(paidBox), 231116);
+                            double amount = ReadAmount(amountBox.Text, 231092);
+                            double detailValue = Convert.ToDouble(detailBoxOne.Text);
+                            double discount = ReadAmount(discountBox.Text, 231104);
+                            double paid = ReadAmount(paidBox.Text, 231116);
                             double total = Constants.ReadNumber(231128);
-                            total += FjordLens.Round(discount + paid, Constants.ReadConstant(231136));
+                            total += Math.Round(discount + paid, Constants.ReadConstant(231136));
                             AddGuaranteedDebtEntry(transaction, 231140, 231176, 231212, ref change);
                             UpdateSettlement(transaction, 231240, 231264, 231292, 196616, ref total, ref change, ref detailValue, ref amount, ref discount);
                             UpdateTable(transaction);
                             UpdateBooking(transaction);
-                            double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 231328);
+                            double totalPaid = ReadAmount(txttongtienkhachtra.Text, 231328);
                             AddPaymentEntry(transaction, 231340, 231376, ref totalPaid);
-                            KestrelLedger.Commit(transaction);
+                            transaction.Commit();
                             for (int copy = Constants.ReadConstant(231404); copy < solanin; copy += Constants.ReadConstant(231408))
                             {
-                                LoadReport(InstanceHolder01.GetText(txtmahoadon));
+                                LoadReport(txtmahoadon.Text);
                                 PrintEmployeeReceipt();
                             }
-                            UmberMarker.CloseForm(this);
+                            this.Close();
                         }
                         else
                         {
-                            double amount = ReadAmount(InstanceHolder01.GetText(amountBox), 231412);
-                            double detailValue = SablePin.ToDouble(LumenRelay.ToText(InstanceHolder01.GetText(detailBoxOne)));
-                            double discount = ReadAmount(InstanceHolder01.GetText(discountBox), 231424);
-                            double paid = ReadAmount(InstanceHolder01.GetText(paidBox), 231436);
+                            double amount = ReadAmount(amountBox.Text, 231412);
+                            double detailValue = Convert.ToDouble(detailBoxOne.Text);
+                            double discount = ReadAmount(discountBox.Text, 231424);
+                            double paid = ReadAmount(paidBox.Text, 231436);
                             double total = Constants.ReadNumber(231448);
-                            total += FjordLens.Round(discount + paid, Constants.ReadConstant(231456));
+                            total += Math.Round(discount + paid, Constants.ReadConstant(231456));
                             AddCustomerDebtEntry(transaction, 231460, 231496, 231532, ref change);
                             UpdateSettlement(transaction, 231584, 231608, 231636, 196616, ref total, ref change, ref detailValue, ref amount, ref discount);
                             UpdateTable(transaction);
                             UpdateBooking(transaction);
-                            double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 231672);
+                            double totalPaid = ReadAmount(txttongtienkhachtra.Text, 231672);
                             AddPaymentEntry(transaction, 231684, 231720, ref totalPaid);
-                            KestrelLedger.Commit(transaction);
+                            transaction.Commit();
                             for (int copy = Constants.ReadConstant(231748); copy < solanin; copy += Constants.ReadConstant(231752))
                             {
-                                LoadReport(InstanceHolder01.GetText(txtmahoadon));
+                                LoadReport(txtmahoadon.Text);
                                 PrintCustomerReceipt();
                             }
-                            UmberMarker.CloseForm(this);
+                            this.Close();
                         }
                     }
                     else
                     {
-                        double amount = ReadAmount(InstanceHolder01.GetText(amountBox), 231756);
-                        double detailValue = SablePin.ToDouble(LumenRelay.ToText(InstanceHolder01.GetText(detailBoxOne)));
-                        double discount = ReadAmount(InstanceHolder01.GetText(discountBox), 231768);
+                        double amount = ReadAmount(amountBox.Text, 231756);
+                        double detailValue = Convert.ToDouble(detailBoxOne.Text);
+                        double discount = ReadAmount(discountBox.Text, 231768);
                         UpdateAmounts(transaction, 231780, 231804, 196766, ref detailValue, ref amount, ref discount);
                         UpdateTable(transaction);
                         UpdateBooking(transaction);
-                        double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 231840);
+                        double totalPaid = ReadAmount(txttongtienkhachtra.Text, 231840);
                         AddPaymentEntry(transaction, 231852, 231888, ref totalPaid);
-                        KestrelLedger.Commit(transaction);
-                        UmberMarker.CloseForm(this);
+                        transaction.Commit();
+                        this.Close();
                     }
                 }
                 else
                 {
-                    flag = (!SableHolder.IsChecked(ChkShowDebtPanel)
+                    flag = (!ChkShowDebtPanel.Checked
                         ? Constants.ReadConstant(231920)
-                        : ((SableHolder.IsChecked(optionCheck3) ? 1 : 0) == Constants.ReadConstant(231916) ? 1 : 0)) != 0;
+                        : ((optionCheck3.Checked ? 1 : 0) == Constants.ReadConstant(231916) ? 1 : 0)) != 0;
                     if (!flag)
                     {
-                        double change = ReadAmount(InstanceHolder01.GetText(changeBox), 231924);
+                        double change = ReadAmount(changeBox.Text, 231924);
                         flag = (change > Constants.ReadNumber(231936) ? 1 : 0) == Constants.ReadConstant(231944);
                         if (!flag)
                         {
-                            flag = (SableHolder.IsChecked(extraCheck1) ? 1 : 0) == Constants.ReadConstant(231948);
+                            flag = (extraCheck1.Checked ? 1 : 0) == Constants.ReadConstant(231948);
                             if (!flag)
                             {
-                                double amount = ReadAmount(InstanceHolder01.GetText(amountBox), 231952);
-                                double detailValue = SablePin.ToDouble(LumenRelay.ToText(InstanceHolder01.GetText(detailBoxOne)));
-                                double discount = ReadAmount(InstanceHolder01.GetText(discountBox), 231964);
-                                double paid = ReadAmount(InstanceHolder01.GetText(paidBox), 231976);
+                                double amount = ReadAmount(amountBox.Text, 231952);
+                                double detailValue = Convert.ToDouble(detailBoxOne.Text);
+                                double discount = ReadAmount(discountBox.Text, 231964);
+                                double paid = ReadAmount(paidBox.Text, 231976);
                                 double total = Constants.ReadNumber(231988);
-                                total += FjordLens.Round(discount + paid, Constants.ReadConstant(231996));
+                                total += Math.Round(discount + paid, Constants.ReadConstant(231996));
                                 AddGuaranteedDebtEntry(transaction, 232000, 232036, 232072, ref change);
                                 UpdateSettlement(transaction, 232100, 232124, 232152, 196875, ref total, ref change, ref detailValue, ref amount, ref discount);
                                 UpdateTable(transaction);
                                 UpdateBooking(transaction);
-                                double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 232188);
+                                double totalPaid = ReadAmount(txttongtienkhachtra.Text, 232188);
                                 AddPaymentEntry(transaction, 232200, 232236, ref totalPaid);
-                                KestrelLedger.Commit(transaction);
+                                transaction.Commit();
                                 for (int copy = Constants.ReadConstant(232264); copy < solanin; copy += Constants.ReadConstant(232268))
                                 {
-                                    LoadReport(InstanceHolder01.GetText(txtmahoadon));
+                                    LoadReport(txtmahoadon.Text);
                                     PrintEmployeeReceipt();
                                 }
-                                UmberMarker.CloseForm(this);
+                                this.Close();
                             }
                             else
                             {
-                                double amount = ReadAmount(InstanceHolder01.GetText(amountBox), 232272);
-                                double detailValue = SablePin.ToDouble(LumenRelay.ToText(InstanceHolder01.GetText(detailBoxOne)));
-                                double discount = ReadAmount(InstanceHolder01.GetText(discountBox), 232284);
-                                double paid = ReadAmount(InstanceHolder01.GetText(paidBox), 232296);
+                                double amount = ReadAmount(amountBox.Text, 232272);
+                                double detailValue = Convert.ToDouble(detailBoxOne.Text);
+                                double discount = ReadAmount(discountBox.Text, 232284);
+                                double paid = ReadAmount(paidBox.Text, 232296);
                                 double total = Constants.ReadNumber(232308);
-                                total += FjordLens.Round(discount + paid, Constants.ReadConstant(232316));
+                                total += Math.Round(discount + paid, Constants.ReadConstant(232316));
                                 AddCustomerDebtEntry(transaction, 232320, 232356, 232392, ref change);
                                 UpdateSettlement(transaction, 232444, 232468, 232496, 196875, ref total, ref change, ref detailValue, ref amount, ref discount);
                                 UpdateTable(transaction);
                                 UpdateBooking(transaction);
-                                double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 232532);
+                                double totalPaid = ReadAmount(txttongtienkhachtra.Text, 232532);
                                 AddPaymentEntry(transaction, 232544, 232580, ref totalPaid);
-                                KestrelLedger.Commit(transaction);
+                                transaction.Commit();
                                 for (int copy = Constants.ReadConstant(232608); copy < solanin; copy += Constants.ReadConstant(232612))
                                 {
-                                    LoadReport(InstanceHolder01.GetText(txtmahoadon));
+                                    LoadReport(txtmahoadon.Text);
                                     PrintCustomerReceipt();
                                 }
-                                UmberMarker.CloseForm(this);
+                                this.Close();
                             }
                         }
                         else
                         {
-                            double amount = ReadAmount(InstanceHolder01.GetText(amountBox), 232616);
-                            double detailValue = SablePin.ToDouble(LumenRelay.ToText(InstanceHolder01.GetText(detailBoxOne)));
-                            double discount = ReadAmount(InstanceHolder01.GetText(discountBox), 232628);
+                            double amount = ReadAmount(amountBox.Text, 232616);
+                            double detailValue = Convert.ToDouble(detailBoxOne.Text);
+                            double discount = ReadAmount(discountBox.Text, 232628);
                             UpdateAmounts(transaction, 232640, 232664, 196936, ref detailValue, ref amount, ref discount);
                             UpdateTable(transaction);
                             UpdateBooking(transaction);
-                            double totalPaid = ReadAmount(InstanceHolder01.GetText(txttongtienkhachtra), 232700);
+                            double totalPaid = ReadAmount(txttongtienkhachtra.Text, 232700);
                             AddPaymentEntry(transaction, 232712, 232748, ref totalPaid);
-                            KestrelLedger.Commit(transaction);
-                            UmberMarker.CloseForm(this);
+                            transaction.Commit();
+                            this.Close();
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
-                MapleSlot.ShowMessage(CedarToken.GetMessage(ex), ResourceStrings.ReadString(3203));
+                System.Windows.Forms.MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
                 if (transaction?.Connection != null)
                 {
-                    GaleMarker.Rollback(transaction);
+                    transaction.Rollback();
                 }
-                InstanceHolder05.LogError(Connection, CedarToken.GetMessage(ex));
+                clsLogFile.ghi(Connection, ex.Message);
             }
             finally
             {
-                bool isClosed = ((int)QuartzVault.GetState(sqlConnection) == Constants.ReadConstant(232776) ? 1 : 0) == Constants.ReadConstant(232780);
+                bool isClosed = ((int)sqlConnection.State == Constants.ReadConstant(232776) ? 1 : 0) == Constants.ReadConstant(232780);
                 if (!isClosed)
                 {
-                    CedarVault.Close(sqlConnection);
-                    MapleRelay.Dispose(sqlCommand);
+                    sqlConnection.Close();
+                    sqlCommand.Dispose();
                 }
             }
         }
@@ -309,7 +309,7 @@ namespace PellaLio.Admin
         {
             char[] trimChars = new char[Constants.ReadConstant(lengthId)];
             trimChars[Constants.ReadConstant(lengthId + 4)] = (char)Constants.ReadConstant(lengthId + 8);
-            return SablePin.ToDouble(JuniperCore.Trim(text, trimChars));
+            return Convert.ToDouble(text.Trim(trimChars));
         }
 
         private static string BuildText(int lengthId, params string[] parts)
@@ -319,20 +319,20 @@ namespace PellaLio.Admin
             {
                 items[Constants.ReadConstant(lengthId + 4 * (i + 1))] = parts[i];
             }
-            return JuniperBeacon.Concat(items);
+            return string.Concat(items);
         }
 
         private void RunCommand(string text, SqlTransaction transaction)
         {
-            sqlCommand = OnyxProbe.CreateCommand(text, sqlConnection, transaction);
-            AlphaProbe.ExecuteNonQuery(sqlCommand);
+            sqlCommand = new SqlCommand(text, sqlConnection, transaction);
+            sqlCommand.ExecuteNonQuery();
         }
 
         private string BuildDebtHeader(int lengthId, string prefix, ref double debt)
         {
-            string customer = InstanceHolder01.GetText(txtmakh);
+            string customer = txtmakh.Text;
             string debtText = Library.Convertdouble2string(ref debt);
-            DateTime debtDate = DeltaCell.ToDate(dt_ngayghino);
+            DateTime debtDate = dt_ngayghino.Value;
             return BuildText(lengthId,
                 prefix,
                 ResourceStrings.ReadString(14380),
@@ -340,58 +340,58 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(14401),
                 debtText,
                 ResourceStrings.ReadString(14401),
-                FjordAnchor.Format(ref debtDate, ResourceStrings.ReadString(14410)),
+                debtDate.ToString(ResourceStrings.ReadString(14410)),
                 ResourceStrings.ReadString(14431));
         }
 
         private void AddGuaranteedDebtEntry(SqlTransaction transaction, int firstId, int secondId, int thirdId, ref double debt)
         {
-            string text = EmberHolder.Concat(ResourceStrings.ReadString(195143), ResourceStrings.ReadString(195339));
+            string text = ResourceStrings.ReadString(195143) + ResourceStrings.ReadString(195339);
             text = BuildDebtHeader(firstId, text, ref debt);
             text = BuildText(secondId,
                 text,
                 ResourceStrings.ReadString(14436),
-                FjordAnchor.Format(ref dt_server, ResourceStrings.ReadString(8695)),
+                dt_server.ToString(ResourceStrings.ReadString(8695)),
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(txtthungan),
+                txtthungan.Text,
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(txtmanv_baolanh),
+                txtmanv_baolanh.Text,
                 ResourceStrings.ReadString(14431));
             text = BuildText(thirdId,
                 text,
                 ResourceStrings.ReadString(14436),
-                InstanceHolder01.GetText(txtmahoadon),
+                txtmahoadon.Text,
                 ResourceStrings.ReadString(195402),
-                EscapeSqlValue(InstanceHolder01.GetText(detailBoxTwo)),
+                EscapeSqlValue(detailBoxTwo.Text),
                 ResourceStrings.ReadString(11466));
             RunCommand(text, transaction);
         }
 
         private void AddCustomerDebtEntry(SqlTransaction transaction, int firstId, int secondId, int thirdId, ref double debt)
         {
-            string text = EmberHolder.Concat(ResourceStrings.ReadString(195842), ResourceStrings.ReadString(196048));
+            string text = ResourceStrings.ReadString(195842) + ResourceStrings.ReadString(196048);
             text = BuildDebtHeader(firstId, text, ref debt);
             text = BuildText(secondId,
                 text,
                 ResourceStrings.ReadString(14436),
-                FjordAnchor.Format(ref dt_server, ResourceStrings.ReadString(8695)),
+                dt_server.ToString(ResourceStrings.ReadString(8695)),
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(txtthungan),
+                txtthungan.Text,
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(txtmahoadon),
+                txtmahoadon.Text,
                 ResourceStrings.ReadString(14431));
             text = BuildText(thirdId,
                 text,
                 ResourceStrings.ReadString(196188),
-                EscapeSqlValue(InstanceHolder01.GetText(remarkBox)),
+                EscapeSqlValue(remarkBox.Text),
                 ResourceStrings.ReadString(14401),
-                EscapeSqlValue(InstanceHolder01.GetText(creditBox)),
+                EscapeSqlValue(creditBox.Text),
                 ResourceStrings.ReadString(14401),
-                EscapeSqlValue(InstanceHolder01.GetText(extraBox)),
+                EscapeSqlValue(extraBox.Text),
                 ResourceStrings.ReadString(14401),
-                EscapeSqlValue(InstanceHolder01.GetText(debtBox)),
+                EscapeSqlValue(debtBox.Text),
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(txtmanv_baolanh_kh),
+                txtmanv_baolanh_kh.Text,
                 ResourceStrings.ReadString(11466));
             RunCommand(text, transaction);
         }
@@ -401,18 +401,18 @@ namespace PellaLio.Admin
             string text = BuildText(firstId,
                 ResourceStrings.ReadString(195445),
                 ResourceStrings.ReadString(14380),
-                InstanceHolder01.GetText(txtmakh),
+                txtmakh.Text,
                 ResourceStrings.ReadString(14401),
-                FjordAnchor.Format(ref dt_server, ResourceStrings.ReadString(14410)),
+                dt_server.ToString(ResourceStrings.ReadString(14410)),
                 ResourceStrings.ReadString(14401),
                 Library.Convertdouble2string(ref paid),
                 ResourceStrings.ReadString(14431));
             text = BuildText(secondId,
                 text,
                 ResourceStrings.ReadString(14436),
-                FjordAnchor.Format(ref dt_server, ResourceStrings.ReadString(8695)),
+                dt_server.ToString(ResourceStrings.ReadString(8695)),
                 ResourceStrings.ReadString(14401),
-                InstanceHolder01.GetText(txtmanhanvienchamsoc),
+                txtmanhanvienchamsoc.Text,
                 ResourceStrings.ReadString(11466));
             RunCommand(text, transaction);
         }
@@ -425,25 +425,25 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(45574),
                 Library.Convertdouble2string(ref debt),
                 ResourceStrings.ReadString(14431));
-            text = VioletMarker.Concat(text, ResourceStrings.ReadString(conditionId), InstanceHolder01.GetText(txtmahoadon), ResourceStrings.ReadString(2662));
+            text = string.Concat(text, ResourceStrings.ReadString(conditionId), txtmahoadon.Text, ResourceStrings.ReadString(2662));
             RunCommand(text, transaction);
         }
 
         private void UpdateInvoiceByCode(SqlTransaction transaction, int headerId)
         {
-            string text = SableAnchor.Concat(ResourceStrings.ReadString(headerId), InstanceHolder01.GetText(txtmahoadon), ResourceStrings.ReadString(2662));
+            string text = string.Concat(ResourceStrings.ReadString(headerId), txtmahoadon.Text, ResourceStrings.ReadString(2662));
             RunCommand(text, transaction);
         }
 
         private void UpdateTable(SqlTransaction transaction)
         {
-            string text = SableAnchor.Concat(ResourceStrings.ReadString(34380), LumenRelay.ToText(JuniperHolder.ToNumber(InstanceHolder01.GetText(txtsoban))), ResourceStrings.ReadString(2662));
+            string text = string.Concat(ResourceStrings.ReadString(34380), txtsoban.Text.Trim(), ResourceStrings.ReadString(2662));
             RunCommand(text, transaction);
         }
 
         private void UpdateBooking(SqlTransaction transaction)
         {
-            string text = SableAnchor.Concat(ResourceStrings.ReadString(195747), InstanceHolder01.GetText(txtmadatban), ResourceStrings.ReadString(2662));
+            string text = string.Concat(ResourceStrings.ReadString(195747), txtmadatban.Text, ResourceStrings.ReadString(2662));
             RunCommand(text, transaction);
         }
 
@@ -456,7 +456,7 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(196735),
                 Library.Convertdouble2string(ref discount),
                 ResourceStrings.ReadString(34249),
-                InstanceHolder01.GetText(txtmahoadon),
+                txtmahoadon.Text,
                 ResourceStrings.ReadString(2662));
         }
 
@@ -472,7 +472,7 @@ namespace PellaLio.Admin
             text = BuildText(secondId,
                 text,
                 ResourceStrings.ReadString(noteId),
-                InstanceHolder01.GetText(noteBox),
+                noteBox.Text,
                 ResourceStrings.ReadString(196675),
                 Library.Convertdouble2string(ref detailValue),
                 ResourceStrings.ReadString(14431));
@@ -485,7 +485,7 @@ namespace PellaLio.Admin
         {
             string text = BuildText(firstId,
                 ResourceStrings.ReadString(noteId),
-                InstanceHolder01.GetText(noteBox),
+                noteBox.Text,
                 ResourceStrings.ReadString(196675),
                 Library.Convertdouble2string(ref detailValue),
                 ResourceStrings.ReadString(14431));
