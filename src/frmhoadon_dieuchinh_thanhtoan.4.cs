@@ -11,15 +11,15 @@ namespace PellaLio.Admin
             try
             {
                 // The search form reports the chosen employee back through the GetData delegate.
-                frmtimnhanvien_baolanh fr = AlphaPort.klv();
+                frmtimnhanvien_baolanh fr = new frmtimnhanvien_baolanh();
                 fr.GetData = new frmtimnhanvien_baolanh.GetString(GetValue_tiepkhach);
-                InstanceHolder20.pdf(fr);
+                fr.Show();
             }
             catch (Exception ex)
             {
                 // The error is shown to the user and also logged through the form's connection.
-                DialogResult dr = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(12785));
-                InstanceHolder05.owz(Connection, CedarToken.kif(ex));
+                DialogResult dr = MessageBox.Show(ex.Message, ResourceStrings.ReadString(12785));
+                clsLogFile.ghi(Connection, ex.Message);
             }
         }
 
@@ -30,14 +30,14 @@ namespace PellaLio.Admin
         {
             try
             {
-                frmtimnhanvien_baolanh fr = AlphaPort.klv();
+                frmtimnhanvien_baolanh fr = new frmtimnhanvien_baolanh();
                 fr.GetData = new frmtimnhanvien_baolanh.GetString(GetValue_tiepkhach);
-                InstanceHolder20.pdf(fr);
+                fr.Show();
             }
             catch (Exception ex)
             {
-                DialogResult dr = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(12785));
-                InstanceHolder05.owz(Connection, CedarToken.kif(ex));
+                DialogResult dr = MessageBox.Show(ex.Message, ResourceStrings.ReadString(12785));
+                clsLogFile.ghi(Connection, ex.Message);
             }
         }
 
@@ -45,19 +45,19 @@ namespace PellaLio.Admin
         {
             // When the checkbox does not match the configured value, both guarantor field pairs
             // are copied from the current employee; otherwise all four are cleared.
-            if ((SableHolder.kdv(chkSameAsEmployee) ? 1 : 0) != Constants.ReadConstant(235276))
+            if ((chkSameAsEmployee.Checked ? 1 : 0) != Constants.ReadConstant(235276))
             {
-                TundraCache.kft(txtmanv_baolanh, InstanceHolder01.owr(employeeCodeBox));
-                TundraCache.kft(txthotennv, InstanceHolder01.owr(employeeNameBox));
-                TundraCache.kft(txtmanv_baolanh_kh, InstanceHolder01.owr(employeeCodeBox));
-                TundraCache.kft(txttennhanvien_baolanh_kh, InstanceHolder01.owr(employeeNameBox));
+                txtmanv_baolanh.Text = employeeCodeBox.Text;
+                txthotennv.Text = employeeNameBox.Text;
+                txtmanv_baolanh_kh.Text = employeeCodeBox.Text;
+                txttennhanvien_baolanh_kh.Text = employeeNameBox.Text;
             }
             else
             {
-                TundraCache.kft(txtmanv_baolanh, "");
-                TundraCache.kft(txthotennv, "");
-                TundraCache.kft(txtmanv_baolanh_kh, "");
-                TundraCache.kft(txttennhanvien_baolanh_kh, "");
+                txtmanv_baolanh.Text = "";
+                txthotennv.Text = "";
+                txtmanv_baolanh_kh.Text = "";
+                txttennhanvien_baolanh_kh.Text = "";
             }
         }
 
@@ -71,17 +71,17 @@ namespace PellaLio.Admin
                 if ((_conlaisautiepkhach ? 1 : 0) == Constants.ReadConstant(235280))
                 {
                     _conlaisautiepkhach = Constants.ReadConstant(235324) != 0;
-                    QuartzToken.kjj(amountDueBox, GaleGate.kkl(amountDueBox), Constants.ReadConstant(235328));
+                    amountDueBox.Select(amountDueBox.TextLength, Constants.ReadConstant(235328));
                     return;
                 }
 
-                string strValue = InstanceHolder01.owr(amountDueBox);
+                string strValue = amountDueBox.Text;
                 // Text that fails the check is left untouched, so a partly typed value is not
                 // reformatted.
-                if ((InstanceHolder16.pcx(strValue) ? 1 : 0) != Constants.ReadConstant(235284))
+                if ((Microsoft.VisualBasic.Information.IsNumeric(strValue) ? 1 : 0) != Constants.ReadConstant(235284))
                     return;
 
-                string _strValue = InstanceHolder01.owr(amountDueBox);
+                string _strValue = amountDueBox.Text;
                 // The separator array is rebuilt on every leave; its length, index and character
                 // all come from the constants table, so the split depends on those values staying
                 // consistent.
@@ -89,19 +89,19 @@ namespace PellaLio.Admin
                 separators[Constants.ReadConstant(235312)] = (char)Constants.ReadConstant(235316);
                 // The text is split on the separator and the parts are joined before parsing, so
                 // existing thousands separators do not break the number.
-                double result = SablePin.oki(JuniperCore.oqm(_strValue, separators));
+                double result = Convert.ToDouble(_strValue.Trim(separators));
                 // The flag is set before the text is written back, so any event raised by the
                 // write sees the second-pass state.
                 _conlaisautiepkhach = Constants.ReadConstant(235320) != 0;
                 // The number is written back with the shared format string, which adds the
                 // thousands separators.
-                TundraCache.kft(amountDueBox, DeltaPin.oec(ref result, ResourceStrings.ReadString(2727)));
+                amountDueBox.Text = result.ToString(ResourceStrings.ReadString(2727));
             }
             catch (Exception ex)
             {
                 // Errors are only shown to the user here, not logged, unlike the employee lookup
                 // handlers.
-                DialogResult dialogResult = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(2742));
+                DialogResult dialogResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2742));
             }
         }
 
@@ -113,28 +113,28 @@ namespace PellaLio.Admin
                 if ((_nolai_tiep_khach ? 1 : 0) == Constants.ReadConstant(235332))
                 {
                     _nolai_tiep_khach = Constants.ReadConstant(235376) != 0;
-                    QuartzToken.kjj(changeBox2, GaleGate.kkl(changeBox2), Constants.ReadConstant(235380));
+                    changeBox2.Select(changeBox2.TextLength, Constants.ReadConstant(235380));
                     return;
                 }
 
-                string strValue = InstanceHolder01.owr(changeBox2);
-                if ((InstanceHolder16.pcx(strValue) ? 1 : 0) != Constants.ReadConstant(235336))
+                string strValue = changeBox2.Text;
+                if ((Microsoft.VisualBasic.Information.IsNumeric(strValue) ? 1 : 0) != Constants.ReadConstant(235336))
                 {
                     return;
                 }
 
-                string _strValue = InstanceHolder01.owr(changeBox2);
+                string _strValue = changeBox2.Text;
                 // Same two-pass formatting as the amount-due field, using this field's own flag
                 // and constants.
                 char[] separators = new char[Constants.ReadConstant(235360)];
                 separators[Constants.ReadConstant(235364)] = (char)Constants.ReadConstant(235368);
-                double result = SablePin.oki(JuniperCore.oqm(_strValue, separators));
+                double result = Convert.ToDouble(_strValue.Trim(separators));
                 _nolai_tiep_khach = Constants.ReadConstant(235372) != 0;
-                TundraCache.kft(changeBox2, DeltaPin.oec(ref result, ResourceStrings.ReadString(2727)));
+                changeBox2.Text = result.ToString(ResourceStrings.ReadString(2727));
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(2742));
+                DialogResult dialogResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2742));
             }
         }
 
@@ -145,28 +145,28 @@ namespace PellaLio.Admin
                 if ((_khachtratk ? 1 : 0) == Constants.ReadConstant(235384))
                 {
                     _khachtratk = Constants.ReadConstant(235428) != 0;
-                    QuartzToken.kjj(amountPaidBox, GaleGate.kkl(amountPaidBox), Constants.ReadConstant(235432));
+                    amountPaidBox.Select(amountPaidBox.TextLength, Constants.ReadConstant(235432));
                     return;
                 }
 
-                string strValue = InstanceHolder01.owr(amountPaidBox);
-                if ((InstanceHolder16.pcx(strValue) ? 1 : 0) != Constants.ReadConstant(235388))
+                string strValue = amountPaidBox.Text;
+                if ((Microsoft.VisualBasic.Information.IsNumeric(strValue) ? 1 : 0) != Constants.ReadConstant(235388))
                 {
                     return;
                 }
 
-                string _strValue = InstanceHolder01.owr(amountPaidBox);
+                string _strValue = amountPaidBox.Text;
                 // Same two-pass formatting as the amount-due field; only this handler recalculates
                 // the change afterwards.
                 char[] separators = new char[Constants.ReadConstant(235412)];
                 separators[Constants.ReadConstant(235416)] = (char)Constants.ReadConstant(235420);
-                double result = SablePin.oki(JuniperCore.oqm(_strValue, separators));
+                double result = Convert.ToDouble(_strValue.Trim(separators));
                 _khachtratk = Constants.ReadConstant(235424) != 0;
-                TundraCache.kft(amountPaidBox, DeltaPin.oec(ref result, ResourceStrings.ReadString(2727)));
+                amountPaidBox.Text = result.ToString(ResourceStrings.ReadString(2727));
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(2742));
+                DialogResult dialogResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2742));
             }
             // The change is recalculated even when formatting was skipped or failed, because it
             // sits outside the try block.
