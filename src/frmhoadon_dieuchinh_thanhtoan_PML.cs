@@ -290,7 +290,7 @@ namespace PellaLio.Admin
 			this.solanin = Constants.ReadConstant(235448);
 			// The settings file path is built from two resolved parts. It is fixed once per form
 			// instance, so a change to the source after construction is not picked up.
-			this.SettingsFilePath = EmberHolder.kct(StaticHolder217.ojy(), ResourceStrings.ReadString(232404));
+			this.SettingsFilePath = Application.StartupPath + ResourceStrings.ReadString(232404);
 			this._khachphaitra = Constants.ReadConstant(235452) != 0;
 			this._fDaDoi = Constants.ReadConstant(235456) != 0;
 			this._ftygia = Constants.ReadConstant(235460) != 0;
@@ -317,7 +317,7 @@ namespace PellaLio.Admin
 			// left alone.
 			if ((byte)skipRelease == 0)
 			{
-				IrisKey.ReleaseComponents(this.components);
+				this.components.Dispose();
 			}
 			// The base form must always be disposed, whether or not the components were released,
 			// so this call stays outside the branch.
