@@ -120,7 +120,7 @@ namespace PellaLio.Admin
             txtmadatban.Border.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(195648);
             txtmadatban.Location = new Point(Constants.ReadConstant(195652), Constants.ReadConstant(195656));
             txtmadatban.Name = ResourceStrings.ReadString(26405);
-            FjordBeacon.krt(txtmadatban, Constants.ReadConstant(195660) != 0);
+            txtmadatban.ReadOnly = Constants.ReadConstant(195660) != 0;
             txtmadatban.Size = new Size(Constants.ReadConstant(195664), Constants.ReadConstant(195668));
             txtmadatban.TabIndex = Constants.ReadConstant(195672);
             // 
@@ -155,7 +155,7 @@ namespace PellaLio.Admin
             txtTimKiem.Dock = (DockStyle)Constants.ReadConstant(195748);
             txtTimKiem.Location = new Point(Constants.ReadConstant(195752), Constants.ReadConstant(195756));
             txtTimKiem.Name = ResourceStrings.ReadString(30607);
-            FjordBeacon.krt(txtTimKiem, Constants.ReadConstant(195760) != 0);
+            txtTimKiem.ReadOnly = Constants.ReadConstant(195760) != 0;
             txtTimKiem.Size = new Size(Constants.ReadConstant(195764), Constants.ReadConstant(195768));
             txtTimKiem.TabIndex = Constants.ReadConstant(195772);
             txtTimKiem.Visible = Constants.ReadConstant(195776) != 0;
@@ -286,7 +286,7 @@ namespace PellaLio.Admin
             txtThongTin1.Border.CornerType = (DevComponents.DotNetBar.eCornerType)Constants.ReadConstant(196120);
             txtThongTin1.Location = new Point(Constants.ReadConstant(196124), Constants.ReadConstant(196128));
             txtThongTin1.Name = ResourceStrings.ReadString(4422);
-            FjordBeacon.krt(txtThongTin1, Constants.ReadConstant(196132) != 0);
+            txtThongTin1.ReadOnly = Constants.ReadConstant(196132) != 0;
             txtThongTin1.Size = new Size(Constants.ReadConstant(196136), Constants.ReadConstant(196140));
             txtThongTin1.TabIndex = Constants.ReadConstant(196144);
             // 
@@ -359,9 +359,9 @@ namespace PellaLio.Admin
             Controls.Add(btnInLai);
             Controls.Add(txtmadatban);
             FormBorderStyle = (FormBorderStyle)Constants.ReadConstant(196332);
-            IrisAnchor.kqd(this, Constants.ReadConstant(196336) != 0);
-            NovaToken.kjd(this, Constants.ReadConstant(196340) != 0);
-            StaticHolder378.ozv(this, Constants.ReadConstant(196344) != 0);
+            this.KeyPreview = Constants.ReadConstant(196336) != 0;
+            this.MaximizeBox = Constants.ReadConstant(196340) != 0;
+            this.MinimizeBox = Constants.ReadConstant(196344) != 0;
             Name = ResourceStrings.ReadString(207463);
             StartPosition = (FormStartPosition)Constants.ReadConstant(196348);
             Text = ResourceStrings.ReadString(87130);
@@ -391,7 +391,7 @@ namespace PellaLio.Admin
                 // Single quotes are doubled before the code is spliced into the query text, so a
                 // quote in the code cannot end the SQL literal early.
                 strSQLIDTN = string.Concat(ResourceStrings.ReadString(62082), EscapeSql(Convert.ToString(txtThongTin1.Text.Trim())), ResourceStrings.ReadString(2662));
-                dtbKiemTraMa = JuniperLedger.kzp(ketNoi, strSQLIDTN);
+                dtbKiemTraMa = ketNoi.GetDataTable(strSQLIDTN);
                 if (!(dtbKiemTraMa.Rows.Count > Constants.ReadConstant(196368)))
                 {
                     returnString = returnString + ResourceStrings.ReadString(62187);
@@ -495,20 +495,20 @@ namespace PellaLio.Admin
         private void KhoiTaoCamBien()
         {
             Itworks.Idworks.IslWrapper.DeviceInfo[] devices = null;
-            ketNoiSql = FjordHolder.kcv(ketNoi);
-            VioletKey.nyo();
+            ketNoiSql = ketNoi.KetNoi();
+            Itworks.Idworks.IslWrapper.IdiGetDevices();
 
             try
             {
                 // Devices are listed only when the library call returns the expected status and
                 // reports at least one sensor; otherwise the combo stays as it was.
-                if (Constants.ReadConstant(196388) == (int)EmberBox.leu())
+                if (Constants.ReadConstant(196388) == (int)Itworks.Idworks.IslWrapper.IslInit())
                 {
                     int deviceCount = Constants.ReadConstant(196396);
-                    NovaCell.ldp(ref deviceCount);
+                    Itworks.Idworks.IslWrapper.IslGetDeviceCount(ref deviceCount);
                     if (deviceCount > Constants.ReadConstant(196400))
                     {
-                        if (Constants.ReadConstant(196408) == (int)XenonProbe.lcn(ref devices, deviceCount))
+                        if (Constants.ReadConstant(196408) == (int)Itworks.Idworks.IslWrapper.IdiGetDeviceInfo(ref devices, deviceCount))
                         {
                             cmbCamBien.Items.Clear();
                             for (int i = Constants.ReadConstant(196416); i < deviceCount; i += Constants.ReadConstant(196420))
@@ -528,11 +528,11 @@ namespace PellaLio.Admin
             {
                 // Runs whether or not enumeration threw, so the matching release call always
                 // follows the start call.
-                PineMarker.kyf();
+                Itworks.Idworks.IslWrapper.IslDone();
             }
 
-            BravoMarker.kwz();
-            LumenVault.kvx();
+            Itworks.Idworks.FpeWrapper.IdeGetVersion();
+            Itworks.Idworks.FpeWrapper.IdeDone();
         }
 
         /// <summary>
@@ -556,9 +556,9 @@ namespace PellaLio.Admin
             // the sensor with no templates.
             foreach (System.Data.DataRow row in dtbnhanvien.Tables[Constants.ReadConstant(196428)].Rows)
             {
-                Itworks.Idworks.FingerprintInfo fpinfo = EmberCache.kep();
+                Itworks.Idworks.FingerprintInfo fpinfo = new Itworks.Idworks.FingerprintInfo();
                 GanVanTay(row, fpinfo);
-                OnyxHolder.kdn(sensorHandle, fpinfo);
+                Itworks.Idworks.IdiWrapper.IdiAddFingerprint(sensorHandle, fpinfo);
             }
         }
 
@@ -571,7 +571,7 @@ namespace PellaLio.Admin
             // calls reuse the open one.
             if (Constants.ReadConstant(196432) == (int)sensorHandle)
             {
-                result_code = AlphaAnchor.kpn(ref sensorHandle);
+                result_code = Itworks.Idworks.IdiWrapper.IdiCreate(ref sensorHandle);
             }
 
             // If no handle was obtained, configuration, event wiring and opening are all skipped
@@ -582,7 +582,7 @@ namespace PellaLio.Admin
                 System.Data.DataTable strSQL;
                 string strSQLChar;
                 strSQLChar = string.Concat(ResourceStrings.ReadString(29812), EscapeSql(cmbCamBien.Text), ResourceStrings.ReadString(2662));
-                strSQL = JuniperLedger.kzp(ketNoi, strSQLChar);
+                strSQL = ketNoi.GetDataTable(strSQLChar);
                 // Sensor parameters are read only when a row exists for this sensor ID; otherwise
                 // the previous values, or null, are passed on.
                 if (strSQL.Rows.Count > Constants.ReadConstant(196444))
@@ -591,8 +591,7 @@ namespace PellaLio.Admin
                     sensorThamSo2 = Convert.ToString(strSQL.Rows[Constants.ReadConstant(196460)][Constants.ReadConstant(196464)]);
                 }
 
-                result_code = KestrelLens.kol(sensorHandle, (Itworks.Idworks.SensorTypes)Constants.ReadConstant(196468),
-                    cmbCamBien.Text, sensorThamSo1, sensorThamSo2);
+                result_code = Itworks.Idworks.IdiWrapper.IdiSetSensorInfo(sensorHandle, (Itworks.Idworks.SensorTypes)Constants.ReadConstant(196468), cmbCamBien.Text, sensorThamSo1, sensorThamSo2);
                 if (Constants.ReadConstant(196472) != (int)result_code)
                 {
                     MessageBox.Show(ResourceStrings.ReadString(29992));
@@ -601,9 +600,9 @@ namespace PellaLio.Admin
                 {
                     // Handlers are attached only after the sensor opened successfully, so no
                     // events arrive for a failed open.
-                    UmberPort.knj(new Itworks.Idworks.IdiWrapper.IdentReceiveDataEventHandler(Sensor_IdentReceiveData));
-                    GalePort.kmh(new Itworks.Idworks.IdiWrapper.ImageCaptureEventHandler(Sensor_ImageCapture));
-                    result_code = InstanceHolder26.pdr(sensorHandle, cmbCamBien.Text);
+                    Itworks.Idworks.IdiWrapper.IdiAddIdentEventCallback(new Itworks.Idworks.IdiWrapper.IdentReceiveDataEventHandler(Sensor_IdentReceiveData));
+                    Itworks.Idworks.IdiWrapper.IdiAddImageCaptureEventCallback(new Itworks.Idworks.IdiWrapper.ImageCaptureEventHandler(Sensor_ImageCapture));
+                    result_code = Itworks.Idworks.IdiWrapper.IdiOpenCom(sensorHandle, cmbCamBien.Text);
                 }
             }
         }
@@ -613,9 +612,9 @@ namespace PellaLio.Admin
         /// </summary>
         private void CauHinhCamBien()
         {
-            SableBeacon.kst(sensorHandle);
-            EmberBeacon.krr(sensorHandle, cmbCamBien.Text);
-            OnyxBeacon.kqp(sensorHandle, (Itworks.Idworks.SensorTypes)Constants.ReadConstant(196476), cmbCamBien.Text);
+            Itworks.Idworks.IdiWrapper.IdiClearData(sensorHandle);
+            Itworks.Idworks.IdiWrapper.IdiSetComPort(sensorHandle, cmbCamBien.Text);
+            Itworks.Idworks.IdiWrapper.IdiSetSensorType(sensorHandle, (Itworks.Idworks.SensorTypes)Constants.ReadConstant(196476), cmbCamBien.Text);
         }
 
         /// <summary>
@@ -727,7 +726,7 @@ namespace PellaLio.Admin
             strSQL = strSQL + ResourceStrings.ReadString(23145);
             strSQL = string.Concat(strSQL, ResourceStrings.ReadString(23389), EscapeSql(maHoaDon), ResourceStrings.ReadString(2662));
 
-            dtbnhanvien = JuniperLedger.kzp(ketNoi, strSQL);
+            dtbnhanvien = ketNoi.GetDataTable(strSQL);
 
             System.Data.DataTable dtbKichThuoc;
             string strSQL1;
@@ -737,7 +736,7 @@ namespace PellaLio.Admin
             strSQL1 = strSQL1 + ResourceStrings.ReadString(23145);
             strSQL1 = string.Concat(strSQL1, ResourceStrings.ReadString(23389), EscapeSql(maHoaDon), ResourceStrings.ReadString(2662));
 
-            dtbKichThuoc = JuniperLedger.kzp(ketNoi, strSQL1);
+            dtbKichThuoc = ketNoi.GetDataTable(strSQL1);
 
             // Size data is merged into the invoice table so the report gets both through one data
             // source.
@@ -810,8 +809,8 @@ namespace PellaLio.Admin
                     strSQL = strSQL + ResourceStrings.ReadString(30195);
                     strSQL = string.Concat(strSQL, ResourceStrings.ReadString(30371), EscapeSql(txtTimKiem.Text), ResourceStrings.ReadString(2662));
                     // The same query is run twice and only the second result is kept.
-                    dtbnhanvien = JuniperLedger.kzp(ketNoi, strSQL);
-                    dtbnhanvien = JuniperLedger.kzp(ketNoi, strSQL);
+                    dtbnhanvien = ketNoi.GetDataTable(strSQL);
+                    dtbnhanvien = ketNoi.GetDataTable(strSQL);
                     if (dtbnhanvien.Rows.Count > Constants.ReadConstant(196560))
                     {
                         txtThongTin1.Text = Convert.ToString(dtbnhanvien.Rows[Constants.ReadConstant(196568)][Constants.ReadConstant(196572)]);
