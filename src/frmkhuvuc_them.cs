@@ -40,8 +40,8 @@ namespace PellaLio.Admin
 		}
 		public string makv_new()
 		{
-			string text = EmberProbe.QueryMaxCode(connectionSettings, ResourceStrings.ReadString(77996), ResourceStrings.ReadString(2960));
-			string result = OnyxLedger.NextCode(connectionSettings, text, ResourceStrings.ReadString(78009));
+			string text = clsDataBase.Lay_Bien_Cau_Hinh(connectionSettings, ResourceStrings.ReadString(77996), ResourceStrings.ReadString(2960));
+			string result = clsDataBase.Sinhmadautudong(connectionSettings, text, ResourceStrings.ReadString(78009));
 			return result;
 		}
 		private static string SqlText(string value)
@@ -50,17 +50,17 @@ namespace PellaLio.Admin
 		}
 		private void ClearInputs()
 		{
-			TundraCache.SetText(txtName, "");
+			txtName.Text = "";
 		}
 		private string ValidateInput()
 		{
 			string text = "";
-			bool check = (WillowBeacon.AreEqual(InstanceHolder01.GetText(txtName), "") ? 1 : 0) == Constants.ReadConstant(57872);
+			bool check = (txtName.Text == "" ? 1 : 0) == Constants.ReadConstant(57872);
 			if (!check)
 			{
-				text = EmberHolder.Concat(text, ResourceStrings.ReadString(78014));
+				text = text + ResourceStrings.ReadString(78014);
 			}
-			check = (IrisBeacon.Length(text) > Constants.ReadConstant(57876) ? 1 : 0) == Constants.ReadConstant(57880);
+			check = (text.Length > Constants.ReadConstant(57876) ? 1 : 0) == Constants.ReadConstant(57880);
 			if (!check)
 			{
 				return text;
@@ -69,144 +69,144 @@ namespace PellaLio.Admin
 		}
 		private void frmkhuvuc_them_Load(object sender, EventArgs e)
 		{
-			TundraCache.SetText(txtCode, StaticHolder145.NewAreaCode(this));
+			txtCode.Text = this.makv_new();
 		}
 		private void tmrClock_Tick(object sender, EventArgs e)
 		{
 			LabelX labelX = lblClock;
-			DateTime dateTime = TundraAnchor.Now();
-			TundraCache.SetText(labelX, FjordAnchor.Format(ref dateTime, ResourceStrings.ReadString(3598)));
+			DateTime dateTime = DateTime.Now;
+			labelX.Text = dateTime.ToString(ResourceStrings.ReadString(3598));
 		}
 		private void InsertArea()
 		{
-			cnInsert = FjordHolder.GetConnection(connectionSettings);
+			cnInsert = connectionSettings.KetNoi();
 			SqlTransaction sqlTransaction = null;
 			try
 			{
-				MapleKey.Open(cnInsert);
-				sqlTransaction = TundraCell.BeginTransaction(cnInsert);
+				cnInsert.Open();
+				sqlTransaction = cnInsert.BeginTransaction();
 				string cmd = ResourceStrings.ReadString(78085);
-				cmd = JuniperBeacon.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(InstanceHolder01.GetText(txtCode)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtName)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtNote)), ResourceStrings.ReadString(11466) });
-				cmdInsert = OnyxProbe.CreateCommand(cmd, cnInsert, sqlTransaction);
-				AlphaProbe.ExecuteNonQuery(cmdInsert);
-				KestrelLedger.Commit(sqlTransaction);
-				TundraCache.SetText(lblStatus, ResourceStrings.ReadString(14450));
+				cmd = string.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(txtCode.Text), ResourceStrings.ReadString(14401), SqlText(txtName.Text), ResourceStrings.ReadString(14401), SqlText(txtNote.Text), ResourceStrings.ReadString(11466) });
+				cmdInsert = new SqlCommand(cmd, cnInsert, sqlTransaction);
+				cmdInsert.ExecuteNonQuery();
+				sqlTransaction.Commit();
+				lblStatus.Text = ResourceStrings.ReadString(14450);
 				ClearInputs();
-				TundraCache.SetText(txtCode, StaticHolder145.NewAreaCode(this));
+				txtCode.Text = this.makv_new();
 			}
 			catch (Exception ex)
 			{
-				MapleSlot.ShowError(CedarToken.Describe(ex), ResourceStrings.ReadString(3203));
+				MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
 				if (sqlTransaction?.Connection != null)
-					GaleMarker.Rollback(sqlTransaction);
+					sqlTransaction.Rollback();
 			}
 			finally
 			{
-				if (!((((int)QuartzVault.GetState(cnInsert) == Constants.ReadConstant(57920)) ? 1 : 0) == Constants.ReadConstant(57924)))
+				if (!((((int)cnInsert.State == Constants.ReadConstant(57920)) ? 1 : 0) == Constants.ReadConstant(57924)))
 				{
-					CedarVault.Close(cnInsert);
-					MapleRelay.Dispose(cmdInsert);
+					cnInsert.Close();
+					cmdInsert.Dispose();
 				}
 			}
 		}
 		private void InsertAreaSecondary()
 		{
-			cnInsertSecondary = TundraHolder.GetConnection(connectionSettings);
+			cnInsertSecondary = ConnectionSettings.ConnectServer(connectionSettings);
 			SqlTransaction sqlTransaction = null;
 			try
 			{
-				MapleKey.Open(cnInsertSecondary);
-				sqlTransaction = TundraCell.BeginTransaction(cnInsertSecondary);
+				cnInsertSecondary.Open();
+				sqlTransaction = cnInsertSecondary.BeginTransaction();
 				string cmd = ResourceStrings.ReadString(78085);
-				cmd = JuniperBeacon.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(InstanceHolder01.GetText(txtCode)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtName)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtNote)), ResourceStrings.ReadString(11466) });
-				cmdInsertSecondary = OnyxProbe.CreateCommand(cmd, cnInsertSecondary, sqlTransaction);
-				AlphaProbe.ExecuteNonQuery(cmdInsertSecondary);
-				KestrelLedger.Commit(sqlTransaction);
+				cmd = string.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(txtCode.Text), ResourceStrings.ReadString(14401), SqlText(txtName.Text), ResourceStrings.ReadString(14401), SqlText(txtNote.Text), ResourceStrings.ReadString(11466) });
+				cmdInsertSecondary = new SqlCommand(cmd, cnInsertSecondary, sqlTransaction);
+				cmdInsertSecondary.ExecuteNonQuery();
+				sqlTransaction.Commit();
 			}
 			catch (Exception ex)
 			{
-				MapleSlot.ShowError(CedarToken.Describe(ex), ResourceStrings.ReadString(3254));
+				MessageBox.Show(ex.Message, ResourceStrings.ReadString(3254));
 				if (sqlTransaction != null)
-					GaleMarker.Rollback(sqlTransaction);
+					sqlTransaction.Rollback();
 			}
 			finally
 			{
-				if (!((((int)QuartzVault.GetState(cnInsertSecondary) == Constants.ReadConstant(57964)) ? 1 : 0) == Constants.ReadConstant(57968)))
+				if (!((((int)cnInsertSecondary.State == Constants.ReadConstant(57964)) ? 1 : 0) == Constants.ReadConstant(57968)))
 				{
-					CedarVault.Close(cnInsertSecondary);
-					MapleRelay.Dispose(cmdInsertSecondary);
+					cnInsertSecondary.Close();
+					cmdInsertSecondary.Dispose();
 				}
 			}
 		}
 		private void SaveArea()
 		{
-			cnSave = FjordHolder.GetConnection(connectionSettings);
+			cnSave = connectionSettings.KetNoi();
 			SqlTransaction sqlTransaction = null;
 			try
 			{
-				MapleKey.Open(cnSave);
-				sqlTransaction = TundraCell.BeginTransaction(cnSave);
+				cnSave.Open();
+				sqlTransaction = cnSave.BeginTransaction();
 				string cmd = ResourceStrings.ReadString(78085);
-				cmd = JuniperBeacon.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(InstanceHolder01.GetText(txtCode)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtName)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtNote)), ResourceStrings.ReadString(11466) });
-				cmdSave = OnyxProbe.CreateCommand(cmd, cnSave, sqlTransaction);
-				AlphaProbe.ExecuteNonQuery(cmdSave);
-				KestrelLedger.Commit(sqlTransaction);
-				UmberMarker.CloseForm(this);
+				cmd = string.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(txtCode.Text), ResourceStrings.ReadString(14401), SqlText(txtName.Text), ResourceStrings.ReadString(14401), SqlText(txtNote.Text), ResourceStrings.ReadString(11466) });
+				cmdSave = new SqlCommand(cmd, cnSave, sqlTransaction);
+				cmdSave.ExecuteNonQuery();
+				sqlTransaction.Commit();
+				this.Close();
 			}
 			catch (Exception ex)
 			{
-				MapleSlot.ShowError(CedarToken.Describe(ex), ResourceStrings.ReadString(3203));
+				MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
 				if (sqlTransaction != null)
-					GaleMarker.Rollback(sqlTransaction);
+					sqlTransaction.Rollback();
 			}
 			finally
 			{
-				if (!((((int)QuartzVault.GetState(cnSave) == Constants.ReadConstant(58008)) ? 1 : 0) == Constants.ReadConstant(58012)))
+				if (!((((int)cnSave.State == Constants.ReadConstant(58008)) ? 1 : 0) == Constants.ReadConstant(58012)))
 				{
-					CedarVault.Close(cnSave);
-					MapleRelay.Dispose(cmdSave);
+					cnSave.Close();
+					cmdSave.Dispose();
 				}
 			}
 		}
 		private void SaveAreaSecondary()
 		{
-			cnSaveSecondary = TundraHolder.GetConnection(connectionSettings);
+			cnSaveSecondary = ConnectionSettings.ConnectServer(connectionSettings);
 			SqlTransaction sqlTransaction = null;
 			try
 			{
-				MapleKey.Open(cnSaveSecondary);
-				sqlTransaction = TundraCell.BeginTransaction(cnSaveSecondary);
+				cnSaveSecondary.Open();
+				sqlTransaction = cnSaveSecondary.BeginTransaction();
 				string cmd = ResourceStrings.ReadString(78085);
-				cmd = JuniperBeacon.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(InstanceHolder01.GetText(txtCode)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtName)), ResourceStrings.ReadString(14401), SqlText(InstanceHolder01.GetText(txtNote)), ResourceStrings.ReadString(11466) });
-				cmdSaveSecondary = OnyxProbe.CreateCommand(cmd, cnSaveSecondary, sqlTransaction);
-				AlphaProbe.ExecuteNonQuery(cmdSaveSecondary);
-				KestrelLedger.Commit(sqlTransaction);
+				cmd = string.Concat(new string[] { cmd, ResourceStrings.ReadString(14380), SqlText(txtCode.Text), ResourceStrings.ReadString(14401), SqlText(txtName.Text), ResourceStrings.ReadString(14401), SqlText(txtNote.Text), ResourceStrings.ReadString(11466) });
+				cmdSaveSecondary = new SqlCommand(cmd, cnSaveSecondary, sqlTransaction);
+				cmdSaveSecondary.ExecuteNonQuery();
+				sqlTransaction.Commit();
 			}
 			catch (Exception ex)
 			{
-				MapleSlot.ShowError(CedarToken.Describe(ex), ResourceStrings.ReadString(3254));
+				MessageBox.Show(ex.Message, ResourceStrings.ReadString(3254));
 				if (sqlTransaction != null)
-					GaleMarker.Rollback(sqlTransaction);
+					sqlTransaction.Rollback();
 			}
 			finally
 			{
-				if (!((((int)QuartzVault.GetState(cnSaveSecondary) == Constants.ReadConstant(58052)) ? 1 : 0) == Constants.ReadConstant(58056)))
+				if (!((((int)cnSaveSecondary.State == Constants.ReadConstant(58052)) ? 1 : 0) == Constants.ReadConstant(58056)))
 				{
-					CedarVault.Close(cnSaveSecondary);
-					MapleRelay.Dispose(cmdSaveSecondary);
+					cnSaveSecondary.Close();
+					cmdSaveSecondary.Dispose();
 				}
 			}
 		}
 		private void btnSaveNew_Click(object sender, EventArgs e)
 		{
 			string text = ValidateInput();
-			bool check = (DeltaToken.AreEqual(text, ResourceStrings.ReadString(3041)) ? 1 : 0) == Constants.ReadConstant(58060);
+			bool check = (text == ResourceStrings.ReadString(3041) ? 1 : 0) == Constants.ReadConstant(58060);
 			if (!check)
 			{
-				DialogResult dialogResult = NovaSlot.Show(EmberHolder.Concat(ResourceStrings.ReadString(3305), text), ResourceStrings.ReadString(3346), (MessageBoxButtons)Constants.ReadConstant(58064), (MessageBoxIcon)Constants.ReadConstant(58068));
+				DialogResult dialogResult = MessageBox.Show(ResourceStrings.ReadString(3305) + text, ResourceStrings.ReadString(3346), (MessageBoxButtons)Constants.ReadConstant(58064), (MessageBoxIcon)Constants.ReadConstant(58068));
 				return;
 			}
-			check = !XenonCache.ReadFlag(connectionSettings) ? Constants.ReadConstant(58076) != 0 : (JuniperCache.ReadFlag(connectionSettings) ? 1 : 0) == Constants.ReadConstant(58072);
+			check = !connectionSettings.OnlineServerEnabled ? Constants.ReadConstant(58076) != 0 : (connectionSettings.OnlineServerAvailable ? 1 : 0) == Constants.ReadConstant(58072);
 			if (!check)
 			{
 				InsertAreaSecondary();
@@ -220,13 +220,13 @@ namespace PellaLio.Admin
 		private void btnSave_Click(object sender, EventArgs e)
 		{
 			string text = ValidateInput();
-			bool check = (DeltaToken.AreEqual(text, ResourceStrings.ReadString(3041)) ? 1 : 0) == Constants.ReadConstant(58080);
+			bool check = (text == ResourceStrings.ReadString(3041) ? 1 : 0) == Constants.ReadConstant(58080);
 			if (!check)
 			{
-				DialogResult dialogResult = NovaSlot.Show(EmberHolder.Concat(ResourceStrings.ReadString(3305), text), ResourceStrings.ReadString(3346), (MessageBoxButtons)Constants.ReadConstant(58084), (MessageBoxIcon)Constants.ReadConstant(58088));
+				DialogResult dialogResult = MessageBox.Show(ResourceStrings.ReadString(3305) + text, ResourceStrings.ReadString(3346), (MessageBoxButtons)Constants.ReadConstant(58084), (MessageBoxIcon)Constants.ReadConstant(58088));
 				return;
 			}
-			check = !XenonCache.ReadFlag(connectionSettings) ? Constants.ReadConstant(58096) != 0 : (JuniperCache.ReadFlag(connectionSettings) ? 1 : 0) == Constants.ReadConstant(58092);
+			check = !connectionSettings.OnlineServerEnabled ? Constants.ReadConstant(58096) != 0 : (connectionSettings.OnlineServerAvailable ? 1 : 0) == Constants.ReadConstant(58092);
 			if (!check)
 			{
 				SaveAreaSecondary();
@@ -241,146 +241,146 @@ namespace PellaLio.Admin
 		{
 			if ((!disposing ? Constants.ReadConstant(58100) : (components == null ? 1 : 0)) == 0)
 			{
-				IrisKey.ReleaseComponents(components);
+				components.Dispose();
 			}
-			PineCell.BaseDispose(this, disposing);
+			base.Dispose(disposing);
 		}
 		private void InitializeComponent()
 		{
-			components = PineLens.CreateContainer();
-			groupPanel = DeltaAnchor.CreateGroupPanel();
-			lblClock = JuniperPort.CreateLabel();
-			lblStatus = JuniperPort.CreateLabel();
-			tmrClock = BravoLens.CreateTimer(components);
-			btnSave = VioletBeacon.CreateButton();
-			btnSaveNew = VioletBeacon.CreateButton();
-			lblCode = JuniperPort.CreateLabel();
-			lblName = JuniperPort.CreateLabel();
-			lblNote = JuniperPort.CreateLabel();
-			txtNote = XenonPort.CreateTextBox();
-			txtName = XenonPort.CreateTextBox();
-			txtCode = XenonPort.CreateTextBox();
-			InstanceHolder15.SuspendPanelLayout(groupPanel);
-			InstanceHolder15.SuspendFormLayout(this);
-			InstanceHolder14.SetCanvasColor(groupPanel, SableGate.GetColor());
-			WillowCore.SetColorSchemeStyle(groupPanel, (eDotNetBarStyle)Constants.ReadConstant(58104));
-			AlphaPin.Add(PinePin.GetPanelControls(groupPanel), lblClock);
-			AlphaPin.Add(PinePin.GetPanelControls(groupPanel), lblStatus);
-			HarborCore.SetDock(groupPanel, (DockStyle)Constants.ReadConstant(58108));
-			RavenGate.SetLocation(groupPanel, new Point(Constants.ReadConstant(58112), Constants.ReadConstant(58116)));
-			XenonSlot.SetName(groupPanel, ResourceStrings.ReadString(142));
-			InstanceHolder13.SetSize(groupPanel, new Size(Constants.ReadConstant(58120), Constants.ReadConstant(58124)));
-			QuartzPin.SetBackColor2SchemePart(HarborLedger.GetStyle(groupPanel), (eColorSchemePart)Constants.ReadConstant(58128));
-			BravoPin.SetBackColorGradientAngle(HarborLedger.GetStyle(groupPanel), Constants.ReadConstant(58132));
-			EmberGate.SetBackColorSchemePart(HarborLedger.GetStyle(groupPanel), (eColorSchemePart)Constants.ReadConstant(58136));
-			OnyxToken.SetBorderBottom(HarborLedger.GetStyle(groupPanel), (eStyleBorderType)Constants.ReadConstant(58140));
-			AlphaToken.SetBorderBottomWidth(HarborLedger.GetStyle(groupPanel), Constants.ReadConstant(58144));
-			KestrelSlot.SetBorderColorSchemePart(HarborLedger.GetStyle(groupPanel), (eColorSchemePart)Constants.ReadConstant(58148));
-			UmberCache.SetBorderLeft(HarborLedger.GetStyle(groupPanel), (eStyleBorderType)Constants.ReadConstant(58152));
-			GaleCache.SetBorderLeftWidth(HarborLedger.GetStyle(groupPanel), Constants.ReadConstant(58156));
-			QuartzHolder.SetBorderRight(HarborLedger.GetStyle(groupPanel), (eStyleBorderType)Constants.ReadConstant(58160));
-			CedarHolder.SetBorderRightWidth(HarborLedger.GetStyle(groupPanel), Constants.ReadConstant(58164));
-			JuniperKey.SetBorderTop(HarborLedger.GetStyle(groupPanel), (eStyleBorderType)Constants.ReadConstant(58168));
-			QuartzCell.SetBorderTopWidth(HarborLedger.GetStyle(groupPanel), Constants.ReadConstant(58172));
-			BravoCell.SetCornerDiameter(HarborLedger.GetStyle(groupPanel), Constants.ReadConstant(58176));
-			HarborPort.SetCornerType(HarborLedger.GetStyle(groupPanel), (eCornerType)Constants.ReadConstant(58180));
-			LumenProbe.SetTextAlignment(HarborLedger.GetStyle(groupPanel), (eStyleTextAlignment)Constants.ReadConstant(58184));
-			VioletLedger.SetTextColorSchemePart(HarborLedger.GetStyle(groupPanel), (eColorSchemePart)Constants.ReadConstant(58188));
-			RavenMarker.SetTextLineAlignment(HarborLedger.GetStyle(groupPanel), (eStyleTextAlignment)Constants.ReadConstant(58192));
-			HarborPort.SetCornerType(DeltaMarker.GetStyleMouseDown(groupPanel), (eCornerType)Constants.ReadConstant(58196));
-			HarborPort.SetCornerType(NovaVault.GetStyleMouseOver(groupPanel), (eCornerType)Constants.ReadConstant(58200));
-			VioletCore.SetTabIndex(groupPanel, Constants.ReadConstant(58204));
-			LumenLens.SetBackColor(lblClock, BravoAnchor.GetColor());
-			HarborPort.SetCornerType(VioletPort.GetBackgroundStyle(lblClock), (eCornerType)Constants.ReadConstant(58208));
-			HarborCore.SetDock(lblClock, (DockStyle)Constants.ReadConstant(58212));
-			RavenPin.SetFont(lblClock, XenonCore.GetFont());
-			RavenGate.SetLocation(lblClock, new Point(Constants.ReadConstant(58216), Constants.ReadConstant(58220)));
-			XenonSlot.SetName(lblClock, ResourceStrings.ReadString(24));
-			InstanceHolder13.SetSize(lblClock, new Size(Constants.ReadConstant(58224), Constants.ReadConstant(58228)));
-			VioletCore.SetTabIndex(lblClock, Constants.ReadConstant(58232));
-			LumenLens.SetBackColor(lblStatus, BravoAnchor.GetColor());
-			HarborPort.SetCornerType(VioletPort.GetBackgroundStyle(lblStatus), (eCornerType)Constants.ReadConstant(58236));
-			HarborCore.SetDock(lblStatus, (DockStyle)Constants.ReadConstant(58240));
-			RavenPin.SetFont(lblStatus, IrisCore.GetFont());
-			RavenGate.SetLocation(lblStatus, new Point(Constants.ReadConstant(58244), Constants.ReadConstant(58248)));
-			XenonSlot.SetName(lblStatus, ResourceStrings.ReadString(51));
-			InstanceHolder13.SetSize(lblStatus, new Size(Constants.ReadConstant(58252), Constants.ReadConstant(58256)));
-			VioletCore.SetTabIndex(lblStatus, Constants.ReadConstant(58260));
-			VioletGate.SetEnabled(tmrClock, Constants.ReadConstant(58264) != 0);
-			XenonBeacon.AddTick(tmrClock, new EventHandler(tmrClock_Tick));
-			FjordGate.SetAccessibleRole(btnSave, (AccessibleRole)Constants.ReadConstant(58268));
-			PineToken.SetColorTable(btnSave, (eButtonColor)Constants.ReadConstant(58272));
-			RavenGate.SetLocation(btnSave, new Point(Constants.ReadConstant(58276), Constants.ReadConstant(58280)));
-			XenonSlot.SetName(btnSave, ResourceStrings.ReadString(13491));
-			InstanceHolder13.SetSize(btnSave, new Size(Constants.ReadConstant(58284), Constants.ReadConstant(58288)));
-			IrisPort.SetStyle(btnSave, (eDotNetBarStyle)Constants.ReadConstant(58292));
-			VioletCore.SetTabIndex(btnSave, Constants.ReadConstant(58296));
-			TundraCache.SetText(btnSave, ResourceStrings.ReadString(14958));
-			BravoToken.AddClick(btnSave, new EventHandler(btnSave_Click));
-			FjordGate.SetAccessibleRole(btnSaveNew, (AccessibleRole)Constants.ReadConstant(58300));
-			PineToken.SetColorTable(btnSaveNew, (eButtonColor)Constants.ReadConstant(58304));
-			RavenGate.SetLocation(btnSaveNew, new Point(Constants.ReadConstant(58308), Constants.ReadConstant(58312)));
-			XenonSlot.SetName(btnSaveNew, ResourceStrings.ReadString(3406));
-			InstanceHolder13.SetSize(btnSaveNew, new Size(Constants.ReadConstant(58316), Constants.ReadConstant(58320)));
-			IrisPort.SetStyle(btnSaveNew, (eDotNetBarStyle)Constants.ReadConstant(58324));
-			VioletCore.SetTabIndex(btnSaveNew, Constants.ReadConstant(58328));
-			TundraCache.SetText(btnSaveNew, ResourceStrings.ReadString(28606));
-			BravoToken.AddClick(btnSaveNew, new EventHandler(btnSaveNew_Click));
-			HarborPort.SetCornerType(VioletPort.GetBackgroundStyle(lblCode), (eCornerType)Constants.ReadConstant(58332));
-			RavenGate.SetLocation(lblCode, new Point(Constants.ReadConstant(58336), Constants.ReadConstant(58340)));
-			XenonSlot.SetName(lblCode, ResourceStrings.ReadString(863));
-			InstanceHolder13.SetSize(lblCode, new Size(Constants.ReadConstant(58344), Constants.ReadConstant(58348)));
-			VioletCore.SetTabIndex(lblCode, Constants.ReadConstant(58352));
-			TundraCache.SetText(lblCode, ResourceStrings.ReadString(3483));
-			HarborPort.SetCornerType(VioletPort.GetBackgroundStyle(lblName), (eCornerType)Constants.ReadConstant(58356));
-			RavenGate.SetLocation(lblName, new Point(Constants.ReadConstant(58360), Constants.ReadConstant(58364)));
-			XenonSlot.SetName(lblName, ResourceStrings.ReadString(436));
-			InstanceHolder13.SetSize(lblName, new Size(Constants.ReadConstant(58368), Constants.ReadConstant(58372)));
-			VioletCore.SetTabIndex(lblName, Constants.ReadConstant(58376));
-			TundraCache.SetText(lblName, ResourceStrings.ReadString(78160));
-			HarborPort.SetCornerType(VioletPort.GetBackgroundStyle(lblNote), (eCornerType)Constants.ReadConstant(58380));
-			RavenGate.SetLocation(lblNote, new Point(Constants.ReadConstant(58384), Constants.ReadConstant(58388)));
-			XenonSlot.SetName(lblNote, ResourceStrings.ReadString(165));
-			InstanceHolder13.SetSize(lblNote, new Size(Constants.ReadConstant(58392), Constants.ReadConstant(58396)));
-			VioletCore.SetTabIndex(lblNote, Constants.ReadConstant(58400));
-			TundraCache.SetText(lblNote, ResourceStrings.ReadString(78183));
-			JuniperRelay.SetClass(TundraBeacon.GetBorder(txtNote), ResourceStrings.ReadString(80));
-			HarborPort.SetCornerType(TundraBeacon.GetBorder(txtNote), (eCornerType)Constants.ReadConstant(58404));
-			RavenGate.SetLocation(txtNote, new Point(Constants.ReadConstant(58408), Constants.ReadConstant(58412)));
-			XenonSlot.SetName(txtNote, ResourceStrings.ReadString(3513));
-			InstanceHolder13.SetSize(txtNote, new Size(Constants.ReadConstant(58416), Constants.ReadConstant(58420)));
-			VioletCore.SetTabIndex(txtNote, Constants.ReadConstant(58424));
-			JuniperRelay.SetClass(TundraBeacon.GetBorder(txtName), ResourceStrings.ReadString(80));
-			HarborPort.SetCornerType(TundraBeacon.GetBorder(txtName), (eCornerType)Constants.ReadConstant(58428));
-			RavenGate.SetLocation(txtName, new Point(Constants.ReadConstant(58432), Constants.ReadConstant(58436)));
-			XenonSlot.SetName(txtName, ResourceStrings.ReadString(78204));
-			InstanceHolder13.SetSize(txtName, new Size(Constants.ReadConstant(58440), Constants.ReadConstant(58444)));
-			VioletCore.SetTabIndex(txtName, Constants.ReadConstant(58448));
-			JuniperRelay.SetClass(TundraBeacon.GetBorder(txtCode), ResourceStrings.ReadString(80));
-			HarborPort.SetCornerType(TundraBeacon.GetBorder(txtCode), (eCornerType)Constants.ReadConstant(58452));
-			RavenGate.SetLocation(txtCode, new Point(Constants.ReadConstant(58456), Constants.ReadConstant(58460)));
-			XenonSlot.SetName(txtCode, ResourceStrings.ReadString(78221));
-			FjordBeacon.SetReadOnly(txtCode, Constants.ReadConstant(58464) != 0);
-			InstanceHolder13.SetSize(txtCode, new Size(Constants.ReadConstant(58468), Constants.ReadConstant(58472)));
-			VioletCore.SetTabIndex(txtCode, Constants.ReadConstant(58476));
-			GaleCore.SetClientSize(this, new Size(Constants.ReadConstant(58480), Constants.ReadConstant(58484)));
-			AlphaPin.Add(PinePin.GetFormControls(this), groupPanel);
-			AlphaPin.Add(PinePin.GetFormControls(this), btnSave);
-			AlphaPin.Add(PinePin.GetFormControls(this), btnSaveNew);
-			AlphaPin.Add(PinePin.GetFormControls(this), lblCode);
-			AlphaPin.Add(PinePin.GetFormControls(this), lblName);
-			AlphaPin.Add(PinePin.GetFormControls(this), lblNote);
-			AlphaPin.Add(PinePin.GetFormControls(this), txtNote);
-			AlphaPin.Add(PinePin.GetFormControls(this), txtName);
-			AlphaPin.Add(PinePin.GetFormControls(this), txtCode);
-			DeltaGate.SetBorderStyle(this, (FormBorderStyle)Constants.ReadConstant(58488));
-			NovaToken.SetMaximizeBox(this, Constants.ReadConstant(58492) != 0);
-			XenonSlot.SetFormName(this, ResourceStrings.ReadString(78236));
-			JuniperSlot.SetStartPosition(this, (FormStartPosition)Constants.ReadConstant(58496));
-			TundraCache.SetText(this, ResourceStrings.ReadString(78263));
-			FjordCache.AddLoad(this, new EventHandler(frmkhuvuc_them_Load));
-			BravoHolder.ResumePanelLayout(groupPanel, Constants.ReadConstant(58500) != 0);
-			BravoHolder.ResumeFormLayout(this, Constants.ReadConstant(58504) != 0);
+			components = new System.ComponentModel.Container();
+			groupPanel = new GroupPanel();
+			lblClock = new LabelX();
+			lblStatus = new LabelX();
+			tmrClock = new Timer(components);
+			btnSave = new ButtonX();
+			btnSaveNew = new ButtonX();
+			lblCode = new LabelX();
+			lblName = new LabelX();
+			lblNote = new LabelX();
+			txtNote = new TextBoxX();
+			txtName = new TextBoxX();
+			txtCode = new TextBoxX();
+			groupPanel.SuspendLayout();
+			this.SuspendLayout();
+			groupPanel.CanvasColor = SystemColors.Control;
+			groupPanel.ColorSchemeStyle = (eDotNetBarStyle)Constants.ReadConstant(58104);
+			groupPanel.Controls.Add(lblClock);
+			groupPanel.Controls.Add(lblStatus);
+			groupPanel.Dock = (DockStyle)Constants.ReadConstant(58108);
+			groupPanel.Location = new Point(Constants.ReadConstant(58112), Constants.ReadConstant(58116));
+			groupPanel.Name = ResourceStrings.ReadString(142);
+			groupPanel.Size = new Size(Constants.ReadConstant(58120), Constants.ReadConstant(58124));
+			groupPanel.Style.BackColor2SchemePart = (eColorSchemePart)Constants.ReadConstant(58128);
+			groupPanel.Style.BackColorGradientAngle = Constants.ReadConstant(58132);
+			groupPanel.Style.BackColorSchemePart = (eColorSchemePart)Constants.ReadConstant(58136);
+			groupPanel.Style.BorderBottom = (eStyleBorderType)Constants.ReadConstant(58140);
+			groupPanel.Style.BorderBottomWidth = Constants.ReadConstant(58144);
+			groupPanel.Style.BorderColorSchemePart = (eColorSchemePart)Constants.ReadConstant(58148);
+			groupPanel.Style.BorderLeft = (eStyleBorderType)Constants.ReadConstant(58152);
+			groupPanel.Style.BorderLeftWidth = Constants.ReadConstant(58156);
+			groupPanel.Style.BorderRight = (eStyleBorderType)Constants.ReadConstant(58160);
+			groupPanel.Style.BorderRightWidth = Constants.ReadConstant(58164);
+			groupPanel.Style.BorderTop = (eStyleBorderType)Constants.ReadConstant(58168);
+			groupPanel.Style.BorderTopWidth = Constants.ReadConstant(58172);
+			groupPanel.Style.CornerDiameter = Constants.ReadConstant(58176);
+			groupPanel.Style.CornerType = (eCornerType)Constants.ReadConstant(58180);
+			groupPanel.Style.TextAlignment = (eStyleTextAlignment)Constants.ReadConstant(58184);
+			groupPanel.Style.TextColorSchemePart = (eColorSchemePart)Constants.ReadConstant(58188);
+			groupPanel.Style.TextLineAlignment = (eStyleTextAlignment)Constants.ReadConstant(58192);
+			groupPanel.StyleMouseDown.CornerType = (eCornerType)Constants.ReadConstant(58196);
+			groupPanel.StyleMouseOver.CornerType = (eCornerType)Constants.ReadConstant(58200);
+			groupPanel.TabIndex = Constants.ReadConstant(58204);
+			lblClock.BackColor = Color.Transparent;
+			lblClock.BackgroundStyle.CornerType = (eCornerType)Constants.ReadConstant(58208);
+			lblClock.Dock = (DockStyle)Constants.ReadConstant(58212);
+			lblClock.ForeColor = SystemColors.ControlText;
+			lblClock.Location = new Point(Constants.ReadConstant(58216), Constants.ReadConstant(58220));
+			lblClock.Name = ResourceStrings.ReadString(24);
+			lblClock.Size = new Size(Constants.ReadConstant(58224), Constants.ReadConstant(58228));
+			lblClock.TabIndex = Constants.ReadConstant(58232);
+			lblStatus.BackColor = Color.Transparent;
+			lblStatus.BackgroundStyle.CornerType = (eCornerType)Constants.ReadConstant(58236);
+			lblStatus.Dock = (DockStyle)Constants.ReadConstant(58240);
+			lblStatus.ForeColor = Color.Red;
+			lblStatus.Location = new Point(Constants.ReadConstant(58244), Constants.ReadConstant(58248));
+			lblStatus.Name = ResourceStrings.ReadString(51);
+			lblStatus.Size = new Size(Constants.ReadConstant(58252), Constants.ReadConstant(58256));
+			lblStatus.TabIndex = Constants.ReadConstant(58260);
+			tmrClock.Enabled = Constants.ReadConstant(58264) != 0;
+			tmrClock.Tick += new EventHandler(tmrClock_Tick);
+			btnSave.AccessibleRole = (AccessibleRole)Constants.ReadConstant(58268);
+			btnSave.ColorTable = (eButtonColor)Constants.ReadConstant(58272);
+			btnSave.Location = new Point(Constants.ReadConstant(58276), Constants.ReadConstant(58280));
+			btnSave.Name = ResourceStrings.ReadString(13491);
+			btnSave.Size = new Size(Constants.ReadConstant(58284), Constants.ReadConstant(58288));
+			btnSave.Style = (eDotNetBarStyle)Constants.ReadConstant(58292);
+			btnSave.TabIndex = Constants.ReadConstant(58296);
+			btnSave.Text = ResourceStrings.ReadString(14958);
+			btnSave.Click += new EventHandler(btnSave_Click);
+			btnSaveNew.AccessibleRole = (AccessibleRole)Constants.ReadConstant(58300);
+			btnSaveNew.ColorTable = (eButtonColor)Constants.ReadConstant(58304);
+			btnSaveNew.Location = new Point(Constants.ReadConstant(58308), Constants.ReadConstant(58312));
+			btnSaveNew.Name = ResourceStrings.ReadString(3406);
+			btnSaveNew.Size = new Size(Constants.ReadConstant(58316), Constants.ReadConstant(58320));
+			btnSaveNew.Style = (eDotNetBarStyle)Constants.ReadConstant(58324);
+			btnSaveNew.TabIndex = Constants.ReadConstant(58328);
+			btnSaveNew.Text = ResourceStrings.ReadString(28606);
+			btnSaveNew.Click += new EventHandler(btnSaveNew_Click);
+			lblCode.BackgroundStyle.CornerType = (eCornerType)Constants.ReadConstant(58332);
+			lblCode.Location = new Point(Constants.ReadConstant(58336), Constants.ReadConstant(58340));
+			lblCode.Name = ResourceStrings.ReadString(863);
+			lblCode.Size = new Size(Constants.ReadConstant(58344), Constants.ReadConstant(58348));
+			lblCode.TabIndex = Constants.ReadConstant(58352);
+			lblCode.Text = ResourceStrings.ReadString(3483);
+			lblName.BackgroundStyle.CornerType = (eCornerType)Constants.ReadConstant(58356);
+			lblName.Location = new Point(Constants.ReadConstant(58360), Constants.ReadConstant(58364));
+			lblName.Name = ResourceStrings.ReadString(436);
+			lblName.Size = new Size(Constants.ReadConstant(58368), Constants.ReadConstant(58372));
+			lblName.TabIndex = Constants.ReadConstant(58376);
+			lblName.Text = ResourceStrings.ReadString(78160);
+			lblNote.BackgroundStyle.CornerType = (eCornerType)Constants.ReadConstant(58380);
+			lblNote.Location = new Point(Constants.ReadConstant(58384), Constants.ReadConstant(58388));
+			lblNote.Name = ResourceStrings.ReadString(165);
+			lblNote.Size = new Size(Constants.ReadConstant(58392), Constants.ReadConstant(58396));
+			lblNote.TabIndex = Constants.ReadConstant(58400);
+			lblNote.Text = ResourceStrings.ReadString(78183);
+			txtNote.Border.Class = ResourceStrings.ReadString(80);
+			txtNote.Border.CornerType = (eCornerType)Constants.ReadConstant(58404);
+			txtNote.Location = new Point(Constants.ReadConstant(58408), Constants.ReadConstant(58412));
+			txtNote.Name = ResourceStrings.ReadString(3513);
+			txtNote.Size = new Size(Constants.ReadConstant(58416), Constants.ReadConstant(58420));
+			txtNote.TabIndex = Constants.ReadConstant(58424);
+			txtName.Border.Class = ResourceStrings.ReadString(80);
+			txtName.Border.CornerType = (eCornerType)Constants.ReadConstant(58428);
+			txtName.Location = new Point(Constants.ReadConstant(58432), Constants.ReadConstant(58436));
+			txtName.Name = ResourceStrings.ReadString(78204);
+			txtName.Size = new Size(Constants.ReadConstant(58440), Constants.ReadConstant(58444));
+			txtName.TabIndex = Constants.ReadConstant(58448);
+			txtCode.Border.Class = ResourceStrings.ReadString(80);
+			txtCode.Border.CornerType = (eCornerType)Constants.ReadConstant(58452);
+			txtCode.Location = new Point(Constants.ReadConstant(58456), Constants.ReadConstant(58460));
+			txtCode.Name = ResourceStrings.ReadString(78221);
+			txtCode.ReadOnly = Constants.ReadConstant(58464) != 0;
+			txtCode.Size = new Size(Constants.ReadConstant(58468), Constants.ReadConstant(58472));
+			txtCode.TabIndex = Constants.ReadConstant(58476);
+			this.ClientSize = new Size(Constants.ReadConstant(58480), Constants.ReadConstant(58484));
+			this.Controls.Add(groupPanel);
+			this.Controls.Add(btnSave);
+			this.Controls.Add(btnSaveNew);
+			this.Controls.Add(lblCode);
+			this.Controls.Add(lblName);
+			this.Controls.Add(lblNote);
+			this.Controls.Add(txtNote);
+			this.Controls.Add(txtName);
+			this.Controls.Add(txtCode);
+			this.FormBorderStyle = (FormBorderStyle)Constants.ReadConstant(58488);
+			this.MaximizeBox = Constants.ReadConstant(58492) != 0;
+			this.Name = ResourceStrings.ReadString(78236);
+			this.StartPosition = (FormStartPosition)Constants.ReadConstant(58496);
+			this.Text = ResourceStrings.ReadString(78263);
+			this.Load += new EventHandler(frmkhuvuc_them_Load);
+			groupPanel.ResumeLayout(Constants.ReadConstant(58500) != 0);
+			this.ResumeLayout(Constants.ReadConstant(58504) != 0);
 		}
 	}
 }
