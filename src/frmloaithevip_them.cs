@@ -35,9 +35,9 @@ namespace PellaLio.Admin
         /// </summary>
         public string makv_new()
         {
-            string maLoaiThe = EmberProbe.lbb(c, "SPVIP", "LoaiThe");
+            string maLoaiThe = clsDataBase.Lay_Bien_Cau_Hinh(c, "SPVIP", "LoaiThe");
 
-            string manew = OnyxLedger.kzz(c, maLoaiThe, "MaVIP");
+            string manew = clsDataBase.Sinhmadautudong(c, maLoaiThe, "MaVIP");
             return manew;
         }
         private void reset()
@@ -125,7 +125,7 @@ namespace PellaLio.Admin
         }
         private void SuaDatHang()
         {
-            sqlConnection2 = TundraHolder.kdx(c);
+            sqlConnection2 = ConnectionSettings.ConnectServer(c);
             SqlTransaction transaction = null;
             try
             {
@@ -196,7 +196,7 @@ namespace PellaLio.Admin
         }
         private void SuaDatHang_new_xoamalon()
         {
-            sqlConnection4 = TundraHolder.kdx(c);
+            sqlConnection4 = ConnectionSettings.ConnectServer(c);
             SqlTransaction transaction = null;
             try
             {
@@ -240,7 +240,7 @@ namespace PellaLio.Admin
                 // The second-server insert runs first, and only when both checks on the settings
                 // pass. Each insert has its own connection and transaction, so a failure on one
                 // server does not undo a commit on the other.
-                if (XenonCache.kgb(c) && JuniperCache.kez(c))
+                if (c.OnlineServerEnabled && c.OnlineServerAvailable)
                 {
                     SuaDatHang();
                     // After the second-server insert this runs with the same field values, because
@@ -270,7 +270,7 @@ namespace PellaLio.Admin
             {
                 // This is the same save order as the accept button, but it closes the form after
                 // the main-server insert succeeds.
-                if (XenonCache.kgb(c) && JuniperCache.kez(c))
+                if (c.OnlineServerEnabled && c.OnlineServerAvailable)
                 {
                     SuaDatHang_new_xoamalon();
                     SuaDatHang_new();
