@@ -62,16 +62,16 @@ namespace PellaLio.Admin
             {
                 // The area query is keyed on the district code, so txtCode must be filled before
                 // the form loads.
-                string query = ResourceStrings.ReadString(2789) + EscapeSql(InstanceHolder01.owr(this.txtCode)) + ResourceStrings.ReadString(2662);
-                DataTable table = JuniperLedger.kzp(this.connectionSettings, query);
-                EmberAnchor.kpv(this.cboArea, table);
-                OnyxLens.kot(this.cboArea, ResourceStrings.ReadString(2949));
-                AlphaLens.knr(this.cboArea, ResourceStrings.ReadString(2960));
+                string query = ResourceStrings.ReadString(2789) + EscapeSql(this.txtCode.Text) + ResourceStrings.ReadString(2662);
+                DataTable table = this.connectionSettings.GetDataTable(query);
+                this.cboArea.DataSource = table;
+                this.cboArea.DisplayMember = ResourceStrings.ReadString(2949);
+                this.cboArea.ValueMember = ResourceStrings.ReadString(2960);
             }
             catch (Exception ex)
             {
                 // A failed load is only reported; the combo keeps whatever items it had before.
-                DialogResult dialogResult = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(2969));
+                DialogResult dialogResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2969));
             }
         }
 
@@ -87,11 +87,11 @@ namespace PellaLio.Admin
         private string ValidateInput()
         {
             string text = "";
-            if (WillowBeacon.ktb(InstanceHolder01.owr(this.txtName), ""))
+            if (this.txtName.Text == "")
             {
-                text = EmberHolder.kct(text, ResourceStrings.ReadString(2976));
+                text = text + ResourceStrings.ReadString(2976);
             }
-            if (IrisBeacon.krz(text) <= 0)
+            if (text.Length <= 0)
             {
                 return ResourceStrings.ReadString(3041);
             }
@@ -100,24 +100,24 @@ namespace PellaLio.Admin
 
         private void SaveToPrimary()
         {
-            this.primaryConnection = FjordHolder.kcv(this.connectionSettings);
+            this.primaryConnection = this.connectionSettings.KetNoi();
             SqlTransaction sqlTransaction = null;
             try
             {
-                MapleKey.nxw(this.primaryConnection);
-                sqlTransaction = TundraCell.leb(this.primaryConnection);
-                string text = ResourceStrings.ReadString(3046) + EscapeSql(InstanceHolder01.owr(this.txtName)) + ResourceStrings.ReadString(3099) + EscapeSql(EmberCell.lcx(this.cboArea)) + ResourceStrings.ReadString(3122) + EscapeSql(InstanceHolder01.owr(this.txtNote)) + ResourceStrings.ReadString(3145) + EscapeSql(InstanceHolder01.owr(this.txtCode)) + ResourceStrings.ReadString(2662);
-                this.primaryCommand = OnyxProbe.lbv(text, this.primaryConnection, sqlTransaction);
-                int num = AlphaProbe.lat(this.primaryCommand);
+                this.primaryConnection.Open();
+                sqlTransaction = this.primaryConnection.BeginTransaction();
+                string text = ResourceStrings.ReadString(3046) + EscapeSql(this.txtName.Text) + ResourceStrings.ReadString(3099) + EscapeSql(this.cboArea.SelectedValue) + ResourceStrings.ReadString(3122) + EscapeSql(this.txtNote.Text) + ResourceStrings.ReadString(3145) + EscapeSql(this.txtCode.Text) + ResourceStrings.ReadString(2662);
+                this.primaryCommand = new SqlCommand(text, this.primaryConnection, sqlTransaction);
+                int num = this.primaryCommand.ExecuteNonQuery();
                 sqlTransaction.Commit();
-                TundraCache.kft(this.lblStatus, ResourceStrings.ReadString(3170));
+                this.lblStatus.Text = ResourceStrings.ReadString(3170);
                 // Closing happens only after Commit, so a failed update keeps the dialog open with
                 // the user's edits intact.
                 this.Close();
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(3203));
+                DialogResult dialogResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(3203));
                 // Rollback runs after the message box returns, so the transaction stays open while
                 // the error is shown.
                 sqlTransaction?.Rollback();
@@ -136,22 +136,22 @@ namespace PellaLio.Admin
 
         private void SaveToSecondary()
         {
-            this.secondaryConnection = TundraHolder.kdx(this.connectionSettings);
+            this.secondaryConnection = ConnectionSettings.ConnectServer(this.connectionSettings);
             SqlTransaction transaction = null;
             try
             {
-                MapleKey.nxw(this.secondaryConnection);
+                this.secondaryConnection.Open();
                 transaction = this.secondaryConnection.BeginTransaction();
                 // Same statement and values as SaveToPrimary, so both servers receive identical
                 // row values when both are written.
-                string cmdText = ResourceStrings.ReadString(3046) + EscapeSql(InstanceHolder01.owr(this.txtName)) + ResourceStrings.ReadString(3099) + EscapeSql(EmberCell.lcx(this.cboArea)) + ResourceStrings.ReadString(3122) + EscapeSql(InstanceHolder01.owr(this.txtNote)) + ResourceStrings.ReadString(3145) + EscapeSql(InstanceHolder01.owr(this.txtCode)) + ResourceStrings.ReadString(2662);
-                this.secondaryCommand = OnyxProbe.lbv(cmdText, this.secondaryConnection, transaction);
-                int num = AlphaProbe.lat(this.secondaryCommand);
+                string cmdText = ResourceStrings.ReadString(3046) + EscapeSql(this.txtName.Text) + ResourceStrings.ReadString(3099) + EscapeSql(this.cboArea.SelectedValue) + ResourceStrings.ReadString(3122) + EscapeSql(this.txtNote.Text) + ResourceStrings.ReadString(3145) + EscapeSql(this.txtCode.Text) + ResourceStrings.ReadString(2662);
+                this.secondaryCommand = new SqlCommand(cmdText, this.secondaryConnection, transaction);
+                int num = this.secondaryCommand.ExecuteNonQuery();
                 transaction.Commit();
             }
             catch (Exception ex)
             {
-                DialogResult dialogResult = MapleSlot.khb(CedarToken.kif(ex), ResourceStrings.ReadString(3254));
+                DialogResult dialogResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(3254));
                 transaction?.Rollback();
             }
             finally
@@ -168,15 +168,15 @@ namespace PellaLio.Admin
         {
             string text = this.ValidateInput();
             // Any text other than the marker is treated as an error list and blocks the save.
-            if (!DeltaToken.kih(text, ResourceStrings.ReadString(3041)))
+            if (!(text == ResourceStrings.ReadString(3041)))
             {
-                DialogResult dialogResult = NovaSlot.khd(EmberHolder.kct(ResourceStrings.ReadString(3305), text), ResourceStrings.ReadString(3346), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                DialogResult dialogResult = MessageBox.Show(ResourceStrings.ReadString(3305) + text, ResourceStrings.ReadString(3346), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             // With the first setting on, the flag depends on whether the second setting matches
             // constant 3332; with it off, constant 3336 alone decides.
-            bool primaryOnly = XenonCache.kgb(this.connectionSettings)
-                ? (JuniperCache.kez(this.connectionSettings) ? 1 : 0) == Constants.ReadConstant(3332)
+            bool primaryOnly = this.connectionSettings.OnlineServerEnabled
+                ? (this.connectionSettings.OnlineServerAvailable ? 1 : 0) == Constants.ReadConstant(3332)
                 : Constants.ReadConstant(3336) != 0;
             if (!primaryOnly)
             {
@@ -194,173 +194,173 @@ namespace PellaLio.Admin
         {
             if (disposing && this.components != null)
             {
-                IrisKey.ReleaseComponents(this.components);
+                this.components.Dispose();
             }
-            PineCell.BaseDispose(this, disposing);
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
         {
-            this.components = PineLens.kov();
-            this.lblTitle = JuniperPort.kmn();
-            this.lblStatus = JuniperPort.kmn();
-            this.groupPanel = DeltaAnchor.kpt();
-            this.lblName = JuniperPort.kmn();
-            this.timer = BravoLens.knt(this.components);
-            this.btnAddArea = VioletBeacon.ksz();
-            this.btnSave = VioletBeacon.ksz();
-            this.cboArea = LumenPort.kmr();
-            this.lblCode = JuniperPort.kmn();
-            this.lblArea = JuniperPort.kmn();
-            this.lblNote = JuniperPort.kmn();
-            this.txtNote = XenonPort.knp();
-            this.txtName = XenonPort.knp();
-            this.txtCode = XenonPort.knp();
-            InstanceHolder15.pcv(this.groupPanel);
-            InstanceHolder15.pcu(this);
-            LumenLens.kon(this.lblTitle, BravoAnchor.kpp());
-            HarborPort.kmj(VioletPort.knl(this.lblTitle), eCornerType.Square);
-            HarborCore.oqi(this.lblTitle, DockStyle.Top);
-            RavenPin.okg(this.lblTitle, XenonCore.owp());
-            RavenGate.klh(this.lblTitle, new Point(0, 0));
-            XenonSlot.khz(this.lblTitle, ResourceStrings.ReadString(24));
-            InstanceHolder13.pcp(this.lblTitle, new Size(900, 46));
-            VioletCore.owl(this.lblTitle, 0);
-            LumenLens.kon(this.lblStatus, BravoAnchor.kpp());
-            HarborPort.kmj(VioletPort.knl(this.lblStatus), eCornerType.Square);
-            HarborCore.oqi(this.lblStatus, DockStyle.Bottom);
-            RavenPin.okg(this.lblStatus, IrisCore.oqk());
-            RavenGate.klh(this.lblStatus, new Point(0, 570));
-            XenonSlot.khz(this.lblStatus, ResourceStrings.ReadString(51));
-            InstanceHolder13.pcp(this.lblStatus, new Size(900, 28));
-            VioletCore.owl(this.lblStatus, 1);
+            this.components = new System.ComponentModel.Container();
+            this.lblTitle = new LabelX();
+            this.lblStatus = new LabelX();
+            this.groupPanel = new GroupPanel();
+            this.lblName = new LabelX();
+            this.timer = new Timer(this.components);
+            this.btnAddArea = new ButtonX();
+            this.btnSave = new ButtonX();
+            this.cboArea = new ComboBoxEx();
+            this.lblCode = new LabelX();
+            this.lblArea = new LabelX();
+            this.lblNote = new LabelX();
+            this.txtNote = new TextBoxX();
+            this.txtName = new TextBoxX();
+            this.txtCode = new TextBoxX();
+            this.groupPanel.SuspendLayout();
+            this.SuspendLayout();
+            this.lblTitle.BackColor = Color.Transparent;
+            this.lblTitle.BackgroundStyle.CornerType = eCornerType.Square;
+            this.lblTitle.Dock = DockStyle.Top;
+            this.lblTitle.ForeColor = SystemColors.ControlText;
+            this.lblTitle.Location = new Point(0, 0);
+            this.lblTitle.Name = ResourceStrings.ReadString(24);
+            this.lblTitle.Size = new Size(900, 46);
+            this.lblTitle.TabIndex = 0;
+            this.lblStatus.BackColor = Color.Transparent;
+            this.lblStatus.BackgroundStyle.CornerType = eCornerType.Square;
+            this.lblStatus.Dock = DockStyle.Bottom;
+            this.lblStatus.ForeColor = Color.Red;
+            this.lblStatus.Location = new Point(0, 570);
+            this.lblStatus.Name = ResourceStrings.ReadString(51);
+            this.lblStatus.Size = new Size(900, 28);
+            this.lblStatus.TabIndex = 1;
 
-            InstanceHolder14.pcr(this.groupPanel, SableGate.klj());
-            WillowCore.own(this.groupPanel, (eDotNetBarStyle)Constants.ReadConstant(3400));
-            AlphaPin.odw(PinePin.okc(this.groupPanel), this.lblTitle);
-            AlphaPin.odw(PinePin.okc(this.groupPanel), this.lblStatus);
-            HarborCore.oqi(this.groupPanel, (DockStyle)Constants.ReadConstant(3404));
-            RavenGate.klh(this.groupPanel, new Point(Constants.ReadConstant(3408), Constants.ReadConstant(3412)));
-            XenonSlot.khz(this.groupPanel, ResourceStrings.ReadString(142));
-            InstanceHolder13.pcp(this.groupPanel, new Size(Constants.ReadConstant(3416), Constants.ReadConstant(3420)));
-            QuartzPin.oke(HarborLedger.kzl(this.groupPanel), (eColorSchemePart)Constants.ReadConstant(3424));
-            BravoPin.ody(HarborLedger.kzl(this.groupPanel), Constants.ReadConstant(3428));
-            EmberGate.kkh(HarborLedger.kzl(this.groupPanel), (eColorSchemePart)Constants.ReadConstant(3432));
-            OnyxToken.kjf(HarborLedger.kzl(this.groupPanel), (eStyleBorderType)Constants.ReadConstant(3436));
-            AlphaToken.kib(HarborLedger.kzl(this.groupPanel), Constants.ReadConstant(3440));
-            KestrelSlot.kgx(HarborLedger.kzl(this.groupPanel), (eColorSchemePart)Constants.ReadConstant(3444));
-            UmberCache.kfv(HarborLedger.kzl(this.groupPanel), (eStyleBorderType)Constants.ReadConstant(3448));
-            GaleCache.ket(HarborLedger.kzl(this.groupPanel), Constants.ReadConstant(3452));
-            QuartzHolder.kdr(HarborLedger.kzl(this.groupPanel), (eStyleBorderType)Constants.ReadConstant(3456));
-            CedarHolder.kcp(HarborLedger.kzl(this.groupPanel), Constants.ReadConstant(3460));
-            JuniperKey.nxq(HarborLedger.kzl(this.groupPanel), (eStyleBorderType)Constants.ReadConstant(3464));
-            QuartzCell.ldv(HarborLedger.kzl(this.groupPanel), Constants.ReadConstant(3468));
-            BravoCell.lcr(HarborLedger.kzl(this.groupPanel), Constants.ReadConstant(3472));
-            HarborPort.kmj(HarborLedger.kzl(this.groupPanel), (eCornerType)Constants.ReadConstant(3476));
-            LumenProbe.lbp(HarborLedger.kzl(this.groupPanel), (eStyleTextAlignment)Constants.ReadConstant(3480));
-            VioletLedger.lan(HarborLedger.kzl(this.groupPanel), (eColorSchemePart)Constants.ReadConstant(3484));
-            RavenMarker.kyj(HarborLedger.kzl(this.groupPanel), (eStyleTextAlignment)Constants.ReadConstant(3488));
-            HarborPort.kmj(DeltaMarker.kxd(this.groupPanel), (eCornerType)Constants.ReadConstant(3492));
-            HarborPort.kmj(NovaVault.kwb(this.groupPanel), (eCornerType)Constants.ReadConstant(3496));
-            VioletCore.owl(this.groupPanel, Constants.ReadConstant(3500));
+            this.groupPanel.CanvasColor = SystemColors.Control;
+            this.groupPanel.ColorSchemeStyle = (eDotNetBarStyle)Constants.ReadConstant(3400);
+            this.groupPanel.Controls.Add(this.lblTitle);
+            this.groupPanel.Controls.Add(this.lblStatus);
+            this.groupPanel.Dock = (DockStyle)Constants.ReadConstant(3404);
+            this.groupPanel.Location = new Point(Constants.ReadConstant(3408), Constants.ReadConstant(3412));
+            this.groupPanel.Name = ResourceStrings.ReadString(142);
+            this.groupPanel.Size = new Size(Constants.ReadConstant(3416), Constants.ReadConstant(3420));
+            this.groupPanel.Style.BackColor2SchemePart = (eColorSchemePart)Constants.ReadConstant(3424);
+            this.groupPanel.Style.BackColorGradientAngle = Constants.ReadConstant(3428);
+            this.groupPanel.Style.BackColorSchemePart = (eColorSchemePart)Constants.ReadConstant(3432);
+            this.groupPanel.Style.BorderBottom = (eStyleBorderType)Constants.ReadConstant(3436);
+            this.groupPanel.Style.BorderBottomWidth = Constants.ReadConstant(3440);
+            this.groupPanel.Style.BorderColorSchemePart = (eColorSchemePart)Constants.ReadConstant(3444);
+            this.groupPanel.Style.BorderLeft = (eStyleBorderType)Constants.ReadConstant(3448);
+            this.groupPanel.Style.BorderLeftWidth = Constants.ReadConstant(3452);
+            this.groupPanel.Style.BorderRight = (eStyleBorderType)Constants.ReadConstant(3456);
+            this.groupPanel.Style.BorderRightWidth = Constants.ReadConstant(3460);
+            this.groupPanel.Style.BorderTop = (eStyleBorderType)Constants.ReadConstant(3464);
+            this.groupPanel.Style.BorderTopWidth = Constants.ReadConstant(3468);
+            this.groupPanel.Style.CornerDiameter = Constants.ReadConstant(3472);
+            this.groupPanel.Style.CornerType = (eCornerType)Constants.ReadConstant(3476);
+            this.groupPanel.Style.TextAlignment = (eStyleTextAlignment)Constants.ReadConstant(3480);
+            this.groupPanel.Style.TextColorSchemePart = (eColorSchemePart)Constants.ReadConstant(3484);
+            this.groupPanel.Style.TextLineAlignment = (eStyleTextAlignment)Constants.ReadConstant(3488);
+            this.groupPanel.StyleMouseDown.CornerType = (eCornerType)Constants.ReadConstant(3492);
+            this.groupPanel.StyleMouseOver.CornerType = (eCornerType)Constants.ReadConstant(3496);
+            this.groupPanel.TabIndex = Constants.ReadConstant(3500);
 
-            HarborPort.kmj(VioletPort.knl(this.lblName), eCornerType.Square);
-            RavenGate.klh(this.lblName, new Point(60, 17));
-            XenonSlot.khz(this.lblName, ResourceStrings.ReadString(436));
-            InstanceHolder13.pcp(this.lblName, new Size(56, 15));
-            VioletCore.owl(this.lblName, 10);
-            TundraCache.kft(this.lblName, ResourceStrings.ReadString(3363));
+            this.lblName.BackgroundStyle.CornerType = eCornerType.Square;
+            this.lblName.Location = new Point(60, 17);
+            this.lblName.Name = ResourceStrings.ReadString(436);
+            this.lblName.Size = new Size(56, 15);
+            this.lblName.TabIndex = 10;
+            this.lblName.Text = ResourceStrings.ReadString(3363);
 
-            VioletGate.klp(this.timer, Constants.ReadConstant(3528) != 0);
-            FjordGate.kkj(this.btnAddArea, AccessibleRole.OutlineButton);
-            PineToken.kjh(this.btnAddArea, eButtonColor.Blue);
-            RavenGate.klh(this.btnAddArea, new Point(365, 535));
-            XenonSlot.khz(this.btnAddArea, ResourceStrings.ReadString(3380));
-            InstanceHolder13.pcp(this.btnAddArea, new Size(100, 26));
-            IrisPort.kml(this.btnAddArea, eDotNetBarStyle.StyleManagerControlled);
-            VioletCore.owl(this.btnAddArea, 12);
-            TundraCache.kft(this.btnAddArea, ResourceStrings.ReadString(3399));
-            BravoToken.kid(this.btnAddArea, new EventHandler(this.btnAddArea_Click));
-            FjordGate.kkj(this.btnSave, AccessibleRole.OutlineButton);
-            PineToken.kjh(this.btnSave, eButtonColor.Red);
-            RavenGate.klh(this.btnSave, new Point(480, 535));
-            XenonSlot.khz(this.btnSave, ResourceStrings.ReadString(3406));
-            InstanceHolder13.pcp(this.btnSave, new Size(100, 26));
-            IrisPort.kml(this.btnSave, eDotNetBarStyle.StyleManagerControlled);
-            VioletCore.owl(this.btnSave, 13);
-            TundraCache.kft(this.btnSave, ResourceStrings.ReadString(3429));
-            BravoToken.kid(this.btnSave, new EventHandler(this.btnSave_Click));
+            this.timer.Enabled = Constants.ReadConstant(3528) != 0;
+            this.btnAddArea.AccessibleRole = AccessibleRole.OutlineButton;
+            this.btnAddArea.ColorTable = eButtonColor.Blue;
+            this.btnAddArea.Location = new Point(365, 535);
+            this.btnAddArea.Name = ResourceStrings.ReadString(3380);
+            this.btnAddArea.Size = new Size(100, 26);
+            this.btnAddArea.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.btnAddArea.TabIndex = 12;
+            this.btnAddArea.Text = ResourceStrings.ReadString(3399);
+            this.btnAddArea.Click += new EventHandler(this.btnAddArea_Click);
+            this.btnSave.AccessibleRole = AccessibleRole.OutlineButton;
+            this.btnSave.ColorTable = eButtonColor.Red;
+            this.btnSave.Location = new Point(480, 535);
+            this.btnSave.Name = ResourceStrings.ReadString(3406);
+            this.btnSave.Size = new Size(100, 26);
+            this.btnSave.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.btnSave.TabIndex = 13;
+            this.btnSave.Text = ResourceStrings.ReadString(3429);
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
 
-            OnyxLens.kot(this.cboArea, ResourceStrings.ReadString(3436));
-            InstanceHolder17.pcz(this.cboArea, DrawMode.OwnerDrawVariable);
-            InstanceHolder02.owt(this.cboArea, Constants.ReadConstant(3600) != 0);
-            KestrelCore.oqo(this.cboArea, 0);
-            RavenGate.klh(this.cboArea, new Point(125, 17));
-            XenonSlot.khz(this.cboArea, ResourceStrings.ReadString(3445));
-            InstanceHolder13.pcp(this.cboArea, new Size(755, 30));
-            TundraPin.okk(this.cboArea, eDotNetBarStyle.StyleManagerControlled);
-            VioletCore.owl(this.cboArea, 22);
+            this.cboArea.DisplayMember = ResourceStrings.ReadString(3436);
+            this.cboArea.DrawMode = DrawMode.OwnerDrawVariable;
+            this.cboArea.FormattingEnabled = Constants.ReadConstant(3600) != 0;
+            this.cboArea.ItemHeight = 0;
+            this.cboArea.Location = new Point(125, 17);
+            this.cboArea.Name = ResourceStrings.ReadString(3445);
+            this.cboArea.Size = new Size(755, 30);
+            this.cboArea.Style = eDotNetBarStyle.StyleManagerControlled;
+            this.cboArea.TabIndex = 22;
 
-            HarborPort.kmj(VioletPort.knl(this.lblCode), eCornerType.Square);
-            RavenGate.klh(this.lblCode, new Point(60, 57));
-            XenonSlot.khz(this.lblCode, ResourceStrings.ReadString(791));
-            InstanceHolder13.pcp(this.lblCode, new Size(64, 15));
-            VioletCore.owl(this.lblCode, 20);
-            TundraCache.kft(this.lblCode, ResourceStrings.ReadString(3468));
+            this.lblCode.BackgroundStyle.CornerType = eCornerType.Square;
+            this.lblCode.Location = new Point(60, 57);
+            this.lblCode.Name = ResourceStrings.ReadString(791);
+            this.lblCode.Size = new Size(64, 15);
+            this.lblCode.TabIndex = 20;
+            this.lblCode.Text = ResourceStrings.ReadString(3468);
 
-            HarborPort.kmj(VioletPort.knl(this.lblArea), eCornerType.Square);
-            RavenGate.klh(this.lblArea, new Point(60, 107));
-            XenonSlot.khz(this.lblArea, ResourceStrings.ReadString(827));
-            InstanceHolder13.pcp(this.lblArea, new Size(53, 15));
-            VioletCore.owl(this.lblArea, 18);
-            TundraCache.kft(this.lblArea, ResourceStrings.ReadString(3483));
-            HarborPort.kmj(VioletPort.knl(this.lblNote), eCornerType.Square);
-            RavenGate.klh(this.lblNote, new Point(60, 155));
-            XenonSlot.khz(this.lblNote, ResourceStrings.ReadString(165));
-            InstanceHolder13.pcp(this.lblNote, new Size(76, 18));
-            VioletCore.owl(this.lblNote, 16);
-            TundraCache.kft(this.lblNote, ResourceStrings.ReadString(3498));
-            JuniperRelay.ktx(TundraBeacon.ksv(this.txtNote), ResourceStrings.ReadString(80));
-            HarborPort.kmj(TundraBeacon.ksv(this.txtNote), eCornerType.Square);
-            RavenGate.klh(this.txtNote, new Point(60, 171));
-            XenonSlot.khz(this.txtNote, ResourceStrings.ReadString(3513));
-            InstanceHolder13.pcp(this.txtNote, new Size(320, 86));
-            VioletCore.owl(this.txtNote, 15);
-            JuniperRelay.ktx(TundraBeacon.ksv(this.txtName), ResourceStrings.ReadString(80));
-            HarborPort.kmj(TundraBeacon.ksv(this.txtName), eCornerType.Square);
-            RavenGate.klh(this.txtName, new Point(60, 28));
-            XenonSlot.khz(this.txtName, ResourceStrings.ReadString(3532));
-            InstanceHolder13.pcp(this.txtName, new Size(320, 33));
-            VioletCore.owl(this.txtName, 19);
-            JuniperRelay.ktx(TundraBeacon.ksv(this.txtCode), ResourceStrings.ReadString(80));
-            HarborPort.kmj(TundraBeacon.ksv(this.txtCode), eCornerType.Square);
-            RavenGate.klh(this.txtCode, new Point(60, 77));
-            XenonSlot.khz(this.txtCode, ResourceStrings.ReadString(3547));
-            FjordBeacon.krt(this.txtCode, true);
-            InstanceHolder13.pcp(this.txtCode, new Size(320, 34));
-            VioletCore.owl(this.txtCode, 17);
-            GaleCore.oqg(this, new Size(900, 598));
+            this.lblArea.BackgroundStyle.CornerType = eCornerType.Square;
+            this.lblArea.Location = new Point(60, 107);
+            this.lblArea.Name = ResourceStrings.ReadString(827);
+            this.lblArea.Size = new Size(53, 15);
+            this.lblArea.TabIndex = 18;
+            this.lblArea.Text = ResourceStrings.ReadString(3483);
+            this.lblNote.BackgroundStyle.CornerType = eCornerType.Square;
+            this.lblNote.Location = new Point(60, 155);
+            this.lblNote.Name = ResourceStrings.ReadString(165);
+            this.lblNote.Size = new Size(76, 18);
+            this.lblNote.TabIndex = 16;
+            this.lblNote.Text = ResourceStrings.ReadString(3498);
+            this.txtNote.Border.Class = ResourceStrings.ReadString(80);
+            this.txtNote.Border.CornerType = eCornerType.Square;
+            this.txtNote.Location = new Point(60, 171);
+            this.txtNote.Name = ResourceStrings.ReadString(3513);
+            this.txtNote.Size = new Size(320, 86);
+            this.txtNote.TabIndex = 15;
+            this.txtName.Border.Class = ResourceStrings.ReadString(80);
+            this.txtName.Border.CornerType = eCornerType.Square;
+            this.txtName.Location = new Point(60, 28);
+            this.txtName.Name = ResourceStrings.ReadString(3532);
+            this.txtName.Size = new Size(320, 33);
+            this.txtName.TabIndex = 19;
+            this.txtCode.Border.Class = ResourceStrings.ReadString(80);
+            this.txtCode.Border.CornerType = eCornerType.Square;
+            this.txtCode.Location = new Point(60, 77);
+            this.txtCode.Name = ResourceStrings.ReadString(3547);
+            this.txtCode.ReadOnly = true;
+            this.txtCode.Size = new Size(320, 34);
+            this.txtCode.TabIndex = 17;
+            this.ClientSize = new Size(900, 598);
 
-            AlphaPin.odw(PinePin.okb(this), this.groupPanel);
-            AlphaPin.odw(PinePin.okb(this), this.lblName);
-            AlphaPin.odw(PinePin.okb(this), this.btnAddArea);
-            AlphaPin.odw(PinePin.okb(this), this.btnSave);
-            AlphaPin.odw(PinePin.okb(this), this.cboArea);
-            AlphaPin.odw(PinePin.okb(this), this.lblCode);
-            AlphaPin.odw(PinePin.okb(this), this.lblArea);
-            AlphaPin.odw(PinePin.okb(this), this.lblNote);
-            AlphaPin.odw(PinePin.okb(this), this.txtNote);
-            AlphaPin.odw(PinePin.okb(this), this.txtName);
-            AlphaPin.odw(PinePin.okb(this), this.txtCode);
-            EmberPin.oee(this, false);
-            DeltaGate.kkf(this, FormBorderStyle.FixedDialog);
-            NovaToken.kjd(this, false);
-            XenonSlot.khy(this, ResourceStrings.ReadString(3560));
-            JuniperSlot.kgv(this, FormStartPosition.CenterScreen);
-            TundraCache.kft(this, ResourceStrings.ReadString(3581));
-            FjordCache.ker(this, new EventHandler(this.frmquan_sua_Load));
-            BravoHolder.kcn(this.groupPanel, false);
-            BravoHolder.kcm(this, false);
+            this.Controls.Add(this.groupPanel);
+            this.Controls.Add(this.lblName);
+            this.Controls.Add(this.btnAddArea);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.cboArea);
+            this.Controls.Add(this.lblCode);
+            this.Controls.Add(this.lblArea);
+            this.Controls.Add(this.lblNote);
+            this.Controls.Add(this.txtNote);
+            this.Controls.Add(this.txtName);
+            this.Controls.Add(this.txtCode);
+            this.EnableGlass = false;
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.Name = ResourceStrings.ReadString(3560);
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Text = ResourceStrings.ReadString(3581);
+            this.Load += new EventHandler(this.frmquan_sua_Load);
+            this.groupPanel.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }
