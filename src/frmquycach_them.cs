@@ -66,7 +66,7 @@ namespace PellaLio.Admin
 
         private void thuchihithi()
         {
-            myConnection = FjordHolder.CreateConnection(sv);
+            myConnection = sv.KetNoi();
             // The command below must be given this transaction. SqlClient rejects a command run on
             // a connection that has a pending transaction unless the command is enlisted in it.
             System.Data.SqlClient.SqlTransaction sqlTran = null;
@@ -114,7 +114,7 @@ namespace PellaLio.Admin
 
         private void thuchihitho()
         {
-            myConnection1 = FjordHolder.CreateConnection(sv);
+            myConnection1 = sv.KetNoi();
             System.Data.SqlClient.SqlTransaction sqlTran1 = null;
             try
             {
