@@ -1531,7 +1531,7 @@ AS
 INSERT INTO dbo.Ma_Card_VIP (Ma_Card, loaithe, ghichu, nguoitao) VALUES (@MaVIP, @LoaiThe, @GhiChu, @NguoiTao)
 GO
 -- The codes of the VIP card types where frmloaithevip_them's code proposal looks for the highest one
--- (clsDataBase.Lay_Bien_Cau_Hinh through EmberProbe: column SPVIP of LoaiThe).
+-- (clsDataBase.Lay_Bien_Cau_Hinh: column SPVIP of LoaiThe).
 CREATE VIEW dbo.LoaiThe AS SELECT Ma_Card AS SPVIP FROM dbo.Ma_Card_VIP
 GO
 -- Gifts. The gift catalogue (frmquatang_sua) with its units, and the service groups that frmquatang_them adds.

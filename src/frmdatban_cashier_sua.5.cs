@@ -521,7 +521,7 @@ namespace PellaLio.Admin
             this.lb_dainhoadon.TabIndex = Constants.ReadConstant(16148);
             this.lb_dainhoadon.TextAlignment = (System.Drawing.StringAlignment)Constants.ReadConstant(16152);
 
-            this.StatusPicture.BackgroundImage = SablePort.knf();
+            this.StatusPicture.BackgroundImage = SablePort.GetImage();
             this.StatusPicture.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)Constants.ReadConstant(16156);
             this.StatusPicture.Location = new System.Drawing.Point(Constants.ReadConstant(16160), Constants.ReadConstant(16164));
             this.StatusPicture.Name = ResourceStrings.ReadString(25715);
@@ -1166,7 +1166,7 @@ namespace PellaLio.Admin
             this.GridContextMenu.Name = ResourceStrings.ReadString(26906);
             this.GridContextMenu.Size = new System.Drawing.Size(Constants.ReadConstant(18036), Constants.ReadConstant(18040));
 
-            this.ContextMenuItem.Image = DeltaPort.kmb();
+            this.ContextMenuItem.Image = DeltaPort.GetImage();
             this.ContextMenuItem.Name = ResourceStrings.ReadString(26941);
             this.ContextMenuItem.Size = new System.Drawing.Size(Constants.ReadConstant(18044), Constants.ReadConstant(18048));
             this.ContextMenuItem.Text = ResourceStrings.ReadString(26986);
@@ -1176,7 +1176,7 @@ namespace PellaLio.Admin
             this.MenuItemView.Size = new System.Drawing.Size(Constants.ReadConstant(18052), Constants.ReadConstant(18056));
             this.MenuItemView.Text = ResourceStrings.ReadString(27042);
 
-            this.MenuItemDelete.Image = InstanceHolder23.pdl();
+            this.MenuItemDelete.Image = InstanceHolder23.GetImage();
             this.MenuItemDelete.Name = ResourceStrings.ReadString(27081);
             this.MenuItemDelete.Size = new System.Drawing.Size(Constants.ReadConstant(18060), Constants.ReadConstant(18064));
             this.MenuItemDelete.Text = ResourceStrings.ReadString(27128);

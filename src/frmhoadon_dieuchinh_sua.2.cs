@@ -671,7 +671,7 @@ namespace PellaLio.Admin
             // 
             // pictureBoxLogo
             // 
-            this.pictureBoxLogo.BackgroundImage = SablePort.LogoImage();
+            this.pictureBoxLogo.BackgroundImage = SablePort.GetImage();
             this.pictureBoxLogo.BackgroundImageLayout = (System.Windows.Forms.ImageLayout)Constants.ReadConstant(76704);
             this.pictureBoxLogo.Location = new System.Drawing.Point(Constants.ReadConstant(76708), Constants.ReadConstant(76712));
             this.pictureBoxLogo.Name = ResourceStrings.ReadString(25715);
@@ -1494,7 +1494,7 @@ namespace PellaLio.Admin
             // 
             // menuItemRowDelete
             // 
-            this.menuItemRowDelete.Image = DeltaPort.DeleteImage();
+            this.menuItemRowDelete.Image = DeltaPort.GetImage();
             this.menuItemRowDelete.Name = ResourceStrings.ReadString(26941);
             this.menuItemRowDelete.Size = new System.Drawing.Size(Constants.ReadConstant(78584), Constants.ReadConstant(78588));
             this.menuItemRowDelete.Text = ResourceStrings.ReadString(26986);
@@ -1510,7 +1510,7 @@ namespace PellaLio.Admin
             // 
             // menuItemPrint
             // 
-            this.menuItemPrint.Image = InstanceHolder23.PrintImage();
+            this.menuItemPrint.Image = InstanceHolder23.GetImage();
             this.menuItemPrint.Name = ResourceStrings.ReadString(27081);
             this.menuItemPrint.Size = new System.Drawing.Size(Constants.ReadConstant(78600), Constants.ReadConstant(78604));
             this.menuItemPrint.Text = ResourceStrings.ReadString(27128);

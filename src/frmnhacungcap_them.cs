@@ -7,7 +7,7 @@ using DevComponents.DotNetBar;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Add dialog of the supplier list (frmnhacungcap.btnAdd_Click, through Support.AddFormHolder): not in the first
+    /// Add dialog of the supplier list (frmnhacungcap.btnAdd_Click): not in the first
     /// commit, written like its edit twin frmnhacungcap_sua. It inserts one Tblnhacungcap row (the code mancc is
     /// given by the table) recorded with the caller's fullname, and closes.
     /// </summary>

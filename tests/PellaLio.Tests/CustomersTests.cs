@@ -340,7 +340,7 @@ namespace PellaLio.Tests
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, MA_NVKD, ThayDoi, DangXuly, BinhthuongThanhly, NhohanSolai) VALUES ('" + changed + "', N'Đã thay đổi', '" + manv + "', 1, 1, 1, 0)");
             frminkhachhang_chonhanvien dialog = new frminkhachhang_chonhanvien();
             CrystalDecisions.Windows.Forms.CrystalReportViewer viewer = Ui.Field<CrystalDecisions.Windows.Forms.CrystalReportViewer>(dialog, "crystalReportViewer1");
-            // frmMain shows the dialog modally (RavenToken.kjl). It disposes itself once the report is printed,
+            // frmMain shows the dialog modally (ShowDialog). It disposes itself once the report is printed,
             // while the picker it opened is still modal; under Mono a modal loop whose form goes that way never
             // ends, so here it is shown modelessly: the picker, the report and the printer are the same.
             dialog.Show();
@@ -578,8 +578,8 @@ namespace PellaLio.Tests
                 Assert.All(new[] { "btn_them", "btn_sua", "btn_xoa" }, b => Assert.False(Ui.Find<Button>(list, b).Enabled));
         }
 
-        // Job 3 (waits for part booking's clsDataBase, which frmloaithevip_them reaches through EmberProbe and
-        // OnyxLedger): frmMain.OpenVipCardTypes hosts frmloaithevip.
+        // Job 3 (waits for part booking's clsDataBase, which frmloaithevip_them calls for its
+        // codes): frmMain.OpenVipCardTypes hosts frmloaithevip.
         [Fact]
         public void VipCardTypesAreAddedEditedAndDeleted()
         {

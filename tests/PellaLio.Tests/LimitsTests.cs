@@ -73,7 +73,7 @@ namespace PellaLio.Tests
         public void TheDebtRecordingLimitListOpensItsAddDialog()
         {
             bool opened = false;
-            // frmMain.OnDebtLimitClick: ProductLimitFactory.lou(), which is new frmgioihanghino().
+            // frmMain.OnDebtLimitClick: new frmgioihanghino().
             using (frmgioihanghino screen = Ui.InTab(new frmgioihanghino { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
                 Ui.Click<frmgioihanghino_them>(screen, "btnthem", d => opened = d.Visible);
             Assert.True(opened);

@@ -28,7 +28,7 @@ namespace PellaLio.Tests
             Ui.Find<DataGridView>(screen, grid).CurrentCell = row.Cells[column];
         }
 
-        // frmMain.OnEmployeeClick: EmployeeFactory.lgy(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
+        // frmMain.OnEmployeeClick: new frmnhanvien(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
         static frmnhanvien Employees() => Ui.InTab(new frmnhanvien { TAIKHOAN = "admin", EmployeeId = "1", ID_CHUCNANG = "" });
 
         [Fact]
@@ -258,7 +258,7 @@ namespace PellaLio.Tests
             Assert.Equal(new[] { "" }, saving);
         }
 
-        // frmMain.OnEmployeeFingerprintClick: EmployeeSalesViewFactory.lme(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
+        // frmMain.OnEmployeeFingerprintClick: new frmxemvantaynhanvien(), TAIKHOAN, EmployeeId, ID_CHUCNANG, in a tab.
         static string Identify(string finger, string code)
         {
             if (!(SynchronizationContext.Current is WindowsFormsSynchronizationContext))

@@ -174,7 +174,7 @@ namespace PellaLio.Tests
         /// <summary>Shows the dialog modally over the tab host, as the list's handlers do, and drives it with <paramref name="answer"/>.</summary>
         List<string> ShowAnswering(Form dialog, Action<Form> answer) => Ui.Answering(host, () => dialog.ShowDialog(), answer);
 
-        // Job 2: frmnhacungcap.btnAdd_Click creates frmnhacungcap_them (Support.AddFormHolder), hands it the user (name and code
+        // Job 2: frmnhacungcap.btnAdd_Click creates frmnhacungcap_them, hands it the user (name and code
         // joined by hidden separators, read as "") and shows it.
         [Fact]
         public void AddingASupplierWritesIt()

@@ -5,8 +5,8 @@ using CauHinhSerVer_version2;
 namespace PellaLio.Admin
 {
     /// <summary>
-    /// Data access of frmdatban_cashier_them (and the code generators that other screens reach through the
-    /// EmberProbe / OnyxLedger proxies, and frmbookingban_chitiet): queries, a connection for the caller's transaction,
+    /// Data access of frmdatban_cashier_them (and the code generators that other screens call, and
+    /// frmbookingban_chitiet): queries, a connection for the caller's transaction,
     /// new codes, the error log.
     /// </summary>
     public static class clsDataBase
