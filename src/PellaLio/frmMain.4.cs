@@ -45,7 +45,7 @@ namespace PellaLio
             {
                 // The tab is created before the form so the form can be placed into the tab's
                 // container further down.
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(152604));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(152604));
                 Admin.frmbookingban_baocao form = new Admin.frmbookingban_baocao();
                 // The stored constant is turned into a flag by comparing it with zero. Any nonzero
                 // value counts as true, not only one.
@@ -59,10 +59,10 @@ namespace PellaLio
                 form.Show();
                 // The value passed is the current item count minus a constant. It is computed
                 // after the new tab exists, so the count already includes it.
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(133968);
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(133968);
                 // Logged only on a first opening, after the form is shown. If any earlier step
                 // throws, nothing is logged.
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(152604), ResourceStrings.ReadString(135));
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(152604), ResourceStrings.ReadString(135));
             }
         }
 
@@ -70,14 +70,14 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(152643)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(152643));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(152643));
                 Admin.frmbookingban_baocao_chitiet form = new Admin.frmbookingban_baocao_chitiet();
                 form.TopLevel = Constants.ReadConstant(133972) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(133976);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(133980);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(152643), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(133980);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(152643), ResourceStrings.ReadString(135));
             }
         }
 
@@ -89,14 +89,14 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(152684)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(152684));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(152684));
                 Admin.frmxem_toandatban form = new Admin.frmxem_toandatban();
                 form.TopLevel = Constants.ReadConstant(133984) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(133988);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(133992);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(152684), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(133992);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(152684), ResourceStrings.ReadString(135));
             }
         }
 
@@ -104,14 +104,14 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(152727)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(152727));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(152727));
                 Admin.frmthongkekhachquaylai form = new Admin.frmthongkekhachquaylai();
                 form.TopLevel = Constants.ReadConstant(133996) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134000);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134004);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(152727), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134004);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(152727), ResourceStrings.ReadString(135));
             }
         }
 
@@ -123,17 +123,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(152792)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(152792));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(152792));
                 Admin.frmxem_lichsu_tien form = new Admin.frmxem_lichsu_tien();
                 form.TopLevel = Constants.ReadConstant(134008) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134012);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134016);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(152792), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134016);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(152792), ResourceStrings.ReadString(135));
                 // This assignment runs after the form is already attached and shown. Anything the
                 // form reads during its own setup will not see this value yet.
-                form.TAIKHOAN = this.fxj.Text.Trim();
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
             }
         }
 
@@ -141,16 +141,16 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(152843)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(152843));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(152843));
                 Admin.frmxem_lichsu_solan form = new Admin.frmxem_lichsu_solan();
                 form.TopLevel = Constants.ReadConstant(134020) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134024);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134028);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(152843), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134028);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(152843), ResourceStrings.ReadString(135));
                 // Assigned after showing, in the same order as the money history screen.
-                form.TAIKHOAN = this.fxj.Text.Trim();
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
             }
         }
 
@@ -163,7 +163,7 @@ namespace PellaLio
             Admin.frminkhachhang_chonhanvien dialog = new Admin.frminkhachhang_chonhanvien();
             DialogResult result = dialog.ShowDialog();
             // The log entry is written whatever the dialog returned, including a cancel.
-            this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(152894), ResourceStrings.ReadString(46479));
+            this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(152894), ResourceStrings.ReadString(46479));
         }
 
         /// <summary>
@@ -173,15 +173,15 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(152959)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(152959));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(152959));
                 Admin.frmhoadon_dieuchinh form = new Admin.frmhoadon_dieuchinh();
-                form.TAIKHOAN = this.fxj.Text.Trim();
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
                 form.TopLevel = Constants.ReadConstant(134032) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134036);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134040);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(152959), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134040);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(152959), ResourceStrings.ReadString(135));
             }
         }
 
@@ -189,23 +189,23 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153014)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153014));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153014));
                 Admin.frmkhohang form = new Admin.frmkhohang();
                 // The employee code label and the employee id both come from the same source
-                // (gbw). The name label comes from gbx. Keep the two in step if either source
+                // (employeeLabel). The name label comes from labelItem8. Keep the two in step if either source
                 // changes.
-                form.lb_manv.Text = this.gbw.Text;
-                form.lb_hotennv.Text = this.gbx.Text;
-                form.IDNV = this.gbw.Text;
+                form.lb_manv.Text = this.employeeLabel.Text;
+                form.lb_hotennv.Text = this.labelItem8.Text;
+                form.IDNV = this.employeeLabel.Text;
                 // Each screen takes its permission id from its own menu item. Using another
                 // screen's item here would hand this form that screen's permission id.
-                form.ID_CHUCNANG = Convert.ToString(this.gbs.Tag);
+                form.ID_CHUCNANG = Convert.ToString(this.btnWarehouse.Tag);
                 form.TopLevel = Constants.ReadConstant(134044) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134048);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134052);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153014), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134052);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153014), ResourceStrings.ReadString(135));
             }
         }
 
@@ -213,18 +213,18 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153039)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153039));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153039));
                 Admin.frmnhacungcap form = new Admin.frmnhacungcap();
-                form.lb_manv.Text = this.gbw.Text;
-                form.lb_hotennv.Text = this.gbx.Text;
-                form.IDNV = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gbt.Tag);
+                form.lb_manv.Text = this.employeeLabel.Text;
+                form.lb_hotennv.Text = this.labelItem8.Text;
+                form.IDNV = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnSupplier.Tag);
                 form.TopLevel = Constants.ReadConstant(134056) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134060);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134064);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153039), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134064);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153039), ResourceStrings.ReadString(135));
             }
         }
 
@@ -232,18 +232,18 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153082)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153082));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153082));
                 Admin.frmmuahang form = new Admin.frmmuahang();
-                form.lb_manv.Text = this.gbw.Text;
-                form.lb_hotennv.Text = this.gbx.Text;
-                form.IDNV = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gbv.Tag);
+                form.lb_manv.Text = this.employeeLabel.Text;
+                form.lb_hotennv.Text = this.labelItem8.Text;
+                form.IDNV = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnPurchase.Tag);
                 form.TopLevel = Constants.ReadConstant(134068) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134072);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134076);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153082), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134076);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153082), ResourceStrings.ReadString(135));
             }
         }
 
@@ -251,17 +251,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153117)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153117));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153117));
                 Admin.frmbophan form = new Admin.frmbophan();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.EmployeeId = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcd.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.EmployeeId = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnDepartment.Tag);
                 form.TopLevel = Constants.ReadConstant(134080) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134084);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134088);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153117), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134088);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153117), ResourceStrings.ReadString(135));
             }
         }
 
@@ -273,19 +273,19 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(8858)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(8858));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(8858));
                 Admin.frmnhanvien form = new Admin.frmnhanvien();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.EmployeeId = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gce.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.EmployeeId = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnEmployee.Tag);
                 form.TopLevel = Constants.ReadConstant(134092) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134096);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134100);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(8858), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134100);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(8858), ResourceStrings.ReadString(135));
                 // Second assignment of the same value, made after showing and logging.
-                form.TAIKHOAN = this.fxj.Text.Trim();
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
             }
         }
 
@@ -302,17 +302,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153187)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153187));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153187));
                 Admin.frmxemvantaynhanvien form = new Admin.frmxemvantaynhanvien();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.EmployeeId = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gci.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.EmployeeId = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnEmployeeHandover.Tag);
                 form.TopLevel = Constants.ReadConstant(134104) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134108);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134112);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153187), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134112);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153187), ResourceStrings.ReadString(135));
             }
         }
 
@@ -324,17 +324,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153236)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153236));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153236));
                 Admin.frmgioihanghino form = new Admin.frmgioihanghino();
-                form.taikhoan = this.fxj.Text.Trim();
-                form.EmployeeId = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcj.Tag);
+                form.taikhoan = this.accountLabel.Text.Trim();
+                form.EmployeeId = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnCreditLimit.Tag);
                 form.TopLevel = Constants.ReadConstant(134116) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134120);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134124);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153236), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134124);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153236), ResourceStrings.ReadString(135));
             }
         }
 
@@ -342,17 +342,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(108985)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(108985));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(108985));
                 Admin.frmquycach form = new Admin.frmquycach();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.EmployeeId = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcl.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.EmployeeId = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnQuota.Tag);
                 form.TopLevel = Constants.ReadConstant(134128) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134132);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134136);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(108985), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134136);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(108985), ResourceStrings.ReadString(135));
             }
         }
 
@@ -363,7 +363,7 @@ namespace PellaLio
         {
             Admin.frmnguoidung_doimatkhau dialog = new Admin.frmnguoidung_doimatkhau();
             // The account box is prefilled from the signed-in account before the dialog opens.
-            dialog.txttaikhoan.Text = this.fxj.Text.Trim();
+            dialog.txttaikhoan.Text = this.accountLabel.Text.Trim();
             DialogResult result = dialog.ShowDialog();
         }
 
@@ -371,17 +371,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(37015)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(37015));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(37015));
                 Admin.frmnhomnguoidung form = new Admin.frmnhomnguoidung();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.IDNV = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcr.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.IDNV = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnUserGroup.Tag);
                 form.TopLevel = Constants.ReadConstant(134140) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134144);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134148);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(37015), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134148);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(37015), ResourceStrings.ReadString(135));
             }
         }
 
@@ -389,15 +389,15 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153305)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153305));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153305));
                 Admin.frmnguoidung_nhomchucnang form = new Admin.frmnguoidung_nhomchucnang();
-                form.TAIKHOAN = this.fxj.Text.Trim();
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
                 form.TopLevel = Constants.ReadConstant(134152) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134156);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134160);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153305), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134160);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153305), ResourceStrings.ReadString(135));
             }
         }
 
@@ -405,17 +405,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153374)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153374));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153374));
                 Admin.frmloaimathang form = new Admin.frmloaimathang();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.EmployeeId = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcm.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.EmployeeId = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnProductType.Tag);
                 form.TopLevel = Constants.ReadConstant(134164) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134168);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134172);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153374), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134172);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153374), ResourceStrings.ReadString(135));
             }
         }
 
@@ -423,19 +423,19 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(100944)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(100944));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(100944));
                 Admin.frmhanghoa form = new Admin.frmhanghoa();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.lb_manv.Text = this.gbw.Text;
-                form.lb_hotennv.Text = this.gbx.Text;
-                form.IDNV = this.gbw.Text;
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.lb_manv.Text = this.employeeLabel.Text;
+                form.lb_hotennv.Text = this.labelItem8.Text;
+                form.IDNV = this.employeeLabel.Text;
                 form.ID_CHUCNANG = Convert.ToString(this.buttonItem76.Tag);
                 form.TopLevel = Constants.ReadConstant(134176) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134180);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134184);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(100944), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134184);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(100944), ResourceStrings.ReadString(135));
             }
         }
 
@@ -443,19 +443,19 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153419)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153419));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153419));
                 Admin.frmphieuchi_dieuchinh form = new Admin.frmphieuchi_dieuchinh();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.lb_manv.Text = this.gbw.Text;
-                form.lb_hotennv.Text = this.gbx.Text;
-                form.IDNV = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcv.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.lb_manv.Text = this.employeeLabel.Text;
+                form.lb_hotennv.Text = this.labelItem8.Text;
+                form.IDNV = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnCashVoucherAdjust.Tag);
                 form.TopLevel = Constants.ReadConstant(134188) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134192);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134196);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153419), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134196);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153419), ResourceStrings.ReadString(135));
             }
         }
 
@@ -463,17 +463,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(27636)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(27636));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(27636));
                 Admin.frmquay form = new Admin.frmquay();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.IDNV = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcw.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.IDNV = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnCounter.Tag);
                 form.TopLevel = Constants.ReadConstant(134200) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134204);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134208);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(27636), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134208);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(27636), ResourceStrings.ReadString(135));
             }
         }
 
@@ -481,17 +481,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153472)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153472));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153472));
                 Admin.frmphieuthu_dieuchinh form = new Admin.frmphieuthu_dieuchinh();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.EmployeeId = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcx.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.EmployeeId = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnReceiptAdjust.Tag);
                 form.TopLevel = Constants.ReadConstant(134212) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134216);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134220);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153472), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134220);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153472), ResourceStrings.ReadString(135));
             }
         }
 
@@ -499,17 +499,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(108671)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(108671));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(108671));
                 Admin.frmquytien form = new Admin.frmquytien();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.IDNV = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gcy.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.IDNV = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnCashFund.Tag);
                 form.TopLevel = Constants.ReadConstant(134224) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134228);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134232);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(108671), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134232);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(108671), ResourceStrings.ReadString(135));
             }
         }
 
@@ -517,17 +517,17 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(61330)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(61330));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(61330));
                 Admin.frmphieuthu_loai form = new Admin.frmphieuthu_loai();
-                form.TAIKHOAN = this.fxj.Text.Trim();
-                form.IDNV = this.gbw.Text;
-                form.ID_CHUCNANG = Convert.ToString(this.gda.Tag);
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
+                form.IDNV = this.employeeLabel.Text;
+                form.ID_CHUCNANG = Convert.ToString(this.btnReceiptType.Tag);
                 form.TopLevel = Constants.ReadConstant(134236) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134240);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134244);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(61330), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134244);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(61330), ResourceStrings.ReadString(135));
             }
         }
 
@@ -539,15 +539,15 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(71186)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(71186));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(71186));
                 Admin.frmkhachno_dieuchinh form = new Admin.frmkhachno_dieuchinh();
-                form.TAIKHOAN = this.fxj.Text.Trim();
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
                 form.TopLevel = Constants.ReadConstant(134248) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134252);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134256);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(71186), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134256);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(71186), ResourceStrings.ReadString(135));
             }
         }
 
@@ -555,15 +555,15 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(85319)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(85319));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(85319));
                 Admin.frmthuno_dieuchinh form = new Admin.frmthuno_dieuchinh();
-                form.TAIKHOAN = this.fxj.Text.Trim();
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
                 form.TopLevel = Constants.ReadConstant(134260) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134264);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134268);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(85319), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134268);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(85319), ResourceStrings.ReadString(135));
             }
         }
 
@@ -571,15 +571,15 @@ namespace PellaLio
         {
             if (!ActivateTabIfOpen(ResourceStrings.ReadString(153525)))
             {
-                SuperTabItem tab = this.fxk.CreateTab(ResourceStrings.ReadString(153525));
+                SuperTabItem tab = this.superTabControl1.CreateTab(ResourceStrings.ReadString(153525));
                 Admin.frmbaocaoquay_dieuchinh form = new Admin.frmbaocaoquay_dieuchinh();
-                form.TAIKHOAN = this.fxj.Text.Trim();
+                form.TAIKHOAN = this.accountLabel.Text.Trim();
                 form.TopLevel = Constants.ReadConstant(134272) != 0;
                 form.Dock = (DockStyle)Constants.ReadConstant(134276);
                 tab.AttachedControl.Controls.Add(form);
                 form.Show();
-                this.fxk.SelectedTabIndex = this.fxk.Tabs.Count - Constants.ReadConstant(134280);
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153525), ResourceStrings.ReadString(135));
+                this.superTabControl1.SelectedTabIndex = this.superTabControl1.Tabs.Count - Constants.ReadConstant(134280);
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153525), ResourceStrings.ReadString(135));
             }
         }
 
@@ -599,7 +599,7 @@ namespace PellaLio
             {
                 // Logged before any cleanup step runs, so the exit attempt is recorded even if
                 // cleanup then fails.
-                this.gdp.ghilog(this.fxj.Text.Trim(), ResourceStrings.ReadString(153590), ResourceStrings.ReadString(9052));
+                this.connection.ghilog(this.accountLabel.Text.Trim(), ResourceStrings.ReadString(153590), ResourceStrings.ReadString(9052));
                 // These three steps share one try block. If an earlier step throws, the later ones
                 // are skipped.
                 try

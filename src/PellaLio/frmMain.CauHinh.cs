@@ -7,7 +7,7 @@ namespace PellaLio
 {
     /// <summary>
     /// The members of frmMain that its pieces call and none holds: the settings file of the colour scheme
-    /// (MauSac.xml beside the program), the menu after a login, and the names frmMain.4.cs reads its controls by.
+    /// (MauSac.xml beside the program), the menu after a login.
     /// </summary>
     public partial class frmMain
     {
@@ -46,27 +46,5 @@ namespace PellaLio
                 }
             }
         }
-
-        // frmMain.4.cs reads these controls under other names.
-        LabelItem fxj => accountLabel;
-        SuperTabControl fxk => superTabControl1;
-        CauHinhSerVer_version2.ConnectionSettings gdp => connection;
-        LabelItem gbw => employeeLabel;
-        LabelItem gbx => labelItem8;
-        ButtonItem gbs => btnWarehouse;
-        ButtonItem gbt => btnSupplier;
-        ButtonItem gbv => btnPurchase;
-        ButtonItem gcd => btnDepartment;
-        ButtonItem gce => btnEmployee;
-        ButtonItem gci => btnEmployeeHandover;
-        ButtonItem gcj => btnCreditLimit;
-        ButtonItem gcl => btnQuota;
-        ButtonItem gcm => btnProductType;
-        ButtonItem gcr => btnUserGroup;
-        ButtonItem gcv => btnCashVoucherAdjust;
-        ButtonItem gcw => btnCounter;
-        ButtonItem gcx => btnReceiptAdjust;
-        ButtonItem gcy => btnCashFund;
-        ButtonItem gda => btnReceiptType;
     }
 }
