@@ -16,7 +16,7 @@ namespace PellaLio.Admin
 	{
 		private void OnVerifyClick(object sender, EventArgs e)
 		{
-			string str = pky();
+			string str = BillStatus();
 			if (str != "NHAP")
 			{
 				MessageBox.Show("Chua chon mon an!" + str, "Thong bao", MessageBoxButtons.OK, MessageBoxIcon.Hand);
