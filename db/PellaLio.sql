@@ -2489,7 +2489,7 @@ END
 GO
 -- end of part: vouchers
 -- part: start
--- The main window's notifications (frmMain.2.cs): the pay days of the salary table (one row a person and pay
+-- The main window's notifications (frmMain.ColoursAndNotifications.cs): the pay days of the salary table (one row a person and pay
 -- day: ngay, thang, nam) and the days off (NgayNghi.ngaythang).
 CREATE TABLE dbo.Luong (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,

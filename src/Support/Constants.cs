@@ -22,9 +22,9 @@ namespace Support
 
 		private static readonly Dictionary<int, int> ReceiverDefaults = new Dictionary<int, int>
 		{
-			// Timer intervals, 100 (the WinForms default): frmMain.Designer.cs, frmdanhsachban_new.2.cs, frmBookingban.cs
+			// Timer intervals, 100 (the WinForms default): frmMain.Designer.cs, frmdanhsachban_new.Designer.cs, frmBookingban.cs
 			{ 131608, 100 }, { 131764, 100 }, { 131796, 100 }, { 131804, 100 }, { 242780, 100 }, { 43112, 100 },
-			// Calendar dates' year, month and day, 1 (as default(DateTime), 0001-01-01): frmBookingban.cs, frmxem_khachhang_tra.Designer.cs, frmhoadon_dieuchinh.cs, frmbaocao_quay_cashier.cs, frmdatban_cashier_sua.5.cs, frmkhachhang_thevip_sua.cs, PellaLio.Admin.frmkhachhang_sua.cs, frmhoadon_dieuchinh_sua.2.cs, frmthuno_khachhang.cs, frmbaocao_hangban_ketoan.cs, frmmuahang_them.Designer.cs
+			// Calendar dates' year, month and day, 1 (as default(DateTime), 0001-01-01): frmBookingban.cs, frmxem_khachhang_tra.Designer.cs, frmhoadon_dieuchinh.cs, frmbaocao_quay_cashier.cs, frmdatban_cashier_sua.Layout.cs, frmkhachhang_thevip_sua.cs, PellaLio.Admin.frmkhachhang_sua.cs, frmhoadon_dieuchinh_sua.Layout.cs, frmthuno_khachhang.cs, frmbaocao_hangban_ketoan.cs, frmmuahang_them.Designer.cs
 			{ 41864, 1 }, { 41868, 1 }, { 41872, 1 }, { 158848, 1 }, { 158852, 1 }, { 158856, 1 }, { 159000, 1 },
 			{ 159004, 1 }, { 159008, 1 }, { 159152, 1 }, { 159156, 1 }, { 159160, 1 }, { 159304, 1 }, { 159308, 1 },
 			{ 159312, 1 }, { 159456, 1 }, { 159460, 1 }, { 159464, 1 }, { 191688, 1 }, { 191692, 1 }, { 191696, 1 },
@@ -40,7 +40,7 @@ namespace Support
 			{ 124844, 1 }, { 175620, 1 }, { 30068, 1 },
 			// Grids' RowHeadersWidth, 41 (the WinForms default; below 4 is refused): frmBookingban.cs
 			{ 42064, 41 },
-			// Grid columns' Width, 100 (the WinForms default; below the column's MinimumWidth is refused): frmmuahang_them.Designer.cs, frmdatban_cashier_sua.5.cs, frmhoadon_dieuchinh_sua.2.cs
+			// Grid columns' Width, 100 (the WinForms default; below the column's MinimumWidth is refused): frmmuahang_them.Designer.cs, frmdatban_cashier_sua.Layout.cs, frmhoadon_dieuchinh_sua.Layout.cs
 			{ 29724, 100 }, { 29756, 100 }, { 29824, 100 }, { 29896, 100 }, { 29948, 100 }, { 30148, 100 },
 			{ 17804, 100 }, { 17816, 100 }, { 17828, 100 }, { 17840, 100 }, { 17860, 100 }, { 17876, 100 }, { 17928, 100 },
 			{ 17964, 100 }, { 78344, 100 }, { 78356, 100 }, { 78368, 100 }, { 78380, 100 }, { 78400, 100 }, { 78416, 100 },
@@ -49,13 +49,13 @@ namespace Support
 			{ 192624, 240 }, { 192628, 150 }, { 175736, 240 }, { 175740, 150 }, { 20636, 240 }, { 20640, 150 },
 			{ 173964, 240 }, { 173968, 150 }, { 172328, 240 }, { 172332, 150 }, { 30136, 240 }, { 30140, 150 },
 			{ 42072, 240 }, { 42076, 150 },
-			// Steps of loops whose counter moves by nothing else, 1: frmMain.3.cs, frmmasokhuyenmai.cs, frmnhacungcap.Designer.cs, frmhoadon_dieuchinh_sua.3.cs, .4.cs and .5.cs, frmthemphucapthem.Designer.cs, frmphanquyen.cs, frminlaihoadon.cs, frmdatban_thevoucher.cs, frmhoadon_dieuchinh_thanhtoan.2.Designer.cs
+			// Steps of loops whose counter moves by nothing else, 1: frmMain.Session.cs, frmmasokhuyenmai.cs, frmnhacungcap.Designer.cs, frmhoadon_dieuchinh_sua.Loading.cs, .InvoiceSaves.cs and .SaveAndPrint.cs, frmthemphucapthem.Designer.cs, frmphanquyen.cs, frminlaihoadon.cs, frmdatban_thevoucher.cs, frmhoadon_dieuchinh_thanhtoan.SavePayment.cs
 			{ 133300, 1 }, { 172444, 1 }, { 172480, 1 }, { 174088, 1 }, { 174128, 1 }, { 78788, 1 }, { 120564, 1 },
 			{ 120600, 1 }, { 120644, 1 }, { 120680, 1 }, { 92044, 1 }, { 92148, 1 }, { 92256, 1 }, { 92368, 1 }, { 92424, 1 },
 			{ 196420, 1 }, { 196552, 1 }, { 20336, 1 }, { 230112, 1 }, { 230372, 1 }, { 230716, 1 }, { 230976, 1 },
 			{ 231408, 1 }, { 231752, 1 }, { 232268, 1 }, { 232612, 1 }, { 81120, 1 }, { 80336, 1 }, { 196512, 1 },
 			// Arrays a designer fills line by line before AddRange (an empty slot is refused): the length, as many slots as lines
-			// fill it, and each line's slot, its place in the order written: frmdatban_cashier_sua.5.cs, frmhoadon_dieuchinh_sua.2.cs
+			// fill it, and each line's slot, its place in the order written: frmdatban_cashier_sua.Layout.cs, frmhoadon_dieuchinh_sua.Layout.cs
 			{ 17652, 13 }, { 17656, 0 }, { 17660, 1 }, { 17664, 2 }, { 17668, 3 }, { 17672, 4 }, { 17676, 5 }, { 17680, 6 },
 			{ 17684, 7 }, { 17688, 8 }, { 17692, 9 }, { 17696, 10 }, { 17700, 11 }, { 17704, 12 },
 			{ 18016, 4 }, { 18020, 0 }, { 18024, 1 }, { 18028, 2 }, { 18032, 3 },

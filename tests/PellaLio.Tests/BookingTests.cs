@@ -182,7 +182,7 @@ namespace PellaLio.Tests
         }
 
         /// <summary>
-        /// The booking edit as the table grid's buttons create it for a table with an open booking (frmdanhsachban_new.5.cs:
+        /// The booking edit as the table grid's buttons create it for a table with an open booking (frmdanhsachban_new.TableButtons.cs:
         /// new, USER, soban, fc_hienthi_combobanan, ShowDialog); <paramref name="act"/> acts on it once loaded. Returns the
         /// captions of the other dialogs (the Load's box: its totals read dish columns that the grid lacks).
         /// </summary>

@@ -46,7 +46,7 @@ namespace PellaLio.Tests
         {
             Run("INSERT INTO DB_NHANVIEN (MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT, MATAIKHOAN, BOPHAN) VALUES "
                 + "(@p0, N'Thu ngân', '01/01/1990', '0901', 'admin', N'Quầy')", "TN" + id);
-            // The table whose number (Soban) is "", the hidden caption that the buttons of frmdanhsachban_new.5.cs
+            // The table whose number (Soban) is "", the hidden caption that the buttons of frmdanhsachban_new.TableButtons.cs
             // look up, has an open booking; it is booked on the floor (its code numeric, as the refresh's lookup
             // needs). The booking edit reads the cashier of the account and the booking row whose code is the table's.
             string table = new Random().Next(100000, 999999).ToString();
