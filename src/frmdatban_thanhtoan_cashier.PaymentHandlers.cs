@@ -37,9 +37,9 @@ namespace PellaLio.Admin
 		private void RenderReport(LocalReport report)
 		{
 			Warning[] array = null;
-			string text = "pdf";
+			string text = "<DeviceInfo><OutputFormat>EMF</OutputFormat></DeviceInfo>";
 			Streams = new List<Stream>();
-			report.Render("A4", text, CreateReportStream, out array);
+			report.Render("Image", text, CreateReportStream, out array);
 			foreach (Stream item in Streams)
 			{
 				item.Position = 0;
