@@ -100,33 +100,6 @@ namespace PellaLio.Admin
         private void btnxout_Click(object sender, EventArgs e)
         {
             this.Close();
-            return;
-            string str;
-            str = Kiemtra_input();
-            if (str != ResourceStrings.ReadString(3041))
-            {
-                DialogResult myResult = default(DialogResult);
-                myResult = MessageBox.Show(ResourceStrings.ReadString(3305) + str, ResourceStrings.ReadString(3346), MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-            else
-            {
-                try
-                {
-                    string sSQL = ResourceStrings.ReadString(109102);
-                    string sSL = sSQL;
-                    sSQL = "" + sSL + "";
-                    sSQL = "" + sSQL + ResourceStrings.ReadString(14380) + textBoxX2.Text.Replace("'", "''") + "";
-                    sSQL = "" + sSQL + ResourceStrings.ReadString(14401) + textBoxX1.Text.Replace("'", "''") + "";
-                    sSQL = "" + sSQL + ResourceStrings.ReadString(11466) + "";
-                    KN.ExecuteNonQuery_SQL(sSQL);
-                    Lammoi_input();
-                }
-                catch (Exception ex)
-                {
-                    DialogResult myResult = default(DialogResult);
-                    myResult = MessageBox.Show(ex.Message, ResourceStrings.ReadString(2969));
-                }
-            }
         }
 
         private string Kiemtra_input()
