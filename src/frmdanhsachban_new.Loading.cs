@@ -32,14 +32,11 @@ namespace PellaLio.Admin
                     // The 30 ms pause spaces out the progress reports. A floor of 100 tables takes
                     // about 3 seconds to redraw.
                     Thread.Sleep(30);
-                    // selectedTableId is a shared field. The worker writes it and the progress
-                    // handler reads it later, so a slow UI can see a newer value than the one that
-                    // was reported. Some tables may then be coloured twice while others are
-                    // skipped.
+                    // The table number travels with its report, so a slow UI still colours each
+                    // reported table once, whatever the worker has reached meanwhile.
                     selectedTableId = dr["so_ban"].ToString();
                     // The progress value is the row index, and ShowLoadProgress does not use it.
-                    // It relies on selectedTableId instead.
-                    LoadWorker.ReportProgress(dt_refesh.Rows.IndexOf(dr));
+                    LoadWorker.ReportProgress(dt_refesh.Rows.IndexOf(dr), selectedTableId);
                     // Cancellation is checked only after a row has been reported. A cancel request
                     // stops the loop before the next row is processed.
                     if (LoadWorker.CancellationPending)
@@ -67,7 +64,7 @@ namespace PellaLio.Admin
                 // cast still succeeds, and the NullReferenceException is then thrown inside
                 // UpdateBanColor. The catch below shows a message box for every such table, so a
                 // missing button interrupts the redraw once per row.
-                UpdateBanColor(selectedTableId.ToString(), (Button)(this.Controls[selectedTableId.ToString()]));
+                UpdateBanColor(s.UserState.ToString(), (Button)(this.Controls[s.UserState.ToString()]));
             }
             catch (System.Exception f)
             {

@@ -42,6 +42,33 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void TheRedrawColoursEachTableItReportsEvenWhenTheScreenLagsBehindIt()
+        {
+            // Two tables at the end of the floor, the first booked, the last free; a button named by each one's number
+            // where the redraw looks it up (the designer's names are hidden).
+            string first = new Random().Next(2000000000, 2100000000).ToString(), last = (long.Parse(first) + 1).ToString();
+            Run("INSERT INTO company (id) VALUES (@p0)", int.Parse(first));
+            Run("INSERT INTO tblBan (so_ban, ten, id_company) VALUES (@p0, N'Bàn', @p2), (@p1, N'Bàn', @p2)", first, last, int.Parse(first));
+            Run("INSERT INTO DB_BAN (MABAN, TINHTRANGBAN) VALUES (@p0, 2), (@p1, 0)", first, last);
+            using (PellaLio.frmMain main = Ui.MainWindow())
+            {
+                frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
+                Redraw(grid);
+                Button booked = new Button { Name = first }, free = new Button { Name = last };
+                grid.Controls.Add(booked);
+                grid.Controls.Add(free);
+                // S redraws; the screen is busy until the worker has reported every table, then shows the reports.
+                Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.S));
+                System.Threading.Thread.Sleep(grid.dt_refesh.Rows.Count * 30 + 1000);
+                Redraw(grid);
+                Assert.Equal(DefineObjectColor.dalanay, booked.BackColor);
+                Assert.NotEqual(DefineObjectColor.dalanay, free.BackColor);
+            }
+            // Freed again: the other redraws find no button for it.
+            Run("UPDATE DB_BAN SET TINHTRANGBAN = 0 WHERE MABAN = @p0", first);
+        }
+
+        [Fact]
         public void TheTableButtonsOpenTheBookingAddForAFreeTableAndTheEditForABookedOne()
         {
             Run("INSERT INTO DB_NHANVIEN (MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT, MATAIKHOAN, BOPHAN) VALUES "
