@@ -453,10 +453,7 @@ namespace PellaLio.Admin
 
         private void OnbtnDel_Click(object sender, EventArgs e)
         {
-            if (this.ProcessSelectedBills())
-            {
-                this.Close();
-            }
+            this.Close();
         }
 
         private bool ProcessSelectedBills()

@@ -126,6 +126,25 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void CancellingTheCancelBillLimitDialogAddsNothing()
+        {
+            SeedBill(true);
+            bool open = true;
+            List<string> messages = null;
+            using (CancelBillLimitForm screen = Ui.InTab(new CancelBillLimitForm { taikhoan = "admin", IDNV = "1", ID_CHUCNANG = "" }))
+                Ui.Click<frmgioihanhuybill_them>(screen, "btnthem", d =>
+                {
+                    Ui.Find<ComboBox>(d, "cboThanhPho").SelectedValue = "T" + id;
+                    Tick(Ui.Find<DataGridView>(d, "dgvDSbill"), "SOPHIEU", "B" + id, "Patch(m) ?");
+                    messages = Press(d, Ui.Find<Button>(d, "btnDel"));
+                    open = d.Visible;
+                });
+            Assert.Empty(messages);
+            Assert.False(open);
+            Assert.Equal(0, Rows("SELECT * FROM GioiHanHuyBill WHERE SOPHIEU = @p0", "B" + id).Rows.Count);
+        }
+
+        [Fact]
         public void APrinterLimitedForReprintsIsFlaggedAndListed()
         {
             Run("INSERT INTO t_printertype (fstrprintertype, fstrname, priority) VALUES (@p0, @p1, 1)", "L" + id, "Bếp " + id);
