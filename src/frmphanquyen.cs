@@ -114,7 +114,7 @@ namespace PellaLio.Admin
             {
                 for (int i = dgv_GroupManager.RowCount - Constants.ReadConstant(92020); i >= Constants.ReadConstant(92048); i -= Constants.ReadConstant(92044))
                 {
-                    string maquyen = Convert.ToString(dgv_GroupManager.CurrentRow.Cells[Constants.ReadConstant(92024)].Value);
+                    string maquyen = Convert.ToString(dgv_GroupManager.CurrentRow.Cells[Constants.ReadConstant(92024)].Value).Replace("'", "''");
                     string sqlstr = ResourceStrings.ReadString(105695);
                     sqlstr = sqlstr + ResourceStrings.ReadString(105921) + maquyen + ResourceStrings.ReadString(2662);
                     DataTable dt = cn.GetTable(sqlstr);
@@ -150,8 +150,8 @@ namespace PellaLio.Admin
                     st = con.BeginTransaction();
                     for (i = dgv_UserManager.RowCount - Constants.ReadConstant(92060); i >= Constants.ReadConstant(92152); i -= Constants.ReadConstant(92148))
                     {
-                        teksglgender = Convert.ToString(dgv_GroupManager.CurrentRow.Cells[Constants.ReadConstant(92064)].Value);
-                        malango = Convert.ToString(dgv_UserManager.Rows[i].Cells[Constants.ReadConstant(92068)].Value);
+                        teksglgender = Convert.ToString(dgv_GroupManager.CurrentRow.Cells[Constants.ReadConstant(92064)].Value).Replace("'", "''");
+                        malango = Convert.ToString(dgv_UserManager.Rows[i].Cells[Constants.ReadConstant(92068)].Value).Replace("'", "''");
                         string sqlcheckAddGroup = ResourceStrings.ReadString(106135) + teksglgender + ResourceStrings.ReadString(39161) + malango + ResourceStrings.ReadString(2662);
                         dt = cn.GetTable(sqlcheckAddGroup);
                         if (dt.Rows.Count > Constants.ReadConstant(92096))
@@ -207,8 +207,8 @@ namespace PellaLio.Admin
                     st = con1.BeginTransaction();
                     for (i = dgv_UserManager.RowCount - Constants.ReadConstant(92168); i >= Constants.ReadConstant(92260); i -= Constants.ReadConstant(92256))
                     {
-                        teksglgender = Convert.ToString(dgv_GroupManager.CurrentRow.Cells[Constants.ReadConstant(92172)].Value);
-                        malango = Convert.ToString(dgv_UserManager.Rows[i].Cells[Constants.ReadConstant(92176)].Value);
+                        teksglgender = Convert.ToString(dgv_GroupManager.CurrentRow.Cells[Constants.ReadConstant(92172)].Value).Replace("'", "''");
+                        malango = Convert.ToString(dgv_UserManager.Rows[i].Cells[Constants.ReadConstant(92176)].Value).Replace("'", "''");
                         string sqlcheckAddGroup = ResourceStrings.ReadString(106135) + teksglgender + ResourceStrings.ReadString(39161) + malango + ResourceStrings.ReadString(2662);
                         dt = cn.GetTable(sqlcheckAddGroup);
                         if (dt.Rows.Count > Constants.ReadConstant(92204))
@@ -300,8 +300,8 @@ namespace PellaLio.Admin
                     st = con.BeginTransaction();
                     for (i = dgv_AreaManager.RowCount - Constants.ReadConstant(92332); i >= Constants.ReadConstant(92372); i -= Constants.ReadConstant(92368))
                     {
-                        teksglgender = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92336)].Value);
-                        malango = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92340)].Value);
+                        teksglgender = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92336)].Value).Replace("'", "''");
+                        malango = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92340)].Value).Replace("'", "''");
                         sqlUpdate = ResourceStrings.ReadString(39451) + teksglgender + ResourceStrings.ReadString(106452) + malango + ResourceStrings.ReadString(2662);
                         cmd2 = new SqlCommand(sqlUpdate, con, st);
                         int result = cmd2.ExecuteNonQuery();
@@ -348,8 +348,8 @@ namespace PellaLio.Admin
                     st = con1.BeginTransaction();
                     for (i = dgv_AreaManager.RowCount - Constants.ReadConstant(92388); i >= Constants.ReadConstant(92428); i -= Constants.ReadConstant(92424))
                     {
-                        teksglgender = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92392)].Value);
-                        malango = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92396)].Value);
+                        teksglgender = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92392)].Value).Replace("'", "''");
+                        malango = Convert.ToString(dgv_AreaManager.Rows[i].Cells[Constants.ReadConstant(92396)].Value).Replace("'", "''");
                         sqlUpdate = ResourceStrings.ReadString(39451) + teksglgender + ResourceStrings.ReadString(106452) + malango + ResourceStrings.ReadString(2662);
                         cmdDelete = new SqlCommand(sqlUpdate, con1, st);
                         int result = cmdDelete.ExecuteNonQuery();
