@@ -424,6 +424,25 @@ namespace PellaLio.Tests
             }
         }
 
+        // Its print (InRa, which no button wires) writes each listed code into the voucher folder's file of the hour: codes
+        // printed together all stay in it.
+        [Fact]
+        public void PrintingTwoPromotionCodesKeepsBoth()
+        {
+            string first = "KM" + Key(), second = "KM" + Key();
+            System.IO.Directory.CreateDirectory("voucher");
+            using (JalteZo.Admin.frmmasokhuyenmai_them dialog = new JalteZo.Admin.frmmasokhuyenmai_them())
+            {
+                dialog.Show();
+                Ui.Type(dialog, "tb_noidung", first + "\n" + second);
+                Ui.Type(dialog, "txtSoluong", "50000");
+                Assert.Single(Ui.While<JalteZo.Admin.frmmasokhuyenmai_them>(() => dialog.GetType().GetMethod("InRa", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dialog, new object[] { dialog, EventArgs.Empty }), _ => { }));
+            }
+            string printed = string.Concat(System.IO.Directory.GetFiles("voucher").Select(System.IO.File.ReadAllText));
+            Assert.Contains(first, printed);
+            Assert.Contains(second, printed);
+        }
+
         // ---- 6. Permissions: frmphanquyen (nothing opens it) ----
 
         // Its Load lists the permission types through a hidden query, then selects the type at a hidden index (0) of that

@@ -279,7 +279,7 @@ namespace JalteZo.Admin
                 _gio = DateTime.Now.Hour.ToString();
                 _path = _gio + ResourceStrings.ReadString(28470) + _ngay + ResourceStrings.ReadString(28470) + _thang;
 
-                sw = new StreamWriter(_tdir + _path + ResourceStrings.ReadString(28473), false);
+                sw = new StreamWriter(_tdir + _path + ResourceStrings.ReadString(28473), true);
                 sw.Write(ResourceStrings.ReadString(28482) + menhgia + ResourceStrings.ReadString(28503) + mathe + ResourceStrings.ReadString(28526));
                 sw.Flush();
             }
