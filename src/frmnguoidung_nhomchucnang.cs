@@ -213,11 +213,11 @@ namespace PellaLio.Admin
             }
             //
             tvtreeview.Nodes.Clear();
+            // The select-all box is cleared while the tree is empty, so it does not stay checked over the
+            // freshly loaded rights and its handler unchecks none of them.
+            chkChon.Checked = false;
             ShowNhomChucNang();
             ShowNhomChucNangTheoNhomNguoiDung();
-            // The select-all box is cleared after reloading so it does not stay checked over the
-            // freshly loaded rights.
-            chkChon.Checked = false;
         }
         //
         private static string SqlText(string value)
