@@ -276,8 +276,8 @@ namespace PellaLio
         private void OpenCustomerForm(object sender, EventArgs e)
         {
             PellaLio.Admin.frmthuno_khachhang frm = new PellaLio.Admin.frmthuno_khachhang();
-            DialogResult dg = frm.ShowDialog();
             frm.taikhoan = Convert.ToString(accountLabel.Text.Trim());
+            DialogResult dg = frm.ShowDialog();
             Library.ThemLichSuHeThong(connection, Convert.ToString(accountLabel.Text.Trim()), ResourceStrings.ReadString(150295), ResourceStrings.ReadString(135));
         }
 

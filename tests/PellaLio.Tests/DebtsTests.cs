@@ -94,6 +94,18 @@ namespace PellaLio.Tests
             Assert.Equal(500000m, Value("SELECT dtnokh FROM bangkhachhang WHERE khachhangid = @p0", key));
         }
 
+        // frmMain.OpenCustomerForm (no ribbon item wires it) shows the same screen: it too hands over the account before the
+        // dialog loads, so the cashier is the signed-in one.
+        [Fact]
+        public void TheMainWindowsOtherOpenerShowsTheCollectionForTheAccount()
+        {
+            CustomerInDebt();
+            string[] shown = null;
+            using (MainWindow main = new MainWindow())
+                Ui.While<frmthuno_khachhang>(() => Call(main.Window, "OpenCustomerForm"), form => shown = new[] { form.txtuser.Text, form.txtthungan.Text });
+            Assert.Equal(new[] { "admin", "admin" }, shown);
+        }
+
         // The amount check's messages are hidden strings, read as "", and an empty message passes it: an empty amount goes
         // on to the save, which can't read it, shows the error and writes nothing.
         [Fact]
