@@ -400,7 +400,7 @@ namespace PellaLio.Admin
             chkSelectAll.Checked = false;
         }
         /// <summary>
-        /// Returns ticked codes that already appear in BanXe as a quoted list with a trailing
+        /// Returns ticked codes that already appear in GioiHanBan as a quoted list with a trailing
         /// comma, for example 'A01','B02', and an empty string when there are none. Untouched
         /// checkbox cells hold null and count as unticked.
         /// </summary>
@@ -419,7 +419,7 @@ namespace PellaLio.Admin
                     if(isChoise ==true)
                     {
                         // Runs one query for each ticked row.
-                        string sql = "Select * from BanXe where  MaXe = '"+MaPhanBo.Replace("'", "''")+"'" ;
+                        string sql = "Select * from GioiHanBan where  MaXe = '"+MaPhanBo.Replace("'", "''")+"'" ;
                         DataTable dt = cn.TableLoading(sql);
                         if(dt.Rows.Count >0)
                         {

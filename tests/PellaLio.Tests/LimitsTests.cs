@@ -356,13 +356,13 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void ASaleConfirmationLimitForACodeAlreadySoldIsRefused()
+        public void ASaleConfirmationLimitForACodeAlreadyLimitedIsRefused()
         {
             SeedCriterion();
-            Run("INSERT INTO BanXe (MaXe) VALUES (@p0)", "X" + id);
+            Run("INSERT INTO GioiHanBan (MaXe, GioiHanTren, GioiHanDuoi) VALUES (@p0, 5, 1)", "X" + id);
             using (ConfirmSaleLimitForm screen = SaleLimits())
                 Assert.Equal(new[] { "Thông báo" }, AddSaleLimit(screen));
-            Assert.Equal(0, Rows("SELECT * FROM GioiHanBan WHERE MaXe = @p0", "X" + id).Rows.Count);
+            Assert.Equal(1, Rows("SELECT * FROM GioiHanBan WHERE MaXe = @p0", "X" + id).Rows.Count);
         }
 
         // Job 9: frmgioihandatban and frmgioihangiamgia have no dialog in the first commit: they list their tables.
