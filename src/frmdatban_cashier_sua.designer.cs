@@ -60,7 +60,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 					ResourceStrings.ReadString(19457),
 					txtrefnonew ?? "",
 					ResourceStrings.ReadString(14401),
-					txtmadatban.Text,
+					txtmadatban.Text.Replace("'", "''"),
 					ResourceStrings.ReadString(14401),
 					num.ToString(),
 					ResourceStrings.ReadString(14401),
@@ -102,7 +102,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 					ResourceStrings.ReadString(14401),
 					dt_server.ToString(ResourceStrings.ReadString(8695)),
 					ResourceStrings.ReadString(14401),
-					txtmanv.Text,
+					txtmanv.Text.Replace("'", "''"),
 					ResourceStrings.ReadString(14401),
 					dt_server.ToString(ResourceStrings.ReadString(14410)),
 					ResourceStrings.ReadString(14401),
@@ -132,7 +132,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 						{
 							sql,
 							ResourceStrings.ReadString(19855),
-							txtmadatban.Text,
+							txtmadatban.Text.Replace("'", "''"),
 							ResourceStrings.ReadString(14401),
 							SecondOptionalBox.Text.Replace("'", "''"),
 							ResourceStrings.ReadString(14443),
@@ -230,7 +230,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 				double num6 = Convert.ToDouble(txttong_khachtra.Text.Trim(separators));
 				double num7 = Constants.phe(13776) + Math.Round(num4 * percentageDiscountValue / Constants.phe(13784), Constants.ReadConstant(13792));
 				double num8 = num - num * percentageDiscountValue / Constants.phe(13796);
-				string text3 = string.Concat(txthotennv.Text, ResourceStrings.ReadString(20338), txtmanv.Text, ResourceStrings.ReadString(20343));
+				string text3 = string.Concat(txthotennv.Text.Replace("'", "''"), ResourceStrings.ReadString(20338), txtmanv.Text.Replace("'", "''"), ResourceStrings.ReadString(20343));
 				string text4 = string.Concat(new string[]
 				{
 					ResourceStrings.ReadString(20346),
@@ -275,7 +275,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 					ResourceStrings.ReadString(20840),
 					text3,
 					ResourceStrings.ReadString(20867),
-					txtmadatban.Text,
+					txtmadatban.Text.Replace("'", "''"),
 					ResourceStrings.ReadString(2662)
 				});
 				string sql = text4;
@@ -302,7 +302,7 @@ public partial class frmdatban_cashier_sua : OfficeForm
 						{
 							sql2,
 							ResourceStrings.ReadString(19855),
-							txtmadatban.Text,
+							txtmadatban.Text.Replace("'", "''"),
 							ResourceStrings.ReadString(14401),
 							SecondOptionalBox.Text.Replace("'", "''"),
 							ResourceStrings.ReadString(14443),
