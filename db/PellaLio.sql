@@ -2641,7 +2641,7 @@ AS
     UPDATE POS_GioiHanVoucher SET PhanRaSuBaoHanh = 1 WHERE POS_MaHanhDong = @POS_MaHanhDong
 GO
 -- Sale-confirmation limits (frmgioihanxacnhanban_them, ConfirmSaleLimitForm): the criteria (TT 'SL2' are listed),
--- the entries allocated to each, the codes already sold (BanXe) and the limits.
+-- the entries allocated to each and the limits.
 CREATE TABLE dbo.TIEUCHI (
     MaTieuChi nvarchar(50) NOT NULL PRIMARY KEY,
     DienGiai nvarchar(200) NULL,
@@ -2652,10 +2652,6 @@ CREATE TABLE dbo.PhanBo (
     MaPhanBo nvarchar(50) NOT NULL PRIMARY KEY,
     TenPhanBo nvarchar(200) NULL,
     MaTieuChi nvarchar(50) NULL
-)
-GO
-CREATE TABLE dbo.BanXe (
-    MaXe nvarchar(50) NOT NULL PRIMARY KEY
 )
 GO
 CREATE TABLE dbo.GioiHanBan (
