@@ -2053,8 +2053,8 @@ AS
 GO
 -- Goods (frmhanghoa): each goods item belongs to a group, each group to a unit. frmhanghoa_sua edits the name,
 -- the type (Q7_LOAIHANG), the specification (QUYCACH), the warehouse (KhoHang, by name) and the stock flag
--- through the sp_loaddm_* lists and sp_update_hanghoa. frmhanghoa_them lists MAVT, TENVT, MALOAIVT of the rows
--- not DELETED; its insert gives eight values without a column list, which this table (the list's columns) can't take.
+-- through the sp_loaddm_* lists and sp_update_hanghoa. frmhanghoa_them offers the same three lists; its insert
+-- gives eight values without a column list, which this table (the list's columns) can't take.
 CREATE TABLE dbo.NHOMHANGHOA (
     ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     MA nvarchar(50) NOT NULL,

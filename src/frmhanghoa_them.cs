@@ -19,13 +19,13 @@ namespace PellaLio.Admin
         {
             try
             {
-                // All three lists read the same rows, those not marked DELETED = '1', newest MAVT
-                // first; each combo binds a different column of that table.
-                string cmd = "SELECT * FROM HANGHOA where DELETED <> '1' order by MAVT desc";
+                // Each list reads what its side dialog adds, as the edit dialog's lists do: the
+                // product types here, the specifications and the warehouses below.
+                string cmd = "exec [sp_loaddm_loaimathang]";
                 System.Data.DataTable dt = dbcon.Load(cmd);
                 cbnhomhang.DataSource = dt;
-                cbnhomhang.DisplayMember = "MAVT";
-                cbnhomhang.ValueMember = "MAVT";
+                cbnhomhang.DisplayMember = "Name1";
+                cbnhomhang.ValueMember = "id";
             }
             catch (Exception Ex)
             {
@@ -37,11 +37,11 @@ namespace PellaLio.Admin
         {
             try
             {
-                string cmd = "SELECT * FROM HANGHOA where DELETED <> '1' order by MAVT desc";
+                string cmd = "exec [sp_loaddm_donvihh]";
                 System.Data.DataTable dt = dbcon.Load(cmd);
                 cbkichthuochang.DataSource = dt;
-                cbkichthuochang.DisplayMember = "TENVT";
-                cbkichthuochang.ValueMember = "TENVT";
+                cbkichthuochang.DisplayMember = "Name1";
+                cbkichthuochang.ValueMember = "id";
             }
             catch (Exception Ex)
             {
@@ -53,11 +53,11 @@ namespace PellaLio.Admin
         {
             try
             {
-                string cmd = "SELECT * FROM HANGHOA where DELETED <> '1' order by MAVT desc";
+                string cmd = "exec [sp_loaddm_khohang]";
                 System.Data.DataTable dt = dbcon.Load(cmd);
                 cbloaihang.DataSource = dt;
-                cbloaihang.DisplayMember = "MALOAIVT";
-                cbloaihang.ValueMember = "MALOAIVT";
+                cbloaihang.DisplayMember = "Text";
+                cbloaihang.ValueMember = "Text";
             }
             catch (Exception Ex)
             {

@@ -159,6 +159,35 @@ namespace PellaLio.Tests
             Assert.Equal(before, Convert.ToInt32(Value("SELECT COUNT(*) FROM HANGHOA")));
         }
 
+        // Job 1: the add dialog offers the types, specifications and warehouses, and a specification added through
+        // its side dialog ("..." opens frmquycach_them) is offered when that closes.
+        [Fact]
+        public void TheGoodsAddDialogOffersTheTypesSpecificationsAndWarehouses()
+        {
+            string key = Key();
+            var goods = AddGoods(key, "Trà");
+            frmhanghoa list = ProductList(key);
+            ChooseUnit(list, key);
+            List<string> types = null, specs = null, stores = null;
+            List<string> messages = Click(list, "btnThem",
+                ("frmhanghoa_them", dialog =>
+                {
+                    Ui.Find<Button>(dialog, "btn_clone").PerformClick();
+                    types = Ui.Find<ComboBox>(dialog, "cbnhomhang").Items.Cast<DataRowView>().Select(r => Convert.ToString(r["Name1"])).ToList();
+                    specs = Ui.Find<ComboBox>(dialog, "cbkichthuochang").Items.Cast<DataRowView>().Select(r => Convert.ToString(r["Name1"])).ToList();
+                    stores = Ui.Find<ComboBox>(dialog, "cbloaihang").Items.Cast<DataRowView>().Select(r => Convert.ToString(r["Text"])).ToList();
+                }),
+                ("frmquycach_them", dialog =>
+                {
+                    Ui.Type(dialog, "txttenquycach", "Gói " + key);
+                    Ui.Find<Button>(dialog, "btnsua").PerformClick();
+                }));
+            Assert.Empty(messages);
+            Assert.Contains(goods.Type, types);
+            Assert.Contains("Gói " + key, specs);
+            Assert.Contains(goods.Store, stores);
+        }
+
         [Fact]
         public void GoodsNeedTheirCode()
         {
