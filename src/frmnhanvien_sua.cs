@@ -67,7 +67,7 @@ namespace PellaLio.Admin
                 {
                     // Single quotes are doubled so that a code containing an apostrophe stays
                     // inside the string literal.
-                    string sql = "Select NGAYSINH,GIOITINH From NHANVIEN Where MANHANVIEN='" + txtmanv.Text.Replace("'", "''") + "'";
+                    string sql = "Select NGAYSINH,GIOITINH,THETAMTRU From NHANVIEN Where MANHANVIEN='" + txtmanv.Text.Replace("'", "''") + "'";
                     DataTable dt = clsKetNoi.laydulieulentable(sql);
                     if (dt.Rows.Count > 0)
                     {
@@ -83,6 +83,7 @@ namespace PellaLio.Admin
                         {
                             MaleCheckBox.Checked = false;
                         }
+                        chk_dnthe.Checked = dt.Rows[0]["THETAMTRU"].ToString() == "1";
                     }
                 }
                 catch (Exception ex)
@@ -93,7 +94,7 @@ namespace PellaLio.Admin
         }
         private void frmnhanvien_sua_Load(object sender, EventArgs e)
         {
-            // The birth date and flag are loaded first, then the issuer list is filled with the
+            // The birth date and flags are loaded first, then the issuer list is filled with the
             // row for this employee only.
             kiemtranggaysinh();
             taodsnoicapnhanvien();

@@ -54,10 +54,10 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void AnEmployeeEditedFromTheListKeepsItsSex()
+        public void AnEmployeeEditedFromTheListKeepsItsSexAndCard()
         {
             string code = "E" + Key();
-            Run("INSERT INTO NHANVIEN (MANHANVIEN, HOTENNHANVIEN, NGAYSINH, GIOITINH, DIACHI, DIENTHOAI, CMND) VALUES (@p0, @p1, '1990-05-01', 1, @p2, @p3, @p4)",
+            Run("INSERT INTO NHANVIEN (MANHANVIEN, HOTENNHANVIEN, NGAYSINH, GIOITINH, DIACHI, DIENTHOAI, CMND, THETAMTRU) VALUES (@p0, @p1, '1990-05-01', 1, @p2, @p3, @p4, 1)",
                 code, "Trần Văn A", "1 Hàng Bài", "0901234567", "111222333");
             bool male = false;
             using (frmnhanvien screen = Employees())
@@ -75,6 +75,7 @@ namespace PellaLio.Tests
             DataRow row = Db.Rows("SELECT * FROM NHANVIEN WHERE MANHANVIEN = @p0", code).Rows[0];
             Assert.Equal("Trần Văn B", row["HOTENNHANVIEN"]);
             Assert.Equal(1, Convert.ToInt32(row["GIOITINH"]));
+            Assert.Equal(1, Convert.ToInt32(row["THETAMTRU"]));
         }
 
         [Fact]
