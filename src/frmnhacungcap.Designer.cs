@@ -377,13 +377,13 @@ namespace PellaLio.Admin
                     list[Support.Constants.ReadConstant(174124)] = Support.ResourceStrings.ReadString(2662);
                     string _cmd = string.Concat(list);
                     this.connection.ExecuteNonQuery(_cmd);
-                    this.LoadSuppliers();
                 }
                 catch (Exception exception)
                 {
                     DialogResult result = MessageBox.Show(exception.Message, Support.ResourceStrings.ReadString(2969));
                 }
             }
+            this.LoadSuppliers();
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
