@@ -63,7 +63,7 @@ namespace PellaLio.Admin
         {
             if (dgvnhanvien.CurrentRow == null)
                 return;
-            // frmnhanvien_sua reads the birth date and sex itself by the code; the other boxes come from the row.
+            // frmnhanvien_sua reads the birth date, sex and card flag itself by the code; the other boxes come from the row.
             frmnhanvien_sua frm = new frmnhanvien_sua();
             frm.TAIKHOAN = TAIKHOAN;
             frm.txtmanv.Text = cell("MANHANVIEN");
