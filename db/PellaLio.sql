@@ -1579,6 +1579,10 @@ GO
 CREATE VIEW dbo.View_Khachhang AS
 SELECT maqt AS makh, tenqt, gia AS thanhtien, gia AS laikhachhang FROM dbo.cmqt
 GO
+-- The gift of each gift record, under the record's id (the edit dialog's gift box on load): its code in makh.
+CREATE VIEW dbo.View_Khachhang2 AS
+SELECT k.id, k.maquatang AS makh, q.tenqt, k.thanhtien FROM dbo.tbl_khachhang_quatang k LEFT JOIN dbo.cmqt q ON q.maqt = k.maquatang
+GO
 -- Adds the gift record @id, or updates it when it is there (the edit dialog saves through it).
 CREATE PROCEDURE dbo.proc_khachhang_quatang_Add
     @makh nvarchar(50),

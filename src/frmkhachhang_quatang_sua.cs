@@ -108,10 +108,10 @@ namespace PellaLio.Admin
 		{
 			try
 			{
-				string sql = "SELECT * FROM View_Khachhang2" + EscapeSql(txtmakh_quatang.Text) + "'";
+				string sql = "SELECT * FROM View_Khachhang2 where id = '" + EscapeSql(txtmakh_quatang.Text) + "'";
 				DataTable data_Table = connection.GetDataTable(sql);
 				cmbquatang.DataSource = data_Table;
-				cmbquatang.DisplayMember = "";
+				cmbquatang.DisplayMember = "tenqt";
 				cmbquatang.ValueMember = "makh";
 				cmbquatang.SelectedIndex = 0;
 			}

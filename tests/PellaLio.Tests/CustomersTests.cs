@@ -405,6 +405,33 @@ namespace PellaLio.Tests
             Assert.Equal(120000.0, Convert.ToDouble(gift.Rows[0]["thanhtien"]));
         }
 
+        // A stored record opens with its own gift chosen, and its save keeps that gift.
+        [Fact]
+        public void AnEditedGiftRecordKeepsItsGift()
+        {
+            string id = Key("QT"), makh = Key("KH"), maqt = Key("Q");
+            Run("INSERT INTO cmqt (maqt, tenqt, gia) VALUES (@p0, N'Giỏ quà Tết', 50000)", maqt);
+            Run("INSERT INTO tbl_khachhang_quatang (ngaytang, id, makh, maquatang, trigia, soluong, thanhtien, manhanvien) VALUES ('2026-01-02', @p0, @p1, @p2, 50000, 2, 100000, 'NV01')", id, makh, maqt);
+            Run("INSERT INTO tbl_khachhang (makh, tenkh, sodienthoai) VALUES (@p0, N'Khách quà', '0912')", makh);
+            frmkhachhang_quatang_sua sua = new frmkhachhang_quatang_sua();
+            sua.txtmakh_quatang.Text = id;
+            sua.txtmakh.Text = makh;
+            sua.txttrigia.Text = "50000";
+            sua.txtsoluong.Text = "2";
+            sua.txtmanhanvien.Text = "NV01";
+            string gift = null;
+            List<string> shown = Answer(() => sua.ShowDialog(), dialog =>
+            {
+                if (dialog != sua)
+                    return;
+                gift = sua.cmbquatang.Text;
+                Click(dialog, "btn_save");
+            });
+            Assert.Equal(new[] { "Sửa khách hàng nhận quà tặng" }, shown);
+            Assert.Equal("Giỏ quà Tết", gift);
+            Assert.Equal(maqt, Value("SELECT maquatang FROM tbl_khachhang_quatang WHERE id = @p0", id));
+        }
+
         [Fact]
         public void ACustomerIsMovedToTheAnhSangToiList()
         {
