@@ -100,11 +100,11 @@ namespace PellaLio.Admin
 
 		private void DeleteRows()
 		{
-			connection = ConnectionSettings.GetobjConnect(connectionSettings);
-			connection.Open();
-			SqlTransaction transaction = connection.BeginTransaction();
 			for (int num = 0; num < dgmain.Rows.Count; num = checked(num + 1))
 			{
+				connection = ConnectionSettings.GetobjConnect(connectionSettings);
+				connection.Open();
+				SqlTransaction transaction = connection.BeginTransaction();
 				try
 				{
 					// Apostrophes in the id are doubled so it stays inside the single-quoted SQL
@@ -135,11 +135,11 @@ namespace PellaLio.Admin
 
 		private void DeleteLinkedRows()
 		{
-			linkedConnection = ConnectionSettings.GetobjConnect(connectionSettings);
-			linkedConnection.Open();
-			SqlTransaction transaction = linkedConnection.BeginTransaction();
 			for (int num = 0; num < dgmain.Rows.Count; num = checked(num + 1))
 			{
+				linkedConnection = ConnectionSettings.GetobjConnect(connectionSettings);
+				linkedConnection.Open();
+				SqlTransaction transaction = linkedConnection.BeginTransaction();
 				try
 				{
 					// The statement is built the same way as in DeleteRows, so both stores receive
