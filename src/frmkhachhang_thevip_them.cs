@@ -318,11 +318,11 @@ namespace PellaLio.Admin
             }
             else
             {
-                // Both server checks must pass for kt to be true. When either fails, the card is
-                // written to the server first and then locally; when both pass, it is written
-                // locally only.
+                // Both checks on the second server (it is set and it answers) must pass for kt to
+                // be true. Then the card is written to that server first and then locally; when
+                // either fails, it is written locally only.
                 kt = Controller.kiem_tra_connectserver(KetNoi) == true && Controller.serverIsConnect(KetNoi) == true;
-                if (!kt)
+                if (kt)
                 {
                     // The server and local inserts run in separate transactions. A server commit
                     // stays in place even if the local insert fails afterwards, and the reverse
@@ -352,7 +352,7 @@ namespace PellaLio.Admin
             else
             {
                 kt = Controller.kiem_tra_connectserver(KetNoi) == true && Controller.serverIsConnect(KetNoi) == true;
-                if (!kt)
+                if (kt)
                 {
                     // This is the same split as in btnthem_Click, but lenh_th closes the form
                     // after a successful local insert, whereas them_bth keeps it open for the next

@@ -7,7 +7,7 @@ using CauHinhSerVer_version2;
 namespace X.Admin.ShineP
 {
     /// <summary>
-    /// Data helpers of frmkhachhang_thevip_them (VIP cards): its queries, new codes and the server checks;
+    /// Data helpers of frmkhachhang_thevip_them (VIP cards): its queries, new codes and the second server's checks;
     /// thin calls into the connection core.
     /// </summary>
     public static class Controller
@@ -37,10 +37,10 @@ namespace X.Admin.ShineP
             return creat_new_code(settings, result_max_min(settings, "TheVIP", "MaThe"), "THE");
         }
 
-        /// <summary>True when the settings name a login and the main server answers with it.</summary>
-        public static bool kiem_tra_connectserver(ConnectionSettings settings) => settings.KiemTraDangNhap();
+        /// <summary>True when the settings name a second server (Server2), which the card form writes to first.</summary>
+        public static bool kiem_tra_connectserver(ConnectionSettings settings) => settings.OnlineServerEnabled;
 
-        /// <summary>True when the main server answers.</summary>
-        public static bool serverIsConnect(ConnectionSettings settings) => settings.CheckServerActive();
+        /// <summary>True when the second server answers.</summary>
+        public static bool serverIsConnect(ConnectionSettings settings) => settings.OnlineServerAvailable;
     }
 }
