@@ -360,7 +360,7 @@ namespace PellaLio.Admin
             text = BuildText(thirdId,
                 text,
                 ResourceStrings.ReadString(14436),
-                txtmahoadon.Text,
+                EscapeSqlValue(txtmahoadon.Text),
                 ResourceStrings.ReadString(195402),
                 EscapeSqlValue(detailBoxTwo.Text),
                 ResourceStrings.ReadString(11466));
@@ -378,7 +378,7 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(14401),
                 txtthungan.Text,
                 ResourceStrings.ReadString(14401),
-                txtmahoadon.Text,
+                EscapeSqlValue(txtmahoadon.Text),
                 ResourceStrings.ReadString(14431));
             text = BuildText(thirdId,
                 text,
@@ -425,13 +425,13 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(45574),
                 Library.Convertdouble2string(ref debt),
                 ResourceStrings.ReadString(14431));
-            text = string.Concat(text, ResourceStrings.ReadString(conditionId), txtmahoadon.Text, ResourceStrings.ReadString(2662));
+            text = string.Concat(text, ResourceStrings.ReadString(conditionId), EscapeSqlValue(txtmahoadon.Text), ResourceStrings.ReadString(2662));
             RunCommand(text, transaction);
         }
 
         private void UpdateInvoiceByCode(SqlTransaction transaction, int headerId)
         {
-            string text = string.Concat(ResourceStrings.ReadString(headerId), txtmahoadon.Text, ResourceStrings.ReadString(2662));
+            string text = string.Concat(ResourceStrings.ReadString(headerId), EscapeSqlValue(txtmahoadon.Text), ResourceStrings.ReadString(2662));
             RunCommand(text, transaction);
         }
 
@@ -456,7 +456,7 @@ namespace PellaLio.Admin
                 ResourceStrings.ReadString(196735),
                 Library.Convertdouble2string(ref discount),
                 ResourceStrings.ReadString(34249),
-                txtmahoadon.Text,
+                EscapeSqlValue(txtmahoadon.Text),
                 ResourceStrings.ReadString(2662));
         }
 
