@@ -35,7 +35,7 @@ namespace PellaLio.Admin
                             string sqlIn;
                             sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
-                                + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
+                                + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + EscapeSqlValue(txtmahoadon.Text) + ResourceStrings.ReadString(11466);
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
                         }
@@ -44,7 +44,7 @@ namespace PellaLio.Admin
                             string sqlIn;
                             sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
-                                + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
+                                + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + EscapeSqlValue(txtmahoadon.Text) + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
                         }
@@ -58,7 +58,7 @@ namespace PellaLio.Admin
                         sqlbl = sqlbl + ResourceStrings.ReadString(195339);
                         sqlbl = sqlbl + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref dthungan) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtthungan.Text + ResourceStrings.ReadString(14401) + txtmanv_baolanh.Text + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(14436) + txtmahoadon.Text + ResourceStrings.ReadString(195402) + EscapeSqlValue(detailBoxTwo.Text) + ResourceStrings.ReadString(11466);
+                            + ResourceStrings.ReadString(14436) + EscapeSqlValue(txtmahoadon.Text) + ResourceStrings.ReadString(195402) + EscapeSqlValue(detailBoxTwo.Text) + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlbl, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                         double dtienno = Convert.ToDouble(amountDueBox.Text.Split('/')[0]);
@@ -92,7 +92,7 @@ namespace PellaLio.Admin
                             string sqlIn;
                             sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
-                                + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
+                                + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + EscapeSqlValue(txtmahoadon.Text) + ResourceStrings.ReadString(11466);
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
                         }
@@ -101,7 +101,7 @@ namespace PellaLio.Admin
                             string sqlIn;
                             sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                                 + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
-                                + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
+                                + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + EscapeSqlValue(txtmahoadon.Text) + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                             auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                             auxCommand.ExecuteNonQuery();
                         }
@@ -114,7 +114,7 @@ namespace PellaLio.Admin
                         sqlbl = ResourceStrings.ReadString(195842);
                         sqlbl = sqlbl + ResourceStrings.ReadString(196048);
                         sqlbl = sqlbl + ResourceStrings.ReadString(14380) + txtmakh.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref dthungan) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(14410)) + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtthungan.Text + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(14431)
+                            + ResourceStrings.ReadString(14436) + dt_server.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtthungan.Text + ResourceStrings.ReadString(14401) + EscapeSqlValue(txtmahoadon.Text) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(196188) + EscapeSqlValue(remarkBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(creditBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(extraBox.Text) + ResourceStrings.ReadString(14401) + EscapeSqlValue(debtBox.Text) + ResourceStrings.ReadString(14401) + txtmanv_baolanh_kh.Text + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlbl, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
@@ -150,7 +150,7 @@ namespace PellaLio.Admin
                         string sqlIn;
                         sqlIn = ResourceStrings.ReadString(197677) + ResourceStrings.ReadString(14380) + txtmadatban.Text + ResourceStrings.ReadString(14401) + employeeCodeBox.Text + ResourceStrings.ReadString(14401) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(14436) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(14401) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + txtmahoadon.Text + ResourceStrings.ReadString(11466);
+                            + ResourceStrings.ReadString(14436) + txtthungan.Text + ResourceStrings.ReadString(14401) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(14401) + EscapeSqlValue(txtmahoadon.Text) + ResourceStrings.ReadString(11466);
                         auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                     }
@@ -159,7 +159,7 @@ namespace PellaLio.Admin
                         string sqlIn;
                         sqlIn = ResourceStrings.ReadString(197867) + employeeCodeBox.Text + ResourceStrings.ReadString(197944) + Library.Convertdouble2string(ref doubtien) + ResourceStrings.ReadString(14431)
                             + ResourceStrings.ReadString(197967) + cmbloaitiepkhach.SelectedItem + ResourceStrings.ReadString(197988) + EscapeSqlValue(sideBoxTwo.Text) + ResourceStrings.ReadString(198013) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(19499)) + ResourceStrings.ReadString(14431)
-                            + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + txtmahoadon.Text + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
+                            + ResourceStrings.ReadString(198032) + txtthungan.Text + ResourceStrings.ReadString(93068) + dt_ngayghino.Value.ToString(ResourceStrings.ReadString(8695)) + ResourceStrings.ReadString(198055) + EscapeSqlValue(txtmahoadon.Text) + ResourceStrings.ReadString(198078) + txtmadatban.Text + "";
                         auxCommand = new SqlCommand(sqlIn, auxConnection, objtran);
                         auxCommand.ExecuteNonQuery();
                     }
