@@ -239,10 +239,10 @@ namespace PellaLio.Admin
                 cSQLSelect = cSQLSelect + ResourceStrings.ReadString(201253);
                 cSQLSelect = cSQLSelect + ResourceStrings.ReadString(201407);
                 cSQLSelect = cSQLSelect + ResourceStrings.ReadString(64406);
-                // Both range ends are appended through DateTime's default string form. That form
-                // follows the current culture and includes the time of day, so the time set on
-                // tu_ngay and den_ngay is part of the bound.
-                cSQLSelect = cSQLSelect + ResourceStrings.ReadString(64865) + this.tu_ngay.Value + ResourceStrings.ReadString(2712) + this.den_ngay.Value + ResourceStrings.ReadString(2662);
+                // Both range ends are appended in the ISO 8601 form, which the server reads the same
+                // under every culture and date language. It includes the time of day, so the time set
+                // on tu_ngay and den_ngay is part of the bound.
+                cSQLSelect = cSQLSelect + ResourceStrings.ReadString(64865) + this.tu_ngay.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.ReadString(2712) + this.den_ngay.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.ReadString(2662);
                 DataTable dt = ClsHamChung.GetDataTable(this.kn, cSQLSelect);
                 if(dt.Rows.Count > 0)
                 {
@@ -266,7 +266,7 @@ namespace PellaLio.Admin
                 cSQLSelect = cSQLSelect + ResourceStrings.ReadString(201253);
                 cSQLSelect = cSQLSelect + ResourceStrings.ReadString(201407);
                 cSQLSelect = cSQLSelect + ResourceStrings.ReadString(64406);
-                cSQLSelect = cSQLSelect + ResourceStrings.ReadString(64865) + this.tu_ngay.Value + ResourceStrings.ReadString(2712) + this.den_ngay.Value + ResourceStrings.ReadString(2662);
+                cSQLSelect = cSQLSelect + ResourceStrings.ReadString(64865) + this.tu_ngay.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.ReadString(2712) + this.den_ngay.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.ReadString(2662);
                 cSQLSelect = cSQLSelect + ResourceStrings.ReadString(64716) + this.txtsearch.Text.Replace("'", "''") + ResourceStrings.ReadString(7953);
                 DataTable dt = ClsHamChung.GetDataTable(this.kn, cSQLSelect);
                 if(dt.Rows.Count > 0)
