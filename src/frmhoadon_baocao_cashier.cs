@@ -238,7 +238,7 @@ namespace PellaLio.Admin
             // Each check box is tested on its own, and the code box decides between the plain and
             // the with-code search. If more than one box were checked, several searches would run
             // and the last one would fill the grid.
-            if (cb_Year.Checked && txtMaHD.Text == "")
+            if (cb_Day.Checked && txtMaHD.Text == "")
             {
                 SearchByDay();
             }
@@ -246,7 +246,7 @@ namespace PellaLio.Admin
             {
                 SearchByMonth();
             }
-            if (cb_Day.Checked && txtMaHD.Text == "")
+            if (cb_Year.Checked && txtMaHD.Text == "")
             {
                 SearchByYear();
             }
@@ -254,7 +254,7 @@ namespace PellaLio.Admin
             {
                 SearchByRange();
             }
-            if (cb_Year.Checked && txtMaHD.Text != "")
+            if (cb_Day.Checked && txtMaHD.Text != "")
             {
                 SearchByDayAndCode();
             }
@@ -262,7 +262,7 @@ namespace PellaLio.Admin
             {
                 SearchByMonthAndCode();
             }
-            if (cb_Day.Checked && txtMaHD.Text != "")
+            if (cb_Year.Checked && txtMaHD.Text != "")
             {
                 SearchByYearAndCode();
             }

@@ -101,9 +101,15 @@ namespace PellaLio.Tests
         public void CashierInvoiceReportOpensButItsQueryIsHidden()
         {
             frmhoadon_baocao_cashier form = Ui.InTab(new frmhoadon_baocao_cashier(), host);
-            Check(form, "cb_Year");
-            // The whole SELECT is a hidden string: what runs is only the day's numbers, which the server refuses.
-            Assert.Equal(new[] { "Loi Tim Kiem" }, Ui.Click(form, "btnGetdata"));
+            Check(form, "cb_Day");
+            Day(form, "dtetokhaibb_11", new DateTime(2031, 3, 14));
+            Day(form, "dtefrom_ngayxacnhan", new DateTime(2040, 1, 1));
+            // The whole SELECT is a hidden string: what runs is only the day box's day, month and year, which the server
+            // refuses (Mono's message box keeps its text in msgbox_text).
+            List<string> shown = new List<string>();
+            Ui.Answer(form, () => Ui.Find<Button>(form, "btnGetdata").PerformClick(), box => shown.Add(box.Text + ": "
+                + box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box)));
+            Assert.StartsWith("Loi Tim Kiem: Incorrect syntax near '1432031'.", Assert.Single(shown));
             Assert.Null(Ui.Find<DataGridView>(form, "dgvThongTinHoaDon").DataSource);
         }
 
