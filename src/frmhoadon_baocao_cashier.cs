@@ -84,15 +84,15 @@ namespace PellaLio.Admin
         }
         private string BuildRangeQuery()
         {
-            // The two DateTime values are turned into text by their default ToString, so their
-            // form follows the current culture and includes the time of day.
+            // The two DateTime values are turned into text in the ISO 8601 form, which the server
+            // reads the same under every culture and date language; it includes the time of day.
             return string.Concat(new object[]
             {
                 BuildBaseQuery(),
                 ResourceStrings.ReadString(64865),
-                dte_tokhaibb_c.Value,
+                dte_tokhaibb_c.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture),
                 ResourceStrings.ReadString(2712),
-                dte_tokhaibb_sc.Value,
+                dte_tokhaibb_sc.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture),
                 ResourceStrings.ReadString(2662)
             });
         }
