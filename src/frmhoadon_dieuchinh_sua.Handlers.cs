@@ -71,18 +71,18 @@ namespace PellaLio.Admin
                     tienbot += Math.Round((tongtienvat_pv * phantram_giamgia) / 100, 0);
 
                     //khoi tao du lieu master
-                    string hotennv = Library.ConStr(EscapeSql(txthotennv.Text.Trim()), "  Mã nhân viên: ", EscapeSql(txtmanv.Text.Trim()), "");
+                    string hotennv = Library.ConStr(EscapeSql(txthotennv.Text.Trim()), Support.ResourceStrings.ReadString(20338), EscapeSql(txtmanv.Text.Trim()), Support.ResourceStrings.ReadString(20343));
                     // The text is assembled in four steps, each one prefixing the previous result.
                     // The final string is what runs as the command at line 71.
-                    string[] list = new string[] { "Thu bill: ", Library.Convertdouble2string(ref thanhtien_chuavat), "  Thuế: ", Library.Convertdouble2string(ref tongtienvat), "  Phí phục vụ: ", Library.Convertdouble2string(ref phi_phucvu), "', " };
+                    string[] list = new string[] { Support.ResourceStrings.ReadString(20346), Library.Convertdouble2string(ref thanhtien_chuavat), Support.ResourceStrings.ReadString(20437), Library.Convertdouble2string(ref tongtienvat), Support.ResourceStrings.ReadString(20462), Library.Convertdouble2string(ref phi_phucvu), Support.ResourceStrings.ReadString(14431) };
                     string noidung = Library.ConArrayStrings(list);
-                    list = new string[] { noidung, "  Thuế phí phục vụ: ", Library.Convertdouble2string(ref tongtienvat_pv), "  Giảm giá (%): ", Library.Convertdouble2string(ref phantram_giamgia), "  Thành tiền đã giảm giá: ", Library.Convertdouble2string(ref tienbot), "', " };
+                    list = new string[] { noidung, Support.ResourceStrings.ReadString(20493), Library.Convertdouble2string(ref tongtienvat_pv), Support.ResourceStrings.ReadString(20534), Library.Convertdouble2string(ref phantram_giamgia), Support.ResourceStrings.ReadString(20567), Library.Convertdouble2string(ref tienbot), Support.ResourceStrings.ReadString(14431) };
                     noidung = Library.ConArrayStrings(list);
-                    list = new string[] { noidung, "   Thành tiền đã giảm giá: ", Library.Convertdouble2string(ref thanhtien_giamgia), "  Voucher: ", Library.Convertdouble2string(ref voucher), "  Thành tiền cần trả sau khi áp dụng voucher: ", Library.Convertdouble2string(ref thanhtien), "', " };
+                    list = new string[] { noidung, Support.ResourceStrings.ReadString(20600), Library.Convertdouble2string(ref thanhtien_giamgia), Support.ResourceStrings.ReadString(20643), Library.Convertdouble2string(ref voucher), Support.ResourceStrings.ReadString(20668), Library.Convertdouble2string(ref thanhtien), Support.ResourceStrings.ReadString(14431) };
                     noidung = Library.ConArrayStrings(list);
                     // Times come from dt_server, not the local clock, so every row written in this
                     // transaction carries the same timestamp.
-                    list = new string[] { noidung, "  Thành tiền cần trả: ", Library.Convertdouble2string(ref thanhtien), "  Ngày: ", dt_server.ToString("yyyy-MM-dd HH:mm:ss"), "  (Nhân viên: ", hotennv, ")  Hóa đơn số: ", EscapeSql(txtmadatban.Text.Trim()), "'" };
+                    list = new string[] { noidung, Support.ResourceStrings.ReadString(20725), Library.Convertdouble2string(ref thanhtien), Support.ResourceStrings.ReadString(20815), dt_server.ToString("yyyy-MM-dd HH:mm:ss"), Support.ResourceStrings.ReadString(20840), hotennv, Support.ResourceStrings.ReadString(20867), EscapeSql(txtmadatban.Text.Trim()), Support.ResourceStrings.ReadString(2662) };
                     noidung = Library.ConArrayStrings(list);
                     commandBackup = new SqlCommand(noidung, connectionBackup, transaction);
                     int kq = commandBackup.ExecuteNonQuery();
