@@ -493,7 +493,7 @@ namespace PellaLio.Admin
                         if (bMosaic)
                         {
                             string queryNone = "update quantri_dangky set username = @username, ghichu = @ghichu, email = @email, chondulieu = @chon ";
-                            queryNone = queryNone + "where madangky = @madangky";
+                            queryNone = queryNone + "where madangky = @madangky and isnull([Chọn], '') = @chon";
                             ThucThi(queryNone,
                                 new SqlParameter("@username", textbox_tenquantri.Text),
                                 new SqlParameter("@ghichu", textbox_noidung.Text),

@@ -255,6 +255,33 @@ namespace PellaLio.Tests
             Assert.Equal(DBNull.Value, Value("SELECT username FROM quantri_dangky WHERE madangky = @p0", booking));
         }
 
+        // Each ticked registration keeps its own choice: the confirmation writes the row it was ticked on, not every row of
+        // the booking.
+        [Fact]
+        public void ConfirmingTwoRegistrationsKeepsEachOnesChoice()
+        {
+            string key = Key(), booking = "DB" + key;
+            FingerOnReader(key, booking);
+            Run("INSERT INTO quantri_dangky (madangky, diachi, email, [Chọn]) VALUES (@p0, @p1, @p2, N'Phòng 3')", booking, "Q1-" + key, "kh" + key);
+            try
+            {
+                Edit(booking, edit => StaffConfirmation(edit, frm =>
+                {
+                    WaitFor(frm, () => Ui.Find<Control>(frm, "textbox_tenquantri").Text == "u" + key);
+                    foreach (DataGridViewRow line in Ui.Find<DataGridView>(frm, "dataGridViewX_danhsach").Rows)
+                        line.Cells[0].Value = true;
+                    Assert.Empty(Ui.Click(frm, "buttonX6"));
+                }));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
+            }
+            DataTable rows = Rows("SELECT [Chọn], chondulieu FROM quantri_dangky WHERE madangky = @p0 ORDER BY [Chọn]", booking);
+            Assert.Equal(new object[] { "Phòng 2", "Phòng 2" }, rows.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "Phòng 3", "Phòng 3" }, rows.Rows[1].ItemArray);
+        }
+
         // Job 8: editing a line's cell runs SaveAdjustedDetails. The order lines come from the Load's hidden query, so the
         // line is put in the grid here. Mono's DataGridView never reports the current row dirty (and the UPDATE is hidden
         // too): the handler opens its connection and closes it again, nothing recalculated, nothing saved, no message.
