@@ -466,7 +466,8 @@ namespace PellaLio.Admin
                         da.Fill(dt);
                     }
                     // When the bill exists, its header and items are cancelled before the
-                    // date-wide and table updates. When it does not, only those last two run.
+                    // off-premises and table updates. When it does not, only those last two run; the
+                    // off-premises one is kept to txtmahoadon's bill, so no other bill of the date is cancelled.
                     if (dt.Rows.Count > 0)
                     {
                         String sql01 = "Update  HoaDonBan  set Statusban ='Cancel',lyduchinh =@lyduchinh WHERE Mahoadon =@mahoadon";
@@ -503,10 +504,11 @@ namespace PellaLio.Admin
                     }
                     else
                     {
-                        String sql03 = "Update  HoaDonBan  set Statusban ='Cancel',lyduchinh =@lyduchinh WHERE (Soban ='Ban Online' OR  Soban = 'Delivery' OR  Soban = 'Take Out') AND Ngayban =@ngayban";
+                        String sql03 = "Update  HoaDonBan  set Statusban ='Cancel',lyduchinh =@lyduchinh WHERE (Soban ='Ban Online' OR  Soban = 'Delivery' OR  Soban = 'Take Out') AND Ngayban =@ngayban AND Mahoadon =@mahoadon";
                         sqlComd = new SqlCommand(sql03, sqlcon, tran);
                         sqlComd.Parameters.AddWithValue("@lyduchinh", this.txtpx.Text + "/" + this.txtmanv.Text);
                         sqlComd.Parameters.AddWithValue("@ngayban", this.txtdatban.Text);
+                        sqlComd.Parameters.AddWithValue("@mahoadon", this.txtmahoadon.Text);
                         int tt03 = sqlComd.ExecuteNonQuery();
                         String sql04 = "Update  Ban  set Status ='Cancel' WHERE Soban =@soban";
                         sqlComd = new SqlCommand(sql04, sqlcon, tran);

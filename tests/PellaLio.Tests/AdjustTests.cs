@@ -218,6 +218,26 @@ namespace PellaLio.Tests
             Assert.Equal(DBNull.Value, Value("SELECT Statusban FROM HoaDonBan WHERE Mahoadon = @p0", other));
         }
 
+        // A mistyped bill number with a date cancels no take-out bill of that date.
+        [Fact]
+        public void CancellingAMistypedInvoiceLeavesTheTakeOutInvoicesOfItsDate()
+        {
+            string key = Key(), booking = "DB" + key, other = "HO" + key, day = "2031-07-16";
+            Run("INSERT INTO HoaDonBan (Mahoadon, Soban, Ngayban) VALUES (@p0, 'Take Out', @p1)", other, day);
+            Edit(booking, edit =>
+            {
+                Ui.Field<Control>(edit, "invoiceCodeBox").Text = "HX" + key;
+                Ui.While<frmhoadon_dieuchinh_huybill>(() => edit.btnhuybill.PerformClick(), hb =>
+                {
+                    Ui.Type(hb, "txtdatban", day);
+                    Ui.Type(hb, "txtmaql", "QL" + key);
+                    Ui.Type(hb, "txtpx", "Khách đổi ý");
+                    Assert.Empty(Ui.Click(hb, "btoke"));
+                });
+            });
+            Assert.Equal(DBNull.Value, Value("SELECT Statusban FROM HoaDonBan WHERE Mahoadon = @p0", other));
+        }
+
         // Job 7: the row menu's confirmation item (OpenStaffConfirmDialog) opens the staff confirmation for the edit's booking;
         // a finger on the reader names the staff member who confirms the ticked registrations. The order lines are reloaded
         // afterwards (hidden: its error).
