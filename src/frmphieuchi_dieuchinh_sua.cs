@@ -268,17 +268,26 @@ namespace PellaLio.Admin
             {
                 connection.Open();
                 tran = connection.BeginTransaction();
-                // Quotes are doubled in every user value so each one stays inside its SQL string
-                // literal.
-                string ten = String.Concat(txthotennv.Text.Replace("'", "''"), "", txtmathungan.Text.Replace("'", "''"), "");
+                // Every user value goes in as a parameter of the update below.
+                string ten = String.Concat(txthotennv.Text, "", txtmathungan.Text, "");
 
                 double tien = Convert.ToDouble(txtsotien.Text.Trim(Convert.ToChar(Resources.le_decima)));
-                string thongbao = String.Concat(" chi ", cmbloaichi.Text.Replace("'", "''"), " số tiền là ", tien, "");
-                string noidung = String.Concat(new string[] { thongbao, " thuộc bộ phận ", txtchichoai.Text.Replace("'", "''"), "", txtghichu.Text.Replace("'", "''"), " vào ngày ", dtiNgayLap.Value.ToString("ShortDate"), "" });
+                string thongbao = String.Concat(" chi ", cmbloaichi.Text, " số tiền là ", tien, "");
+                string noidung = String.Concat(new string[] { thongbao, " thuộc bộ phận ", txtchichoai.Text, "", txtghichu.Text, " vào ngày ", dtiNgayLap.Value.ToString("ShortDate"), "" });
                 string noidung1 = String.Concat(noidung, "ngày ", dtiNgayLap.Value.ToString("dd-MM-yyyy HH:mm:ss tt"), "");
-                string cmd = String.Concat(new object[] { noidung1, "','", txtmathungan.Text.Replace("'", "''"), "' , '", cmb_quay.Text.Replace("'", "''"), "','1','", ten, "','", DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss tt"), "')", txtmaphieu.Text.Replace("'", "''"), "' " });
+                string cmd = "UPDATE PHIEUCHI SET noidung=@noidung, sotien=@sotien, chichoai=@chichoai, ghichu=@ghichu, maloaichi=@maloaichi, mathungan=@mathungan, hotenthungan=@hotenthungan, nguoisua=@nguoisua, ngaylap=@ngaylap WHERE maphieu=@maphieu";
 
                 command = new SqlCommand(cmd, connection, tran);
+                command.Parameters.AddWithValue("@noidung", noidung1);
+                command.Parameters.AddWithValue("@sotien", tien);
+                command.Parameters.AddWithValue("@chichoai", txtchichoai.Text);
+                command.Parameters.AddWithValue("@ghichu", txtghichu.Text);
+                command.Parameters.AddWithValue("@maloaichi", Convert.ToString(cmbloaichi.SelectedValue));
+                command.Parameters.AddWithValue("@mathungan", txtmathungan.Text);
+                command.Parameters.AddWithValue("@hotenthungan", ten);
+                command.Parameters.AddWithValue("@nguoisua", Convert.ToString(USER));
+                command.Parameters.AddWithValue("@ngaylap", dtiNgayLap.Value);
+                command.Parameters.AddWithValue("@maphieu", txtmaphieu.Text);
                 int i = command.ExecuteNonQuery();
                 
                 tran.Commit();

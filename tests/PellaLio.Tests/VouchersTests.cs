@@ -312,7 +312,7 @@ namespace PellaLio.Tests
         }
 
         [Fact]
-        public void PaymentAdjustmentIsAddedAndItsEditOpens()
+        public void PaymentAdjustmentIsAddedAndEdited()
         {
             Run("INSERT INTO NHANVIEN (tendangnhap, MANV, TENNV) VALUES (N'ketoan-v4', N'NV-V4', N'Võ Thu Chi')");
             Run("INSERT INTO LOAICHI (MaLoaiChi, Ten) VALUES (N'LC-V4', N'Sửa chữa')");
@@ -335,8 +335,8 @@ namespace PellaLio.Tests
             Assert.Equal("NV-V4", added["mathungan"]);
             Assert.Equal("Sửa chữa", Rows("SELECT tenloaichi FROM CHITIET_LOAICHI WHERE maphieuchi = @p0", code).Rows[0][0]);
 
-            // frmphieuchi_dieuchinh's edit button: the chosen voucher's fields set before it is shown. Its save
-            // statement has no head (UPDATE ... SET) in the first commit: the server refuses it, nothing changes.
+            // frmphieuchi_dieuchinh's edit button: the chosen voucher's fields set before it is shown; its save
+            // updates the voucher.
             captions = Drive(() =>
             {
                 frmphieuchi_dieuchinh_sua edit = new frmphieuchi_dieuchinh_sua { USER = "ketoan-v4" };
@@ -352,8 +352,8 @@ namespace PellaLio.Tests
                 Assert.Equal("LC-V4", Ui.Field<ComboBox>(dialog, "cmbloaichi").SelectedValue);
                 Ui.Field<Button>(dialog, "btnthem").PerformClick();
             }));
-            Assert.Equal(new[] { "Lỗi" }, captions);
-            Assert.Equal(450000.0, Convert.ToDouble(Rows("SELECT sotien FROM PHIEUCHI WHERE maphieu = @p0", code).Rows[0][0]));
+            Assert.Empty(captions);
+            Assert.Equal(500000.0, Convert.ToDouble(Rows("SELECT sotien FROM PHIEUCHI WHERE maphieu = @p0", code).Rows[0][0]));
         }
 
         [Fact]
