@@ -7,7 +7,7 @@ namespace PellaLio.Admin
 {
     /// <summary>
     /// Adds a money-fund group through the them_nhomquy procedure. One button closes the form after
-    /// the insert and the other clears it for the next entry.
+    /// the insert and the other closes it without adding.
     /// </summary>
     public class frmquytien_them : OfficeForm
     {
@@ -172,29 +172,11 @@ namespace PellaLio.Admin
             return "";
         }
         /// <summary>
-        /// Inserts, then clears and refocuses the form so it stays open for the next group.
+        /// The cancel button: closes the form without adding the group.
         /// </summary>
         private void btn_them_huy_Click(object sender, EventArgs e)
         {
-            string loi = _Ktra();
-            if (loi != "")
-            {
-                DialogResult traloi = DevComponents.DotNetBar.MessageBoxEx.Show("Chưa nhập: " + loi, "Thông báo");
-            }
-            else
-            {
-                try
-                {
-                    ThemNhomQuy();
-                    // Clearing happens only after a successful insert, so failed input stays for
-                    // correction.
-                    XoaTrang();
-                }
-                catch (Exception ex)
-                {
-                    DialogResult traloi = DevComponents.DotNetBar.MessageBoxEx.Show(ex.ToString(), "Thông báo");
-                }
-            }
+            Close();
         }
         /// <summary>
         /// Wired to btn_them_chon. Inserts, then closes the form. On failure the form stays open.

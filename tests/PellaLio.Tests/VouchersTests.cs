@@ -503,6 +503,19 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void CashFundGroupCancelAddsNothing()
+        {
+            frmquytien list = Ui.InTab(new frmquytien { TAIKHOAN = "admin", IDNV = "7", ID_CHUCNANG = "43" }, host);
+            List<string> captions = Drive(() => Click(list, "btnthem"), On<frmquytien_them>(dialog =>
+            {
+                Ui.Type(dialog, "txt_ten", "Quỹ V7 bỏ");
+                Click(dialog, "btn_them_huy");
+            }));
+            Assert.Empty(captions);
+            Assert.Empty(Rows("SELECT * FROM NHOMQUY WHERE tennhom = N'Quỹ V7 bỏ'").Rows);
+        }
+
+        [Fact]
         public void CounterIsAdded()
         {
             frmquay list = Ui.InTab(new frmquay { TAIKHOAN = "admin", IDNV = "8", ID_CHUCNANG = "44" }, host);
