@@ -133,7 +133,7 @@ namespace PellaLio.Admin
                         StrSql += "WHERE MA_NV='" + SqlText(Commoncls.StrObject(vnmanv)) + "' AND [MA_HANG_MUC_DK] = '" + SqlText(vnMaHangMuc) + "' ";
 
                         DataTable baocao = CommonData.Dts(_Ketnoi, StrSql);
-                        if (!(baocao.Rows.Count > 0))
+                        if (!(Convert.ToInt32(baocao.Rows[0][0]) > 0))
                         {
                             str += ("\n - Hạng mục chưa tồn tại danh mục nhân viên");
                         }

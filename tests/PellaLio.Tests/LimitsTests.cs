@@ -183,12 +183,23 @@ namespace PellaLio.Tests
         {
             string manv = Employee();
             Run("INSERT INTO BV_HET_HAN_HAN_DANG_KY (DU_PHONG_ID, MA_HANG_MUC_DK, GIOI_HAN_DANG_KY_SO_LUONG) VALUES (@p0, @p1, 5)", "U" + id, "H" + id);
+            Run("INSERT INTO dm_bv_danh_muc_nhan_vien (MA_NV, MA_HANG_MUC_DK) VALUES (@p0, @p1)", manv, "H" + id);
             using (NewContractLimitForm screen = Ui.InTab(new NewContractLimitForm { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
             {
                 Assert.Empty(AddCategory(screen, manv));
                 Assert.True(Shows(screen, "MA_NV", manv));
             }
             Assert.Equal("H" + id, Rows("SELECT MA_HANG_MUC_DK FROM dm_bv_BV_HET_HAN_HAN_DANG_KY_NV WHERE MA_NV = @p0", manv).Rows[0][0]);
+        }
+
+        [Fact]
+        public void ARegistrationCategoryNotInTheEmployeesListIsRefused()
+        {
+            string manv = Employee();
+            Run("INSERT INTO BV_HET_HAN_HAN_DANG_KY (DU_PHONG_ID, MA_HANG_MUC_DK, GIOI_HAN_DANG_KY_SO_LUONG) VALUES (@p0, @p1, 5)", "U" + id, "H" + id);
+            using (NewContractLimitForm screen = Ui.InTab(new NewContractLimitForm { taikhoan = "admin", EmployeeId = "1", ID_CHUCNANG = "" }))
+                Assert.Equal(new[] { "Thông báo" }, AddCategory(screen, manv));
+            Assert.Equal(0, Rows("SELECT * FROM dm_bv_BV_HET_HAN_HAN_DANG_KY_NV WHERE MA_NV = @p0", manv).Rows.Count);
         }
 
         [Fact]
