@@ -85,12 +85,14 @@ namespace PellaLio.Admin
         private string BuildRangeQuery()
         {
             // The two DateTime values are turned into text in the ISO 8601 form, which the server
-            // reads the same under every culture and date language; it includes the time of day.
+            // reads the same under every culture and date language. The pickers show the date
+            // alone, so the start bound is taken from the start of its day; the end bound keeps
+            // the time of day it holds.
             return string.Concat(new object[]
             {
                 BuildBaseQuery(),
                 ResourceStrings.ReadString(64865),
-                dte_tokhaibb_c.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture),
+                dte_tokhaibb_c.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture),
                 ResourceStrings.ReadString(2712),
                 dte_tokhaibb_sc.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture),
                 ResourceStrings.ReadString(2662)
@@ -201,8 +203,8 @@ namespace PellaLio.Admin
         }
         private void frmhoadon_baocao_cashier_Load(object sender, EventArgs e)
         {
-            // Every picker starts at the current date and time; the range search carries this time
-            // part into its query.
+            // Every picker starts at the current date and time; the range search carries the end
+            // picker's time part into its query.
             dtetokhaibb_11.Value = DateTime.Now;
             dteto_ngayxacnhan.Value = DateTime.Now;
             dtefrom_ngayxacnhan.Value = DateTime.Now;
