@@ -59,11 +59,19 @@ namespace PellaLio.Admin
                 {
                     lbltongso.Text = dt1.Rows.Count.ToString();
                 }
+                else
+                {
+                    lbltongso.Text = "0";
+                }
                 string sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value + "' and ngaybaocao<='" + dtpngayden0.Value + "'";
                 dt2 = clsKetNoi.LayDataTable(sSql2);
                 if (dt2.Rows.Count > 0)
                 {
                     lbltongso0.Text = dt2.Rows.Count.ToString();
+                }
+                else
+                {
+                    lbltongso0.Text = "0";
                 }
             }
             catch (Exception ex)
@@ -108,11 +116,19 @@ namespace PellaLio.Admin
                 {
                     lbltongso.Text = dt1.Rows.Count.ToString();
                 }
+                else
+                {
+                    lbltongso.Text = "0";
+                }
                 string sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value + "' and ngaybaocao<='" + dtpngayden0.Value + "' and nguoidangky='" + txtmanv.Text.Replace("'", "''") + "'";
                 dt2 = clsKetNoi.LayDataTable(sSql2);
                 if (dt2.Rows.Count > 0)
                 {
                     lbltongso0.Text = dt2.Rows.Count.ToString();
+                }
+                else
+                {
+                    lbltongso0.Text = "0";
                 }
             }
             catch (Exception ex)

@@ -403,6 +403,29 @@ namespace PellaLio.Tests
             Assert.Equal("Tiền cần thanh toán: 250000 VNĐ", Ui.Field<Control>(form, "lbltien").Text);
         }
 
+        // A period with no visits counts 0, not the count the run before left in its label.
+        [Fact]
+        public void ReturningCustomerStatisticsOfAnEmptyPeriodCountNone()
+        {
+            DateTime first = new DateTime(2039, 3, 1), second = new DateTime(2039, 4, 1);
+            string row = "INSERT INTO tbl_baolanh (ngaybaocao, cqds, nguoidangky, From_User) VALUES (@p0, N'Đơn vị', 'NV-Q3', 'u3')";
+            Run(row, first.AddHours(10));
+            Run(row, second.AddHours(10));
+            frmthongkekhachquaylai form = Ui.InTab(new frmthongkekhachquaylai(), host);
+            Ui.Field<CheckBox>(form, "chktatca").Checked = true;
+            Ui.Field<DateTimeInput>(form, "dtpngaytu0").Value = second;
+            Ui.Field<DateTimeInput>(form, "dtpngayden0").Value = second.AddDays(1);
+            foreach (DateTime from in new[] { first, first.AddDays(10) })
+            {
+                Ui.Field<DateTimeInput>(form, "dtpngaytu").Value = from;
+                Ui.Field<DateTimeInput>(form, "dtpngayden").Value = from.AddDays(1);
+                using (new DialogGuard(form))
+                    Ui.Field<Button>(form, "btnThongKe").PerformClick();
+            }
+            Assert.Equal("0", Ui.Field<Control>(form, "lbltongso").Text);
+            Assert.Equal("Tiền cần thanh toán: 0 VNĐ", Ui.Field<Control>(form, "lbltien").Text);
+        }
+
         [Fact]
         public void ReturningCustomerStatisticsOfOneStaffNeedTheStaff()
         {
