@@ -426,6 +426,32 @@ namespace PellaLio.Tests
             Assert.Equal("Tiền cần thanh toán: 0 VNĐ", Ui.Field<Control>(form, "lbltien").Text);
         }
 
+        // Under a culture that writes the day first (vi-VN: 03/06/2037), 3 June is still 3 June, not 6 March.
+        [Fact]
+        public void ReturningCustomerStatisticsReadTheirDaysUnderADayFirstCulture()
+        {
+            DateTime day = new DateTime(2037, 6, 3);
+            Run("INSERT INTO tbl_baolanh (ngaybaocao, cqds, nguoidangky, From_User) VALUES (@p0, N'Đơn vị', 'NV-Q4', 'u4')", day.AddHours(10));
+            frmthongkekhachquaylai form = Ui.InTab(new frmthongkekhachquaylai(), host);
+            Ui.Field<CheckBox>(form, "chktatca").Checked = true;
+            foreach (string name in new[] { "dtpngaytu", "dtpngaytu0" })
+                Ui.Field<DateTimeInput>(form, name).Value = day;
+            foreach (string name in new[] { "dtpngayden", "dtpngayden0" })
+                Ui.Field<DateTimeInput>(form, name).Value = day.AddDays(1);
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+            try
+            {
+                using (new DialogGuard(form))
+                    Ui.Field<Button>(form, "btnThongKe").PerformClick();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(2, form.ReportData.Rows.Count);
+        }
+
         [Fact]
         public void ReturningCustomerStatisticsOfOneStaffNeedTheStaff()
         {
