@@ -30,10 +30,10 @@ namespace PellaLio.Admin
             {
                 DataTable dt1, dt2;
                 string sSql1;
-                sSql1 = "select TenDonVi=isnull(cqds,'Quày giao khách') from tbl_baolanh where ngaybaocao>='" + dtpngaytu.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                sSql1 = "select TenDonVi=isnull(cqds,'Quày giao khách') from tbl_baolanh where ngaybaocao>='" + dtpngaytu.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 dt1 = clsKetNoi.LayDataTable(sSql1);
                 string sSql2;
-                sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 dt2 = clsKetNoi.LayDataTable(sSql2);
                 ReportData = new DataTable();
                 ReportData.Merge(dt1);
@@ -53,7 +53,7 @@ namespace PellaLio.Admin
             try
             {
                 DataTable dt1, dt2;
-                string sSql1 = "select TenDonVi=isnull(cqds,'Quày giao khách') from tbl_baolanh where ngaybaocao>='" + dtpngaytu.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                string sSql1 = "select TenDonVi=isnull(cqds,'Quày giao khách') from tbl_baolanh where ngaybaocao>='" + dtpngaytu.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 dt1 = clsKetNoi.LayDataTable(sSql1);
                 if (dt1.Rows.Count > 0)
                 {
@@ -63,7 +63,7 @@ namespace PellaLio.Admin
                 {
                     lbltongso.Text = "0";
                 }
-                string sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                string sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 dt2 = clsKetNoi.LayDataTable(sSql2);
                 if (dt2.Rows.Count > 0)
                 {
@@ -86,11 +86,11 @@ namespace PellaLio.Admin
                 DataTable dt1, dt2;
                 string sSql1;
                 sSql1 = "select TenDonVi=isnull(cqds,'Quày giao khách') from tbl_baolanh";
-                sSql1 += " where nguoidangky='" + txtmanv.Text.Replace("'", "''") + "' and ngaybaocao>='" + dtpngaytu.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                sSql1 += " where nguoidangky='" + txtmanv.Text.Replace("'", "''") + "' and ngaybaocao>='" + dtpngaytu.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 dt1 = clsKetNoi.LayDataTable(sSql1);
                 string sSql2;
                 sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh";
-                sSql2 += " where nguoidangky='" + txtmanv.Text.Replace("'", "''") + "' and ngaybaocao>='" + dtpngaytu0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
+                sSql2 += " where nguoidangky='" + txtmanv.Text.Replace("'", "''") + "' and ngaybaocao>='" + dtpngaytu0.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 dt2 = clsKetNoi.LayDataTable(sSql2);
                 ReportData = new DataTable();
                 ReportData.Merge(dt1);
@@ -110,7 +110,7 @@ namespace PellaLio.Admin
             try
             {
                 DataTable dt1, dt2;
-                string sSql1 = "select TenDonVi=isnull(cqds,'Quày giao khách') from tbl_baolanh where ngaybaocao>='" + dtpngaytu.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and nguoidangky='" + txtmanv.Text.Replace("'", "''") + "'";
+                string sSql1 = "select TenDonVi=isnull(cqds,'Quày giao khách') from tbl_baolanh where ngaybaocao>='" + dtpngaytu.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and nguoidangky='" + txtmanv.Text.Replace("'", "''") + "'";
                 dt1 = clsKetNoi.LayDataTable(sSql1);
                 if (dt1.Rows.Count > 0)
                 {
@@ -120,7 +120,7 @@ namespace PellaLio.Admin
                 {
                     lbltongso.Text = "0";
                 }
-                string sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and nguoidangky='" + txtmanv.Text.Replace("'", "''") + "'";
+                string sSql2 = "select TenDonVi=isnull(nguoidangky,'Quày giao khách'),From_User=isnull(From_User,'') from tbl_baolanh where ngaybaocao>='" + dtpngaytu0.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and ngaybaocao<='" + dtpngayden0.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "' and nguoidangky='" + txtmanv.Text.Replace("'", "''") + "'";
                 dt2 = clsKetNoi.LayDataTable(sSql2);
                 if (dt2.Rows.Count > 0)
                 {

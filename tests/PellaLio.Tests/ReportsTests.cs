@@ -452,6 +452,18 @@ namespace PellaLio.Tests
             Assert.Equal(2, form.ReportData.Rows.Count);
         }
 
+        // The pickers open on the clock time but show the day alone: a visit earlier today is in today's count.
+        [Fact]
+        public void ReturningCustomerStatisticsOfTodayCountItsEarlierVisits()
+        {
+            Run("INSERT INTO tbl_baolanh (ngaybaocao, cqds, nguoidangky, From_User) VALUES (@p0, N'Đơn vị', 'NV-Q5', 'u5')", DateTime.Today);
+            frmthongkekhachquaylai form = Ui.InTab(new frmthongkekhachquaylai(), host);
+            Ui.Field<CheckBox>(form, "chktatca").Checked = true;
+            using (new DialogGuard(form))
+                Ui.Field<Button>(form, "btnThongKe").PerformClick();
+            Assert.Equal("1", Ui.Field<Control>(form, "lbltongso").Text);
+        }
+
         [Fact]
         public void ReturningCustomerStatisticsOfOneStaffNeedTheStaff()
         {
