@@ -424,6 +424,23 @@ namespace PellaLio.Tests
             }
         }
 
+        // Lines typed on Windows end in a carriage return and a newline: a stored code on such a line is still refused.
+        [Fact]
+        public void APromotionCodeAlreadyStoredIsRefusedOnALineEndingInCarriageReturn()
+        {
+            string code = "KM" + Key();
+            Run("INSERT INTO CauHinhVoucher_Mathe (Mathe) VALUES (@p0)", code);
+            using (JalteZo.Admin.frmmasokhuyenmai_them dialog = new JalteZo.Admin.frmmasokhuyenmai_them())
+            {
+                dialog.Show();
+                Ui.Type(dialog, "tb_noidung", code + "\r\n" + "KM" + Key());
+                Ui.Type(dialog, "txtSoluong", "50000");
+                List<string> texts = new List<string>();
+                Ui.Answer(dialog, () => Ui.Find<Button>(dialog, "btnInRaa").PerformClick(), box => texts.Add(MessageText(box)));
+                Assert.Contains("Mã thẻ " + code + " đã tồn tại", Assert.Single(texts));
+            }
+        }
+
         // Its print (InRa, which no button wires) writes each listed code into the voucher folder's file of the hour: codes
         // printed together all stay in it.
         [Fact]

@@ -44,7 +44,7 @@ namespace JalteZo.Admin
                 tham_so = tham_so + ResourceStrings.ReadString(27791);
             }
 
-            string[] _temp = tb_noidung.Text.ToString().Split(new char[] { '\n' });
+            string[] _temp = tb_noidung.Text.ToString().Replace("\r", "").Split(new char[] { '\n' });
             List<string> _lstnoidung = _temp.ToList();
             foreach (string noidung in _lstnoidung)
             {
@@ -83,7 +83,7 @@ namespace JalteZo.Admin
                         {
                             double menhgia = double.Parse(txtSoluong.Text.Trim(new char[] { ',' }));
 
-                            string sqlstr = ResourceStrings.ReadString(28017) + ResourceStrings.ReadString(14380) + x.Replace("'", "''")
+                            string sqlstr = ResourceStrings.ReadString(28017) + ResourceStrings.ReadString(14380) + x.TrimEnd('\r').Replace("'", "''")
                                 + ResourceStrings.ReadString(14401) + menhgia.ToString()
                                 + ResourceStrings.ReadString(14401) + dt_tungay.Value.ToString(ResourceStrings.ReadString(14410))
                                 + ResourceStrings.ReadString(14401) + dt_denngay.Value.ToString(ResourceStrings.ReadString(14410))
@@ -120,7 +120,7 @@ namespace JalteZo.Admin
                         {
                             double menhgia = double.Parse(txtSoluong.Text.Trim(new char[] { ',' }));
 
-                            string sqlstr = ResourceStrings.ReadString(28017) + ResourceStrings.ReadString(14380) + x.Replace("'", "''")
+                            string sqlstr = ResourceStrings.ReadString(28017) + ResourceStrings.ReadString(14380) + x.TrimEnd('\r').Replace("'", "''")
                                 + ResourceStrings.ReadString(14401) + menhgia.ToString()
                                 + ResourceStrings.ReadString(14401) + dt_tungay.Value.ToString(ResourceStrings.ReadString(14410))
                                 + ResourceStrings.ReadString(14401) + dt_denngay.Value.ToString(ResourceStrings.ReadString(14410))
