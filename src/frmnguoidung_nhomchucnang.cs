@@ -238,14 +238,12 @@ namespace PellaLio.Admin
         //
         private void btnCapNhat_Click(object sender, EventArgs e)
         {
-            tvtreeview.Nodes.Clear();
-            ShowNhomChucNang();
-            ShowNhomChucNangTheoNhomNguoiDung();
+            LuuPhanQuyen();
         }
         //
         private void btnThoat_Click(object sender, EventArgs e)
         {
-            LuuPhanQuyen();
+            this.Close();
         }
         //
         private void chkChon_CheckedChanged(object sender, EventArgs e)

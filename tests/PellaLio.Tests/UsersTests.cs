@@ -161,6 +161,17 @@ namespace PellaLio.Tests
             Assert.Equal(new[] { "Thông báo", "Thông báo" }, messages);
         }
 
+        [Fact]
+        public void TheFunctionScreenClosesOnItsExitButton()
+        {
+            frmnguoidung_nhomchucnang form = new frmnguoidung_nhomchucnang();
+            form.TAIKHOAN = "admin";
+            using (new DialogGuard(host))
+                Ui.InTab(form, host);
+            Ui.Click(form, "btnThoat");
+            Assert.True(form.IsDisposed);
+        }
+
         // ---- 3. Accounts and their rights: frmnguoidung_quanlytaikhoan ----
 
         frmnguoidung_quanlytaikhoan AccountList()
