@@ -142,7 +142,7 @@ namespace PellaLio.Admin
 
         private void luu_sua()
         {
-            sqlConnect_sua = functionKetnoi.Connect();
+            sqlConnect_sua = CauHinhSerVer_version2.ConnectionSettings.ConnectServer(functionKetnoi);
             SqlTransaction tran = null;
 
             try
@@ -209,7 +209,7 @@ namespace PellaLio.Admin
 
         private void luu_sua_dong()
         {
-            sqlConnect_luu = functionKetnoi.Connect();
+            sqlConnect_luu = CauHinhSerVer_version2.ConnectionSettings.ConnectServer(functionKetnoi);
             SqlTransaction tran = null;
 
             try
