@@ -242,7 +242,7 @@ namespace PellaLio.Admin
             }
         }
 
-        private void cbonoicap_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbonoicap_DropDown(object sender, EventArgs e)
         {
             taodsnoicap();
         }
@@ -539,7 +539,7 @@ namespace PellaLio.Admin
             this.cbonoicap.Size = new System.Drawing.Size(300, 22);
             this.cbonoicap.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.cbonoicap.TabIndex = 8;
-            this.cbonoicap.SelectedIndexChanged += new System.EventHandler(this.cbonoicap_SelectedIndexChanged);
+            this.cbonoicap.DropDown += new System.EventHandler(this.cbonoicap_DropDown);
             // 
             // labelX8
             // 

@@ -79,6 +79,21 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void AnEmployeeEditedFromTheListKeepsItsIssuer()
+        {
+            string code = "I" + Key();
+            Run("INSERT INTO NHANVIEN (MANHANVIEN, HOTENNHANVIEN, MACAPTREN) VALUES (@p0, N'Người khác', N'CT-khac')", "K" + Key());
+            Run("INSERT INTO NHANVIEN (MANHANVIEN, HOTENNHANVIEN, NGAYSINH, DIACHI, DIENTHOAI, CMND, MACAPTREN, NOICAP) VALUES (@p0, N'Giữ nơi cấp', '1990-05-01', N'x', '0900000000', '1', @p1, @p1)",
+                code, "CT" + code);
+            using (frmnhanvien screen = Employees())
+            {
+                Choose(screen, "dgvnhanvien", "MANHANVIEN", code);
+                Ui.Click<frmnhanvien_sua>(screen, "btnsua", d => Assert.Empty(Ui.Click(d, "btncapnhat")));
+            }
+            Assert.Equal("CT" + code, Db.Rows("SELECT NOICAP FROM NHANVIEN WHERE MANHANVIEN = @p0", code).Rows[0][0]);
+        }
+
+        [Fact]
         public void AnEmployeeDeletedFromTheListIsGone()
         {
             string code = "D" + Key();
