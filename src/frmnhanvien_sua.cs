@@ -244,7 +244,10 @@ namespace PellaLio.Admin
 
         private void cbonoicap_DropDown(object sender, EventArgs e)
         {
+            // Rebinding selects the first row, so the issuer chosen so far is selected again.
+            object noicap = cbonoicap.SelectedValue;
             taodsnoicap();
+            cbonoicap.SelectedValue = noicap;
         }
 
         protected override void Dispose(bool disposing)

@@ -88,7 +88,13 @@ namespace PellaLio.Tests
             using (frmnhanvien screen = Employees())
             {
                 Choose(screen, "dgvnhanvien", "MANHANVIEN", code);
-                Ui.Click<frmnhanvien_sua>(screen, "btnsua", d => Assert.Empty(Ui.Click(d, "btncapnhat")));
+                Ui.Click<frmnhanvien_sua>(screen, "btnsua", d =>
+                {
+                    // Opening the issuer list offers every employee and keeps the issuer selected.
+                    typeof(ComboBox).GetMethod("OnDropDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(Ui.Find<ComboBox>(d, "cbonoicap"), new object[] { EventArgs.Empty });
+                    Assert.Empty(Ui.Click(d, "btncapnhat"));
+                });
             }
             Assert.Equal("CT" + code, Db.Rows("SELECT NOICAP FROM NHANVIEN WHERE MANHANVIEN = @p0", code).Rows[0][0]);
         }
