@@ -711,7 +711,8 @@ CREATE TABLE dbo.DB_NHANVIEN (
 )
 GO
 -- The bookings of the tables. Dates are written as dd/MM/yyyy text; NGAYHOP holds the server day of a plain booking,
--- or the state ('tatca', 'chuaden') of a booking made for a care employee.
+-- or the state ('tatca', 'chuaden') of a booking made for a care employee, whose row also keeps the server day in
+-- NGAYLAP and the date read from its service minutes in NGAYPHUCVU.
 CREATE TABLE dbo.DB_DATBAN (
     MADATBAN nvarchar(50) NOT NULL,
     MAKHACH nvarchar(50) NULL,
@@ -732,7 +733,9 @@ CREATE TABLE dbo.DB_DATBAN (
     MANHANVIEN nvarchar(50) NULL,
     TEN_NHANVIEN nvarchar(100) NULL,
     GIOPHUCVU_BATDAU datetime NULL,
-    GIOPHUCVU_KETTHUC datetime NULL
+    GIOPHUCVU_KETTHUC datetime NULL,
+    NGAYLAP nvarchar(50) NULL,
+    NGAYPHUCVU nvarchar(50) NULL
 )
 GO
 -- The booking codes issued so far: frmdatban_cashier_them takes the highest (clsDataBase.Lay_Bien_Cau_Hinh) and
