@@ -566,8 +566,8 @@ namespace PellaLio.Admin
         /// </summary>
         private void Insert_DatBan_Cs(SqlTransaction sqlTransaction, DateTime dateTime, string trangthai)
         {
-            string str = "INSERT INTO DB_DATBAN(MADATBAN,MAKHACH,MAKHU,MABAN,SONGUOI,MANV_NHAP,MANV_PHUCVU,NGAYDAT,NGAYHOP,ISDELETE";
-            str = string.Concat(str, ",MANHANVIEN_CS,NGAYNHAP,SOPHUT,MANV_DATDUM,TEN_NVDATDUM) ");
+            string str = "INSERT INTO DB_DATBAN(MADATBAN,MAKHACH,MAKHU,MABAN,SONGUOI,NGAYDAT,NGAYLAP,ISDELETE";
+            str = string.Concat(str, ",MANHANVIEN_CS,MANV_PHUCVU,SOPHUT,MANV_DATDUM,TEN_NVDATDUM,NGAYNHAP,NGAYHOP,NGAYPHUCVU,MABOOKING) ");
             str = string.Concat(new string[] { str, "VALUES('", SqlText(this.txtmadatban.Text), "','", SqlText(this.txtmakh.Text), "','", SqlText(this.txtmanv.Text), "','", SqlText(this.cmbban.Text), "'," });
             str = string.Concat(new string[] { str, "'", SqlText(this.txtsonguoi.Text), "','", this.dt_ngaydat.Value.ToString("dd/MM/yyyy"), "','", this.dt_server.ToString("dd/MM/yyyy"), "','0'," });
             str = string.Concat(new string[] { str, "'", SqlText(this.txtmanhanvien_cs.Text), "','", SqlText(this.txtmanv_phucvu.Text), "','", SqlText(this.txtsophut.Text), "','", SqlText(this.txtmanv_datdum.Text), "','", SqlText(this.txtten_datdum.Text), "'," });

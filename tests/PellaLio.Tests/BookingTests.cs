@@ -96,6 +96,32 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void ABookingWithACareEmployeeIsSavedWithThatEmployeeAndBooking()
+        {
+            SeedBooking();
+            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('K" + id + "', N'Khách " + id + "', '0988" + id + "')");
+            Run("INSERT INTO DB_DATBAN (MADATBAN, MAKHACH, MABAN, MABOOKING, SOPHUT) VALUES ('X" + id + "', 'K" + id + "', 'B" + id + "', 'BK" + id + "', '45')");
+            Run("INSERT INTO DB_NHANVIENDATBAN (MABOOKING, MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT) VALUES ('BK" + id + "', 'CS" + id + "', N'Chăm sóc', '03/03/1993', '0903')");
+            using (frmdatban_cashier_them form = OpenFreeTable())
+            {
+                Answer<frmtimkhachhang_quaylai>(() => Ui.Find<Button>(form, "buttonX4").PerformClick(),
+                    picker => PickRow(Ui.Field<DataGridView>(picker, "dgvkhachhang"), "MAKH", "K" + id));
+                Ui.Raise(form.txtmanv_phucvu, "OnClick", EventArgs.Empty);
+                PickRow(Ui.Field<DataGridView>(Opened<frmtimnhanvien_phucvu>(), "dgvnhanvien"), "MANHANVIEN", "PV" + id);
+                Ui.Raise(form.txtmamonan, "OnClick", EventArgs.Empty);
+                PickRow(Ui.Field<DataGridView>(Opened<frmthucdon_timkiem>(), "dgvthucdon"), "MAMON", "M" + id);
+                Ui.Type(form, "txtsonguoi", "4");
+                Ui.Type(form, "txtsoluong", "2");
+                Assert.Equal(new[] { "Thực đơn - Chi tiết" }, Ui.Click(form, "buttonX3"));
+                DataTable booking = Rows("SELECT MAKHACH, MABAN, SONGUOI, MANHANVIEN_CS, MANV_PHUCVU, SOPHUT, MABOOKING FROM DB_DATBAN WHERE MADATBAN = '" + form.txtmadatban.Text + "' AND MABAN = 'B" + id + "'");
+                Assert.Equal(new object[] { "K" + id, "B" + id, "4", "CS" + id, "PV" + id, "45", "BK" + id }, booking.Rows[0].ItemArray);
+            }
+            // The seeded 'X' code is the highest, so each new booking restarts at the day's first code: this one goes.
+            Run("DELETE FROM DB_DATBAN_CHITIET WHERE MADATBAN IN (SELECT MADATBAN FROM DB_DATBAN WHERE MABAN = 'B" + id + "')");
+            Run("DELETE FROM DB_DATBAN WHERE MABAN = 'B" + id + "'");
+        }
+
+        [Fact]
         public void TheDishEditorAddsAndDeletesTheDishesOfABooking()
         {
             SeedBooking();
