@@ -108,8 +108,8 @@ namespace PellaLio.Admin
             try
             {
                 DataTable dt;
-                string cmd = "select   Ngayden  from tb_b10_booking where  active=0";
-                dt = clsKetNoi.ReturnDataTable(cmd);
+                string cmd = "select   Ngayden  from tb_b10_booking where  active=0 and b10_id_master=@ma";
+                dt = LayDuLieu(cmd, "@ma", txtmadatban_old.Text);
                 DataRow dr;
                 if (dt.Rows.Count > 0)
                 {

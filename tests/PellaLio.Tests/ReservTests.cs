@@ -431,6 +431,21 @@ namespace PellaLio.Tests
             Assert.Equal(1, Rows("SELECT * FROM tb_b10_nhatkybooking WHERE b10_MABOOKCODE = @p0", booking).Rows.Count);
         }
 
+        [Fact]
+        public void TheReceptionEditShowsTheMinutesAllowedOfItsOwnBooking()
+        {
+            string k = Key();
+            Run("INSERT INTO tb_b10_booking (b10_MABOOKCODE, b10_id_master, b10_ngay_den, Ngayden, active) VALUES (@p0, @p1, @p2, 45, 0)", "O" + k, "ODB" + k, DateTime.Now);
+            Run("INSERT INTO tb_b10_booking (b10_MABOOKCODE, b10_id_master, b10_ngay_den, Ngayden, active) VALUES (@p0, @p1, @p2, 25, 0)", "B" + k, "DB" + k, DateTime.Now);
+            using (frmdatban_letan_sua form = new frmdatban_letan_sua())
+            {
+                form.txtmadatban_old.Text = "DB" + k;
+                using (new DialogGuard(form))
+                    form.Show();
+                Assert.Equal("25", form.txtsophutquydinh.Text);
+            }
+        }
+
         // Job 5: frmMain.OnTableOverviewClick opens frmxem_toandatban in a tab (its filters are hidden, its list stays
         // empty); a double-click opens frmxemchitietmenu on the booking, which lists its dishes.
         [Fact]
