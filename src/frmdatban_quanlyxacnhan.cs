@@ -8,6 +8,7 @@ namespace PellaLio.Admin
     using System;
     using System.ComponentModel;
     using System.Data;
+    using System.Data.SqlClient;
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
@@ -408,8 +409,14 @@ namespace PellaLio.Admin
                 expiresql = expiresql + " d7_datban.sodienthoaikh, d7_datban.ngay, d7_datban.gio, '' chon ";
                 expiresql = expiresql + " FROM d7_datban ";
                 string SQLStr = string.Concat(new object[] { 
-                    expiresql, " where day(d7_datban.ngay)='", this.dateTimeInput1.Value.Day, "' and month(d7_datban.ngay)='", this.dateTimeInput1.Value.Month, "' and year(d7_datban.ngay)='", this.dateTimeInput1.Value.Year, "'" });
-                DataTable dat = clsDataAccess.Get_Data_Set_By_SQl(this.funcconnect, SQLStr);
+                    expiresql, " where day(d7_datban.ngay)='", this.dateTimeInput1.Value.Day, "' and month(d7_datban.ngay)='", this.dateTimeInput1.Value.Month, "' and year(d7_datban.ngay)='", this.dateTimeInput1.Value.Year, "'", this.CheckCondition() });
+                DataTable dat = new DataTable();
+                using (SqlConnection cn = ConnectionSettings.NewConnection(false))
+                using (SqlDataAdapter da = new SqlDataAdapter(SQLStr, cn))
+                {
+                    da.SelectCommand.Parameters.AddWithValue("@manvcs", this.txtMaNV.Text.Trim());
+                    da.Fill(dat);
+                }
                 if (dat.Rows.Count > 0)
                 {
                     this.dgvData.DataSource = dat;

@@ -350,6 +350,24 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void TheManagersSearchListsOnlyTheChosenEmployeesConfirmations()
+        {
+            string k = Key(), manv = "NV" + k;
+            Run("INSERT INTO NHANVIEN (MANV, TENNV) VALUES (@p0, N'Ngô Xác Nhận')", manv);
+            Run("INSERT INTO d7_datban (madatban, manv_xacnhan, ngay, typereservation) VALUES (@p0, @p1, @p2, 3), (@p3, @p4, @p2, 3)",
+                "DA" + k, manv, ConnectionSettings.ServerNow().Date, "DB" + k, "KHAC" + k);
+            using (frmdatban_quanlyxacnhan form = new frmdatban_quanlyxacnhan())
+            using (Ui.InTab(form))
+            {
+                Ui.Answer(form, () => Ui.Raise(Ui.Find<Control>(form, "txtMaNV"), "OnClick", EventArgs.Empty), d => PickEmployee(d, manv));
+                Ui.Click(form, "btntimnv");
+                List<string> listed = Ui.Find<DataGridViewX>(form, "dgvData").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["madatban"].Value)).ToList();
+                Assert.Contains("DA" + k, listed);
+                Assert.DoesNotContain("DB" + k, listed);
+            }
+        }
+
+        [Fact]
         public void DeletingConfirmationsNeedsTheEmployee()
         {
             string madb = "DB" + Key();
