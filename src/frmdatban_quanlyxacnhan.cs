@@ -8,7 +8,6 @@ namespace PellaLio.Admin
     using System;
     using System.ComponentModel;
     using System.Data;
-    using System.Data.SqlClient;
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
@@ -410,13 +409,8 @@ namespace PellaLio.Admin
                 expiresql = expiresql + " FROM d7_datban ";
                 string SQLStr = string.Concat(new object[] { 
                     expiresql, " where day(d7_datban.ngay)='", this.dateTimeInput1.Value.Day, "' and month(d7_datban.ngay)='", this.dateTimeInput1.Value.Month, "' and year(d7_datban.ngay)='", this.dateTimeInput1.Value.Year, "'", this.CheckCondition() });
-                DataTable dat = new DataTable();
-                using (SqlConnection cn = ConnectionSettings.NewConnection(false))
-                using (SqlDataAdapter da = new SqlDataAdapter(SQLStr, cn))
-                {
-                    da.SelectCommand.Parameters.AddWithValue("@manvcs", this.txtMaNV.Text.Trim());
-                    da.Fill(dat);
-                }
+                SQLStr = ChuyenDoi.ReplaceGiaTri(SQLStr, "N'" + this.txtMaNV.Text.Trim().Replace("'", "''") + "'", "@manvcs");
+                DataTable dat = clsDataAccess.Get_Data_Set_By_SQl(this.funcconnect, SQLStr);
                 if (dat.Rows.Count > 0)
                 {
                     this.dgvData.DataSource = dat;
