@@ -78,17 +78,27 @@ namespace PellaLio.Tests
             }
         }
 
-        [Fact]
-        public void AReturningCustomerBringsBackTheirBookingAndItsCareEmployee()
+        /// <summary>The booking seed, and a returning customer whose earlier booking has a care employee.</summary>
+        void SeedReturningCustomer()
         {
             SeedBooking();
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('K" + id + "', N'Khách " + id + "', '0988" + id + "')");
             Run("INSERT INTO DB_DATBAN (MADATBAN, MAKHACH, MABAN, MABOOKING, SOPHUT) VALUES ('X" + id + "', 'K" + id + "', 'B" + id + "', 'BK" + id + "', '45')");
             Run("INSERT INTO DB_NHANVIENDATBAN (MABOOKING, MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT) VALUES ('BK" + id + "', 'CS" + id + "', N'Chăm sóc', '03/03/1993', '0903')");
+        }
+
+        /// <summary>Picks the seeded returning customer in the add's returning-customer search.</summary>
+        void PickReturningCustomer(frmdatban_cashier_them form) =>
+            Answer<frmtimkhachhang_quaylai>(() => Ui.Find<Button>(form, "buttonX4").PerformClick(),
+                picker => PickRow(Ui.Field<DataGridView>(picker, "dgvkhachhang"), "MAKH", "K" + id));
+
+        [Fact]
+        public void AReturningCustomerBringsBackTheirBookingAndItsCareEmployee()
+        {
+            SeedReturningCustomer();
             using (frmdatban_cashier_them form = OpenFreeTable())
             {
-                Answer<frmtimkhachhang_quaylai>(() => Ui.Find<Button>(form, "buttonX4").PerformClick(),
-                    picker => PickRow(Ui.Field<DataGridView>(picker, "dgvkhachhang"), "MAKH", "K" + id));
+                PickReturningCustomer(form);
                 Assert.Equal(new[] { "K" + id, "Khách " + id, "0988" + id, "BK" + id, "45", "1" },
                     new[] { form.txtmakh.Text, form.txttenkh.Text, form.txtsodienthoaikh.Text, form.txtmabooking.Text, form.txtsophut.Text, Ui.Find<Control>(form, "textBoxX3").Text });
                 Assert.Equal("CS" + id, form.txtmanhanvien_cs.Text);
@@ -98,14 +108,10 @@ namespace PellaLio.Tests
         [Fact]
         public void ABookingWithACareEmployeeIsSavedWithThatEmployeeAndBooking()
         {
-            SeedBooking();
-            Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('K" + id + "', N'Khách " + id + "', '0988" + id + "')");
-            Run("INSERT INTO DB_DATBAN (MADATBAN, MAKHACH, MABAN, MABOOKING, SOPHUT) VALUES ('X" + id + "', 'K" + id + "', 'B" + id + "', 'BK" + id + "', '45')");
-            Run("INSERT INTO DB_NHANVIENDATBAN (MABOOKING, MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT) VALUES ('BK" + id + "', 'CS" + id + "', N'Chăm sóc', '03/03/1993', '0903')");
+            SeedReturningCustomer();
             using (frmdatban_cashier_them form = OpenFreeTable())
             {
-                Answer<frmtimkhachhang_quaylai>(() => Ui.Find<Button>(form, "buttonX4").PerformClick(),
-                    picker => PickRow(Ui.Field<DataGridView>(picker, "dgvkhachhang"), "MAKH", "K" + id));
+                PickReturningCustomer(form);
                 Ui.Raise(form.txtmanv_phucvu, "OnClick", EventArgs.Empty);
                 PickRow(Ui.Field<DataGridView>(Opened<frmtimnhanvien_phucvu>(), "dgvnhanvien"), "MANHANVIEN", "PV" + id);
                 Ui.Raise(form.txtmamonan, "OnClick", EventArgs.Empty);
