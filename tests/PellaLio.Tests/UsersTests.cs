@@ -424,7 +424,8 @@ namespace PellaLio.Tests
             using (JalteZo.Admin.frmmasokhuyenmai_them dialog = new JalteZo.Admin.frmmasokhuyenmai_them())
             {
                 dialog.Show();
-                Ui.Type(dialog, "tb_noidung", code);
+                // Lines typed on Windows end in a carriage return and a newline: the stored code is still found.
+                Ui.Type(dialog, "tb_noidung", code + "\r\n" + "KM" + Key());
                 Ui.Type(dialog, "txtSoluong", "50000");
                 // "In RA" is the button wired to the save (btn_tao_Click).
                 List<string> texts = new List<string>();
@@ -432,23 +433,6 @@ namespace PellaLio.Tests
                 Assert.Single(texts);
                 Assert.Contains("Mã thẻ " + code + " đã tồn tại", texts[0]);
                 Assert.True(dialog.Visible);
-            }
-        }
-
-        // Lines typed on Windows end in a carriage return and a newline: a stored code on such a line is still refused.
-        [Fact]
-        public void APromotionCodeAlreadyStoredIsRefusedOnALineEndingInCarriageReturn()
-        {
-            string code = "KM" + Key();
-            Run("INSERT INTO CauHinhVoucher_Mathe (Mathe) VALUES (@p0)", code);
-            using (JalteZo.Admin.frmmasokhuyenmai_them dialog = new JalteZo.Admin.frmmasokhuyenmai_them())
-            {
-                dialog.Show();
-                Ui.Type(dialog, "tb_noidung", code + "\r\n" + "KM" + Key());
-                Ui.Type(dialog, "txtSoluong", "50000");
-                List<string> texts = new List<string>();
-                Ui.Answer(dialog, () => Ui.Find<Button>(dialog, "btnInRaa").PerformClick(), box => texts.Add(MessageText(box)));
-                Assert.Contains("Mã thẻ " + code + " đã tồn tại", Assert.Single(texts));
             }
         }
 
