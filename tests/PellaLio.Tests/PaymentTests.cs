@@ -241,6 +241,36 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void AClosedGuarantorDialogTakesNoLaterFinger()
+        {
+            int tag = int.Parse(key.Substring(key.Length - 6));
+            Run("INSERT INTO tblEmployee (IdCode, FingerIndex, IndexingValue, FingerData) VALUES (@p0, 1, 0, @p1)", tag, "finger-" + key);
+            Run("INSERT INTO dmnhanvien (manhanvienghino, chucvu) VALUES (@p0, N'Quản lý')", tag.ToString());
+            frmnhanvien_ghino first = null;
+            try
+            {
+                using (frmdatban_thanhtoan_cashier form = Open(Bill(), new List<string>()))
+                {
+                    // Closed with no finger on the reader; the caller keeps it undisposed, as ShowDialog leaves it.
+                    Drive<frmnhanvien_ghino>(() => Ui.Raise(form.txtmanv_baolanh, "OnDoubleClick", EventArgs.Empty), d => { first = d; d.Close(); return true; });
+                    Environment.SetEnvironmentVariable(Finger, "finger-" + key);
+                    Drive<frmnhanvien_ghino>(() => Ui.Raise(form.txtmanv_baolanh, "OnDoubleClick", EventArgs.Empty), d =>
+                    {
+                        if (Ui.Find<Control>(d, "txtmanv").Text == "")
+                            return false;
+                        d.Close();
+                        return true;
+                    });
+                    Assert.Equal("", Ui.Find<Control>(first, "txtmanv").Text);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(Finger, null);
+            }
+        }
+
+        [Fact]
         public void TheReceptionEmployeeConfirmsByFingerprint()
         {
             int finger = int.Parse(key.Substring(key.Length - 6));
