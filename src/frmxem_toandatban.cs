@@ -219,9 +219,8 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// A date range from dtpngaytoi1 to dtpngaytoi. Here whole DateTime values are
-        /// concatenated, so their text follows the current culture's default format and includes
-        /// the time of day. If the culture changes, the text placed in the query changes too.
+        /// A date range from the start of dtpngaytoi1's day to dtpngaytoi. The dates are put into
+        /// the query in the ISO 8601 form, whatever the current culture.
         /// </summary>
         private void LOC_QUA_NGAY_TRA_KHOA()
         {
@@ -231,8 +230,8 @@ namespace PellaLio.Admin
                 sql = sql + ResourceStrings.ReadString(153871);
                 sql = sql + ResourceStrings.ReadString(134722);
                 sql = sql + ResourceStrings.ReadString(154173);
-                sql = sql + ResourceStrings.ReadString(154635) + dtpngaytoi1.Value
-                    + ResourceStrings.ReadString(2712) + dtpngaytoi.Value
+                sql = sql + ResourceStrings.ReadString(154635) + dtpngaytoi1.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture)
+                    + ResourceStrings.ReadString(2712) + dtpngaytoi.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture)
                     + ResourceStrings.ReadString(2662);
                 DataTable data = KetNoi.kno_taobang(clsKetNoi, sql);
                 if (data.Rows.Count > 0)
@@ -261,8 +260,8 @@ namespace PellaLio.Admin
                 sql = sql + ResourceStrings.ReadString(153871);
                 sql = sql + ResourceStrings.ReadString(134722);
                 sql = sql + ResourceStrings.ReadString(154359);
-                sql = sql + ResourceStrings.ReadString(154635) + dtpngaytoi1.Value
-                    + ResourceStrings.ReadString(2712) + dtpngaytoi.Value
+                sql = sql + ResourceStrings.ReadString(154635) + dtpngaytoi1.Value.Date.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture)
+                    + ResourceStrings.ReadString(2712) + dtpngaytoi.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture)
                     + ResourceStrings.ReadString(2662);
                 DataTable data = KetNoi.kno_taobang(clsKetNoi, sql);
                 if (data.Rows.Count > 0)
