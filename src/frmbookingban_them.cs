@@ -487,7 +487,7 @@ namespace PellaLio.Admin
                     // matching the timeout rule above.
                     if (btnđangkyvantay.IsMouseOver == false)
                     {
-                        string str = "SELECT TOP (1) dbo.NHANVIEN.MANV, dbo.NHANVIEN.HOTEN, dbo.NHANVIEN.NGAYSINH, dbo.NHANVIEN.SĐT, dbo.BOPHAN_LAMVIEC.MA_BP FROM dbo.NHANVIEN INNER JOIN dbo.BOPHAN_LAMVIEC ON dbo.NHANVIEN.MA_NV = dbo.BOPHAN_LAMVIEC.MANV";
+                        string str = "SELECT TOP (1) dbo.NHANVIEN.MANV, dbo.NHANVIEN.HOTEN, dbo.NHANVIEN.NGAYSINH, dbo.NHANVIEN.SĐT, dbo.BOPHAN_LAMVIEC.MA_BP FROM dbo.NHANVIEN INNER JOIN dbo.BOPHAN_LAMVIEC ON dbo.NHANVIEN.MANV = dbo.BOPHAN_LAMVIEC.MANV";
                         str = str + " INNER JOIN dbo.FingerData_NV ON dbo.NHANVIEN.MANV = dbo.FingerData_NV.User_ID";
                         str = str + " WHERE  User_ID = @UserID";
                         DataTable dtfinger = LayBang(str, new SqlParameter("@UserID", txtfinger_nv.Text));
@@ -506,7 +506,7 @@ namespace PellaLio.Admin
                     // the proxy.
                     if (ckbchondat.Checked == true)
                     {
-                        string str = "SELECT TOP (1) dbo.NHANVIEN.MANV, dbo.NHANVIEN.HOTEN, dbo.NHANVIEN.NGAYSINH, dbo.NHANVIEN.SĐT, dbo.BOPHAN_LAMVIEC.MA_BP FROM dbo.NHANVIEN INNER JOIN dbo.BOPHAN_LAMVIEC ON dbo.NHANVIEN.MA_NV = dbo.BOPHAN_LAMVIEC.MANV";
+                        string str = "SELECT TOP (1) dbo.NHANVIEN.MANV, dbo.NHANVIEN.HOTEN, dbo.NHANVIEN.NGAYSINH, dbo.NHANVIEN.SĐT, dbo.BOPHAN_LAMVIEC.MA_BP FROM dbo.NHANVIEN INNER JOIN dbo.BOPHAN_LAMVIEC ON dbo.NHANVIEN.MANV = dbo.BOPHAN_LAMVIEC.MANV";
                         str = str + " INNER JOIN dbo.FingerData_NV ON dbo.NHANVIEN.MANV = dbo.FingerData_NV.User_ID";
                         str = str + " WHERE  User_ID = @UserID";
                         DataTable dtfinger = LayBang(str, new SqlParameter("@UserID", txtfinger_nv.Text));

@@ -121,6 +121,23 @@ namespace PellaLio.Tests
             }
         }
 
+        [Fact]
+        public void AScannedFingerFillsTheServingEmployee()
+        {
+            string manv = "NV" + Key();
+            Run("INSERT INTO NHANVIEN (MANV, HOTEN) VALUES (@p0, N'Trịnh Vân Tay')", manv);
+            Run("INSERT INTO BOPHAN_LAMVIEC (MANV, MA_BP) VALUES (@p0, 'BP7')", manv);
+            Run("INSERT INTO FingerData_NV (User_ID) VALUES (@p0)", manv);
+            using (frmbookingban_them form = new frmbookingban_them())
+            {
+                using (new DialogGuard(form))
+                    form.Show();
+                form.txtfinger_nv.Text = manv;
+                Assert.Equal("Trịnh Vân Tay", form.txthotennv.Text);
+                Assert.Equal("BP7", form.txtbophan.Text);
+            }
+        }
+
         // Job 1: frmBookingban.bn_editKhuVuc_Click opens frmbookingban_sua with the booking code and the user (the list,
         // filled by hidden queries, never holds the row it reads the code from).
         [Fact]
