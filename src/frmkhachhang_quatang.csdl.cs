@@ -137,7 +137,7 @@ namespace PellaLio.Admin
 		{
 			for (int num = 0; num < dgmain.Rows.Count; num = checked(num + 1))
 			{
-				linkedConnection = ConnectionSettings.GetobjConnect(connectionSettings);
+				linkedConnection = ConnectionSettings.ConnectServer(connectionSettings);
 				linkedConnection.Open();
 				SqlTransaction transaction = linkedConnection.BeginTransaction();
 				try
