@@ -37,13 +37,12 @@ namespace PellaLio.Admin
         
             try
             {
-                // The type list is read from existing TheVIP rows, so each stored VIP or Member
-                // Card row adds its own entry. If no such card exists yet, the list is empty.
-                string sql = "select LoaiThe from TheVIP where  LoaiThe='VIP' or LoaiThe='Member Card'";
+                // The card types offered, as the edit form lists them; the chosen type's name is saved.
+                string sql = "exec [SP_THEVIP_LOAD_COMBOBOX_TIM]";
                 DataTable dt_loaithe = Controller.result(KetNoi, sql);
                 cmbloaithe.DataSource = dt_loaithe;
-                cmbloaithe.DisplayMember = "LoaiThe";
-                cmbloaithe.ValueMember = "LoaiThe";
+                cmbloaithe.DisplayMember = "THEVIP_TEN";
+                cmbloaithe.ValueMember = "THEVIP_MA";
 
             }
             catch(Exception w)

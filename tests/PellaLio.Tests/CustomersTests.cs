@@ -71,8 +71,10 @@ namespace PellaLio.Tests
         [Fact]
         public void AVipCardIsIssuedToTheCustomerPickedFromTheList()
         {
-            string makh = Key("KH");
+            string makh = Key("KH"), loai = Key("LT");
             Run("INSERT INTO KHACHHANG (MAKH, TENKH, SDT) VALUES ('" + makh + "', N'Trần Văn Thẻ', '0909" + makh.Substring(2, 4) + "')");
+            // A card type that no stored card has yet.
+            Run("INSERT INTO Ma_Card_VIP (Ma_Card, loaithe, dieukien) VALUES (@p0, @p1, '1')", loai, "Bạc " + loai);
             frmkhachhang_the list = new frmkhachhang_the { IDNV = "NV01", ID_CHUCNANG = "33" };
             using (Ui.InTab(list))
             {
@@ -87,12 +89,14 @@ namespace PellaLio.Tests
                         picked = them.txttenkh.Text;
                         them.txtmasothe.Text = "MS-" + makh;
                         them.txtthoihan.Text = "12";
+                        them.cmbloaithe.SelectedValue = loai;
                         Click(them, "btnthem");
                     }
                 });
                 Assert.Equal("Trần Văn Thẻ", picked);
                 Assert.Equal(2, shown.Count);
-                DataTable card = Rows("SELECT MaThe, MaSoThe, ThoiHan FROM TheVIP WHERE MaKhachHang = '" + makh + "'");
+                DataTable card = Rows("SELECT MaThe, LoaiThe, MaSoThe, ThoiHan FROM TheVIP WHERE MaKhachHang = '" + makh + "'");
+                Assert.Equal("Bạc " + loai, card.Rows[0]["LoaiThe"]);
                 Assert.Equal("MS-" + makh, card.Rows[0]["MaSoThe"]);
                 Assert.Equal("12", card.Rows[0]["ThoiHan"]);
                 DataGridView grid = Ui.Find<DataGridView>(list, "dgvthe");
