@@ -116,30 +116,7 @@ namespace PellaLio.Admin {
         }
         
         private void btnThoat_Click(object sender, System.EventArgs e) {
-            string thongbao = KiemTraNhapLieu();
-            if ((PellaLio.aValidation.CheckInput(thongbao, "OK") == (0 != 0))) {
-                System.Windows.Forms.DialogResult dlr = PellaLio.HamThongBao.ThongBaoTrueFalse("Bị lỗi: " + thongbao, "Chú ý", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
-                return;
-            }
-            try {
-                string thoigian = PellaLio.ControlTools.TrimStringQT(txtDonGia);
-                double xmlthoigian;
-                xmlthoigian = PellaLio.ConvertValue.ConvertChuoiToDouble(PellaLio.aSwitchNumber.ChangeNumberToNormal(thoigian, new char[] { ',' }));
-                string sql = "INSERT INTO nhomkydinhtt (kydinh, tenkydinh, kyqui, phi_trigiado, ghichu" +
-                    ")VALUES" +
-                    "('" + SqlText(PellaLio.ControlTools.TrimStringQT(txtMaHang)) + "'" +
-                    ",'" + SqlText(PellaLio.ControlTools.TrimStringQT(txtdonv)) + "'" +
-                    ",'" + SqlText(System.Convert.ToString(PellaLio.ControlTools.GetComboboxQT(cbxKyHieu))) + "'" +
-                    ",'" + xmlthoigian + "'" +
-                    ",'" + SqlText(PellaLio.ControlTools.TrimStringQT(txtGhiChu)) + "')";
-                PellaLio.A_DO.aRunSql.RunSql(ketNoi, sql);
-                labelX2.Text = "Huỷ bỏ";
-                txtMaHang.Text = PellaLio.aObject.getIDVoucher_QT(this);
-                XoaTrang();
-            }
-            catch (System.Exception ex) {
-                System.Windows.Forms.MessageBox.Show(PellaLio.ConvertValue.ConvertErrorToMessage(ex), "Error");
-            }
+            this.Close();
         }
         
         private void frmquatang_them_Load(object sender, System.EventArgs e) {

@@ -703,6 +703,17 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void TheGiftDialogsExitClosesIt()
+        {
+            using (frmquatang_them them = new frmquatang_them())
+            {
+                Answer(() => them.Show());
+                Assert.Empty(Answer(() => Click(them, "btnThoat")));
+                Assert.False(them.Visible);
+            }
+        }
+
+        [Fact]
         public void AnEditedGiftKeepsItsUnitAndTheTypedPrice()
         {
             string ma = Key("QT"), dvt = Key("DV");
