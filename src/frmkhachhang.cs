@@ -360,9 +360,9 @@ namespace PellaLio.Admin
                     sua.txtmakh.Text = Class.NewIfNull(Class.Cell(dgvthongtinkhachhang, index, "IDKH"));
                     sua.txttenkh.Text = Class.NewIfNull(Class.Cell(dgvthongtinkhachhang, index, "TENDHV"));
                     KT_TT1 = Class.NewIfNull(Class.Cell(dgvthongtinkhachhang, index, "GIOITINH"));
-                    // The gender cell is compared with a language string; only an exact match
-                    // ticks chk_nam, and anything else, including empty, leaves it unticked.
-                    if (KT_TT1 == Language.Language.thongbaothanhcong)
+                    // The gender cell is compared with the value the edit form saves for a man;
+                    // only an exact match ticks chk_nam.
+                    if (KT_TT1 == Support.ResourceStrings.ReadString(14131))
                     {
                         sua.chk_nam.Checked = true;
                     }
