@@ -907,7 +907,7 @@ namespace PellaLio
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(9, 151);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(741, 31);
+            this.panel1.Size = new System.Drawing.Size(741, 472);
             // 
             // 
             // 

@@ -330,6 +330,9 @@ namespace PellaLio.Tests
                 Assert.Equal(150000.0.ToString("###,###,###"), Ui.Find<Control>(form, "txtTongTienMat_ChiLuy").Text);
                 Assert.Equal(80000.0.ToString("###,###,###"), Ui.Find<Control>(form, "txtTongHuyGD_ChiLuy").Text);
                 Assert.Equal("6", Ui.Find<Control>(form, "txtTongSoKhach_ChiLuy").Text);
+                // The figures' group boxes lie within their panel's height, none cut off below it.
+                Control panel = Ui.Find<Control>(form, "panel1");
+                Assert.All(panel.Controls.Cast<Control>(), box => Assert.InRange(box.Bottom, 0, panel.ClientSize.Height));
             }
         }
 
