@@ -51,20 +51,17 @@ namespace PellaLio.Admin
                         + " AND MONTH(a.ngaythangphatsinh)=" + txtngay.Value.Month
                         + " AND DAY(a.ngaythangphatsinh)=" + txtngay.Value.Day + " ";
                 mtbl = all_bl_chucnang.ctDataTable(strSQL);
-                // When nothing matches, the viewer is left unchanged and keeps showing the
+                // When nothing matches, the report is shown with no rows rather than keeping the
                 // previous result.
-                if (mtbl.Rows.Count > 0)
-                {
-                    // Old data sources are cleared before the new one is added. The name passed to
-                    // ReportDataSource must match the dataset name inside rptBaoCaoKeToan.rdlc, or
-                    // the report cannot bind.
-                    reportViewer1.LocalReport.DataSources.Clear();
-                    reportViewer1.LocalReport.ReportEmbeddedResource = "rptBaoCaoKeToan.rdlc";
-                    ReportDataSource source=new ReportDataSource("kiemtra_hoadon_ketoan_kemtheo",mtbl );
-                    reportViewer1.LocalReport.DataSources.Add(source);
-                    reportViewer1.LocalReport.Refresh();
-                    reportViewer1.RefreshReport();
-                }
+                // Old data sources are cleared before the new one is added. The name passed to
+                // ReportDataSource must match the dataset name inside rptBaoCaoKeToan.rdlc, or
+                // the report cannot bind.
+                reportViewer1.LocalReport.DataSources.Clear();
+                reportViewer1.LocalReport.ReportEmbeddedResource = "rptBaoCaoKeToan.rdlc";
+                ReportDataSource source=new ReportDataSource("kiemtra_hoadon_ketoan_kemtheo",mtbl );
+                reportViewer1.LocalReport.DataSources.Add(source);
+                reportViewer1.LocalReport.Refresh();
+                reportViewer1.RefreshReport();
             }
             catch (Exception ex)
             {
@@ -90,15 +87,12 @@ namespace PellaLio.Admin
                 // txtngaylap2 and the end date from txtngaylap.
                 strSQL = strSQL + " AND a.ngaythangphatsinh >= '" + txtngaylap2.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND a.ngaythangphatsinh < '" + txtngaylap.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' ";
                 DataTable mtbl = all_bl_chucnang.ctDataTable(strSQL);
-                if (mtbl.Rows.Count > 0)
-                {
-                    reportViewer1.LocalReport.DataSources.Clear();
-                    reportViewer1.LocalReport.ReportEmbeddedResource = "rptBaoCaoKeToan.rdlc";
-                    ReportDataSource source = new ReportDataSource("kiemtra_hoadon_ketoan_kemtheo", mtbl);
-                    reportViewer1.LocalReport.DataSources.Add(source);
-                    reportViewer1.LocalReport.Refresh();
-                    reportViewer1.RefreshReport();
-                }
+                reportViewer1.LocalReport.DataSources.Clear();
+                reportViewer1.LocalReport.ReportEmbeddedResource = "rptBaoCaoKeToan.rdlc";
+                ReportDataSource source = new ReportDataSource("kiemtra_hoadon_ketoan_kemtheo", mtbl);
+                reportViewer1.LocalReport.DataSources.Add(source);
+                reportViewer1.LocalReport.Refresh();
+                reportViewer1.RefreshReport();
             }
             catch (Exception ex)
             {
@@ -125,15 +119,12 @@ namespace PellaLio.Admin
                         + " AND MONTH(a.ngaythangphatsinh)=" + txtngay.Value.Month
                         + " AND DAY(a.ngaythangphatsinh)=" + txtngay.Value.Day + " ";
                 dt = all_bl_chucnang.ctDataTable(strSQL);
-                if (dt.Rows.Count > 0)
-                {
-                    reportViewer1.LocalReport.DataSources.Clear();
-                    reportViewer1.LocalReport.ReportEmbeddedResource = "rptBaoCaoKeToan.rdlc";
-                    ReportDataSource source = new ReportDataSource("kiemtra_hoadon_ketoan_kemtheo", dt);
-                    reportViewer1.LocalReport.DataSources.Add(source);
-                    reportViewer1.LocalReport.Refresh();
-                    reportViewer1.RefreshReport();
-                }
+                reportViewer1.LocalReport.DataSources.Clear();
+                reportViewer1.LocalReport.ReportEmbeddedResource = "rptBaoCaoKeToan.rdlc";
+                ReportDataSource source = new ReportDataSource("kiemtra_hoadon_ketoan_kemtheo", dt);
+                reportViewer1.LocalReport.DataSources.Add(source);
+                reportViewer1.LocalReport.Refresh();
+                reportViewer1.RefreshReport();
             }
             catch (Exception ex)
             {
@@ -154,15 +145,12 @@ namespace PellaLio.Admin
                 strSQL = strSQL + " AND [sohoadon_muaban] LIKE N'%" + txt_hoadon_kemtheo.Text.Replace("'", "''") + "%' ";
                 strSQL = strSQL + " AND a.ngaythangphatsinh >= '" + txtngaylap2.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' AND a.ngaythangphatsinh < '" + txtngaylap.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' ";
                 System.Data.DataTable dt = all_bl_chucnang.ctDataTable(strSQL);
-                if (dt.Rows.Count > 0)
-                {
-                    reportViewer1.LocalReport.DataSources.Clear();
-                    reportViewer1.LocalReport.ReportEmbeddedResource = "rptBaoCaoKeToan.rdlc";
-                    ReportDataSource source = new ReportDataSource("kiemtra_hoadon_ketoan_kemtheo", dt);
-                    reportViewer1.LocalReport.DataSources.Add(source);
-                    reportViewer1.LocalReport.Refresh();
-                    reportViewer1.RefreshReport();
-                }
+                reportViewer1.LocalReport.DataSources.Clear();
+                reportViewer1.LocalReport.ReportEmbeddedResource = "rptBaoCaoKeToan.rdlc";
+                ReportDataSource source = new ReportDataSource("kiemtra_hoadon_ketoan_kemtheo", dt);
+                reportViewer1.LocalReport.DataSources.Add(source);
+                reportViewer1.LocalReport.Refresh();
+                reportViewer1.RefreshReport();
             }
             catch (Exception ex)
             {

@@ -166,6 +166,35 @@ namespace PellaLio.Tests
             Assert.Equal("CT2", ((DataTable)report.DataSources.Single().Value).Rows.Cast<DataRow>().Single()["machungtu_banhang"]);
         }
 
+        [Fact]
+        public void InvoiceAuditShowsNoRowsWhenTheSearchFindsNone()
+        {
+            DateTime day = new DateTime(2033, 9, 2);
+            Run("INSERT INTO danhmucdonvicosoc (madvcs, tendvcs) VALUES (@p0, @p1)", "DV-N", "Cơ sở N");
+            Run("INSERT INTO danhmuckho (makho, madvcs) VALUES (@p0, @p1)", "KHO-N", "DV-N");
+            Run("INSERT INTO dongtienbanhang (makho, machungtu_banhang, sohoadon_muaban, mahoadon_muaban, ngaythangphatsinh) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                "KHO-N", "CT9", "0009999", "AA/33E", day.AddHours(10));
+            frmkiemtrahoadon_ketoan form = Ui.InTab(new frmkiemtrahoadon_ketoan(), host);
+            LocalReport report = Ui.Find<ReportViewer>(form, "reportViewer1").LocalReport;
+            int Search(DateTime on)
+            {
+                foreach (string picker in new[] { "txtngay", "txtngaylap2", "txtngaylap" })
+                    Day(form, picker, on);
+                Ui.Click(form, "btnOk");
+                return ((DataTable)report.DataSources.Single().Value).Rows.Count;
+            }
+            // The day and the range, each without and with a number: the day's invoice, then none for the next day.
+            foreach (bool range in new[] { false, true })
+                foreach (string number in new[] { "", "9999" })
+                {
+                    Ui.Find<CheckBox>(form, "chk_co_hoadon_kemtheo").Checked = !range;
+                    Ui.Find<CheckBox>(form, "chk_khong_co_hoadon_kemtheo").Checked = range;
+                    Ui.Type(form, "txt_hoadon_kemtheo", number);
+                    Assert.Equal(1, Search(day));
+                    Assert.Equal(0, Search(day.AddDays(1)));
+                }
+        }
+
         // Table sales for accounting: frmMain.OpenTableSalesAccountingReport (buttonItem57) hosts the report in a tab; its
         // Load sets the pickers to today. Its queries are hidden strings: each ticked range (day, month, year, from-to)
         // sends only its numbers, which the server refuses, so each shows its error and the grid stays empty.
