@@ -248,18 +248,18 @@ namespace PellaLio.Admin
         }
 
         /// <summary>
-        /// The dialog is modal, so the redraw starts only after it closes. The buttons are
-        /// re-enabled before RunWorkerAsync, which lets another redraw be started while this one is
-        /// still running.
+        /// The dialog is modal, so the redraw starts only after it closes. As in ResetTableView, the
+        /// buttons stay disabled until the redraw ends, so no other redraw is started while this one
+        /// is still running.
         /// </summary>
         private void OpenTransferForm(object e, EventArgs s)
         {
             frmdatban_chuyenban tt = new frmdatban_chuyenban();
             DialogResult d = tt.ShowDialog();
             Connection.laythoigiandulich(taikhoan_danhsachban, "[dbo].[sp_qoqt_20thang12]", "[dbo].[sp_qoqt_4thang3_mua_he_2020]");
-            ExportButton.Enabled = true;
-            PrintButton.Enabled = true;
-            RefreshButton.Enabled = true;
+            ExportButton.Enabled = false;
+            PrintButton.Enabled = false;
+            RefreshButton.Enabled = false;
             LoadWorker.RunWorkerAsync();
         }
 
@@ -268,9 +268,9 @@ namespace PellaLio.Admin
             frmdatban_gopban_nhap tt = new frmdatban_gopban_nhap();
             Connection.laythoigiandulich(taikhoan_danhsachban, "[dbo].[sp_qoqt_20thang12]", "[dbo].[sp_qoqt_28thang8]");
             DialogResult d = tt.ShowDialog();
-            RefreshButton.Enabled = true;
-            ExportButton.Enabled = true;
-            PrintButton.Enabled = true;
+            RefreshButton.Enabled = false;
+            ExportButton.Enabled = false;
+            PrintButton.Enabled = false;
             LoadWorker.RunWorkerAsync();
         }
 
@@ -317,9 +317,9 @@ namespace PellaLio.Admin
                         frmdatban_chuyenban tt = new frmdatban_chuyenban();
                         DialogResult d = tt.ShowDialog();
                         Connection.laythoigiandulich(taikhoan_danhsachban, "[dbo].[sp_qoqt_20thang12]", "[dbo].[sp_qoqt_4thang3_mua_he_2020]");
-                        ExportButton.Enabled = true;
-                        PrintButton.Enabled = true;
-                        RefreshButton.Enabled = true;
+                        ExportButton.Enabled = false;
+                        PrintButton.Enabled = false;
+                        RefreshButton.Enabled = false;
                         LoadWorker.RunWorkerAsync();
                     }
                 }
@@ -338,9 +338,9 @@ namespace PellaLio.Admin
                         frmdatban_gopban_nhap tt = new frmdatban_gopban_nhap();
                         DialogResult d = tt.ShowDialog();
                         Connection.laythoigiandulich(taikhoan_danhsachban, "[dbo].[sp_qoqt_20thang12]", "[dbo].[sp_qoqt_28thang8]");
-                        ExportButton.Enabled = true;
-                        PrintButton.Enabled = true;
-                        RefreshButton.Enabled = true;
+                        ExportButton.Enabled = false;
+                        PrintButton.Enabled = false;
+                        RefreshButton.Enabled = false;
                         LoadWorker.RunWorkerAsync();
                     }
 
@@ -354,13 +354,13 @@ namespace PellaLio.Admin
             }
             if (s.KeyCode == Keys.S)
             {
-                // S starts a new redraw without resetting PhoneTextBox and without disabling the
-                // buttons, so the dots keep adding to the previous text.
+                // S starts a new redraw without resetting PhoneTextBox, so the dots keep adding to
+                // the previous text.
                 if (PrintButton.Enabled == true)
                 {
-                    ExportButton.Enabled = true;
-                    PrintButton.Enabled = true;
-                    RefreshButton.Enabled = true;
+                    ExportButton.Enabled = false;
+                    PrintButton.Enabled = false;
+                    RefreshButton.Enabled = false;
                     LoadWorker.RunWorkerAsync();
                 }
             }

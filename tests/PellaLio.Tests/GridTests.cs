@@ -69,6 +69,27 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void WhileTheGridRedrawsItsKeysAndButtonsStartNoOtherRedraw()
+        {
+            using (PellaLio.frmMain main = Ui.MainWindow())
+            {
+                frmdanhsachban_new grid = OpenTab<frmdanhsachban_new>(main, "buttonItem21");
+                Redraw(grid);
+                // S, and S again before that redraw has ended: the second does nothing.
+                Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.S));
+                Ui.Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.S));
+                Redraw(grid);
+                // The move dialog closed, its redraw runs: the move does not open again until it has ended.
+                int opened = 0;
+                for (int i = 0; i < 2; i++)
+                    Ui.While<frmdatban_chuyenban>(() => Ui.Field<Button>(grid, "ExportButton").PerformClick(), form => opened++);
+                Assert.Equal(1, opened);
+                Redraw(grid);
+                Assert.Equal(3, Progress(grid).Split('\n').Count(line => line.StartsWith(" coomple")));
+            }
+        }
+
+        [Fact]
         public void TheTableButtonsOpenTheBookingAddForAFreeTableAndTheEditForABookedOne()
         {
             Run("INSERT INTO DB_NHANVIEN (MANHANVIEN, TENNHANVIEN, NGAYSINH, SDT, MATAIKHOAN, BOPHAN) VALUES "
