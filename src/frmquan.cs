@@ -34,9 +34,10 @@ namespace PellaLio.Admin
                     {
                         sqlConnXoaMenu.Open();
                         tran = sqlConnXoaMenu.BeginTransaction();
-                        string sql = "delete from CHUCNANG_NHOM where MaChucNang=@MaChucNang";
+                        string sql = "delete from CHUCNANG_NHOM where MaChucNang=@MaChucNang and MaNhom=@MaNhom";
                         sqlCmdXoaMenu = new SqlCommand(sql, sqlConnXoaMenu, tran);
                         sqlCmdXoaMenu.Parameters.AddWithValue("@MaChucNang", Convert.ToString(dgvmenu.Rows[i].Cells[0].Value));
+                        sqlCmdXoaMenu.Parameters.AddWithValue("@MaNhom", Convert.ToString(dgvnhom.CurrentRow.Cells[0].Value));
                         sqlCmdXoaMenu.ExecuteNonQuery();
                         tran.Commit();
                     }
@@ -101,9 +102,10 @@ namespace PellaLio.Admin
                     {
                         sqlConnXoa.Open();
                         tran = sqlConnXoa.BeginTransaction();
-                        string sql = "delete from CHUCNANG_NHOM where MaChucNang=@MaChucNang";
+                        string sql = "delete from CHUCNANG_NHOM where MaChucNang=@MaChucNang and MaNhom=@MaNhom";
                         sqlCmdXoa = new SqlCommand(sql, sqlConnXoa, tran);
                         sqlCmdXoa.Parameters.AddWithValue("@MaChucNang", Convert.ToString(dgvmenu.Rows[i].Cells[0].Value));
+                        sqlCmdXoa.Parameters.AddWithValue("@MaNhom", Convert.ToString(dgvnhom.CurrentRow.Cells[0].Value));
                         sqlCmdXoa.ExecuteNonQuery();
                         tran.Commit();
                         DialogResult ds = MessageBox.Show("Xóa thành công!");

@@ -490,5 +490,19 @@ namespace PellaLio.Tests
             }
             Assert.Equal(0, Db.Rows("SELECT * FROM CHUCNANG_NHOM WHERE MaChucNang = @p0", function).Rows.Count);
         }
+
+        // The delete removes the chosen group's rights on the listed function, not another group's.
+        [Fact]
+        public void DeletingFromTheDistrictListKeepsOtherGroupsRights()
+        {
+            string function = Function();
+            Run("INSERT INTO CHUCNANG_NHOM (MaChucNang, MaNhom, Quyen) VALUES (@p0, @p1, N'')", function, function + "b");
+            using (frmquan screen = Districts())
+            {
+                ChooseGroup(screen, function);
+                Ui.Click<Form>(screen, "btnxoa", d => Ui.Press(d, "OK"));
+            }
+            Assert.Equal(function + "b", Assert.Single(Db.Rows("SELECT MaNhom FROM CHUCNANG_NHOM WHERE MaChucNang = @p0", function).Rows.Cast<DataRow>())[0]);
+        }
     }
 }
