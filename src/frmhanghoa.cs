@@ -593,8 +593,8 @@ namespace PellaLio.Admin
             }
         }
         /// <summary>
-        /// Writes one history row for every row currently in the goods grid, inside a single
-        /// transaction. If any insert fails, the message is shown and every insert is rolled back.
+        /// Writes one delete history row for the goods item chosen in the goods grid, inside a
+        /// transaction. If the insert fails, the message is shown and it is rolled back.
         /// </summary>
         private void LUU_LICHSU()
         {
@@ -604,14 +604,15 @@ namespace PellaLio.Admin
             {
                 conn.Open();
                 trans = conn.BeginTransaction();
-                for (int i = 0; i < dgvHangHoa.Rows.Count; i++)
+                int i = dgvHangHoa.CurrentRow != null ? dgvHangHoa.CurrentRow.Index : dgvHangHoa.Rows.Count;
+                if (i < dgvHangHoa.Rows.Count)
                 {
                     string sql;
                     sql = "INSERT INTO das_HANGHOA_LICHSU (TAIKHOANDANGNHAP, NGAYSUA, Lydo,  HANGHOAID)";
                     sql += " values ( ";
                     sql += "@TAIKHOAN";
                     sql += ", @NGAYSUA";
-                    sql += ",N'THÊM'";
+                    sql += ",N'XÓA'";
                     sql += ", @HANGHOAID";
                     sql += ")";
                     cmd = new SqlCommand(sql, conn, trans);
@@ -630,8 +631,7 @@ namespace PellaLio.Admin
             }
             finally
             {
-                // The command is disposed only when the connection is still open here. Only the
-                // command from the last loop pass is held in cmd.
+                // The command is disposed only when the connection is still open here.
                 if (conn.State == ConnectionState.Open)
                 {
                     conn.Close();

@@ -216,16 +216,21 @@ namespace PellaLio.Tests
             Assert.Equal("Bánh", Value("SELECT TENHANGHOA FROM HANGHOA WHERE ID = @p0", goods.Id));
         }
 
-        // Job 1: Delete asks; on OK it writes a history row for every goods item the list shows.
+        // Job 1: Delete asks; on OK it writes a delete history row for the chosen goods item, not for the others listed.
         [Fact]
         public void DeletingGoodsRecordsTheirHistory()
         {
             string key = Key();
             var goods = AddGoods(key, "Kẹo");
+            Run("INSERT INTO HANGHOA (MA, TENHANGHOA, TONKHO, IDNHOMHANGHOA) SELECT @p0, N'Bánh', 0, IDNHOMHANGHOA FROM HANGHOA WHERE ID = @p1", "H" + key + "b", goods.Id);
+            string chosen = Convert.ToString(Value("SELECT ID FROM HANGHOA WHERE MA = @p0", "H" + key + "b"));
             frmhanghoa list = ProductList(key);
             ChooseUnit(list, key);
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvHangHoa"), "ID", chosen);
             Assert.Equal(new[] { "Thông báo - Cảnh báo" }, ClickReplying(list, "btnXoa", DialogResult.OK));
-            DataRow row = Rows("SELECT * FROM das_HANGHOA_LICHSU WHERE HANGHOAID = @p0", goods.Id).Rows[0];
+            DataRow row = Assert.Single(Rows("SELECT * FROM das_HANGHOA_LICHSU WHERE HANGHOAID IN (@p0, @p1)", goods.Id, chosen).Rows.Cast<DataRow>());
+            Assert.Equal(chosen, row["HANGHOAID"]);
+            Assert.Equal("XÓA", row["Lydo"]);
             Assert.Equal("admin", row["TAIKHOANDANGNHAP"]);
             Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), row["NGAYSUA"]);
         }
