@@ -150,7 +150,7 @@ namespace PellaLio.Admin
             this.cmbloaima.ItemHeight = 15;
             this.cmbloaima.Location = new System.Drawing.Point(134, 70);
             this.cmbloaima.Name = "cmbloaima";
-            this.cmbloaima.Size = new System.Drawing.Size(400, 21);
+            this.cmbloaima.Size = new System.Drawing.Size(235, 21);
             this.cmbloaima.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;
             this.cmbloaima.TabIndex = 17;
             this.cmbloaima.DropDown += new System.EventHandler(this.cmbloaima_DropDown);
@@ -162,7 +162,7 @@ namespace PellaLio.Admin
             this.cmbdvt.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbdvt.FormattingEnabled = true;
             this.cmbdvt.ItemHeight = 15;
-            this.cmbdvt.Location = new System.Drawing.Point(134, 186);
+            this.cmbdvt.Location = new System.Drawing.Point(134, 244);
             this.cmbdvt.Name = "cmbdvt";
             this.cmbdvt.Size = new System.Drawing.Size(235, 21);
             this.cmbdvt.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2007;

@@ -414,6 +414,25 @@ namespace PellaLio.Tests
             Assert.Equal("Bún", Value("SELECT tenthucdon FROM thucdon WHERE mathucdon = @p0", "D" + key));
         }
 
+        // Job 3: the dish edit draws each of its fields and its button inside the form, none over another (the unit
+        // list over the computed sale price, the type list over "Sửa").
+        [Fact]
+        public void TheDishEditDrawsNoFieldOverAnother()
+        {
+            string key = Key();
+            AddDish("D" + key, "Cơm", "T" + key, "U" + key);
+            frmthucdon list = MenuTab(new frmthucdon());
+            Ui.Select(Ui.Find<DataGridView>(list, "dgvthucdon"), "mathucdon", "D" + key);
+            List<string> covered = null;
+            Click(list, "btnEdit", ("frmthucdon_sua", dialog =>
+            {
+                List<Control> shown = dialog.Controls.Cast<Control>().Where(c => c.Dock == DockStyle.None).ToList();
+                covered = shown.Where(c => !dialog.ClientRectangle.Contains(c.Bounds) || shown.Any(o => o != c && o.Bounds.IntersectsWith(c.Bounds)))
+                    .Select(c => c.Name).ToList();
+            }));
+            Assert.Empty(covered);
+        }
+
         // Job 3: Add opens frmthucdon_them, which proposes the dish code after the highest; its insert is hidden
         // text, so saving shows the server's error and writes nothing.
         [Fact]
