@@ -232,7 +232,11 @@ namespace PellaLio.Admin
             // Given the SELECT order, the caller (frmthuno_nhanvien.GetValue_tien: id, customer
             // code, name, phone, amount) receives id, MAKH, TENKH, MANV (the list has no phone)
             // and SOTIEN, whatever these variable names say. Reordering the SELECT list shifts
-            // what the caller receives.
+            // what the caller receives. With no row (a search that found none) nothing is picked.
+            if (data_khc.CurrentRow == null)
+            {
+                return;
+            }
             String ENDDATEKProted = Convert.ToString(data_khc.CurrentRow.Cells[1].Value);
             String CTIET = Convert.ToString(data_khc.CurrentRow.Cells[2].Value);
             String noidung = Convert.ToString(data_khc.CurrentRow.Cells[4].Value);

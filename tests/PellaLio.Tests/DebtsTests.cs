@@ -177,6 +177,40 @@ namespace PellaLio.Tests
             Assert.Single(Rows("SELECT id FROM tientking_nt_tamthu WHERE txtmadoituong = '" + key + "'").Rows);
         }
 
+        /// <summary>
+        /// frmthuno_nhanvien's click on the customer code opens frmtim_khachhang_thunonhanvien, where
+        /// <paramref name="step"/> runs on the day search. Returns the customer code the collection then holds.
+        /// </summary>
+        static string PickEmployeeDebt(Action<frmtim_khachhang_thunonhanvien> step)
+        {
+            using (frmthuno_nhanvien form = new frmthuno_nhanvien())
+            {
+                form.taikhoan = "debts";
+                using (new Dialogs())
+                    form.Show();
+                using (new Dialogs().On<frmtim_khachhang_thunonhanvien>(picker =>
+                {
+                    Ui.Field<CheckBox>(picker, "cb_daxacnhan").Checked = true;
+                    step(picker);
+                }))
+                    Ui.Raise(form.customerCodeTextBox, "OnClick", EventArgs.Empty);
+                return form.customerCodeTextBox.Text;
+            }
+        }
+
+        // A search for an employee with no debts that day empties the grid; a double-click then picks nothing.
+        [Fact]
+        public void PickingFromAnEmptyEmployeeDebtSearchPicksNothing()
+        {
+            string picked = PickEmployeeDebt(picker =>
+            {
+                Ui.Type(picker, "txtmanv", Key("NV"));
+                Ui.Raise(Ui.Field<DataGridView>(picker, "data_khc"), "OnDoubleClick", EventArgs.Empty);
+                picker.Close();
+            });
+            Assert.Equal("", picked);
+        }
+
         [Fact]
         public void AnEmployeeDebtCollectionNeedsTheAmountPaid()
         {
