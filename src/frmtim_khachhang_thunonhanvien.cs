@@ -265,17 +265,31 @@ namespace PellaLio.Admin
         private void btn_xem_Click(object s, EventArgs e)
         {
             // "Theo ngày" (cb_daxacnhan) loads a single day from dtp1, and "Theo tháng"
-            // (cb_chuaxacnhan) loads a whole month from dtp2. If neither is checked, nothing
-            // reloads and the grid keeps its previous rows.
+            // (cb_chuaxacnhan) loads a whole month from dtp2, narrowed to the chosen employee when
+            // there is one. If neither is checked, nothing reloads and the grid keeps its previous rows.
             if (cb_daxacnhan.Checked == true)
             {
-                Load_Data_chuadutra();
+                if (txtmanv.Text != "")
+                {
+                    Load_Data_chuadutra_nv();
+                }
+                else
+                {
+                    Load_Data_chuadutra();
+                }
             }
             else
             {
                 if (cb_chuaxacnhan.Checked == true)
                 {
-                    Load_Data_daxacnhan();
+                    if (txtmanv.Text != "")
+                    {
+                        Load_Data_daxacnhan_nv();
+                    }
+                    else
+                    {
+                        Load_Data_daxacnhan();
+                    }
                 }
             }
         }

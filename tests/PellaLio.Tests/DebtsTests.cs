@@ -211,6 +211,23 @@ namespace PellaLio.Tests
             Assert.Equal("", picked);
         }
 
+        // The employee chosen with the search button still narrows the day search that Xem runs.
+        [Fact]
+        public void AnEmployeeDebtSearchKeepsToTheChosenEmployee()
+        {
+            string key = Key("D");
+            Run("INSERT INTO khtracongno_nv_error (makh, tenkh, manv, tennv, sotien, ngay_di_tra, TinhTrang, tennh) VALUES (@p0, N'Khách', @p1, N'Nhân viên', 1000, GETDATE(), 0, N'Cầm đồ'), (@p0, N'Khách', @p2, N'Nhân viên', 2000, GETDATE(), 0, N'Cầm đồ')", key, "NV" + key, "NX" + key);
+            string[] listed = null;
+            PickEmployeeDebt(picker =>
+            {
+                picker.GetValue("NV" + key, "Nhân viên", "");
+                Ui.Field<Button>(picker, "btn_xem").PerformClick();
+                listed = Ui.Field<DataGridView>(picker, "data_khc").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["MANV"].Value)).Distinct().ToArray();
+                picker.Close();
+            });
+            Assert.Equal(new[] { "NV" + key }, listed);
+        }
+
         [Fact]
         public void AnEmployeeDebtCollectionNeedsTheAmountPaid()
         {
