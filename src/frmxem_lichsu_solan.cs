@@ -228,10 +228,9 @@ namespace PellaLio.Admin
             string sSql = "";
             sSql += "";
             sSql += "" + SqlText(cboNhanVien.SelectedValue) + "";
-            // DateTime values are turned into text with the current culture's format, so the query
-            // text changes with the machine's regional settings. The end date is added before the
-            // start date.
-            sSql += "" + dtDenNgay2.Value + "" + dtTuNgay2.Value + "";
+            // DateTime values are written in the ISO 8601 form, which the server reads the same under
+            // every regional setting. The end date is added before the start date.
+            sSql += "" + dtDenNgay2.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "" + dtTuNgay2.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "";
             sSql += "";
             dt = kn.GetDataTable(sSql);
             CrystalReport_dem rptDocument = new CrystalReport_dem();
@@ -306,7 +305,7 @@ namespace PellaLio.Admin
             string sSql = "";
             sSql += "";
             sSql += "" + SqlText(cboNhanVien.SelectedValue) + "" + SqlText(cboPhieu.SelectedValue) + "";
-            sSql += "" + dtDenNgay2.Value + "" + dtTuNgay2.Value + "";
+            sSql += "" + dtDenNgay2.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "" + dtTuNgay2.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "";
             sSql += "";
             dt = kn.GetDataTable(sSql);
             CrystalReport_dem rptDocument = new CrystalReport_dem();
@@ -394,7 +393,7 @@ namespace PellaLio.Admin
             string sSql = "";
             sSql += "";
             sSql += "" + SqlText(cboKhachHang.Text) + "";
-            sSql += "" + dtDenNgay2.Value + "" + dtTuNgay2.Value + "";
+            sSql += "" + dtDenNgay2.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "" + dtTuNgay2.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "";
             sSql += "";
             dt = kn.GetDataTable(sSql);
             CrystalReport_dem rptDocument = new CrystalReport_dem();
@@ -471,7 +470,7 @@ namespace PellaLio.Admin
             string sSql = "";
             sSql += "";
             sSql += "" + SqlText(cboKhachHang2.SelectedValue) + "";
-            sSql += "" + dtDenNgay2.Value + "" + dtTuNgay2.Value + "";
+            sSql += "" + dtDenNgay2.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "" + dtTuNgay2.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "";
             sSql += "";
             dt = kn.GetDataTable(sSql);
             CrystalReport_dem rptDocument = new CrystalReport_dem();
