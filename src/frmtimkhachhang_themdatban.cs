@@ -143,9 +143,8 @@ namespace PellaLio.Admin
         {
             if (dgv_khachhang.Rows.Count > 0)
             {
-                // The column name must match the designer name of a grid column; if it is absent
-                // the indexer throws on every formatted cell.
-                dgv_khachhang.Columns["COLUMN_MORE_INFORMATION"].DefaultCellStyle.BackColor = System.Drawing.Color.LightYellow;
+                // The grid's columns are the ones the query names.
+                dgv_khachhang.Columns["MORE_INFORMATION"].DefaultCellStyle.BackColor = System.Drawing.Color.LightYellow;
             }
         }
 
@@ -155,16 +154,15 @@ namespace PellaLio.Admin
             {
                 if (dgv_khachhang.Rows.Count > 0)
                 {
-                    string TENKH = dgv_khachhang.CurrentRow.Cells["COLUMN_TENKHACHHANG"].Value.ToString();
-                    string SDT = dgv_khachhang.CurrentRow.Cells["COLUMN_SODIENTHOAI"].Value.ToString();
-                    string LOAIKH = dgv_khachhang.CurrentRow.Cells["COLUMN_MALOAI"].Value.ToString();
-                    string DIACHIKH = dgv_khachhang.CurrentRow.Cells["COLUMN_MORE_INFORMATION"].Value.ToString();
+                    string TENKH = dgv_khachhang.CurrentRow.Cells["TENKHACHHANG"].Value.ToString();
+                    string SDT = dgv_khachhang.CurrentRow.Cells["SODIENTHOAI"].Value.ToString();
+                    string LOAIKH = dgv_khachhang.CurrentRow.Cells["MALOAI"].Value.ToString();
+                    string DIACHIKH = dgv_khachhang.CurrentRow.Cells["MORE_INFORMATION"].Value.ToString();
                     double SOGIO = 0;
                     DateTime dtHientai = dt_server;
-                    // COLUMN_THOIGIAN must be a grid column bound to a time field; the query
-                    // selects no such field, so a missing column or an unparsable value throws
-                    // here and the catch shows the message instead of closing.
-                    DateTime dtDat = Convert.ToDateTime(dgv_khachhang.CurrentRow.Cells["COLUMN_THOIGIAN"].Value.ToString());
+                    // Both searches list only the parties of the chosen day and time, so that is
+                    // the record time.
+                    DateTime dtDat = dtngay.Value;
                     TimeSpan khoangthoigian = dtHientai - dtDat;
                     // Hours run from the record time to the server time read at load, rounded to
                     // two places; a record at 08:00 with server time 10:30 gives 2.5, and a future

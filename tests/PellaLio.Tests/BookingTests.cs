@@ -68,6 +68,28 @@ namespace PellaLio.Tests
         }
 
         [Fact]
+        public void APartyCustomerPickedInTheCustomerSearchComesBackWithItsHours()
+        {
+            SeedBooking();
+            DateTime party = new DateTime(2026, 1, 2, 8, 0, 0);
+            Run("INSERT INTO DULIEU_KHACHHANG (MALOAI, SODIENTHOAI, TENKHACHHANG, EMAIL, THOIGIAN_CHOTBANTIEC, THOIGIAN_BATDAUTIEC, THOIGIAN_KETTHUCTIEC) VALUES "
+                + "('VIP', '09" + id + "', N'Khách " + id + "', 'k@mail.example', '" + party.ToShortDateString() + "', '" + party.ToShortTimeString() + "', '" + party.ToLongTimeString() + "')");
+            DateTime server = default(DateTime);
+            using (frmdatban_cashier_them form = OpenFreeTable())
+            {
+                // The user sets the party's day and time, then double-clicks the customer.
+                Assert.Empty(Ui.Answering(form, () => Ui.Raise(form.txtmakh, "OnClick", EventArgs.Empty), picker =>
+                {
+                    server = ((frmtimkhachhang_themdatban)picker).dt_server;
+                    Ui.Field<DevComponents.Editors.DateTimeAdv.DateTimeInput>(picker, "dtngay").Value = party;
+                    PickRow(Ui.Field<DataGridView>(picker, "dgv_khachhang"), "SODIENTHOAI", "09" + id, "OnDoubleClick");
+                }));
+                Assert.Equal("09" + id, form.txtmakh.Text);
+                Assert.Equal(Math.Round((server - party).TotalHours, 2).ToString(), form.txtsophut.Text);
+            }
+        }
+
+        [Fact]
         public void ABookingNeedsItsCustomerGuestsDishAndServingEmployee()
         {
             SeedBooking();
