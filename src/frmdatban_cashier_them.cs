@@ -508,7 +508,7 @@ namespace PellaLio.Admin
                     }
                     else
                     {
-                        DateTime dateTime = clsConvert.ToDateTime(this.textBoxX4.Text);
+                        DateTime dateTime = this.dt_server.AddMinutes(clsConvert.ToDouble(this.textBoxX4.Text));
                         double num14 = clsConvert.ToDouble(this.txtsophut.Text);
                         double num15 = clsConvert.ToDouble(this.txtsophutquydinh.Text);
                         if (num14 >= num15)
@@ -561,8 +561,8 @@ namespace PellaLio.Admin
 
         /// <summary>
         /// Writes the booking row for a booking that has a care staff member. trangthai is "tatca"
-        /// or "chuaden", as Insert_data_datban decides, and dateTime comes from textBoxX4, which
-        /// Get_sophut fills.
+        /// or "chuaden", as Insert_data_datban decides, and dateTime is the server time plus the
+        /// service minutes that Get_sophut puts in textBoxX4.
         /// </summary>
         private void Insert_DatBan_Cs(SqlTransaction sqlTransaction, DateTime dateTime, string trangthai)
         {

@@ -141,8 +141,9 @@ namespace PellaLio.Tests
                 Ui.Type(form, "txtsonguoi", "4");
                 Ui.Type(form, "txtsoluong", "2");
                 Assert.Equal(new[] { "Thực đơn - Chi tiết" }, Ui.Click(form, "buttonX3"));
-                DataTable booking = Rows("SELECT MAKHACH, MABAN, SONGUOI, MANHANVIEN_CS, MANV_PHUCVU, SOPHUT, MABOOKING FROM DB_DATBAN WHERE MADATBAN = '" + form.txtmadatban.Text + "' AND MABAN = 'B" + id + "'");
-                Assert.Equal(new object[] { "K" + id, "B" + id, "4", "CS" + id, "PV" + id, "45", "BK" + id }, booking.Rows[0].ItemArray);
+                DataTable booking = Rows("SELECT MAKHACH, MABAN, SONGUOI, MANHANVIEN_CS, MANV_PHUCVU, SOPHUT, MABOOKING, NGAYPHUCVU FROM DB_DATBAN WHERE MADATBAN = '" + form.txtmadatban.Text + "' AND MABAN = 'B" + id + "'");
+                // The earlier booking has no service minutes: the service date is the server's day.
+                Assert.Equal(new object[] { "K" + id, "B" + id, "4", "CS" + id, "PV" + id, "45", "BK" + id, form.dt_server.ToString("dd/MM/yyyy") }, booking.Rows[0].ItemArray);
             }
             // The seeded 'X' code is the highest, so each new booking restarts at the day's first code: this one goes.
             Run("DELETE FROM DB_DATBAN_CHITIET WHERE MADATBAN IN (SELECT MADATBAN FROM DB_DATBAN WHERE MABAN = 'B" + id + "')");
