@@ -436,6 +436,20 @@ namespace PellaLio.Tests
             }
         }
 
+        // "Lấy số seri" (btnImport) makes as many codes as the count typed: a count that is no number is answered with a message.
+        [Fact]
+        public void ACodeCountThatIsNoNumberMakesNoCodes()
+        {
+            using (JalteZo.Admin.frmmasokhuyenmai_them dialog = new JalteZo.Admin.frmmasokhuyenmai_them())
+            {
+                dialog.Show();
+                Ui.Type(dialog, "tbUserName", "abc");
+                Assert.Single(Ui.Click(dialog, "btnImport"));
+                Assert.Equal("", Ui.Find<Control>(dialog, "tb_noidung").Text);
+                Assert.True(dialog.Visible);
+            }
+        }
+
         // Its print (InRa, which no button wires) writes each listed code into the voucher folder's file of the hour: codes
         // printed together all stay in it.
         [Fact]

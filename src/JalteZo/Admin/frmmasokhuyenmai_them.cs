@@ -206,7 +206,15 @@ namespace JalteZo.Admin
         {
             if (!tbUserName.Text.Equals(""))
             {
-                int soluong = int.Parse(tbUserName.Text.Trim());
+                int soluong = 0;
+                try
+                {
+                    soluong = int.Parse(tbUserName.Text.Trim());
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, ResourceStrings.ReadString(28412));
+                }
                 for (double i = 1; i <= soluong; i++)
                 {
                     string mathe = i + MaNgauNhien_So(10).Trim();
