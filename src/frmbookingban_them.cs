@@ -120,12 +120,11 @@ namespace PellaLio.Admin
         private void m_Init()
         {
 
-            // If the last recorded result is not OK, the device is released first. Init runs only
-            // when that Exit call also reports non-OK, so an OK Exit leaves the device
-            // uninitialised for this call.
+            // If the last recorded result is not OK, the device is released first and then
+            // initialised again, whatever that Exit call reports.
             if (Itworks.Idworks.IdiResultTypes.IDIERR_OK != result_code)
             {
-                result_code = Itworks.Idworks.IdiWrapper.Idi.Exit(m_DeviceType);
+                Itworks.Idworks.IdiWrapper.Idi.Exit(m_DeviceType);
             }
             if (Itworks.Idworks.IdiResultTypes.IDIERR_OK != result_code)
             {

@@ -121,20 +121,40 @@ namespace PellaLio.Tests
             }
         }
 
+        // The connect button loads the stored fingers (User_ID a number) into the reader; the finger on it fills the
+        // serving employee, on the second booking form opened as on the first.
         [Fact]
         public void AScannedFingerFillsTheServingEmployee()
         {
-            string manv = "NV" + Key();
+            string manv = (Math.Abs(Guid.NewGuid().GetHashCode() % 100000) + 700000).ToString();
             Run("INSERT INTO NHANVIEN (MANV, HOTEN) VALUES (@p0, N'Trịnh Vân Tay')", manv);
             Run("INSERT INTO BOPHAN_LAMVIEC (MANV, MA_BP) VALUES (@p0, 'BP7')", manv);
-            Run("INSERT INTO FingerData_NV (User_ID) VALUES (@p0)", manv);
-            using (frmbookingban_them form = new frmbookingban_them())
+            Run("INSERT INTO FingerData_NV (User_ID, FPTemplate) VALUES (@p0, @p1)", manv, "finger-" + manv);
+            Environment.SetEnvironmentVariable("PELLALIO_FINGER", "finger-" + manv);
+            try
             {
-                using (new DialogGuard(form))
-                    form.Show();
-                form.txtfinger_nv.Text = manv;
-                Assert.Equal("Trịnh Vân Tay", form.txthotennv.Text);
-                Assert.Equal("BP7", form.txtbophan.Text);
+                for (int opened = 0; opened < 2; opened++)
+                    using (frmbookingban_them form = new frmbookingban_them())
+                    {
+                        using (new DialogGuard(form))
+                        {
+                            form.Show();
+                            Ui.Field<CheckBoxX>(form, "ckbchondat").Checked = true;
+                            Ui.Click(form, "btnđangkyvantay");
+                            for (int i = 0; i < 50 && form.txtfinger_nv.Text == ""; i++)
+                            {
+                                Application.DoEvents();
+                                System.Threading.Thread.Sleep(20);
+                            }
+                        }
+                        Assert.Equal(manv, form.txtfinger_nv.Text);
+                        Assert.Equal("Trịnh Vân Tay", form.txthotennv.Text);
+                        Assert.Equal("BP7", form.txtbophan.Text);
+                    }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PELLALIO_FINGER", null);
             }
         }
 
