@@ -156,10 +156,9 @@ namespace PellaLio.Admin
                 stype = ResourceStrings.ReadString(188110);
                 stype += ResourceStrings.ReadString(188314);
                 stype += ResourceStrings.ReadString(188456);
-                // The two DateTime values are concatenated with their default ToString, so the
-                // text inserted follows the current culture's date and time format, not the
-                // picker's CustomFormat.
-                stype += ResourceStrings.ReadString(154635) + dtpStartDate_KT.Value + ResourceStrings.ReadString(2712) + dtpStartDate_DT.Value + ResourceStrings.ReadString(2662);
+                // The two DateTime values are sent as ISO 8601 text in the invariant culture, so
+                // the server reads the same date whatever the client culture is.
+                stype += ResourceStrings.ReadString(154635) + dtpStartDate_KT.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.ReadString(2712) + dtpStartDate_DT.Value.ToString("yyyy-MM-ddTHH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + ResourceStrings.ReadString(2662);
                 stype += ResourceStrings.ReadString(188686);
 
                 DataTable dt = clsKetNois.fGetTable(stype);
