@@ -160,7 +160,7 @@ namespace PellaLio.Admin
         {
             try
             {
-                string cmdstring = "select * from quan where trangthai=1  and  MaKhuVuc = '" + this.cmbkhuvuc.SelectedValue + "'";
+                string cmdstring = "select * from quan where trangthai=1  and  MaKhuVuc = '" + this.cmbkhuvuc.GetItemText(this.cmbkhuvuc.SelectedItem) + "'";
                 DataTable _datatable = Classlibrary_doanhnghiep.Class1.Read_Data(this.frm, cmdstring);
                 if (_datatable.Rows.Count > 0)
                 {
